@@ -1,0 +1,9 @@
+namespace ALVERO.SALVO.APT.UI
+{
+    /// <summary>
+    /// Interface to decouple the save, revert and import commands from any specific DocumentPane.
+    /// </summary>
+    public interface IBatchEditorViewModel
+    {
+    }
+}

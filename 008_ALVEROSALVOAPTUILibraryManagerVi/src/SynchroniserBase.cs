@@ -1,0 +1,177 @@
+using DevExpress.Xpo;
+using ALVERO.SALVO.Common;
+using ALVERO.SALVO.Inspection;
+using ALVERO.SALVO.Lifespan;
+using ALVERO.SALVO.Maintenance.Common;
+using ALVERO.SALVO.Project.Common;
+using Quartz;
+using System;
+using System.Xml.Serialization;
+
+namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
+    /// <summary>
+    /// Shared sync-state gate used by the type-specific synchronisers before anything is copied
+    /// between the local and remote library.
+    /// </summary>
+    public class SynchroniserBase {
+
+        /// <summary>
+        /// Returns true when the sync may go ahead, false with warningMsg set when the user should
+        /// be asked first, and throws JobExecutionException when the sync must stop outright. Some
+        /// branches change ooLocal.SyncStatus and commit uowLocal before returning, so a refused
+        /// sync still leaves the new state saved.
+        /// </summary>
+        public static bool CheckSyncOK(bool isDownload, UnitOfWork uowLocal, OrganisationalObject ooLocal, OrganisationalObject ooRemote, bool isClashResolve, string objectName, ref string warningMsg) {
+            // A clash resolve skips every state check, whichever direction is chosen.
+            if (isClashResolve) {
+                // Let them overwrite the local
+                return true;
+            }
+
+            switch (isDownload) {
+                case true:
+                    // On download, ooLocal is dereferenced only when a remote copy exists; a
+                    // missing remote throws below.
+                    if (ooRemote != null) {
+                        switch (ooLocal.SyncStatus) {
+                            case SyncStatusEnum.PresentOnBothAndUnchanged: // Download
+                            case SyncStatusEnum.AlreadyDownloadedNotChangedSince: // Download
+                            case SyncStatusEnum.RemoteChangedNoUpload: // Download
+                            case SyncStatusEnum.RemoteOnly: // Download
+                                return true;
+                            // Marked as changed on both sides so the next check reports a conflict
+                            // rather than a plain removal.
+                            case SyncStatusEnum.RemoteRemovedLocalUnchanged:
+                                ooLocal.SyncStatus = SyncStatusEnum.RemoteChangedLocalChanged;
+                                uowLocal.CommitChanges();
+                                warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.RemotePresentNoDownload",  objectName);
+                                return false;
+                            case SyncStatusEnum.BothChanged: // Download
+                                // Remote LastModifiedDate is compared in local clock time. For
+                                // example, at UTC+2 the offset is 2h, so a remote 10:00 reads as
+                                // 12:00 and beats a local last sync at 11:30. A null date on
+                                // either side makes the comparison false.
+                                TimeSpan timeOffset = DateTime.Now - DateTime.UtcNow;
+                                DateTime? adjustedRemoteDate = ooRemote.LastModifiedDate + timeOffset;
+                                DateTime? localDate = ooLocal.LastSyncedDate;
+                                // A remote edit after our last sync means a real conflict, which
+                                // is recorded as RemoteChangedLocalChanged. Otherwise only the
+                                // local side changed and nothing is recorded.
+                                if (adjustedRemoteDate > localDate) {
+                                    ooLocal.SyncStatus = SyncStatusEnum.RemoteChangedLocalChanged;
+                                    uowLocal.CommitChanges();
+                                    warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.BothChangedNoDownload", objectName);
+                                }
+                                else {
+                                    warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.LocalChangedNoDownload", objectName);
+                                }
+                                return false;
+                            case SyncStatusEnum.RemoteChangedLocalChanged: // Download
+                                warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.BothChangedNoDownload", objectName);
+                                return false;
+                            // A sync already in progress is a hard stop, not a question for the
+                            // user.
+                            case SyncStatusEnum.AlreadySyncing:
+                                string msg = "General.Panes.SyncLog.AlreadySyncing";
+                                string[] vars = { objectName };
+                                throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
+                            // These states fall out of the switch and reach the final return true.
+                            case SyncStatusEnum.UpdateAvailable: // Download, ignore - allow download
+                            case SyncStatusEnum.ClashResolvedAfterImport:
+                                break;
+                            case SyncStatusEnum.LocalChangedRemoteUnchanged: // Download
+                                warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.UnresolvedNoDownload", objectName);
+                                return false;
+                            case SyncStatusEnum.RemoteStayingClashResolve:
+                                warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.ResolvedNoDownload", objectName);
+                                return false;
+                            default:
+                                break;
+                        }
+                    }
+                    else {
+                        string msg = "General.Panes.SyncLog.RemoteNotFound";
+                        string[] vars = { objectName };
+                        throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
+                    }
+                    break;
+                case false:
+                    // On upload a null remote skips every check and returns true, since the upload
+                    // creates the remote object.
+                    if (ooRemote != null) {
+                        switch (ooLocal.SyncStatus) {
+                            case SyncStatusEnum.AlreadyDownloadedNotChangedSince:
+                            case SyncStatusEnum.PresentOnBothAndUnchanged: // Upload
+                            case SyncStatusEnum.RemoteChangedNoUpload: // Upload
+                                // Same local-clock adjustment as on download. A remote newer than
+                                // our last sync is flagged UpdateAvailable, so the user is asked
+                                // before the remote edit is overwritten.
+                                TimeSpan timeOffset = DateTime.Now - DateTime.UtcNow;
+                                DateTime? adjustedRemoteDate = ooRemote.LastModifiedDate + timeOffset;
+                                DateTime? localDate = ooLocal.LastSyncedDate;
+                                if (adjustedRemoteDate > localDate) {
+                                    ooLocal.SyncStatus = SyncStatusEnum.UpdateAvailable;
+                                    uowLocal.CommitChanges();
+                                    warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.RemoteChangedNoUpload", objectName);
+                                    return false;
+                                }
+                                else {
+                                    return true;
+                                }
+                            case SyncStatusEnum.RemoteRemovedLocalUnchanged: // Upload, should be non existent (upload creates and avoids this)
+                                ooLocal.SyncStatus = SyncStatusEnum.RemoteChangedLocalChanged;
+                                uowLocal.CommitChanges();
+
+                                string msg = "General.Panes.SyncLog.RemotePresentNoUpload";
+                                string[] vars = { objectName };
+                                throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
+                            case SyncStatusEnum.BothChanged:
+                                // Reuses the locals declared in the case above, because switch
+                                // sections share one scope.
+                                timeOffset = DateTime.Now - DateTime.UtcNow;
+                                adjustedRemoteDate = ooRemote.LastModifiedDate + timeOffset;
+                                localDate = ooLocal.LastSyncedDate;
+                                if (adjustedRemoteDate > localDate) {
+                                    ooLocal.SyncStatus = SyncStatusEnum.RemoteChangedLocalChanged;
+                                    uowLocal.CommitChanges();
+                                    warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.BothChangedNoUpload", objectName);
+                                    return false;
+                                }
+                                else {
+                                    return true;
+                                }
+                            // Something that only exists remotely cannot be uploaded, so this
+                            // throws rather than asking.
+                            case SyncStatusEnum.RemoteOnly:
+                                msg = "General.Panes.SyncLog.RemoteOnlyNoUpload";
+                                vars = new string[] { objectName };
+                                throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
+                            case SyncStatusEnum.RemoteChangedLocalChanged: // Upload
+                                warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.BothChangedNoUpload", objectName);
+                                return false;
+                            case SyncStatusEnum.AlreadySyncing:
+                                msg = "General.Panes.SyncLog.AlreadySyncing";
+                                vars = new string[] { objectName };
+                                throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
+                            case SyncStatusEnum.ClashResolvedAfterImport:
+                                msg = "General.Panes.SyncLog.ResolverNoUpload";
+                                vars = new string[] { objectName };
+                                throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
+                            case SyncStatusEnum.LocalChangedRemoteUnchanged:
+                                msg = "General.Panes.SyncLog.ResolvingNoUpload";
+                                vars = new string[] { objectName };
+                                throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
+                            default:
+                                break;
+                        }
+                    }
+                    break;
+            }
+            // Reached when the switch breaks: unlisted states, ignored states, and an upload with
+            // no remote object.
+            return true;
+        }
+
+    }
+
+}

@@ -1,0 +1,521 @@
+namespace ALVERO.SALVO.APT.UI.Reports {
+    public partial class ChangeEvaluatorDetailReport : DevExpress.XtraReports.UI.XtraReport {
+        void InitializeComponentPart17() {
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ChangeEvaluatorDetailReport));
+			DevExpress.XtraReports.UI.XRSummary xrSummary410 = new DevExpress.XtraReports.UI.XRSummary();
+			this.xrLabel464.FormattingRules.Add(this.InvisibleIfNotDisplayNPV);
+            this.xrLabel464.LocationFloat = new DevExpress.Utils.PointFloat(824.415527F, 690.471741F);
+            this.xrLabel464.Name = "xrLabel464";
+            this.xrLabel464.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel464.SizeF = new System.Drawing.SizeF(254F, 63.5F);
+            this.xrLabel464.StyleName = "styleTableCellGrayFont";
+            this.xrLabel464.Tag = "?#NPV";
+            this.xrLabel464.Text = "~Inf";
+            this.xrLabel464.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel466.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel466.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel466.Dpi = 254F;
+            this.xrLabel466.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel466.FormattingRules.Add(this.InvisibleIfNotDisplayIRR);
+            this.xrLabel466.LocationFloat = new DevExpress.Utils.PointFloat(633.9157F, 753.9717F);
+            this.xrLabel466.Name = "xrLabel466";
+            this.xrLabel466.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel466.SizeF = new System.Drawing.SizeF(190.5F, 63.5F);
+            this.xrLabel466.StyleName = "styleTableCellDarkBlueFont";
+            this.xrLabel466.Tag = "?#IRR";
+            this.xrLabel466.Text = "|General.Misc.Fragments.PercentSymbol";
+            this.xrLabel466.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel467.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel467.Dpi = 254F;
+            this.xrLabel467.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel467.FormattingRules.Add(this.InvisibleIfNotDisplayIRR);
+            this.xrLabel467.LocationFloat = new DevExpress.Utils.PointFloat(32.62072F, 753.9702F);
+            this.xrLabel467.Name = "xrLabel467";
+            this.xrLabel467.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel467.SizeF = new System.Drawing.SizeF(591.2527F, 63.5F);
+            this.xrLabel467.StyleName = "styleRowHeaderDarkBlue";
+            this.xrLabel467.Tag = "?#IRR";
+            this.xrLabel467.Text = "|ChangeEvaluator.KeyResults.IRR";
+            this.xrLabel467.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel468.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel468.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel468.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Results.IRR.Min", "{0:f2}")});
+            this.xrLabel468.Dpi = 254F;
+            this.xrLabel468.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel468.FormattingRules.Add(this.InvisibleIfNotDisplayIRR);
+            this.xrLabel468.LocationFloat = new DevExpress.Utils.PointFloat(824.415527F, 753.9717F);
+            this.xrLabel468.Name = "xrLabel468";
+            this.xrLabel468.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel468.SizeF = new System.Drawing.SizeF(254F, 63.5F);
+            this.xrLabel468.StyleName = "styleTableCellGrayFont";
+            this.xrLabel468.Tag = "?#IRR";
+            this.xrLabel468.Text = "~Inf";
+            this.xrLabel468.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel469.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel469.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Defaults.CurrencyPerTimeLabel")});
+            this.xrLabel469.Dpi = 254F;
+            this.xrLabel469.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel469.FormattingRules.Add(this.InvisibleIfNotDisplayEAC);
+            this.xrLabel469.LocationFloat = new DevExpress.Utils.PointFloat(633.9157F, 944.471741F);
+            this.xrLabel469.Name = "xrLabel469";
+            this.xrLabel469.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel469.SizeF = new System.Drawing.SizeF(190.5F, 63.5F);
+            this.xrLabel469.StyleName = "styleTableCellDarkBlueFont";
+            this.xrLabel469.Tag = "?#EAC";
+            this.xrLabel469.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel471.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel471.Dpi = 254F;
+            this.xrLabel471.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel471.FormattingRules.Add(this.InvisibleIfNotDisplayEAC);
+            this.xrLabel471.LocationFloat = new DevExpress.Utils.PointFloat(32.62072F, 944.4702F);
+            this.xrLabel471.Name = "xrLabel471";
+            this.xrLabel471.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel471.SizeF = new System.Drawing.SizeF(591.2527F, 63.5F);
+            this.xrLabel471.StyleName = "styleRowHeaderDarkBlue";
+            this.xrLabel471.Tag = "?#EAC";
+            this.xrLabel471.Text = "|ChangeEvaluator.KeyResults.EAC";
+            this.xrLabel471.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel472.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel472.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel472.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Results.EAC.Min", "{0:f2}")});
+            this.xrLabel472.Dpi = 254F;
+            this.xrLabel472.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel472.FormattingRules.Add(this.InvisibleIfNotDisplayEAC);
+            this.xrLabel472.LocationFloat = new DevExpress.Utils.PointFloat(824.415527F, 944.471741F);
+            this.xrLabel472.Name = "xrLabel472";
+            this.xrLabel472.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel472.SizeF = new System.Drawing.SizeF(254F, 63.5F);
+            this.xrLabel472.StyleName = "styleTableCellGrayFont";
+            this.xrLabel472.Tag = "?#EAC";
+            this.xrLabel472.Text = "~Inf";
+            this.xrLabel472.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel474.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel474.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel474.Dpi = 254F;
+            this.xrLabel474.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel474.FormattingRules.Add(this.InvisibleIfNotDisplayBCR);
+            this.xrLabel474.LocationFloat = new DevExpress.Utils.PointFloat(633.9157F, 1007.97198F);
+            this.xrLabel474.Name = "xrLabel474";
+            this.xrLabel474.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel474.SizeF = new System.Drawing.SizeF(190.5F, 63.5F);
+            this.xrLabel474.StyleName = "styleTableCellDarkBlueFont";
+            this.xrLabel474.Tag = "?#BCR";
+            this.xrLabel474.Text = "|ChangeEvaluator.KeyResults.Ratio";
+            this.xrLabel474.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel475.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel475.Dpi = 254F;
+            this.xrLabel475.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel475.FormattingRules.Add(this.InvisibleIfNotDisplayBCR);
+            this.xrLabel475.LocationFloat = new DevExpress.Utils.PointFloat(32.62072F, 1007.97F);
+            this.xrLabel475.Name = "xrLabel475";
+            this.xrLabel475.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel475.SizeF = new System.Drawing.SizeF(591.2527F, 63.50006F);
+            this.xrLabel475.StyleName = "styleRowHeaderDarkBlue";
+            this.xrLabel475.Tag = "?#BCR";
+            this.xrLabel475.Text = "|ChangeEvaluator.KeyResults.BCR";
+            this.xrLabel475.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel476.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel476.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel476.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Results.BCR.Min", "{0:f2}")});
+            this.xrLabel476.Dpi = 254F;
+            this.xrLabel476.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel476.FormattingRules.Add(this.InvisibleIfNotDisplayBCR);
+            this.xrLabel476.LocationFloat = new DevExpress.Utils.PointFloat(824.415527F, 1007.97198F);
+            this.xrLabel476.Name = "xrLabel476";
+            this.xrLabel476.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel476.SizeF = new System.Drawing.SizeF(254F, 63.5F);
+            this.xrLabel476.StyleName = "styleTableCellGrayFont";
+            this.xrLabel476.Tag = "?#BCR";
+            this.xrLabel476.Text = "~Inf";
+            this.xrLabel476.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel477.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel477.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Defaults.CurrencySymbol")});
+            this.xrLabel477.Dpi = 254F;
+            this.xrLabel477.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel477.FormattingRules.Add(this.InvisibleIfNotDisplayNPV);
+            this.xrLabel477.LocationFloat = new DevExpress.Utils.PointFloat(633.9157F, 690.471741F);
+            this.xrLabel477.Name = "xrLabel477";
+            this.xrLabel477.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel477.SizeF = new System.Drawing.SizeF(190.5F, 63.5F);
+            this.xrLabel477.StyleName = "styleTableCellDarkBlueFont";
+            this.xrLabel477.Tag = "?#NPV";
+            this.xrLabel477.Text = "xrLabel96";
+            this.xrLabel477.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel478.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel478.Dpi = 254F;
+            this.xrLabel478.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel478.FormattingRules.Add(this.InvisibleIfNotDisplayNPV);
+            this.xrLabel478.LocationFloat = new DevExpress.Utils.PointFloat(32.62072F, 690.4702F);
+            this.xrLabel478.Name = "xrLabel478";
+            this.xrLabel478.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel478.SizeF = new System.Drawing.SizeF(591.2527F, 63.5F);
+            this.xrLabel478.StyleName = "styleRowHeaderDarkBlue";
+            this.xrLabel478.Tag = "?#NPV";
+            this.xrLabel478.Text = "|ChangeEvaluator.KeyResults.NPV";
+            this.xrLabel478.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel479.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel479.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Study.SafetyLabel")});
+            this.xrLabel479.Dpi = 254F;
+            this.xrLabel479.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel479.FormattingRules.Add(this.InvisibleIfNotHasPremiumPaid);
+            this.xrLabel479.LocationFloat = new DevExpress.Utils.PointFloat(32.70093F, 357.5018F);
+            this.xrLabel479.Name = "xrLabel479";
+            this.xrLabel479.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel479.SizeF = new System.Drawing.SizeF(591.2527F, 63.5F);
+            this.xrLabel479.StyleName = "styleRowHeaderDarkBlue";
+            this.xrLabel479.Tag = "?#PremiumRow";
+            this.xrLabel479.Text = "xrLabel50";
+            this.xrLabel479.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel661.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel661.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel661.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Results.BCR2.Min", "{0:f2}")});
+            this.xrLabel661.Dpi = 254F;
+            this.xrLabel661.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel661.FormattingRules.Add(this.InvisibleIfNotDisplayPI);
+            this.xrLabel661.LocationFloat = new DevExpress.Utils.PointFloat(824.415527F, 1071.472F);
+            this.xrLabel661.Name = "xrLabel661";
+            this.xrLabel661.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel661.SizeF = new System.Drawing.SizeF(254F, 63.5F);
+            this.xrLabel661.StyleName = "styleTableCellGrayFont";
+            this.xrLabel661.Tag = "?#BCR2";
+            this.xrLabel661.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel662.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel662.Dpi = 254F;
+            this.xrLabel662.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel662.FormattingRules.Add(this.InvisibleIfNotDisplayPI);
+            this.xrLabel662.LocationFloat = new DevExpress.Utils.PointFloat(32.62072F, 1071.47101F);
+            this.xrLabel662.Name = "xrLabel662";
+            this.xrLabel662.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel662.SizeF = new System.Drawing.SizeF(591.2527F, 63.5F);
+            this.xrLabel662.StyleName = "styleRowHeaderDarkBlue";
+            this.xrLabel662.Tag = "?#BCR2";
+            this.xrLabel662.Text = "|ChangeEvaluator.KeyResults.BCR2";
+            this.xrLabel662.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel663.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel663.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel663.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Results.BCR2.Max", "{0:f2}")});
+            this.xrLabel663.Dpi = 254F;
+            this.xrLabel663.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel663.FormattingRules.Add(this.InvisibleIfNotDisplayPI);
+            this.xrLabel663.LocationFloat = new DevExpress.Utils.PointFloat(1332.496F, 1071.472F);
+            this.xrLabel663.Name = "xrLabel663";
+            this.xrLabel663.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel663.SizeF = new System.Drawing.SizeF(254F, 63.5F);
+            this.xrLabel663.StyleName = "styleTableCellGrayFont";
+            this.xrLabel663.Tag = "?#BCR2";
+            this.xrLabel663.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel665.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel665.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel665.Dpi = 254F;
+            this.xrLabel665.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel665.FormattingRules.Add(this.InvisibleIfNotDisplayPI);
+            this.xrLabel665.LocationFloat = new DevExpress.Utils.PointFloat(633.9157F, 1071.472F);
+            this.xrLabel665.Name = "xrLabel665";
+            this.xrLabel665.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel665.SizeF = new System.Drawing.SizeF(190.5F, 63.5F);
+            this.xrLabel665.StyleName = "styleTableCellDarkBlueFont";
+            this.xrLabel665.Tag = "?#BCR2";
+            this.xrLabel665.Text = "|ChangeEvaluator.KeyResults.Ratio";
+            this.xrLabel665.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel666.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel666.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel666.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Results.FYRR.Min", "{0:f2}")});
+            this.xrLabel666.Dpi = 254F;
+            this.xrLabel666.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel666.FormattingRules.Add(this.InvisibleIfNotDisplayPI);
+            this.xrLabel666.LocationFloat = new DevExpress.Utils.PointFloat(824.415527F, 817.471741F);
+            this.xrLabel666.Name = "xrLabel666";
+            this.xrLabel666.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel666.SizeF = new System.Drawing.SizeF(254F, 63.5F);
+            this.xrLabel666.StyleName = "styleTableCellGrayFont";
+            this.xrLabel666.Tag = "?#FYRR";
+            this.xrLabel666.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel667.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel667.Dpi = 254F;
+            this.xrLabel667.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel667.FormattingRules.Add(this.InvisibleIfNotDisplayPI);
+            this.xrLabel667.LocationFloat = new DevExpress.Utils.PointFloat(32.62072F, 817.470154F);
+            this.xrLabel667.Name = "xrLabel667";
+            this.xrLabel667.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel667.SizeF = new System.Drawing.SizeF(591.2527F, 63.5F);
+            this.xrLabel667.StyleName = "styleRowHeaderDarkBlue";
+            this.xrLabel667.Tag = "?#FYRR";
+            this.xrLabel667.Text = "|ChangeEvaluator.KeyResults.FYRR";
+            this.xrLabel667.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel668.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel668.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel668.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Results.FYRR.Max", "{0:f2}")});
+            this.xrLabel668.Dpi = 254F;
+            this.xrLabel668.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel668.FormattingRules.Add(this.InvisibleIfNotDisplayPI);
+            this.xrLabel668.LocationFloat = new DevExpress.Utils.PointFloat(1332.496F, 817.471741F);
+            this.xrLabel668.Name = "xrLabel668";
+            this.xrLabel668.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel668.SizeF = new System.Drawing.SizeF(254F, 63.5F);
+            this.xrLabel668.StyleName = "styleTableCellGrayFont";
+            this.xrLabel668.Tag = "?#FYRR";
+            this.xrLabel668.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel670.BorderColor = System.Drawing.Color.DarkGray;
+            this.xrLabel670.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel670.Dpi = 254F;
+            this.xrLabel670.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel670.FormattingRules.Add(this.InvisibleIfNotDisplayPI);
+            this.xrLabel670.LocationFloat = new DevExpress.Utils.PointFloat(633.9157F, 817.471741F);
+            this.xrLabel670.Name = "xrLabel670";
+            this.xrLabel670.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel670.SizeF = new System.Drawing.SizeF(190.5F, 63.5F);
+            this.xrLabel670.StyleName = "styleTableCellDarkBlueFont";
+            this.xrLabel670.Tag = "?#FYRR";
+            this.xrLabel670.Text = "|General.Misc.Fragments.PercentSymbol";
+            this.xrLabel670.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.ScenarioObservations.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail35});
+            this.ScenarioObservations.Dpi = 254F;
+            this.ScenarioObservations.Expanded = false;
+            this.ScenarioObservations.Level = 3;
+            this.ScenarioObservations.Name = "ScenarioObservations";
+            this.Detail35.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrRichText38,
+            this.xrLabel497,
+            this.xrLabel555,
+            this.xrLabel556,
+            this.xrRichText21,
+            this.xrLabel496,
+            this.xrLabel561,
+            this.lblScenarioObservations});
+            this.Detail35.Dpi = 254F;
+            this.Detail35.HeightF = 1188.146F;
+            this.Detail35.HierarchyPrintOptions.Indent = 50.8F;
+            this.Detail35.Name = "Detail35";
+            this.xrRichText38.CanGrow = false;
+            this.xrRichText38.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Rtf", null, "Scenarios.ScenarioObservationsBreadcrumbRTF")});
+            this.xrRichText38.Dpi = 254F;
+            this.xrRichText38.Font = new System.Drawing.Font("Times New Roman", 9.75F);
+            this.xrRichText38.ForeColor = System.Drawing.Color.Empty;
+            this.xrRichText38.LocationFloat = new DevExpress.Utils.PointFloat(24.37914F, 147.8501F);
+            this.xrRichText38.Name = "xrRichText38";
+            this.xrRichText38.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrRichText38.SerializableRtfString = resources.GetString("xrRichText38.SerializableRtfString");
+            this.xrRichText38.SizeF = new System.Drawing.SizeF(1814.625F, 42.99478F);
+            this.xrRichText38.StyleName = "styleBreadcrumb";
+            this.xrLabel497.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel497.Dpi = 254F;
+            this.xrLabel497.Font = new System.Drawing.Font("Calibri", 10F);
+            this.xrLabel497.LocationFloat = new DevExpress.Utils.PointFloat(24.03879F, 559.4811F);
+            this.xrLabel497.Name = "xrLabel497";
+            this.xrLabel497.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel497.SizeF = new System.Drawing.SizeF(494.9388F, 63.50012F);
+            this.xrLabel497.StyleName = "styleFrameTitle";
+            this.xrLabel497.Text = "|ChangeEvaluator.ScenarioResultsConclusion.Scenario.TeamObservations";
+            this.xrLabel497.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel555.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel555.Dpi = 254F;
+            this.xrLabel555.Font = new System.Drawing.Font("Calibri", 10F);
+            this.xrLabel555.LocationFloat = new DevExpress.Utils.PointFloat(25.79892F, 228.683F);
+            this.xrLabel555.Name = "xrLabel555";
+            this.xrLabel555.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel555.SizeF = new System.Drawing.SizeF(493.1786F, 63.49988F);
+            this.xrLabel555.StyleName = "styleFrameTitle";
+            this.xrLabel555.Text = "|General.Results.Observations.Calculated";
+            this.xrLabel555.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel556.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel556.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrLabel556.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioObservations")});
+            this.xrLabel556.Dpi = 254F;
+            this.xrLabel556.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel556.LocationFloat = new DevExpress.Utils.PointFloat(546.8414F, 228.683F);
+            this.xrLabel556.Multiline = true;
+            this.xrLabel556.Name = "xrLabel556";
+            this.xrLabel556.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel556.SizeF = new System.Drawing.SizeF(1280.178F, 256.171F);
+            this.xrLabel556.StylePriority.UseBackColor = false;
+            this.xrLabel556.StylePriority.UseBorders = false;
+            this.xrLabel556.StylePriority.UseFont = false;
+            this.xrLabel556.StylePriority.UseTextAlignment = false;
+            this.xrLabel556.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.xrRichText21.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrRichText21.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Rtf", null, "Scenarios.Scenario.Oid")});
+            this.xrRichText21.Dpi = 254F;
+            this.xrRichText21.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrRichText21.LocationFloat = new DevExpress.Utils.PointFloat(4.415594F, 875.2924F);
+            this.xrRichText21.Name = "xrRichText21";
+            this.xrRichText21.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 254F);
+            this.xrRichText21.SerializableRtfString = resources.GetString("xrRichText21.SerializableRtfString");
+            this.xrRichText21.SizeF = new System.Drawing.SizeF(1831.86F, 287.8541F);
+            this.xrRichText21.StyleName = "styleNote";
+            this.xrRichText21.Tag = "|ChangeEvaluatorResults_Conclusions";
+            this.xrLabel496.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrLabel496.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.Scenario.UserConclusion")});
+            this.xrLabel496.Dpi = 254F;
+            this.xrLabel496.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrLabel496.LocationFloat = new DevExpress.Utils.PointFloat(546.8414F, 559.4811F);
+            this.xrLabel496.Multiline = true;
+            this.xrLabel496.Name = "xrLabel496";
+            this.xrLabel496.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel496.SizeF = new System.Drawing.SizeF(1280.178F, 273.8099F);
+            this.xrLabel496.StylePriority.UseBorders = false;
+            this.xrLabel496.StylePriority.UseFont = false;
+            this.xrLabel496.StylePriority.UseTextAlignment = false;
+            this.xrLabel496.Text = "xrLabel114";
+            this.xrLabel496.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.xrLabel561.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrLabel561.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioNumber")});
+            this.xrLabel561.Dpi = 254F;
+            this.xrLabel561.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrLabel561.LocationFloat = new DevExpress.Utils.PointFloat(0F, 60.39832F);
+            this.xrLabel561.Name = "xrLabel561";
+            this.xrLabel561.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrLabel561.SizeF = new System.Drawing.SizeF(120F, 63.5F);
+            this.xrLabel561.StyleName = "styleSectionHeaderWithMediumFont";
+            xrSummary410.Func = DevExpress.XtraReports.UI.SummaryFunc.RunningSum;
+            this.xrLabel561.Summary = xrSummary410;
+            this.xrLabel561.TextFormatString = "3.{0}.8";
+            this.lblScenarioObservations.BookmarkParent = this.lblScenarioName;
+            this.lblScenarioObservations.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.lblScenarioObservations.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Bookmark", null, "Scenarios.ScenarioObservationsBookmark")});
+            this.lblScenarioObservations.Dpi = 254F;
+            this.lblScenarioObservations.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Bookmark", "[Scenarios.ScenarioObservationsBookmark]")});
+            this.lblScenarioObservations.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Bold);
+            this.lblScenarioObservations.LocationFloat = new DevExpress.Utils.PointFloat(120F, 60.39832F);
+            this.lblScenarioObservations.Name = "lblScenarioObservations";
+            this.lblScenarioObservations.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.lblScenarioObservations.SizeF = new System.Drawing.SizeF(1715.581F, 63.5F);
+            this.lblScenarioObservations.StyleName = "styleSectionHeaderWithMediumFont";
+            this.lblScenarioObservations.Text = "|ChangeEvaluator.ReportCommon.ScenarioObservations.Title";
+            this.lblScenarioObservations.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.DetailReport8.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail36});
+            this.DetailReport8.Dpi = 254F;
+            this.DetailReport8.Expanded = false;
+            this.DetailReport8.Level = 2;
+            this.DetailReport8.Name = "DetailReport8";
+            this.Detail36.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrRichText19});
+            this.Detail36.Dpi = 254F;
+            this.Detail36.HeightF = 347.1241F;
+            this.Detail36.HierarchyPrintOptions.Indent = 50.8F;
+            this.Detail36.Name = "Detail36";
+            this.xrRichText19.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrRichText19.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Rtf", null, "Scenarios.Scenario.Oid")});
+            this.xrRichText19.Dpi = 254F;
+            this.xrRichText19.Font = new System.Drawing.Font("Calibri", 9.75F);
+            this.xrRichText19.LocationFloat = new DevExpress.Utils.PointFloat(3.428824F, 59.27003F);
+            this.xrRichText19.Name = "xrRichText19";
+            this.xrRichText19.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 254F);
+            this.xrRichText19.SerializableRtfString = resources.GetString("xrRichText19.SerializableRtfString");
+            this.xrRichText19.SizeF = new System.Drawing.SizeF(1831.86F, 287.8541F);
+            this.xrRichText19.StyleName = "styleNote";
+            this.xrRichText19.Tag = "|ChangeEvaluatorResults_Results";
+            this.ScenarioResultsFactorsConsidered.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail38,
+            this.GroupHeader27});
+            this.ScenarioResultsFactorsConsidered.DataMember = "Scenarios.FactorConsideredList";
+            this.ScenarioResultsFactorsConsidered.DataSource = this.bindingSource1;
+            this.ScenarioResultsFactorsConsidered.Dpi = 254F;
+            this.ScenarioResultsFactorsConsidered.Expanded = false;
+            this.ScenarioResultsFactorsConsidered.Level = 0;
+            this.ScenarioResultsFactorsConsidered.Name = "ScenarioResultsFactorsConsidered";
+            this.Detail38.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrTable27});
+            this.Detail38.Dpi = 254F;
+            this.Detail38.HeightF = 49.15F;
+            this.Detail38.HierarchyPrintOptions.Indent = 50.8F;
+            this.Detail38.KeepTogether = true;
+            this.Detail38.Name = "Detail38";
+            this.xrTable27.Dpi = 254F;
+            this.xrTable27.LocationFloat = new DevExpress.Utils.PointFloat(34.39418F, 0F);
+            this.xrTable27.Name = "xrTable27";
+            this.xrTable27.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow38});
+            this.xrTable27.SizeF = new System.Drawing.SizeF(1808.607F, 49.15F);
+            this.xrTableRow38.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell170,
+            this.xrTableCell171,
+            this.xrTableCell172,
+            this.xrTableCell173,
+            this.xrTableCell174});
+            this.xrTableRow38.Dpi = 254F;
+            this.xrTableRow38.Name = "xrTableRow38";
+            this.xrTableRow38.Weight = 0.5679012345679012D;
+            this.xrTableCell170.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrTableCell170.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.FactorConsideredList.RowTitle")});
+            this.xrTableCell170.Dpi = 254F;
+            this.xrTableCell170.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[RowTitle]")});
+            this.xrTableCell170.Font = new System.Drawing.Font("Calibri", 12F);
+            this.xrTableCell170.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(36)))), ((int)(((byte)(83)))), ((int)(((byte)(109)))));
+            this.xrTableCell170.Multiline = true;
+            this.xrTableCell170.Name = "xrTableCell170";
+            this.xrTableCell170.Padding = new DevExpress.XtraPrinting.PaddingInfo(7, 5, 0, 0, 254F);
+            this.xrTableCell170.StyleName = "styleRowHeaderDarkBlue";
+            this.xrTableCell170.StylePriority.UseBorders = false;
+            this.xrTableCell170.StylePriority.UseFont = false;
+            this.xrTableCell170.StylePriority.UsePadding = false;
+            this.xrTableCell170.StylePriority.UseTextAlignment = false;
+            this.xrTableCell170.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrTableCell170.Weight = 582.2051333441318D;
+            this.xrTableCell171.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrTableCell171.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioDefaults.CurrencySymbol")});
+            this.xrTableCell171.Dpi = 254F;
+            this.xrTableCell171.Font = new System.Drawing.Font("Calibri", 12F);
+            this.xrTableCell171.Multiline = true;
+            this.xrTableCell171.Name = "xrTableCell171";
+            this.xrTableCell171.Padding = new DevExpress.XtraPrinting.PaddingInfo(7, 5, 0, 0, 254F);
+            this.xrTableCell171.StyleName = "styleTableCellDarkBlueFont";
+            this.xrTableCell171.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrTableCell171.Weight = 162.03413029266807D;
+            this.xrTableCell172.BorderColor = System.Drawing.Color.Transparent;
+            this.xrTableCell172.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrTableCell172.BorderWidth = 0F;
+            this.xrTableCell172.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.FactorConsideredList.CurrentSituation")});
+            this.xrTableCell172.Dpi = 254F;
+            this.xrTableCell172.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CurrentSituation]")});
+            this.xrTableCell172.Font = new System.Drawing.Font("Calibri", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell172.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(95)))), ((int)(((byte)(104)))), ((int)(((byte)(114)))));
+            this.xrTableCell172.Multiline = true;
+            this.xrTableCell172.Name = "xrTableCell172";
+            this.xrTableCell172.NullValueText = "--";
+            this.xrTableCell172.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.xrTableCell172.StyleName = "styleNumericNormal";
+            this.xrTableCell172.StylePriority.UseBorderColor = false;
+            this.xrTableCell172.StylePriority.UseBorders = false;
+            this.xrTableCell172.StylePriority.UseBorderWidth = false;
+            this.xrTableCell172.StylePriority.UseFont = false;
+            this.xrTableCell172.StylePriority.UseForeColor = false;
+            this.xrTableCell172.StylePriority.UseTextAlignment = false;
+            this.xrTableCell172.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell172.TextFormatString = "{0:f2}";
+            this.xrTableCell172.Weight = 420.4115525431337D;
+            this.xrTableCell173.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(36)))), ((int)(((byte)(83)))), ((int)(((byte)(109)))));
+            this.xrTableCell173.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrTableCell173.BorderWidth = 2F;
+            this.xrTableCell173.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.FactorConsideredList.AfterSituation")});
+            this.xrTableCell173.Dpi = 254F;
+            this.xrTableCell173.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[AfterSituation]")});
+        }
+    }
+}

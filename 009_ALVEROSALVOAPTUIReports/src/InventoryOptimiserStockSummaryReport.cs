@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraCharts;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using ALVERO.SALVO.APT.UI.DecisionEditor;
+using ALVERO.SALVO.APT.UI.DecisionEditor.Charts;
+using ALVERO.SALVO.APT.UI.ScenarioEditor;
+using ALVERO.SALVO.Common;
+
+namespace ALVERO.SALVO.APT.UI.Reports
+{
+    public partial class InventoryOptimiserStockSummaryReport : XtraReport
+    {
+        public InventoryOptimiserStockSummaryReport(object dataSource)
+        {
+            InitializeComponent();
+            this.bindingSource1.DataSource = dataSource;
+
+            var viewModel = dataSource as InventoryOptimiserStockSummaryReportViewModel;
+            this.PopulateNotesAndTranslations(viewModel);
+
+            if (!viewModel.KeyResultsManager.ShowResult2)
+            {
+                var cell1 = FindCellMatchingBinding(xrTableKeyResults, "KeyResults.NumberOfResult2");
+                var cell2 = FindCellMatchingBinding(xrTableKeyResultsHeader, "KeyResultsManager.Result2Header");
+
+                // The units row has no binding to search by, so its cell is removed at the header
+                // cell's position. This must run before the header column is deleted, while cell2
+                // still has an index, and it assumes both header tables share one column layout.
+                xrTableKeyResultsHeaderUnits.Controls[0].Controls.RemoveAt(xrTableKeyResultsHeader.Controls[0].Controls.IndexOf(cell2));
+                xrTableKeyResults.DeleteColumn(cell1);
+                xrTableKeyResultsHeader.DeleteColumn(cell2);
+            }
+        }
+
+        public XRTableCell FindCellMatchingText(XRControl control, string text)
+        {
+            return control.AllControls<XRTableCell>().FirstOrDefault(c => c.Text == text);
+        }
+
+        public XRTableCell FindCellMatchingBinding(XRControl control, string bindingString)
+        {
+            // Only each cell's first binding is compared; unbound cells are skipped, and null is
+            // returned when none match.
+            return control.AllControls<XRTableCell>().FirstOrDefault(c => c.DataBindings.Count > 0 && c.DataBindings[0].DataMember == bindingString);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,502 @@
+#region Using Directives
+
+using System.Drawing;
+using DevExpress.XtraReports.UI;
+
+#endregion
+
+namespace ALVERO.SALVO.APT.UI.Reports
+{
+    public partial class LifespanDetailReport : XtraReport
+    {
+        /// <summary>
+        /// Dpi is 254 units per inch, so all sizes are tenths of a millimetre.
+        /// </summary>
+        private void InitializeComponentPart43()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LifespanDetailReport));
+            // Notes
+            xrLabel1580.SizeF = new System.Drawing.SizeF(339.9225F, 63.50001F);
+            xrLabel1580.StyleName = "styleNotesTitle";
+            xrLabel1580.Text = "|General.Panes.Notes.Title";
+            xrLabel1580.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrRichText12.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrRichText12.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Rtf", null, "Scenarios.NAPatchContinues.PatchContinue.UniqueID")});
+            xrRichText12.Dpi = 254F;
+            xrRichText12.Font = new System.Drawing.Font("Calibri", 9.75F);
+            xrRichText12.LocationFloat = new DevExpress.Utils.PointFloat(40.71231F, 513.2527F);
+            xrRichText12.Name = "xrRichText12";
+            xrRichText12.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 2, 3, 3, 254F);
+            xrRichText12.SerializableRtfString = resources.GetString("xrRichText12.SerializableRtfString");
+            xrRichText12.SizeF = new System.Drawing.SizeF(1807.408F, 81.71118F);
+            xrRichText12.StyleName = "styleNote";
+            xrRichText12.Tag = "|NewAsset_PatchContinues_PatternOfFailures_ByExample";
+            xrPanel10.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrPanel10.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {xrLabel320,
+            xrLabel238,
+            xrLabel239,
+            xrLabel240,
+            xrCheckBox43,
+            xrLabel290,
+            xrLabel291,
+            xrLabel280,
+            xrLabel284,
+            xrLabel292,
+            xrLabel293,
+            xrLabel294,
+            xrLabel295,
+            xrLabel296,
+            xrLabel285,
+            xrLabel286,
+            xrLabel287,
+            xrLabel288,
+            xrLabel289,
+            xrLabel279,
+            xrLabel278,
+            xrLabel276,
+            xrLabel275,
+            xrLabel277,
+            xrLabel281,
+            xrLabel282,
+            xrLabel283});
+            xrPanel10.Dpi = 254F;
+            xrPanel10.LocationFloat = new DevExpress.Utils.PointFloat(3.330708F, 14.55208F);
+            xrPanel10.Name = "xrPanel10";
+            xrPanel10.SizeF = new System.Drawing.SizeF(1842.01F, 416.8537F);
+            xrPanel10.StyleName = "stylePanel";
+            xrLabel320.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel320.Dpi = 254F;
+            xrLabel320.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel320.LocationFloat = new DevExpress.Utils.PointFloat(774.9999F, 10F);
+            xrLabel320.Name = "xrLabel320";
+            xrLabel320.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel320.SizeF = new System.Drawing.SizeF(630F, 63.5F);
+            xrLabel320.StyleName = "styleColumnHeaderBlue";
+            xrLabel320.Text = "|Lifespan.Asset.PatchContinues.ByPeriods.NumberOfFailures";
+            xrLabel320.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel238.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel238.Dpi = 254F;
+            xrLabel238.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel238.LocationFloat = new DevExpress.Utils.PointFloat(775.0001F, 73.5F);
+            xrLabel238.Name = "xrLabel238";
+            xrLabel238.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel238.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel238.StyleName = "styleColumnHeaderBlue";
+            xrLabel238.Text = "|General.CostsControl.DirectCosts.Min";
+            xrLabel238.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel239.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel239.Dpi = 254F;
+            xrLabel239.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel239.LocationFloat = new DevExpress.Utils.PointFloat(985F, 73.5F);
+            xrLabel239.Name = "xrLabel239";
+            xrLabel239.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel239.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel239.StyleName = "styleColumnHeaderBlue";
+            xrLabel239.Text = "|General.CostsControl.DirectCosts.Expected";
+            xrLabel239.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel240.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel240.Dpi = 254F;
+            xrLabel240.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel240.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 73.5F);
+            xrLabel240.Name = "xrLabel240";
+            xrLabel240.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel240.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel240.StyleName = "styleColumnHeaderBlue";
+            xrLabel240.Text = "|General.CostsControl.DirectCosts.Max";
+            xrLabel240.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrCheckBox43
+            xrCheckBox43.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            xrCheckBox43.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("CheckBoxState", null, "Scenarios.NAPatchContinues.PatchContinue.StraightLine")});
+            xrCheckBox43.Dpi = 254F;
+            xrCheckBox43.LocationFloat = new DevExpress.Utils.PointFloat(20.00002F, 327.502F);
+            xrCheckBox43.Name = "xrCheckBox43";
+            xrCheckBox43.Padding = new DevExpress.XtraPrinting.PaddingInfo(25, 0, 0, 0, 254F);
+            xrCheckBox43.SizeF = new System.Drawing.SizeF(539.601F, 63.5F);
+            xrCheckBox43.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrCheckBox43.Text = "|Lifespan.Asset.PatchContinues.ByExampleRates.StraightLine";
+            xrLabel290.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel290.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate2.Rate.Max")});
+            xrLabel290.Dpi = 254F;
+            xrLabel290.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel290.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 200.5009F);
+            xrLabel290.Name = "xrLabel290";
+            xrLabel290.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel290.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel290.StyleName = "styleTableCellGrayFont";
+            xrLabel290.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel291.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel291.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate3.Rate.Max")});
+            xrLabel291.Dpi = 254F;
+            xrLabel291.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel291.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 264.0009F);
+            xrLabel291.Name = "xrLabel291";
+            xrLabel291.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel291.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel291.StyleName = "styleTableCellGrayFont";
+            xrLabel291.Tag = "?NotStraightLine";
+            xrLabel291.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel280.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel280.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate2.Rate.Expected")});
+            xrLabel280.Dpi = 254F;
+            xrLabel280.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel280.LocationFloat = new DevExpress.Utils.PointFloat(984.9999F, 200.501F);
+            xrLabel280.Name = "xrLabel280";
+            xrLabel280.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel280.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel280.StyleName = "styleTableCellGrayFontBlue";
+            xrLabel280.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel284.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel284.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate3.Rate.Expected")});
+            xrLabel284.Dpi = 254F;
+            xrLabel284.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel284.LocationFloat = new DevExpress.Utils.PointFloat(984.9999F, 264.0011F);
+            xrLabel284.Name = "xrLabel284";
+            xrLabel284.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel284.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel284.StyleName = "styleTableCellGrayFontBlue";
+            xrLabel284.Tag = "?NotStraightLine";
+            xrLabel284.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel292.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel292.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioDefaults.PerTimeUnitLabel")});
+            xrLabel292.Dpi = 254F;
+            xrLabel292.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel292.LocationFloat = new DevExpress.Utils.PointFloat(1405F, 264.0009F);
+            xrLabel292.Name = "xrLabel292";
+            xrLabel292.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel292.SizeF = new System.Drawing.SizeF(158F, 63.49998F);
+            xrLabel292.StyleName = "styleLabelRightBlue";
+            xrLabel292.Tag = "?NotStraightLine";
+            xrLabel292.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel293.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel293.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate3.Rate.Min")});
+            xrLabel293.Dpi = 254F;
+            xrLabel293.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel293.LocationFloat = new DevExpress.Utils.PointFloat(774.9999F, 264.0011F);
+            xrLabel293.Name = "xrLabel293";
+            xrLabel293.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel293.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel293.StyleName = "styleTableCellGrayFont";
+            xrLabel293.Tag = "?NotStraightLine";
+            xrLabel293.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel294.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel294.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioDefaults.TimeUnitPluralLabel")});
+            xrLabel294.Dpi = 254F;
+            xrLabel294.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel294.LocationFloat = new DevExpress.Utils.PointFloat(199.6011F, 264.002F);
+            xrLabel294.Name = "xrLabel294";
+            xrLabel294.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel294.SizeF = new System.Drawing.SizeF(360F, 63.5F);
+            xrLabel294.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel294.Tag = "?NotStraightLine";
+            xrLabel294.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel295.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel295.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate3.Condition.Expected")});
+            xrLabel295.Dpi = 254F;
+            xrLabel295.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel295.LocationFloat = new DevExpress.Utils.PointFloat(86.60103F, 264.0013F);
+            xrLabel295.Name = "xrLabel295";
+            xrLabel295.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel295.SizeF = new System.Drawing.SizeF(113F, 63.5F);
+            xrLabel295.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel295.StylePriority.UseTextAlignment = false;
+            xrLabel295.Tag = "?NotStraightLine";
+            xrLabel295.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel296.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel296.Dpi = 254F;
+            xrLabel296.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel296.LocationFloat = new DevExpress.Utils.PointFloat(20F, 264.0013F);
+            xrLabel296.Name = "xrLabel296";
+            xrLabel296.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel296.SizeF = new System.Drawing.SizeF(66.60107F, 63.5F);
+            xrLabel296.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel296.Tag = "?NotStraightLine";
+            xrLabel296.Text = "|General.Misc.Fragments.AtTimePoint";
+            xrLabel296.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel285.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel285.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioDefaults.PerTimeUnitLabel")});
+            xrLabel285.Dpi = 254F;
+            xrLabel285.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel285.LocationFloat = new DevExpress.Utils.PointFloat(1405F, 200.5F);
+            xrLabel285.Name = "xrLabel285";
+            xrLabel285.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel285.SizeF = new System.Drawing.SizeF(158F, 63.49998F);
+            xrLabel285.StyleName = "styleLabelRightBlue";
+            xrLabel285.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel286.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel286.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate2.Rate.Min")});
+            xrLabel286.Dpi = 254F;
+            xrLabel286.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel286.LocationFloat = new DevExpress.Utils.PointFloat(774.9999F, 200.5002F);
+            xrLabel286.Name = "xrLabel286";
+            xrLabel286.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel286.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel286.StyleName = "styleTableCellGrayFont";
+            xrLabel286.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel287.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel287.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioDefaults.TimeUnitPluralLabel")});
+            xrLabel287.Dpi = 254F;
+            xrLabel287.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel287.LocationFloat = new DevExpress.Utils.PointFloat(199.6011F, 200.5011F);
+            xrLabel287.Name = "xrLabel287";
+            xrLabel287.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel287.SizeF = new System.Drawing.SizeF(360F, 63.5F);
+            xrLabel287.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel287.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel288.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel288.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate2.Condition.Expected")});
+            xrLabel288.Dpi = 254F;
+            xrLabel288.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel288.LocationFloat = new DevExpress.Utils.PointFloat(86.60106F, 200.5F);
+            xrLabel288.Name = "xrLabel288";
+            xrLabel288.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel288.SizeF = new System.Drawing.SizeF(113F, 63.5F);
+            xrLabel288.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel288.StylePriority.UseTextAlignment = false;
+            xrLabel288.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel289.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel289.Dpi = 254F;
+            xrLabel289.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel289.LocationFloat = new DevExpress.Utils.PointFloat(20F, 200.5F);
+            xrLabel289.Name = "xrLabel289";
+            xrLabel289.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel289.SizeF = new System.Drawing.SizeF(66.60107F, 63.5F);
+            xrLabel289.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel289.Text = "|General.Misc.Fragments.AtTimePoint";
+            xrLabel289.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel279.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel279.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate1.Rate.Max")});
+            xrLabel279.Dpi = 254F;
+            xrLabel279.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel279.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 137F);
+            xrLabel279.Name = "xrLabel279";
+            xrLabel279.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel279.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel279.StyleName = "styleTableCellGrayFont";
+            xrLabel279.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel278.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel278.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate1.Rate.Expected")});
+            xrLabel278.Dpi = 254F;
+            xrLabel278.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel278.LocationFloat = new DevExpress.Utils.PointFloat(984.9999F, 137.0002F);
+            xrLabel278.Name = "xrLabel278";
+            xrLabel278.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel278.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel278.StyleName = "styleTableCellGrayFontBlue";
+            xrLabel278.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel276.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel276.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioDefaults.PerTimeUnitLabel")});
+            xrLabel276.Dpi = 254F;
+            xrLabel276.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel276.LocationFloat = new DevExpress.Utils.PointFloat(1405F, 137F);
+            xrLabel276.Name = "xrLabel276";
+            xrLabel276.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel276.SizeF = new System.Drawing.SizeF(158F, 63.49998F);
+            xrLabel276.StyleName = "styleLabelRightBlue";
+            xrLabel276.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel275.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel275.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate1.Rate.Min")});
+            xrLabel275.Dpi = 254F;
+            xrLabel275.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel275.LocationFloat = new DevExpress.Utils.PointFloat(774.9999F, 137.0002F);
+            xrLabel275.Name = "xrLabel275";
+            xrLabel275.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel275.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel275.StyleName = "styleTableCellGrayFont";
+            xrLabel275.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel277.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel277.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.ScenarioDefaults.TimeUnitPluralLabel")});
+            xrLabel277.Dpi = 254F;
+            xrLabel277.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel277.LocationFloat = new DevExpress.Utils.PointFloat(199.6011F, 137F);
+            xrLabel277.Name = "xrLabel277";
+            xrLabel277.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel277.SizeF = new System.Drawing.SizeF(360F, 63.5F);
+            xrLabel277.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel277.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel281.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel281.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimeRate1.Condition.Expected")});
+            xrLabel281.Dpi = 254F;
+            xrLabel281.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel281.LocationFloat = new DevExpress.Utils.PointFloat(86.60107F, 137F);
+            xrLabel281.Name = "xrLabel281";
+            xrLabel281.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel281.SizeF = new System.Drawing.SizeF(113F, 63.5F);
+            xrLabel281.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel281.StylePriority.UseTextAlignment = false;
+            xrLabel281.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel282.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel282.Dpi = 254F;
+            xrLabel282.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel282.LocationFloat = new DevExpress.Utils.PointFloat(20F, 137F);
+            xrLabel282.Name = "xrLabel282";
+            xrLabel282.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel282.SizeF = new System.Drawing.SizeF(66.60107F, 63.5F);
+            xrLabel282.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel282.Text = "|General.Misc.Fragments.AtTimePoint";
+            xrLabel282.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel283.BorderColor = System.Drawing.Color.Black;
+            xrLabel283.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            xrLabel283.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.ByExampleFrameTitle")});
+            xrLabel283.Dpi = 254F;
+            xrLabel283.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel283.LocationFloat = new DevExpress.Utils.PointFloat(0F, 10F);
+            xrLabel283.Name = "xrLabel283";
+            xrLabel283.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel283.SizeF = new System.Drawing.SizeF(775F, 127F);
+            xrLabel283.StyleName = "styleColumHeaderOrange";
+            xrLabel283.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // NAPCByPeriods.
+            NAPCByPeriods.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { xrLabel1581, xrRichText14, xrPanel11 });
+            NAPCByPeriods.Dpi = 254F;
+            NAPCByPeriods.Expanded = false;
+            NAPCByPeriods.HeightF = 567.0067F;
+            NAPCByPeriods.KeepTogether = true;
+            NAPCByPeriods.Name = "NAPCByPeriods";
+            NAPCByPeriods.Tag = "?ByPeriods";
+            // xrLabel1581
+            xrLabel1581.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            xrLabel1581.Dpi = 254F;
+            xrLabel1581.LocationFloat = new DevExpress.Utils.PointFloat(42.54222F, 395.0721F);
+            xrLabel1581.Name = "xrLabel1581";
+            xrLabel1581.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel1581.SizeF = new System.Drawing.SizeF(339.9225F, 63.50001F);
+            xrLabel1581.StyleName = "styleNotesTitle";
+            xrLabel1581.Text = "|General.Panes.Notes.Title";
+            xrLabel1581.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrRichText14
+            xrRichText14.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrRichText14.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Rtf", null, "Scenarios.NAPatchContinues.PatchContinue.UniqueID")});
+            xrRichText14.Dpi = 254F;
+            xrRichText14.Font = new System.Drawing.Font("Calibri", 9.75F);
+            xrRichText14.LocationFloat = new DevExpress.Utils.PointFloat(40.71231F, 458.5721F);
+            xrRichText14.Name = "xrRichText14";
+            xrRichText14.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 2, 3, 3, 254F);
+            xrRichText14.SerializableRtfString = resources.GetString("xrRichText14.SerializableRtfString");
+            xrRichText14.SizeF = new System.Drawing.SizeF(1810.07F, 78.18988F);
+            xrRichText14.StyleName = "styleNote";
+            xrRichText14.Tag = "|NewAsset_PatchContinues_BySpecifiedPeriod";
+            // xrPanel11
+            xrPanel11.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrPanel11.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { xrLabel1358, xrLabel262, xrLabel265, xrLabel313, xrLabel307, xrLabel311, xrLabel312, xrLabel301, xrLabel302, xrLabel306, xrLabel299, xrLabel300, xrLabel298, xrLabel297, xrLabel310, xrLabel305, xrLabel321, xrLabel303, xrLabel304, xrLabel308, xrLabel309, xrLabel314, xrLabel315, xrLabel316, xrLabel317, xrLabel318 });
+            xrPanel11.Dpi = 254F;
+            xrPanel11.LocationFloat = new DevExpress.Utils.PointFloat(5.99269F, 14.55079F);
+            xrPanel11.Name = "xrPanel11";
+            xrPanel11.SizeF = new System.Drawing.SizeF(1838.226F, 358.6454F);
+            xrPanel11.StyleName = "stylePanel";
+            xrLabel1358.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel1358.Dpi = 254F;
+            xrLabel1358.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel1358.LocationFloat = new DevExpress.Utils.PointFloat(775F, 10F);
+            xrLabel1358.Name = "xrLabel1358";
+            xrLabel1358.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel1358.SizeF = new System.Drawing.SizeF(630F, 63.5F);
+            xrLabel1358.StyleName = "styleColumnHeaderBlue";
+            xrLabel1358.Text = "|Lifespan.Asset.PatchContinues.ByPeriods.NumberOfFailures";
+            xrLabel1358.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel262.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel262.Dpi = 254F;
+            xrLabel262.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel262.LocationFloat = new DevExpress.Utils.PointFloat(775F, 73.5F);
+            xrLabel262.Name = "xrLabel262";
+            xrLabel262.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel262.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel262.StyleName = "styleColumnHeaderBlue";
+            xrLabel262.Text = "|General.CostsControl.DirectCosts.Min";
+            xrLabel262.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel265.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel265.Dpi = 254F;
+            xrLabel265.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel265.LocationFloat = new DevExpress.Utils.PointFloat(985F, 73.5F);
+            xrLabel265.Name = "xrLabel265";
+            xrLabel265.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel265.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel265.StyleName = "styleColumnHeaderBlue";
+            xrLabel265.Text = "|General.CostsControl.DirectCosts.Expected";
+            xrLabel265.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel313.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel313.Dpi = 254F;
+            xrLabel313.Font = new System.Drawing.Font("Calibri", 10F);
+            xrLabel313.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 73.5F);
+            xrLabel313.Name = "xrLabel313";
+            xrLabel313.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel313.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel313.StyleName = "styleColumnHeaderBlue";
+            xrLabel313.Text = "|General.CostsControl.DirectCosts.Max";
+            xrLabel313.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            xrLabel307.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel307.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimePeriodRate3.Value.Max")});
+            xrLabel307.Dpi = 254F;
+            xrLabel307.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel307.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 264.0004F);
+            xrLabel307.Name = "xrLabel307";
+            xrLabel307.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel307.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel307.StyleName = "styleTableCellGrayFont";
+            xrLabel307.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel311.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel311.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimePeriodRate1.Value.Max")});
+            xrLabel311.Dpi = 254F;
+            xrLabel311.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel311.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 137F);
+            xrLabel311.Name = "xrLabel311";
+            xrLabel311.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel311.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel311.StyleName = "styleTableCellGrayFont";
+            xrLabel311.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel312.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel312.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimePeriodRate2.Value.Max")});
+            xrLabel312.Dpi = 254F;
+            xrLabel312.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel312.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 200.5F);
+            xrLabel312.Name = "xrLabel312";
+            xrLabel312.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel312.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel312.StyleName = "styleTableCellGrayFont";
+            xrLabel312.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel301.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel301.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimePeriodRate3.Value.Expected")});
+            xrLabel301.Dpi = 254F;
+            xrLabel301.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel301.LocationFloat = new DevExpress.Utils.PointFloat(985F, 264.0004F);
+            xrLabel301.Name = "xrLabel301";
+            xrLabel301.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel301.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel301.StyleName = "styleTableCellGrayFontBlue";
+            xrLabel301.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel302.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel302.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimePeriodRate1.Value.Expected")});
+            xrLabel302.Dpi = 254F;
+            xrLabel302.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel302.LocationFloat = new DevExpress.Utils.PointFloat(984.9999F, 137F);
+            xrLabel302.Name = "xrLabel302";
+            xrLabel302.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel302.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel302.StyleName = "styleTableCellGrayFontBlue";
+            xrLabel302.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel306.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel306.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimePeriodRate2.Value.Expected")});
+            xrLabel306.Dpi = 254F;
+            xrLabel306.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel306.LocationFloat = new DevExpress.Utils.PointFloat(984.9997F, 200.5F);
+            xrLabel306.Name = "xrLabel306";
+            xrLabel306.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel306.SizeF = new System.Drawing.SizeF(210F, 63.5F);
+            xrLabel306.StyleName = "styleTableCellGrayFontBlue";
+            xrLabel306.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel299.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel299.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimePeriodRate2.FromPeriod")});
+            xrLabel299.Dpi = 254F;
+            xrLabel299.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrLabel299.LocationFloat = new DevExpress.Utils.PointFloat(7.384506F, 200.5F);
+            xrLabel299.Name = "xrLabel299";
+            xrLabel299.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            xrLabel299.SizeF = new System.Drawing.SizeF(171.1155F, 63.49986F);
+            xrLabel299.StyleName = "styleRowHeaderMediumGrayFontLarge";
+            xrLabel299.StylePriority.UseTextAlignment = false;
+            xrLabel299.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrLabel300.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            xrLabel300.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.NAPatchContinues.PatchContinue.TimePeriodRate3.FromPeriod")});
+            xrLabel300.Dpi = 254F;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using ALVERO.SALVO.APT.UI.Core;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ALVERO.SALVO.APT.UI.ScenarioEditor
+{
+    /// <summary>
+    /// Interaction logic for ScenarioResultsCurrentAssetView.xaml
+    /// </summary>
+    public partial class ScenarioResultsCurrentAssetView : UserControl
+    {
+        /// <summary>
+        /// No code-behind logic. The view is defined entirely by its XAML.
+        /// </summary>
+        public ScenarioResultsCurrentAssetView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Settings;
+using DevExpress.Xpf.Editors.Settings.Extension;
+using DevExpress.Xpf.WindowsUI;
+using DevExpress.Xpf.Grid;
+using DevExpress.Mvvm.UI.Interactivity;
+using ALVERO.SALVO.APT.UI.UserModel.Grid;
+
+namespace ALVERO.SALVO.APT.UI.StampEditor
+{
+	using ALVERO.SALVO.APT.UI.Core;
+	using ALVERO.SALVO.APT.DBase.Data.Library;
+
+	/// <summary>
+	/// Interaction logic for StampHeaderView.xaml
+	/// </summary>
+	public partial class StampHeaderView : UserControl
+	{
+		public StampHeaderView()
+		{
+			this.InitializeComponent();
+		}
+
+		/// <summary>
+		/// Only a disposed StampHeaderViewModel triggers teardown; other unloads keep the combo
+		/// box.
+		/// </summary>
+		void UserControl_Unloaded(object sender, RoutedEventArgs e)
+		{
+			if (DataContext != null && DataContext is StampHeaderViewModel && ((StampHeaderViewModel)DataContext).isDisposed)
+			{
+				if (availDec != null)
+				{
+					// The items source is cleared before removal so the combo box drops its items
+					// before it leaves the tree.
+					availDec.ItemsSource = null;
+					FrameworkElementExtensions.RemoveFromVisualTree((FrameworkElement)availDec);
+					availDec = null;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using System.Windows.Controls;
+
+using ALVERO.SALVO.Common;
+using ALVERO.SALVO.APT.UI.Core;
+using DevExpress.Xpo;
+using ALVERO.SALVO.Utils;
+using ALVERO.SALVO.Stamp;
+using DevExpress.Xpf.Core.ServerMode;
+using ALVERO.SALVO.Licensing;
+
+namespace ALVERO.SALVO.APT.UI.StampEditor
+{
+	///<summary>
+	///ViewModel for StampScenarioConstraintsView
+	///</summary>
+	public class StampScenarioConstraintsViewModel : StampWorkBankVM
+	{
+        private StampRule selectedRow;
+
+		///<summary>
+		///Basic View Model constructor
+		///</summary>
+		public StampScenarioConstraintsViewModel(ViewModelDefaults defaults, UnitOfWork uow, StoryboardPageInstance
+            pageInstance, StampDecision decision, StampEditorViewModel stampEditorVM, StampStoryboardAdaptor adaptor) :
+			base(defaults, uow, pageInstance, decision, stampEditorVM, adaptor, false)
+		{
+            RefreshBindingGroup();
+		}
+
+        /// <summary>
+        /// Runs the base scenario handling first so that SelectedScenario already holds the new
+        /// scenario when the validation is rebuilt.
+        /// </summary>
+        public override void ScenarioChanged(StampScenario oldScenario)
+        {
+            base.ScenarioChanged(oldScenario);
+
+            RefreshBindingGroup();
+        }
+
+        /// <summary>
+        /// Rebuilds validation for whichever scenario is selected now. Clearing the items and rules
+        /// first keeps a rule bound to the previous scenario from running again.
+        /// </summary>
+        private void RefreshBindingGroup()
+        {
+            // Passed empty, so no custom field name is mapped to a grid column.
+            Dictionary<string, string> customToGridMappings = new Dictionary<string, string>();
+            bindingGroup.Items.Clear();
+            bindingGroup.ValidationRules.Clear();
+
+            // With no scenario selected the group stays empty, and Validate still runs so old
+            // results are cleared.
+            if (SelectedScenario != null)
+            {
+                bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, SelectedScenario, SelectedScenario.ValidateConstraints, customToGridMappings));
+                BindingGroupItem bgItem = new BindingGroupItem(SelectedScenario, false, true);
+                // Validation is limited to the Constraints field of the scenario.
+                bgItem.FieldNamesValidated.Add("Constraints");
+                bindingGroup.Items.Add(bgItem);
+            }
+
+            bindingGroup.Validate(null);
+        }
+
+		///<summary>
+		///Available investments to populate the Scenario Grid
+		///</summary>
+		public List<StampMeasureItem> UIMeasureList
+		{
+			get
+			{
+                return SelectedStampDecision.AllMeasuresForRules;
+			}
+		}
+
+        public List<IDecisionNonFinancial> DecisionNonFinancials
+        {
+            get { return SelectedStampDecision.AvailableNonFinancialsWithCurrencyDefault; }
+        }
+
+
+        public StampRule SelectedRow
+        {
+            get { return selectedRow; }
+            // Raises the change so the grid and view stay in step with the selected rule.
+            set { selectedRow = value; OnPropertyChanged("SelectedRow"); }
+        }
+	}
+}

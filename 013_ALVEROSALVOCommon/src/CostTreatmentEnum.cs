@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace ALVERO.SALVO.Common
+{
+    public enum CostTreatmentEnum
+    {
+        /// <summary>
+        /// Values are explicit and no member has 2; keep these numbers when adding treatments.
+        /// </summary>
+        CapEx = 0, OpEx = 1, RiskEx = 3, OtherEx = 4
+    }
+}

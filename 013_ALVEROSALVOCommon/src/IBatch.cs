@@ -1,0 +1,24 @@
+using ALVERO.SALVO.Common;
+using DevExpress.Xpo;
+using ALVERO.SALVO.Common.Helpers;
+using ALVERO.SALVO.Common.Defaults;
+using System;
+using ALVERO.SALVO.Utils;
+using System.Xml.Serialization;
+using ALVERO.SALVO.Utils.Extensions;
+
+namespace ALVERO.SALVO.Common
+{
+    /// <summary>
+    /// A batch must validate, clone and check its licence; Decisions is an XPO collection of the
+    /// versions it covers.
+    /// </summary>
+    public interface IBatch : IValidation, ICloneable, ILicence
+    {
+        string ToXMLString();
+
+        ModuleTypeEnum ModuleType { get; set; }
+
+        XPCollection<DecisionVersion> Decisions { get; set; }
+    }
+}

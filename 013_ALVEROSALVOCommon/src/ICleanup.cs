@@ -1,0 +1,7 @@
+namespace ALVERO.SALVO.Common
+{
+    public interface ICleanup
+    {
+        void Cleanup();
+    }
+}

@@ -1,0 +1,8 @@
+namespace ALVERO.SALVO.Common
+{
+
+    public interface IInventoryOptimiserDecision
+    {
+        ModuleSubTypeEnum ModuleSubType { get; set; }
+    }
+}

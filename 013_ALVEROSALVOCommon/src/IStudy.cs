@@ -1,0 +1,18 @@
+namespace ALVERO.SALVO.Common
+{
+    using ALVERO.SALVO.Utils;
+    using ALVERO.SALVO.Utils.Extensions;
+    using System;
+    using DevExpress.Xpo;
+    using System.Xml.Serialization;
+    using ALVERO.SALVO.Maths;
+
+
+    /// <summary>
+    /// Same validation, cloning and licence contract as IBatch, without module type or decisions.
+    /// </summary>
+    public interface IStudy : IValidation, ICloneable, ILicence
+    {
+        string ToXMLString();
+    }
+}

@@ -1,0 +1,9 @@
+namespace ALVERO.SALVO.Schedule
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    class APTFragements
+    {
+    }
+}
