@@ -44,7 +44,7 @@ namespace ALVERO.SALVO.Utils
 			headerNameMap.Add(prop, colName);
 		}
 
-		private CsvClassMap fieldmap { get; set; }
+		private ClassMap fieldmap { get; set; }
 		#endregion
 
 		#region Import/Export Mehotds
@@ -118,6 +118,16 @@ namespace ALVERO.SALVO.Utils
 				return false;
 			}
 		}
+
+		bool ICSVImportExporter.ImportFromCSV(string fileName, ref string msg, ref int rowCount, ref int unmatchedRowCount, ref int missingRowCount, bool ValidateHeader)
+		{
+			return ImportFromCSV(fileName, ref msg, ref rowCount);
+		}
+
+		bool ICSVImportExporter.ExportToCSV(string fileName, ref string msg, ref int rowCount, bool exceptionFail)
+		{
+			return ExportToCSV(fileName, ref msg, ref rowCount);
+		}
 		#endregion
 
 		#region Row Validation and Merging
@@ -152,10 +162,10 @@ namespace ALVERO.SALVO.Utils
 			// writing to it.
 			using (var reader = new StreamReader(File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
 			{
-				var configuration = new CsvConfiguration();
+				var configuration = new Configuration();
 				configuration.HasHeaderRecord = true;
 				configuration.IgnoreBlankLines = true;
-				configuration.SkipEmptyRecords = true;
+				configuration.ShouldSkipRecord = record => record.All(string.IsNullOrEmpty);
 				using (var csv = new CsvReader(reader, configuration))
 				{
 					if (null != fieldmap)
@@ -168,18 +178,18 @@ namespace ALVERO.SALVO.Utils
 			return records;
 		}
 
-		private static CsvClassMap<TCSVRecord> MakeObjectCustomMap(Dictionary<PropertyInfo, string> mapper)
+		private static ClassMap<TCSVRecord> MakeObjectCustomMap(Dictionary<PropertyInfo, string> mapper)
 		{
 			if (null != mapper && mapper.Count > 0)
 			{
-				var map = new DefaultCsvClassMap<TCSVRecord>();
+				var map = new DefaultClassMap<TCSVRecord>();
 				int i = 0;
 				foreach (var entry in mapper)
 				{
-					var newMap = new CsvPropertyMap(entry.Key);
+					var newMap = MemberMap.CreateGeneric(typeof(TCSVRecord), entry.Key);
 					// Column positions follow the map's enumeration order, starting at 0.
 					newMap.Name(entry.Value).Index(i++);
-					map.PropertyMaps.Add(newMap);
+					map.MemberMaps.Add(newMap);
 				}
 				return map;
 			}
@@ -193,7 +203,7 @@ namespace ALVERO.SALVO.Utils
 			using (var fs = new FileStream(outputFileNamePath, FileMode.Create))
 			using (var writer = new StreamWriter(fs))
 			{
-				var configuration = new CsvConfiguration();
+				var configuration = new Configuration();
 				configuration.HasHeaderRecord = true;
 				using (var csv = new CsvWriter(writer, configuration))
 				{
