@@ -211,6 +211,7 @@ namespace ALVERO.SALVO.Utils
 						csv.Configuration.RegisterClassMap(fieldmap);
 
 					csv.WriteHeader<TCSVRecord>();
+					csv.NextRecord();
 					csv.WriteRecords(records);
 					writer.Flush();
 				}

@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using ALVERO.SALVO.Maths;
+using Xunit;
+
+namespace SALVO.Tests.Maths
+{
+    public class ConfidenceTests
+    {
+        [Fact]
+        public void BetaConfidenceMapsTheRangeAndItsLimits()
+        {
+            // min 0, expected 2, max 10, weight 2: Beta(1.4, 2.6), whose mean 0.35 maps to 3.5.
+            var c = new Confidence(2.0, 80.0, 0.0, 2.0, 10.0);
+            Assert.Equal(3.5, c.Mean, 9);
+            Assert.Equal(10.0, c.GetConfidencePercentAt(c.LowerConfidenceLimit), 6);
+            Assert.Equal(90.0, c.GetConfidencePercentAt(c.UpperConfidenceLimit), 6);
+            Assert.True(c.LowerConfidenceLimit < c.Mode && c.Mode < c.Mean && c.Mean < c.UpperConfidenceLimit);
+
+            var inverted = new Confidence(2.0, 80.0, 0.0, 2.0, 10.0, true);
+            Assert.Equal(100.0 - c.GetConfidencePercentAt(4.0), inverted.GetConfidencePercentAt(4.0), 9);
+        }
+
+        [Theory]
+        [InlineData(0.0, 5.0, 10.0, true)]
+        [InlineData(5.0, 5.0, 5.0, false)]
+        [InlineData(0.0, 11.0, 10.0, false)]
+        [InlineData(double.NaN, 5.0, 10.0, false)]
+        [InlineData(0.0, 5.0, double.PositiveInfinity, false)]
+        [InlineData(-2e100, 5.0, 10.0, false)]
+        public void OnlyFiniteUncrossedRangesAreValid(double min, double expected, double max, bool valid)
+        {
+            Assert.Equal(valid, Confidence.IsValidForConfidence(min, expected, max));
+        }
+
+        [Fact]
+        public void ClampsConfidenceAndWeighting()
+        {
+            var full = new Confidence(0.0, 150.0, 0.0, 5.0, 10.0);
+            Assert.Equal(0.0, full.LowerConfidenceLimit, 9);
+            Assert.Equal(10.0, full.UpperConfidenceLimit, 9);
+            Assert.Equal(21, full.GetChartPoints(20).Count);
+        }
+
+        [Fact]
+        public void ChiSquaredQuantile()
+        {
+            Assert.Equal(3.841459, MathTools.ChiSquaredPPF(0.95, 1), 5);
+        }
+    }
+
+    public class FinancialTests
+    {
+        [Fact]
+        public void NpvDiscountsEachCashflowByItsIndex()
+        {
+            Assert.Equal(300.0, Financial.NPV(0.1, 100.0, 110.0, 121.0), 9);
+            Assert.Equal(300.0, Financial.NPV(0.1, new[] { 100.0, 110.0, 121.0 }.AsEnumerable()), 9);
+        }
+
+        [Fact]
+        public void EquivalentAnnualValueUndoesTheAnnuityFactor()
+        {
+            Assert.Equal(2.486852, Financial.AF(0.1, 3), 6);
+            Assert.Equal(50.0, Financial.EAV(0.1, 3, 50.0 * Financial.AF(0.1, 3)), 9);
+            Assert.True(double.IsNaN(Financial.AF(0.0, 3)));
+        }
+
+        [Theory]
+        [InlineData(150.0, 100.0, 1.5)]
+        [InlineData(150.0, 0.0, 0.0)]
+        [InlineData(-50.0, 100.0, 0.0)]
+        public void ProfitabilityIndexIsClampedAtZero(double pv, double investment, double expected)
+        {
+            Assert.Equal(expected, Financial.PI(pv, investment), 9);
+        }
+
+        [Fact]
+        public void DiscountRateConvertsBetweenPeriods()
+        {
+            double daily = Financial.ConvertDiscountRate(0.1, 365);
+            Assert.Equal(1.1, Math.Pow(1 + daily, 365), 9);
+            Assert.Equal(daily, Financial.ConvertDiscountRate(-0.1, 365), 12);
+        }
+    }
+}
