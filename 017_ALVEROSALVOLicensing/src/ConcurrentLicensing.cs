@@ -1,5 +1,3 @@
-using LANTENO.Utils;
-using LANTENO.Utils.Identity;
 using ALVERO.SALVO.Licensing;
 using ALVERO.SALVO.Licensing.Models;
 using ALVERO.SALVO.Utils;
@@ -168,25 +166,6 @@ namespace ALVERO.SALVO.Licensing
         }
     }
 
-    /// <summary>
-    /// Members are hashed by name in ComputeEventHash and stored as numbers in the JSON log.
-    /// Renaming a member breaks verification of stored events, and reordering changes what stored
-    /// events mean.
-    /// </summary>
-    internal enum LicenseEventTypeEnum
-    {
-        Reset,
-        AquireMLLS, // acquire MachineLimitedLicense
-        AquireLDP,
-        AquireOfflineFloating,
-        AquireConcurrent,
-        ReturnMLLS, // return MachineLimitedLicense
-        ReturnLDP,
-        ReturnOfflineFloating,
-        ReturnConcurrent,
-        UploadLogs,
-    }
-    
     /// <summary>
     /// One link in the hash chain. Hash is SHA-256 over PreviousHash, ticks, type name, SICode and
     /// Data. The first event's PreviousHash is 32 zero bytes.
