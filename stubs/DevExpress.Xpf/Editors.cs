@@ -1,0 +1,102 @@
+// Plain stand-in for DevExpress.Xpf.Editors and DevExpress.Xpf.Editors.Settings (DevExpress's WPF
+// control suite), written for this project: editors that hold an edit value and say when it changes,
+// and the display settings a grid column carries.
+using System.Windows;
+using System.Windows.Controls;
+
+namespace DevExpress.Xpf.Editors
+{
+    public class EditValueChangedEventArgs : RoutedEventArgs
+    {
+        public EditValueChangedEventArgs(object oldValue, object newValue)
+        {
+            OldValue = oldValue;
+            NewValue = newValue;
+        }
+
+        public object OldValue { get; }
+        public object NewValue { get; }
+    }
+
+    public delegate void EditValueChangedEventHandler(object sender, EditValueChangedEventArgs e);
+
+    public class BaseEdit : Control
+    {
+        public static readonly DependencyProperty EditValueProperty =
+            DependencyProperty.Register(nameof(EditValue), typeof(object), typeof(BaseEdit),
+                new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
+                    (d, e) => ((BaseEdit)d).OnEditValueChanged(e.OldValue, e.NewValue)));
+
+        public object EditValue
+        {
+            get { return GetValue(EditValueProperty); }
+            set { SetValue(EditValueProperty, value); }
+        }
+
+        public event EditValueChangedEventHandler EditValueChanged;
+
+        protected virtual void OnEditValueChanged(object oldValue, object newValue)
+        {
+            EditValueChanged?.Invoke(this, new EditValueChangedEventArgs(oldValue, newValue) { Source = this });
+        }
+    }
+
+    /// <summary>A check box whose edit value is its (possibly indeterminate) checked state.</summary>
+    public class CheckEdit : BaseEdit
+    {
+        public static readonly DependencyProperty IsCheckedProperty =
+            DependencyProperty.Register(nameof(IsChecked), typeof(bool?), typeof(CheckEdit),
+                new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
+                    (d, e) => d.SetCurrentValue(EditValueProperty, e.NewValue)));
+
+        public CheckEdit()
+        {
+            SetCurrentValue(EditValueProperty, false);
+        }
+
+        public bool? IsChecked
+        {
+            get { return (bool?)GetValue(IsCheckedProperty); }
+            set { SetValue(IsCheckedProperty, value); }
+        }
+
+        protected override void OnEditValueChanged(object oldValue, object newValue)
+        {
+            SetCurrentValue(IsCheckedProperty, newValue as bool?);
+            base.OnEditValueChanged(oldValue, newValue);
+        }
+    }
+
+    public class ComboBoxEdit : BaseEdit
+    {
+    }
+}
+
+namespace DevExpress.Xpf.Editors.Settings
+{
+    public enum EditSettingsHorizontalAlignment
+    {
+        Default,
+        Left,
+        Center,
+        Right,
+        Stretch
+    }
+
+    public class BaseEditSettings : DependencyObject
+    {
+        public static readonly DependencyProperty DisplayFormatProperty =
+            DependencyProperty.Register(nameof(DisplayFormat), typeof(string), typeof(BaseEditSettings), new PropertyMetadata(null));
+
+        /// <summary>The .NET format string the cell text is shown with, e.g. "#0.00".</summary>
+        public string DisplayFormat
+        {
+            get { return (string)GetValue(DisplayFormatProperty); }
+            set { SetValue(DisplayFormatProperty, value); }
+        }
+    }
+
+    public class TextEditSettings : BaseEditSettings
+    {
+    }
+}
