@@ -1,6 +1,5 @@
 namespace ALVERO.SALVO.Common
 {
-    using ALVERO.SALVO.Common.Helpers;
     using DevExpress.Xpo;
     using System.Xml.Serialization;
 

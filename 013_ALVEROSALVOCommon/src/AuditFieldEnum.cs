@@ -1,10 +1,8 @@
 namespace ALVERO.SALVO.Common
 {
-    using ALVERO.SALVO.Common.Helpers;
     using System.ComponentModel;
     using DevExpress.Xpo;
     using System.Xml.Serialization;
-    using ALVERO.SALVO.Utils.Extensions;
 
     /// <summary>
     /// Each Description holds a dotted key rather than display text; members are numbered 0 to 5 in

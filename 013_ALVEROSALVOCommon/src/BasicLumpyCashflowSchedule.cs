@@ -242,7 +242,7 @@ namespace ALVERO.SALVO.Common
         /// Adds up the chosen bound for periods with TimePoint at or below maxPeriod, in any order.
         /// A mode outside the three bounds adds nothing and returns 0.
         /// </summary>
-        public double GetSum(double maxPeriod, SampleRangeValueType mode)
+        public double GetSum(double maxPeriod, SampleRangeValueType mode = SampleRangeValueType.Expected)
         {
             double sum = 0;
             for (int i = 0; i < Cashflows.Count; i++)
@@ -252,13 +252,13 @@ namespace ALVERO.SALVO.Common
                 {
                     switch (mode)
                     {
-                        case SampleRangeValueType.Minimum:
+                        case SampleRangeValueType.Min:
                             sum += x.Rate.Min;
                             break;
                         case SampleRangeValueType.Expected:
                             sum += x.Rate.Expected;
                             break;
-                        case SampleRangeValueType.Maximum:
+                        case SampleRangeValueType.Max:
                             sum += x.Rate.Max;
                             break;
                         default:

@@ -8,7 +8,6 @@ using ALVERO.SALVO.Maths;
 using System.Runtime.Serialization;
 using System.Collections.ObjectModel;
 
-using ChartUtils;
 
 namespace ALVERO.SALVO.Common
 {
@@ -316,7 +315,8 @@ namespace ALVERO.SALVO.Common
 			/// 
 			/// </summary>
 			[Description("General.Enum.RiskType.UnderlyingRandomRate")]
-			UnderlyingRandomRate
+			UnderlyingRandomRate,
+			Probability = Cumulative
 		}
 
 		#endregion

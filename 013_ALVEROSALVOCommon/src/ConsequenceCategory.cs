@@ -318,6 +318,25 @@ namespace ALVERO.SALVO.Common
             nfCalc = nf;
         }
 
+        [XmlIgnore]
+        public int CountInUse => this.Count(o => o.InUse);
+
+        public void Validate()
+        {
+            foreach (T obj in this)
+            {
+                obj.Validate();
+            }
+        }
+
+        public void RewireDecisionNonFinancials(XPCollection<DecisionNonFinancial> availableNonFinancials)
+        {
+            foreach (T obj in this)
+            {
+                obj.RewireDecisionNonFinancials(availableNonFinancials);
+            }
+        }
+
         public void Calculate(double interval, out double directCost, out double penaltyCost, out double downtimePenaltyCost, out double continueFailureDensity)
         {
             double curveValue;

@@ -11,6 +11,10 @@ namespace ALVERO.SALVO.Common
         ByExample = 0,
 
         [Description("General.Enum.ContinueFailuresType.ByFailuresInPeriods")]
-        ByFailuresInPeriods = 1
+        ByFailuresInPeriods = 1,
+
+        ByPatchContinueExample = ByExample,
+        ByExampleCost = ByExample,
+        ByFailurePeriods = ByFailuresInPeriods
     }
 }

@@ -5,8 +5,8 @@ namespace ALVERO.SALVO.Common
     public enum CostTreatmentEnum
     {
         /// <summary>
-        /// Values are explicit and no member has 2; keep these numbers when adding treatments.
+        /// Values are explicit; keep these numbers when adding treatments.
         /// </summary>
-        CapEx = 0, OpEx = 1, RiskEx = 3, OtherEx = 4
+        CapEx = 0, OpEx = 1, Discount = 2, RiskEx = 3, OtherEx = 4
     }
 }

@@ -4,11 +4,14 @@ using System.ComponentModel;
 namespace ALVERO.SALVO.Common
 {
     /// <summary>
-    /// Declaration order differs from value order; Enum.GetValues yields LumpSum, Increasing,
+    /// Declaration order differs from value order; Enum.GetValues yields None, LumpSum, Increasing,
     /// Varying, Periodic.
     /// </summary>
     public enum CostsTypeEnum
     {
+        [Description("General.Enum.CostsType.None")]
+        None = 0,
+
         [Description("General.Enum.CostsType.LumpSum")]
         LumpSum = 1,
 
@@ -19,6 +22,9 @@ namespace ALVERO.SALVO.Common
         Increasing = 2,
 
         [Description("General.Enum.CostsType.Periodic")]
-        Periodic = 4
+        Periodic = 4,
+
+        LifeCycle = LumpSum,
+        Risk = Increasing
     }
 }

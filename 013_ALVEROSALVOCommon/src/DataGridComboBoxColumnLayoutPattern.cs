@@ -1,4 +1,3 @@
-using DevExpress.Xpf.Grid;
 using System;
 using System.Windows;
 

@@ -30,6 +30,10 @@ namespace ALVERO.SALVO.Common
         Template,
 
         [Description("General.Enum.DecisionStatus.Custom")]
-        Custom
+        Custom,
+
+        Recommended = CompletePendingAuthorisation,
+        Approved = Authorised,
+        Superseded = Archived
     }
 }

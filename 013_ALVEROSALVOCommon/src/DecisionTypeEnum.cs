@@ -1,9 +1,7 @@
 namespace ALVERO.SALVO.Common
 {
-    using ALVERO.SALVO.Common.Helpers;
     using System;
     using System.ComponentModel;
-    using static ALVERO.SALVO.Common.DerivedRiskModelFitDetails;
 
     /// <summary>
     /// Values are grouped by prefix: L_ 0 to 4 plus 50, M_ 5 to 10, I_ 20 to 23, P_ 30 and Inv_ 40
@@ -56,6 +54,13 @@ namespace ALVERO.SALVO.Common
 
         [Description("General.Enum.DecisionType.M_Maintenance_OnlineConditionMonitoring")]
         M_Maintenance_OnlineConditionMonitoring = 10,
+
+        OneTime = M_Maintenance_OptimalPlanned,
+        PatchContinue = M_Maintenance_Preventative,
+        ThroughputLoss = M_Maintenance_PlannedPerformanceRecovery,
+        Prolongation = M_Maintenance_LifeExtension,
+        OptionNScenario = M_Maintenance_Impact,
+        ConditionMonitoring = M_Maintenance_OnlineConditionMonitoring,
 
         [Description("General.Enum.DecisionType.I_Inspection_OptimalInterval")]
         I_Inspection_OptimalInterval = 20,

@@ -5,6 +5,6 @@ namespace ALVERO.SALVO.Common
         /// <summary>
         /// Enterprise is pinned to 0 and so is the default; User is 1.
         /// </summary>
-        Enterprise = 0, User
+        Enterprise = 0, User, EnterpriseDefault, EnterpriseLevel, WorkingDefault, GeneralDefaults
     }
 }

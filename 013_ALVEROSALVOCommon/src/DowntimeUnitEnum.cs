@@ -16,5 +16,10 @@ namespace ALVERO.SALVO.Common
 
         [Description("General.Enum.DowntimeUnit.Week")]
         Week = 3,
+
+        Hours = Hour,
+
+        [Description("General.Enum.DowntimeUnit.UserDefined")]
+        UserDefined = 4,
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
-using ALVERO.SALVO.Licensing.ExpiringSubscription;
 
 namespace ALVERO.SALVO.Common
 {

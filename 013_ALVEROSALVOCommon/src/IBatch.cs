@@ -1,11 +1,8 @@
 using ALVERO.SALVO.Common;
 using DevExpress.Xpo;
-using ALVERO.SALVO.Common.Helpers;
-using ALVERO.SALVO.Common.Defaults;
 using System;
 using ALVERO.SALVO.Utils;
 using System.Xml.Serialization;
-using ALVERO.SALVO.Utils.Extensions;
 
 namespace ALVERO.SALVO.Common
 {

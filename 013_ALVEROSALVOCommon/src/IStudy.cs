@@ -1,7 +1,6 @@
 namespace ALVERO.SALVO.Common
 {
     using ALVERO.SALVO.Utils;
-    using ALVERO.SALVO.Utils.Extensions;
     using System;
     using DevExpress.Xpo;
     using System.Xml.Serialization;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ALVERO.SALVO.Common.Helpers;
 using DevExpress.Xpo;
 
 namespace ALVERO.SALVO.Common

@@ -11,7 +11,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using LANTENO.Utils.ChartBase;
 using DevExpress.Xpo;
-using ALVERO.SALVO.Licensing.Extensions;
+using ALVERO.SALVO.Licensing;
 using ALVERO.SALVO.Licensing.Models;
 using ALVERO.SALVO.Utils;
 
@@ -515,7 +515,7 @@ namespace ALVERO.SALVO.Common
                 // If we are creating a new decision, it will not be saved until the user types in the name, therefore we will have this
                 // as an entry @ the beginning of the collection.
                 // (Fake entry means on first "Save" the creation date will appear twice)
-                if (!this.AuditHistory.Any(e => e.AuditType == AuditFieldEnum.DecisionCreated && e.IsDefaultEntry))
+                if (!this.AuditHistory.Any(e => e.AuditType == AuditFieldEnum.DecisionStatus && e.IsDefaultEntry))
                 {
                     collection.Add(new DecisionAudit(null, AuditFieldEnum.DecisionStatus, string.Empty, DefaultManager.DecisionStatusDefaults.PlaypenLabel, string.Empty, string.Empty, TranslationManager.GetTranslation("General.DecisionHeader.KeyDates.Created"), CreatedDate.Value.Date, true));
                 }
@@ -852,7 +852,7 @@ namespace ALVERO.SALVO.Common
                 {
                     return InventoryOptimiserStockOrderPolicyEnum.MinMax;
                 }
-                else if (MonitoringPolicy == InventoryOptimiserMonitoringPolicyEnum.IntervalMonitored && ReorderPolicy == InventoryOptimiserReorderPolicyEnum.ContinuousReview && ReorderQuantityType == InventoryOptimiserReorderQuantityEnum.Shortfall)
+                else if (MonitoringPolicy == InventoryOptimiserMonitoringPolicyEnum.IntervalMonitored && ReorderPolicy == InventoryOptimiserReorderPolicyEnum.TargetLevel && ReorderQuantityType == InventoryOptimiserReorderQuantityEnum.Shortfall)
                 {
                     return InventoryOptimiserStockOrderPolicyEnum.ReorderCycle;
                 }

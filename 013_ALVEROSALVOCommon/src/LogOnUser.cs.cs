@@ -42,6 +42,8 @@ namespace ALVERO.SALVO.Common
         private Nullable<bool> hasPermissionInventoryOptimiser;
         private Nullable<bool> hasPermissionSchedule;
         private Nullable<bool> hasPermissionStAMP;
+        private DateTime? createdDate;
+        private DateTime? lastModifiedDate;
         protected LogOnUser()
             : base()
         {
@@ -209,6 +211,18 @@ namespace ALVERO.SALVO.Common
                 OnPropertyChanged("Password");
                 OnPropertyChanged("PlainTextPassword");
             }
+        }
+
+        public DateTime? CreatedDate
+        {
+            get { return createdDate; }
+            set { createdDate = value; OnPropertyChanged("CreatedDate"); }
+        }
+
+        public DateTime? LastModifiedDate
+        {
+            get { return lastModifiedDate; }
+            set { lastModifiedDate = value; OnPropertyChanged("LastModifiedDate"); }
         }
 
         [NonPersistent]

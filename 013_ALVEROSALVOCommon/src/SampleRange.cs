@@ -305,7 +305,7 @@ namespace ALVERO.SALVO.Common
             }
         }
 
-        public void ResetIfInvalidValues(double resetValueNaN)
+        public void ResetIfInvalidValues(double resetValueNaN = 0)
         {
             // Infinities are clamped to the largest finite magnitudes with matching sign; NaN
             // takes the supplied value.

@@ -143,7 +143,7 @@ namespace ALVERO.SALVO.Common
     /// The setters below turn IsRange on, so IsRange must be cleared last. Moving that line up
     /// would leave the instance as a range.
     /// </summary>
-    public virtual void Reset(double singleEstimateValue)
+    public virtual void Reset(double singleEstimateValue = 0)
     {
       Expected = Max = singleEstimateValue;
       Min = singleEstimateValue;
@@ -190,7 +190,7 @@ namespace ALVERO.SALVO.Common
     /// <summary>
     /// Infinities are clamped to the extreme finite doubles. Only NaN takes the caller's value.
     /// </summary>
-    public void ResetIfInvalidValues(double resetValueNaN)
+    public void ResetIfInvalidValues(double resetValueNaN = 0)
     {
       ResetIfInvalidValues(resetValueNaN, double.MaxValue, double.MinValue);
     }
@@ -346,6 +346,14 @@ namespace ALVERO.SALVO.Common
       return left.AddGenerateNewInstance(right);
     }
 
+
+    /// <summary>
+    /// Each bound negated in place (Min stays the Min case): 0 - the sample.
+    /// </summary>
+    public static SampleRangeCalc operator -(SampleRangeCalc value)
+    {
+      return 0.0 - value;
+    }
 
     public static SampleRangeCalc operator -(SampleRangeCalc left, double right)
     {

@@ -40,8 +40,8 @@ namespace ALVERO.SALVO.Inspection
             // Lognormal standardisation; xValue must be positive, as the plotted grid starting at
             // one step ensures.
             double z = (Math.Log(xValue) - mu) / sigma;
-            // The constant is 1/sqrt(2π); the exponent here is -z² rather than -z²/2.
-            return 0.3989422804014327 / sigma * MathTools.SafeExponent(-z * z);
+            // The constant is 1/sqrt(2π), with the normal exponent -z²/2.
+            return 0.3989422804014327 / sigma * MathTools.SafeExponent(-z * z / 2.0);
         }
         public override SampleRangeCalc YValueSensitive(double xValue)
         {

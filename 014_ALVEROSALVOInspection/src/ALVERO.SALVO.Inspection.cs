@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Maths;
 
 namespace ALVERO.SALVO.Inspection
 {

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml;
 using System.Runtime.Serialization;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Maths;
 using DevExpress.Xpo;
 
 namespace ALVERO.SALVO.Inspection
@@ -66,7 +65,7 @@ namespace ALVERO.SALVO.Inspection
             // structure.
             switch (senstivityType)
             {
-                case SensitivityTypeEnum.Policy:
+                case SensitivityTypeEnum.MinMax:
                     structure.FoundFailedByTime = failureFinding.FoundFailedByTime;
                     structure.FoundFailedPercentage = failureFinding.FoundFailedPercentage.GetValue(mode);
                     structure.DetectionProbabilityPercent = failureFinding.DetectionProbabilityPercent.GetValue(mode);
@@ -75,7 +74,7 @@ namespace ALVERO.SALVO.Inspection
                     structure.DowntimePenaltyCostsCurve = costs.DowntimePenaltyCosts.GetCurve(mode);
                     structure.PenaltyCostsCurve = costs.PenaltyCosts.GetCurve(mode);
                     break;
-                case SensitivityTypeEnum.Risk:
+                case SensitivityTypeEnum.ShortLong:
                     structure.FoundFailedByTime = failureFinding.FoundFailedByTime;
                     structure.FoundFailedPercentage = failureFinding.FoundFailedPercentage.GetValue(invert);
                     structure.DetectionProbabilityPercent = failureFinding.DetectionProbabilityPercent.GetValue(invert);
@@ -84,9 +83,9 @@ namespace ALVERO.SALVO.Inspection
                     structure.DowntimePenaltyCostsCurve = costs.DowntimePenaltyCosts.GetCurve(invert);
                     structure.PenaltyCostsCurve = costs.PenaltyCosts.GetCurve(invert);
                     break;
-                // Under Both, only detection probability is inverted. Every other input and every
+                // Under None, only detection probability is inverted. Every other input and every
                 // cost curve follows the given mode.
-                case SensitivityTypeEnum.Both:
+                case SensitivityTypeEnum.None:
                     structure.FoundFailedByTime = failureFinding.FoundFailedByTime;
                     structure.FoundFailedPercentage = failureFinding.FoundFailedPercentage.GetValue(mode);
                     structure.DetectionProbabilityPercent = failureFinding.DetectionProbabilityPercent.GetValue(invert);
@@ -201,6 +200,15 @@ namespace ALVERO.SALVO.Inspection
             {
                 return introducedRiskPercent;
             }
+            set
+            {
+                if (introducedRiskPercent != value)
+                {
+                    Hook(introducedRiskPercent, value);
+                    introducedRiskPercent = value;
+                    OnPropertyChanged("IntroducedRiskPercent");
+                }
+            }
 
         }
         /// <summary>
@@ -213,6 +221,15 @@ namespace ALVERO.SALVO.Inspection
             {
                 return detectionProbabilityPercent;
             }
+            set
+            {
+                if (detectionProbabilityPercent != value)
+                {
+                    Hook(detectionProbabilityPercent, value);
+                    detectionProbabilityPercent = value;
+                    OnPropertyChanged("DetectionProbabilityPercent");
+                }
+            }
         }
         /// <summary>
         /// Gets the rate call on system.
@@ -224,6 +241,15 @@ namespace ALVERO.SALVO.Inspection
             {
                 return rateCallOnSystem;
             }
+            set
+            {
+                if (rateCallOnSystem != value)
+                {
+                    Hook(rateCallOnSystem, value);
+                    rateCallOnSystem = value;
+                    OnPropertyChanged("RateCallOnSystem");
+                }
+            }
         }
         /// <summary>
         /// Gets the found failed percentage.
@@ -234,6 +260,15 @@ namespace ALVERO.SALVO.Inspection
             get
             {
                 return foundFailedPercentage;
+            }
+            set
+            {
+                if (foundFailedPercentage != value)
+                {
+                    Hook(foundFailedPercentage, value);
+                    foundFailedPercentage = value;
+                    OnPropertyChanged("FoundFailedPercentage");
+                }
             }
         }
         /// <summary>
@@ -265,6 +300,15 @@ namespace ALVERO.SALVO.Inspection
             {
                 return reductionInRiskPercentage;
             }
+            set
+            {
+                if (reductionInRiskPercentage != value)
+                {
+                    Hook(reductionInRiskPercentage, value);
+                    reductionInRiskPercentage = value;
+                    OnPropertyChanged("ReductionInRiskPercentage");
+                }
+            }
         }
         /// <summary>
         /// Gets the period of reduced risk.
@@ -275,6 +319,15 @@ namespace ALVERO.SALVO.Inspection
             get
             {
                 return periodOfReducedRisk;
+            }
+            set
+            {
+                if (periodOfReducedRisk != value)
+                {
+                    Hook(periodOfReducedRisk, value);
+                    periodOfReducedRisk = value;
+                    OnPropertyChanged("PeriodOfReducedRisk");
+                }
             }
         }
         /// <summary>
@@ -317,7 +370,7 @@ namespace ALVERO.SALVO.Inspection
                             SampleRangeCalc c = DirectCosts.GetCost();
                             if (!c.IsRange && c.Expected == 0)
                             {
-                                DirectCosts.CostType = CostsTypeEnum.Value;
+                                DirectCosts.CostType = CostsTypeEnum.LumpSum;
                             }
                         }
                         if (PenaltyCosts.CostType == CostsTypeEnum.None)
@@ -325,7 +378,7 @@ namespace ALVERO.SALVO.Inspection
                             SampleRangeCalc c = PenaltyCosts.GetCost();
                             if (!c.IsRange && c.Expected == 0)
                             {
-                                PenaltyCosts.CostType = CostsTypeEnum.Value;
+                                PenaltyCosts.CostType = CostsTypeEnum.LumpSum;
                             }
                         }
                         if (DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.None)
@@ -333,7 +386,7 @@ namespace ALVERO.SALVO.Inspection
                             SampleRangeCalc c = DowntimePenaltyCosts.Duration.GetCost();
                             if (!c.IsRange && c.Expected == 0)
                             {
-                                DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.Value;
+                                DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.LumpSum;
                             }
                         }
                     }
@@ -375,6 +428,32 @@ namespace ALVERO.SALVO.Inspection
                 return FFCosts.GetDetailCost(nf);
             }
         }
+
+        /// <summary>
+        /// Links the change events of the owned cost objects and detailed costs to this object
+        /// again (after loading), so a changed cost reaches the study.
+        /// </summary>
+        public void SetupCostsOnChangedEvents()
+        {
+            Hook(directCosts, directCosts);
+            Hook(penaltyCosts, penaltyCosts);
+            Hook(downtimePenaltyCosts, downtimePenaltyCosts);
+            foreach (InspectionDetailedCost cost in FFCosts)
+            {
+                Hook(cost, cost);
+            }
+        }
+
+        /// <summary>
+        /// Moves this object's handler from an owned object to the one replacing it.
+        /// </summary>
+        private void Hook(System.ComponentModel.INotifyPropertyChanged oldValue, System.ComponentModel.INotifyPropertyChanged newValue)
+        {
+            if (oldValue != null)
+                oldValue.PropertyChanged -= OnObjectChanged;
+            if (newValue != null)
+                newValue.PropertyChanged += OnObjectChanged;
+        }
        
         /// <summary>
         /// Gets the direct costs.
@@ -385,6 +464,15 @@ namespace ALVERO.SALVO.Inspection
             get
             {
                 return directCosts;
+            }
+            set
+            {
+                if (directCosts != value)
+                {
+                    Hook(directCosts, value);
+                    directCosts = value;
+                    OnPropertyChanged("DirectCosts");
+                }
             }
         }
         /// <summary>
@@ -397,6 +485,15 @@ namespace ALVERO.SALVO.Inspection
             {
                 return penaltyCosts;
             }
+            set
+            {
+                if (penaltyCosts != value)
+                {
+                    Hook(penaltyCosts, value);
+                    penaltyCosts = value;
+                    OnPropertyChanged("PenaltyCosts");
+                }
+            }
         }
         /// <summary>
         /// Gets the downtime penalty costs.
@@ -407,6 +504,15 @@ namespace ALVERO.SALVO.Inspection
             get
             {
                 return downtimePenaltyCosts;
+            }
+            set
+            {
+                if (downtimePenaltyCosts != value)
+                {
+                    Hook(downtimePenaltyCosts, value);
+                    downtimePenaltyCosts = value;
+                    OnPropertyChanged("DowntimePenaltyCosts");
+                }
             }
         }
         /// <summary>

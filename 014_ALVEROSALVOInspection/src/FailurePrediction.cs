@@ -65,8 +65,8 @@ namespace ALVERO.SALVO.Inspection
         /// <summary>
         /// Copies the prediction into the flat calculation structure for one sensitivity run.
         /// Scalar settings are copied as they are. The three deterioration ranges and the six cost
-        /// curves are read at a single sample mode: Failure sensitivity uses the inverted mode,
-        /// while Deterioration and DeteriorationVsFailure use mode unchanged. Any other enum value
+        /// curves are read at a single sample mode: ShortLong sensitivity uses the inverted mode,
+        /// while MinMax and None use mode unchanged. Any other enum value
         /// leaves those ranges and curves unset.
         /// </summary>
         internal static FailurePredictionS GetCalcStructure(FailurePrediction failurePrediction, SensitivityTypeEnum senstivityType, SampleRangeValueType mode, DecisionNonFinancial nf)
@@ -107,7 +107,7 @@ namespace ALVERO.SALVO.Inspection
             // reads their members.
             switch (senstivityType)
             {
-                case SensitivityTypeEnum.Deterioration:
+                case SensitivityTypeEnum.MinMax:
                     s.DeteriorationInitiationFrequency = failurePrediction.DeteriorationInitiationFrequency.GetValue(mode);
                     s.DeteriorationAverage = failurePrediction.DeteriorationAverage.GetValue(mode);
                     s.DeteriorationExtremeCase = failurePrediction.DeteriorationExtremeCase.GetValue(mode);
@@ -119,7 +119,7 @@ namespace ALVERO.SALVO.Inspection
                     s.PermissibleLimitPenaltyCostsCurve = permLimitCost.PenaltyCosts.GetCurve(mode);
                     break;
 
-                case SensitivityTypeEnum.Failure:
+                case SensitivityTypeEnum.ShortLong:
                     s.DeteriorationInitiationFrequency = failurePrediction.DeteriorationInitiationFrequency.GetValue(invertedMode);
                     s.DeteriorationAverage = failurePrediction.DeteriorationAverage.GetValue(invertedMode);
                     s.DeteriorationExtremeCase = failurePrediction.DeteriorationExtremeCase.GetValue(invertedMode);
@@ -131,7 +131,7 @@ namespace ALVERO.SALVO.Inspection
                     s.PermissibleLimitPenaltyCostsCurve = permLimitCost.PenaltyCosts.GetCurve(invertedMode);
                     break;
 
-                case SensitivityTypeEnum.DeteriorationVsFailure:
+                case SensitivityTypeEnum.None:
                     s.DeteriorationInitiationFrequency = failurePrediction.DeteriorationInitiationFrequency.GetValue(mode);
                     s.DeteriorationAverage = failurePrediction.DeteriorationAverage.GetValue(mode);
                     s.DeteriorationExtremeCase = failurePrediction.DeteriorationExtremeCase.GetValue(mode);
@@ -358,15 +358,44 @@ namespace ALVERO.SALVO.Inspection
             }
         }
 
-        public BasicCosts PermissibleLimitDirectCosts { get { return permissibleLimitDirectCosts; } }
-        public BasicCosts PermissibleLimitPenaltyCosts { get { return permissibleLimitPenaltyCosts; } }
-        public DowntimeCosts PermissibleLimitDowntimePenaltyCosts { get { return permissibleLimitDowntimePenaltyCosts; } }
-        public LumpSum PermissibleLimitCustomCosts { get { return permissibleLimitCustomCosts; } }
+        /// <summary>
+        /// Links the change events of the owned cost objects and detailed costs to this object
+        /// again (after loading), so a changed cost reaches the study.
+        /// </summary>
+        public void SetupCostsOnChangedEvents()
+        {
+            Hook(permissibleLimitDirectCosts, permissibleLimitDirectCosts);
+            Hook(permissibleLimitPenaltyCosts, permissibleLimitPenaltyCosts);
+            Hook(permissibleLimitDowntimePenaltyCosts, permissibleLimitDowntimePenaltyCosts);
+            Hook(operationalFailureDirectCosts, operationalFailureDirectCosts);
+            Hook(operationalFailurePenaltyCosts, operationalFailurePenaltyCosts);
+            Hook(operationalFailureDowntimePenaltyCosts, operationalFailureDowntimePenaltyCosts);
+            foreach (InspectionDetailedCost cost in FPOpCosts.Concat(FPPermLimitCosts))
+            {
+                Hook(cost, cost);
+            }
+        }
 
-        public BasicCosts OperationalFailureDirectCosts { get { return operationalFailureDirectCosts; } }
-        public BasicCosts OperationalFailurePenaltyCosts { get { return operationalFailurePenaltyCosts; } }
-        public DowntimeCosts OperationalFailureDowntimePenaltyCosts { get { return operationalFailureDowntimePenaltyCosts; } }
-        public LumpSum OperationalFailureCustomCosts { get { return operationalFailureCustomCosts; } }
+        /// <summary>
+        /// Moves this object's handler from an owned object to the one replacing it.
+        /// </summary>
+        private void Hook(System.ComponentModel.INotifyPropertyChanged oldValue, System.ComponentModel.INotifyPropertyChanged newValue)
+        {
+            if (oldValue != null)
+                oldValue.PropertyChanged -= OnObjectChanged;
+            if (newValue != null)
+                newValue.PropertyChanged += OnObjectChanged;
+        }
+
+        public BasicCosts PermissibleLimitDirectCosts { get { return permissibleLimitDirectCosts; } set { Hook(permissibleLimitDirectCosts, value); permissibleLimitDirectCosts = value; OnPropertyChanged("PermissibleLimitDirectCosts"); } }
+        public BasicCosts PermissibleLimitPenaltyCosts { get { return permissibleLimitPenaltyCosts; } set { Hook(permissibleLimitPenaltyCosts, value); permissibleLimitPenaltyCosts = value; OnPropertyChanged("PermissibleLimitPenaltyCosts"); } }
+        public DowntimeCosts PermissibleLimitDowntimePenaltyCosts { get { return permissibleLimitDowntimePenaltyCosts; } set { Hook(permissibleLimitDowntimePenaltyCosts, value); permissibleLimitDowntimePenaltyCosts = value; OnPropertyChanged("PermissibleLimitDowntimePenaltyCosts"); } }
+        public LumpSum PermissibleLimitCustomCosts { get { return permissibleLimitCustomCosts; } set { Hook(permissibleLimitCustomCosts, value); permissibleLimitCustomCosts = value; OnPropertyChanged("PermissibleLimitCustomCosts"); } }
+
+        public BasicCosts OperationalFailureDirectCosts { get { return operationalFailureDirectCosts; } set { Hook(operationalFailureDirectCosts, value); operationalFailureDirectCosts = value; OnPropertyChanged("OperationalFailureDirectCosts"); } }
+        public BasicCosts OperationalFailurePenaltyCosts { get { return operationalFailurePenaltyCosts; } set { Hook(operationalFailurePenaltyCosts, value); operationalFailurePenaltyCosts = value; OnPropertyChanged("OperationalFailurePenaltyCosts"); } }
+        public DowntimeCosts OperationalFailureDowntimePenaltyCosts { get { return operationalFailureDowntimePenaltyCosts; } set { Hook(operationalFailureDowntimePenaltyCosts, value); operationalFailureDowntimePenaltyCosts = value; OnPropertyChanged("OperationalFailureDowntimePenaltyCosts"); } }
+        public LumpSum OperationalFailureCustomCosts { get { return operationalFailureCustomCosts; } set { Hook(operationalFailureCustomCosts, value); operationalFailureCustomCosts = value; OnPropertyChanged("OperationalFailureCustomCosts"); } }
 
         public string DeteriorationMode
         {
@@ -788,11 +817,11 @@ namespace ALVERO.SALVO.Inspection
             }
         }
 
-        public SampleRange DeteriorationInitiationFrequency { get { return deteriorationInitiationFrequency; } }
+        public SampleRange DeteriorationInitiationFrequency { get { return deteriorationInitiationFrequency; } set { Hook(deteriorationInitiationFrequency, value); deteriorationInitiationFrequency = value; OnPropertyChanged("DeteriorationInitiationFrequency"); } }
 
-        public SampleRange DeteriorationAverage { get { return deteriorationAverage; } }
+        public SampleRange DeteriorationAverage { get { return deteriorationAverage; } set { Hook(deteriorationAverage, value); deteriorationAverage = value; OnPropertyChanged("DeteriorationAverage"); } }
 
-        public SampleRange DeteriorationExtremeCase { get { return deteriorationExtremeCase; } }
+        public SampleRange DeteriorationExtremeCase { get { return deteriorationExtremeCase; } set { Hook(deteriorationExtremeCase, value); deteriorationExtremeCase = value; OnPropertyChanged("DeteriorationExtremeCase"); } }
 
         public double DeteriorationExtremeExceededPercentage
         {
@@ -1237,11 +1266,11 @@ namespace ALVERO.SALVO.Inspection
             double valueVeryConservative = 0;
             double valueSigma = 0;
 
-            GetCalcStructure(this, SensitivityTypeEnum.Deterioration, SampleRangeValueType.Case, null).CalcMuSigma(ref defaultMu, ref defaultSigma, ref valueMin, ref valueSigma);
+            GetCalcStructure(this, SensitivityTypeEnum.MinMax, SampleRangeValueType.Min, null).CalcMuSigma(ref defaultMu, ref defaultSigma, ref valueMin, ref valueSigma);
 
-            GetCalcStructure(this, SensitivityTypeEnum.Deterioration, SampleRangeValueType.Average, null).CalcMuSigma(ref defaultMu, ref defaultSigma, ref valueAverage, ref valueSigma);
+            GetCalcStructure(this, SensitivityTypeEnum.MinMax, SampleRangeValueType.Expected, null).CalcMuSigma(ref defaultMu, ref defaultSigma, ref valueAverage, ref valueSigma);
 
-            GetCalcStructure(this, SensitivityTypeEnum.Deterioration, SampleRangeValueType.VeryConservative, null).CalcMuSigma(ref defaultMu, ref defaultSigma, ref valueVeryConservative, ref valueSigma);
+            GetCalcStructure(this, SensitivityTypeEnum.MinMax, SampleRangeValueType.Max, null).CalcMuSigma(ref defaultMu, ref defaultSigma, ref valueVeryConservative, ref valueSigma);
 
             // -1 and -2 are the only values treated as "no result" from CalcMuSigma. Any other
             // value in at least one of the three modes enables the check below.

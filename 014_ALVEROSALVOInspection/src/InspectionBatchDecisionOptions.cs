@@ -1,7 +1,5 @@
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Story;
 using DevExpress.Xpo;
-using ALVERO.SALVO.Licensing;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -113,8 +111,8 @@ namespace ALVERO.SALVO.Inspection
                         // Raised after units per year changes, so listeners reading both values
                         // see the new pair.
                         OnPropertyChanged(nameof(DefaultCustomTimeUnitName));
-                        OnPropertyChanged(nameof(DefaultTimeUnitLabel));
-                        OnPropertyChanged(nameof(DefaultTimeUnitSingularLabel));
+                        OnPropertyChanged(nameof(TimeUnitPluralLabel));
+                        OnPropertyChanged(nameof(TimeUnitSingularLabel));
                     }
                 }
             }

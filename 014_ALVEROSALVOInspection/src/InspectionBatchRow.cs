@@ -1,5 +1,4 @@
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Story;
 using DevExpress.Xpo;
 using System.ComponentModel;
 
@@ -105,9 +104,9 @@ namespace ALVERO.SALVO.Inspection
             {
                 // Approved, Reference and Retired decisions are locked; every other status is
                 // editable.
-                return DecisionVersion.DecisionStatus != DecisionStatusEnum.Approved
-                    && DecisionVersion.DecisionStatus != DecisionStatusEnum.Reference
-                    && DecisionVersion.DecisionStatus != DecisionStatusEnum.Retired;
+                return DecisionVersion.DecisionStatus != DecisionStatusEnum.Authorised
+                    && DecisionVersion.DecisionStatus != DecisionStatusEnum.Template
+                    && DecisionVersion.DecisionStatus != DecisionStatusEnum.Archived;
             }
         }
 

@@ -208,7 +208,7 @@ public static class InspectionBusiness
 		{
 			// Prediction and Compare both create one base case study with failure prediction by
 			// monitoring switched on.
-			case (DecisionTypeEnum.Prediction):
+			case (DecisionTypeEnum.I_Inspection_NextInterval):
 				InspectionStudy findingHiddenFailuresBaseCaseStudy =
 													AddInspectionScenarioToDecision(inspectionDecision,
 																					TranslationManager.GetTranslation(
@@ -217,7 +217,7 @@ public static class InspectionBusiness
 
 				findingHiddenFailuresBaseCaseStudy.HasMonitoringToPredictFailure = true;
 				break;
-			case (DecisionTypeEnum.Compare):
+			case (DecisionTypeEnum.I_Inspection_DifferentDesignImpact):
 				InspectionStudy optionNScenario =
 													AddInspectionScenarioToDecision(inspectionDecision,
 																					TranslationManager.GetTranslation(
@@ -229,7 +229,7 @@ public static class InspectionBusiness
 		
 			// FindingHiddenFailure creates one base case study with hidden failure finding
 			// switched on.
-			case (DecisionTypeEnum.FindingHiddenFailure):
+			case (DecisionTypeEnum.I_Inspection_OptimalFailureFindingInterval):
 				InspectionStudy findingHiddenFailureStudy =
 													AddInspectionScenarioToDecision(
 														inspectionDecision,
@@ -238,7 +238,7 @@ public static class InspectionBusiness
 
 				findingHiddenFailureStudy.HasFindingHiddenFailures = true;
 				break;
-			case (DecisionTypeEnum.Optimise):
+			case (DecisionTypeEnum.I_Inspection_OptimalInterval):
 				// The "Optimise" decision type has 2 senarios by default
 				AddInspectionScenarioToDecision(inspectionDecision,
 												TranslationManager.GetTranslation(

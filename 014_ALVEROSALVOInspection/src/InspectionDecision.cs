@@ -60,7 +60,7 @@ namespace ALVERO.SALVO.Inspection
 			// This is overriden from the DecisionVersion initialisation to ensure it is initialised prior to any validation
 			// The order of the constructor caling can cause issues without this
 			this.ModuleType = ModuleTypeEnum.Inspection;
-			this.SensitivityType = SensitivityTypeEnum.INSPECTION;
+			this.SensitivityType = SensitivityTypeEnum.ShortLong;
 		}
 
 		/// <summary>
@@ -74,7 +74,7 @@ namespace ALVERO.SALVO.Inspection
 			// This is overriden from the DecisionVersion initialisation to ensure it is initialised prior to any validation
 			// The order of the constructor caling can cause issues without this
 			this.ModuleType = ModuleTypeEnum.Inspection;
-			this.SensitivityType = SensitivityTypeEnum.INSPECTION;
+			this.SensitivityType = SensitivityTypeEnum.ShortLong;
 		}
 		#endregion Constructors
 
@@ -1004,7 +1004,7 @@ namespace ALVERO.SALVO.Inspection
 			{
 				if (SelectedInspectionStudy != null)
 				{
-					CostDist cost = this.SelectedInspectionStudy.DirectCosts.GetCost();
+					SampleRangeCalc cost = this.SelectedInspectionStudy.DirectCosts.GetCost();
 					return cost.Expected;
 				}
 				return 0;
@@ -1038,7 +1038,7 @@ namespace ALVERO.SALVO.Inspection
 			{
 				if (this.SelectedInspectionStudy != null)
 				{
-					CostDist cost = this.SelectedInspectionStudy.DowntimePenaltyCosts.Duration.GetCost();
+					SampleRangeCalc cost = this.SelectedInspectionStudy.DowntimePenaltyCosts.Duration.GetCost();
 					return cost.Expected;
 				}
 				return 0;
@@ -1193,7 +1193,7 @@ namespace ALVERO.SALVO.Inspection
 			{
 				if (this.SelectedInspectionStudy != null)
 				{
-					CostDist cost = this.SelectedInspectionStudy.DirectCosts.GetCost();
+					SampleRangeCalc cost = this.SelectedInspectionStudy.DirectCosts.GetCost();
 					return cost.Expected;
 				}
 				return 0;
@@ -1226,7 +1226,7 @@ namespace ALVERO.SALVO.Inspection
 			{
 				if (this.SelectedInspectionStudy != null)
 				{
-					CostDist cost = this.SelectedInspectionStudy.PenaltyCosts.GetCost();
+					SampleRangeCalc cost = this.SelectedInspectionStudy.PenaltyCosts.GetCost();
 					return cost.Expected;
 				}
 				return 0;
@@ -1256,7 +1256,7 @@ namespace ALVERO.SALVO.Inspection
 			{
 				if (this.SelectedInspectionStudy != null)
 				{
-					CostDist cost = this.SelectedInspectionStudy.DowntimePenaltyCosts.Duration.GetCost();
+					SampleRangeCalc cost = this.SelectedInspectionStudy.DowntimePenaltyCosts.Duration.GetCost();
 					return cost.Expected;
 				}
 				return 0;

@@ -2,7 +2,6 @@ using System;
 
 using System.ComponentModel;
 
-using ALVERO.SALVO.Common;
 
 namespace ALVERO.SALVO.Inspection
 {

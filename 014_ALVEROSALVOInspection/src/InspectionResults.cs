@@ -151,7 +151,7 @@ namespace ALVERO.SALVO.Inspection
                 // constrained optimum or recommended. The rows are sorted by interval so that
                 // range searches and table order match.
                 if (resultsForTableExpected == null)
-                    resultsForTableExpected = Results.Where(r => r.ResultsType == InspectionResultsTypeEnum.Default || r.ResultsType == InspectionResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval).ToList();
+                    resultsForTableExpected = Results.Where(r => r.ResultsType == InspectionResultsTypeEnum.Basic || r.ResultsType == InspectionResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval).ToList();
                 return resultsForTableExpected;
             }
         }
@@ -166,7 +166,7 @@ namespace ALVERO.SALVO.Inspection
             get
             {
                 if (resultsForTableMin == null)
-                    resultsForTableMin = Results.Where(r => r.ResultsType == InspectionResultsTypeEnum.Default || r.ResultsType == InspectionResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval).ToList();
+                    resultsForTableMin = Results.Where(r => r.ResultsType == InspectionResultsTypeEnum.Basic || r.ResultsType == InspectionResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval).ToList();
                 return resultsForTableMin;
             }
         }
@@ -181,7 +181,7 @@ namespace ALVERO.SALVO.Inspection
             get
             {
                 if (resultsForTableMax == null)
-                    resultsForTableMax = Results.Where(r => r.ResultsType == InspectionResultsTypeEnum.Default || r.ResultsType == InspectionResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval).ToList();
+                    resultsForTableMax = Results.Where(r => r.ResultsType == InspectionResultsTypeEnum.Basic || r.ResultsType == InspectionResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval).ToList();
                 return resultsForTableMax;
             }
         }
@@ -195,7 +195,7 @@ namespace ALVERO.SALVO.Inspection
             get
             {
                 if (resultsForSelection == null)
-                    resultsForSelection = Results.Where(r => r.ResultsType == InspectionResultsTypeEnum.Default || r.ResultsType == InspectionResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval).ToList();
+                    resultsForSelection = Results.Where(r => r.ResultsType == InspectionResultsTypeEnum.Basic || r.ResultsType == InspectionResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval).ToList();
                 return resultsForSelection;
             }
         }
@@ -643,7 +643,7 @@ namespace ALVERO.SALVO.Inspection
 
                 // Sets the height for the sensitivity chart. It covers the widest of the High and
                 // Low samples.
-                double assetMaximum = Math.Max(ResultCollection2<InspectionResultsEntry>.GetMaxImpact(ResultsForGraph, SampleRangeValueType.High).Total.Max, ResultCollection2<InspectionResultsEntry>.GetMaxImpact(ResultsForGraph, SampleRangeValueType.Low).Total.Min);
+                double assetMaximum = Math.Max(ResultCollection2<InspectionResultsEntry>.GetMaxImpact(ResultsForGraph, SampleRangeValueType.Max).Total.Max, ResultCollection2<InspectionResultsEntry>.GetMaxImpact(ResultsForGraph, SampleRangeValueType.Min).Total.Min);
 
                 double maxIntervalOverall = ResultCollection2<InspectionResultsEntry>.GetMaxInterval(ResultsForGraph);
                 double minIntervalOverall = ResultCollection2<InspectionResultsEntry>.GetMinInterval(ResultsForGraph);
@@ -745,8 +745,8 @@ namespace ALVERO.SALVO.Inspection
                 // The unconstrained optimum is found separately for each sample, so the three maps
                 // can point to different entries.
                 NamedResultsExpected.Add(InspectionNamedResultEntryEnum.Optimum, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableExpected, SampleRangeValueType.Expected));
-                NamedResultsMin.Add(InspectionNamedResultEntryEnum.Optimum, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableMin, SampleRangeValueType.Low));
-                NamedResultsMax.Add(InspectionNamedResultEntryEnum.Optimum, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableMax, SampleRangeValueType.High));
+                NamedResultsMin.Add(InspectionNamedResultEntryEnum.Optimum, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableMin, SampleRangeValueType.Min));
+                NamedResultsMax.Add(InspectionNamedResultEntryEnum.Optimum, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableMax, SampleRangeValueType.Max));
                 
 
                 // A constrained optimum is searched only when the window is non-empty. Otherwise
@@ -754,8 +754,8 @@ namespace ALVERO.SALVO.Inspection
                 if (hasConstraints && leftMostBarForDisplay < rightMostBarForDisplay)
                 {
                     NamedResultsExpected.Add(InspectionNamedResultEntryEnum.Constrained, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableExpected, leftMostBarForDisplay, rightMostBarForDisplay, SampleRangeValueType.Expected));
-                    NamedResultsMin.Add(InspectionNamedResultEntryEnum.Constrained, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableMin, leftMostBarForDisplay, rightMostBarForDisplay, SampleRangeValueType.Low));
-                    NamedResultsMax.Add(InspectionNamedResultEntryEnum.Constrained, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableMax, leftMostBarForDisplay, rightMostBarForDisplay, SampleRangeValueType.High));
+                    NamedResultsMin.Add(InspectionNamedResultEntryEnum.Constrained, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableMin, leftMostBarForDisplay, rightMostBarForDisplay, SampleRangeValueType.Min));
+                    NamedResultsMax.Add(InspectionNamedResultEntryEnum.Constrained, ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(ResultsForTableMax, leftMostBarForDisplay, rightMostBarForDisplay, SampleRangeValueType.Max));
                 }
                 else
                 {

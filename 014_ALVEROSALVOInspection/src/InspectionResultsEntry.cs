@@ -1,6 +1,5 @@
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;
-using ALVERO.SALVO.Licensing;
 using System;
 using System.Runtime.CompilerServices;
 using DevExpress.Xpo;

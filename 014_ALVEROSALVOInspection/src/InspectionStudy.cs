@@ -134,7 +134,7 @@ namespace ALVERO.SALVO.Inspection
 
         private void Initialise()
         {
-            SensitivityType = SensitivityTypeEnum.DurationExtremes;
+            SensitivityType = SensitivityTypeEnum.ShortLong;
             DirectCosts = new BasicCosts(Session, true);
             PenaltyCosts = new BasicCosts(Session, true);
             DowntimePenaltyCosts = new DowntimeCosts(Session, true);
@@ -1051,6 +1051,15 @@ namespace ALVERO.SALVO.Inspection
             {
                 return failureFinding;
             }
+            set
+            {
+                if (failureFinding != value)
+                {
+                    Hook(failureFinding, value);
+                    failureFinding = value;
+                    InspectionPropertyChanged("FailureFinding", true, true);
+                }
+            }
         }
 
         [Aggregated]
@@ -1059,6 +1068,15 @@ namespace ALVERO.SALVO.Inspection
             get
             {
                 return failurePrediction;
+            }
+            set
+            {
+                if (failurePrediction != value)
+                {
+                    Hook(failurePrediction, value);
+                    failurePrediction = value;
+                    InspectionPropertyChanged("FailurePrediction", true, true);
+                }
             }
         }
 
@@ -1392,7 +1410,7 @@ namespace ALVERO.SALVO.Inspection
         internal void CalculateResultSet(InspectionResults resultSet, DecisionNonFinancial nf)
         {
             //create the full result line
-            InspectionCalc calc = new InspectionCalc(GetCalcStructure(this, SensitivityType, SampleRangeValueType.Likely, nf));
+            InspectionCalc calc = new InspectionCalc(GetCalcStructure(this, SensitivityType, SampleRangeValueType.Expected, nf));
             List<InspectionResultsEntryS> raw = calc.Calculate();
             // The levelling flag and interval come from the likely run only. The setters do not
             // invalidate the calculation, because this runs while calculating.
@@ -1563,7 +1581,7 @@ namespace ALVERO.SALVO.Inspection
             // and failure-prediction builders.
             switch (senstivityType)
             {
-                case SensitivityTypeEnum.MostLikely:
+                case SensitivityTypeEnum.None:
                     /*what is expected by default to happen will always happen in a 'most likely' sensitivity
                      * e/g - 
                      * 1/ the tasks costs will always be what they are expected to be
@@ -1574,7 +1592,7 @@ namespace ALVERO.SALVO.Inspection
                      * reliability is not Weibull.
                      */
                     break;
-                case SensitivityTypeEnum.Extremes:
+                case SensitivityTypeEnum.MinMax:
                     /*what is expected by default to happen will always
                      * happen in a 'most likely' sensitivity for the most likely
                      * value. 
@@ -1593,7 +1611,7 @@ namespace ALVERO.SALVO.Inspection
                      *  since there's only one, the extremes are not applicable for it.
                      */
                     break;
-                case SensitivityTypeEnum.DurationExtremes:
+                case SensitivityTypeEnum.ShortLong:
                     break;
             }
 
@@ -1812,7 +1830,7 @@ namespace ALVERO.SALVO.Inspection
                 if (MaxInterval != null && InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Constrained) && InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Constrained] != null)
                 {
                     min_range_loc = ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(InspectionResults.Results, 0.0, MaxInterval, SampleRangeValueType.Min).CloneAndConvertToSingle(SampleRangeValueType.Min);
-                    lik_range_loc = InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Constrained].CloneAndConvertToSingle(SampleRangeValueType.Likely);
+                    lik_range_loc = InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Constrained].CloneAndConvertToSingle(SampleRangeValueType.Expected);
                     max_range_loc = ResultCollection2<InspectionResultsEntry>.GetOptimumEntry(InspectionResults.Results, 0.0, MaxInterval, SampleRangeValueType.Max).CloneAndConvertToSingle(SampleRangeValueType.Max);
 
                     minError = min_range_loc == null;
@@ -1839,7 +1857,7 @@ namespace ALVERO.SALVO.Inspection
             // Converting again is harmless for entries already converted above, and it is needed
             // for the unconstrained fallbacks. A null fallback entry would throw here.
             min_range_loc = min_range_loc.CloneAndConvertToSingle(SampleRangeValueType.Min);
-            lik_range_loc = lik_range_loc.CloneAndConvertToSingle(SampleRangeValueType.Likely);
+            lik_range_loc = lik_range_loc.CloneAndConvertToSingle(SampleRangeValueType.Expected);
             max_range_loc = max_range_loc.CloneAndConvertToSingle(SampleRangeValueType.Max);
 
             //set the titles (should this be across the entire collection ?
@@ -1847,13 +1865,13 @@ namespace ALVERO.SALVO.Inspection
             //(i.e. one point only)
             switch (SensitivityType)
             {
-                case SensitivityTypeEnum.DurationExtremes:
+                case SensitivityTypeEnum.ShortLong:
                     min_range_loc.ResultName = TranslationManager.GetTranslation("Inspection.Results.Intervals.Shortest", ResultsTitle);
                     max_range_loc.ResultName = TranslationManager.GetTranslation("Inspection.Results.Intervals.Longest", ResultsTitle);
                     lik_range_loc.ResultName = TranslationManager.GetTranslation("Inspection.Results.Intervals.MostLikely");
                     break;
-                case SensitivityTypeEnum.MostLikely:
-                case SensitivityTypeEnum.Extremes:
+                case SensitivityTypeEnum.None:
+                case SensitivityTypeEnum.MinMax:
                 default:
                     min_range_loc.ResultName = TranslationManager.GetTranslation("Inspection.Results.Impacts.Lowest");
                     max_range_loc.ResultName = TranslationManager.GetTranslation("Inspection.Results.Impacts.Highest");
@@ -2293,22 +2311,61 @@ namespace ALVERO.SALVO.Inspection
             InspectionPropertyChanged(propertyName);
         }
 
+        /// <summary>
+        /// Moves the study's handler from an owned object to the one replacing it, so changes of
+        /// the owned costs and factors reach the study.
+        /// </summary>
+        private void Hook(INotifyPropertyChanged oldValue, INotifyPropertyChanged newValue)
+        {
+            if (oldValue != null)
+                oldValue.PropertyChanged -= OnObjectChanged;
+            if (newValue != null)
+                newValue.PropertyChanged += OnObjectChanged;
+        }
+
         [Aggregated]
         public BasicCosts DirectCosts
         {
             get { return directCosts; }
+            set
+            {
+                if (directCosts != value)
+                {
+                    Hook(directCosts, value);
+                    directCosts = value;
+                    InspectionPropertyChanged("DirectCosts", true, true);
+                }
+            }
         }
 
         [Aggregated]
         public BasicCosts PenaltyCosts
         {
             get { return penaltyCosts; }
+            set
+            {
+                if (penaltyCosts != value)
+                {
+                    Hook(penaltyCosts, value);
+                    penaltyCosts = value;
+                    InspectionPropertyChanged("PenaltyCosts", true, true);
+                }
+            }
         }
 
         [Aggregated]
         public DowntimeCosts DowntimePenaltyCosts
         {
             get { return downtimePenaltyCosts; }
+            set
+            {
+                if (downtimePenaltyCosts != value)
+                {
+                    Hook(downtimePenaltyCosts, value);
+                    downtimePenaltyCosts = value;
+                    InspectionPropertyChanged("DowntimePenaltyCosts", true, true);
+                }
+            }
         }
 
         #region IDetailedCostBase Support

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Maths;
 
 namespace ALVERO.SALVO.Inspection
 {
@@ -34,12 +33,12 @@ namespace ALVERO.SALVO.Inspection
             decision.DefaultCurrencySymbol = "£";
             decision.DefaultCustomTimeUnitName = "Year";
             
-            decision.SensitivityType = SensitivityTypeEnum.MonteCarloSimulation;
+            decision.SensitivityType = SensitivityTypeEnum.MinMax;
 
             // A 15-unit horizon in years, matching the "Year" time unit set above.
             decision.PlanningHorizon = 15;
 
-            decision.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hours;
+            decision.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hour;
             // Planned and unplanned downtime use flat rates of 100 and 200 per hour, so an
             // unplanned hour costs twice a planned one.
             decision.DefaultDowntimeRatesPlanned.SingleRate.Reset(100);
@@ -101,11 +100,11 @@ namespace ALVERO.SALVO.Inspection
                 DefaultCurrencySymbol = "£",
                 DefaultCustomTimeUnitName = "Year",
                 
-                SensitivityType = SensitivityTypeEnum.MonteCarloSimulation,
+                SensitivityType = SensitivityTypeEnum.MinMax,
 
                 PlanningHorizon = 15,
 
-                DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hours
+                DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hour
             };
 
             decision.DefaultDowntimeRatesPlanned.SingleRate.Reset(100);
@@ -141,7 +140,7 @@ namespace ALVERO.SALVO.Inspection
 
                 TaskName = "test",
                 
-                SensitivityType = SensitivityTypeEnum.MonteCarloSimulation
+                SensitivityType = SensitivityTypeEnum.MinMax
             };
 
             // Set the values in the APT DirectCostBase and PenaltyCostBase
@@ -166,7 +165,7 @@ namespace ALVERO.SALVO.Inspection
             // With a time-since-last-demand cost type, the three varying rates below take the
             // place of a single figure; each pair is a percentage and a cost, and the percentages
             // 90, 8 and 2 add up to 100.
-            study.FailureFinding.DirectCosts.CostType = CostsTypeEnum.VaryByTimeSinceLastDemand;
+            study.FailureFinding.DirectCosts.CostType = CostsTypeEnum.Varying;
 
             ((TimeRate)study.FailureFinding.DirectCosts.VaryingRates[0]).Reset(90.0, 20000.0);
             ((TimeRate)study.FailureFinding.DirectCosts.VaryingRates[1]).Reset(8.0, 50000.0);
@@ -196,7 +195,7 @@ namespace ALVERO.SALVO.Inspection
 
                 TaskName = "Measurement",
                 
-                SensitivityType = SensitivityTypeEnum.MonteCarloSimulation
+                SensitivityType = SensitivityTypeEnum.MinMax
             };
 
             // Set the values in the APT DirectCostBase and PenaltyCostBase
@@ -238,13 +237,13 @@ namespace ALVERO.SALVO.Inspection
             study.FailurePrediction.FailureAveragePointOfFailure = 5;
             study.FailurePrediction.FailureAveragePointOfFailureUncertainty = 2;
 
-            study.FailurePrediction.OperationalFailureDirectCosts.CostType = CostsTypeEnum.VaryByTimeSinceLastDemand;
+            study.FailurePrediction.OperationalFailureDirectCosts.CostType = CostsTypeEnum.Varying;
 
             ((TimeRate)study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[0]).Reset(95.0, 50000.0);
             ((TimeRate)study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[1]).Reset(5.0, 200000.0);
             ((TimeRate)study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[2]).Reset(0.0, 0.0);
 
-            study.FailurePrediction.OperationalFailurePenaltyCosts.CostType = CostsTypeEnum.VaryByTimeSinceLastDemand;
+            study.FailurePrediction.OperationalFailurePenaltyCosts.CostType = CostsTypeEnum.Varying;
             ((TimeRate)study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[0]).Reset(95.0, 10000.0);
             ((TimeRate)study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[1]).Reset(5.0, 500000.0);
             ((TimeRate)study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[2]).Reset(0.0, 0.0);
@@ -304,7 +303,7 @@ namespace ALVERO.SALVO.Inspection
                 study.FailureFinding.DirectCosts.Reset(1000);
 
                 // Penalty rates split 50, 40 and 10 percent at costs of 100, 10 and 5.
-                study.FailureFinding.PenaltyCosts.CostType = CostsTypeEnum.VaryByTimeSinceLastDemand;
+                study.FailureFinding.PenaltyCosts.CostType = CostsTypeEnum.Varying;
                 ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[0]).Reset(50.0, 100.0);
                 ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[1]).Reset(40.0, 10.0);
                 ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[2]).Reset(10.0, 5.0);
@@ -431,7 +430,7 @@ namespace ALVERO.SALVO.Inspection
             study.FailureFinding.FoundFailedByTime = 15;
             study.FailureFinding.DirectCosts.Reset(1000);
 
-            study.FailureFinding.PenaltyCosts.CostType = CostsTypeEnum.VaryByTimeSinceLastDemand;
+            study.FailureFinding.PenaltyCosts.CostType = CostsTypeEnum.Varying;
             ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[0]).Reset(50.0, 100.0);
             ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[1]).Reset(40.0, 10.0);
             ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[2]).Reset(10.0, 5.0);

@@ -42,7 +42,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 switch (this.ContinueFailureType)
                 {
-                    case ContinueFailuresType.PatternExample:
+                    case ContinueFailuresType.ByExample:
                         // With no pattern items there is no first item to align.
                         if (this.FailurePatternsByExample != null && this.FailurePatternsByExample.Count > 0)
                         {
@@ -55,7 +55,7 @@ namespace ALVERO.SALVO.Lifespan
                             }
                         }
                         break;
-                    case ContinueFailuresType.PeriodsWithProbabilities:
+                    case ContinueFailuresType.ByFailuresInPeriods:
                         if (this.FailurePatternsBySpecifiedPeriods != null && this.FailurePatternsBySpecifiedPeriods.Count > 0)
                         {
                             TimePeriodRate fp1 = this.TimePeriodRate1;
@@ -80,7 +80,7 @@ namespace ALVERO.SALVO.Lifespan
                 // initial replacement period. Other types need no change here.
                 switch (this.ContinueFailureType)
                 {
-                    case ContinueFailuresType.PatternExample:
+                    case ContinueFailuresType.ByExample:
                         if (GetFailurePatternsByExample() is XPCollection<TimeRate> tr
                             && tr != null
                             && tr.Count > 0

@@ -774,6 +774,7 @@ namespace ALVERO.SALVO.Lifespan
         public LumpyCashflowSchedule DirectCostLumpy
         {
             get { return directCostLumpy; }
+            set { directCostLumpy = value; OnPropertyChanged("DirectCostLumpy", true, true, true, true, true); }
         }
 
         [Aggregated]
@@ -791,6 +792,7 @@ namespace ALVERO.SALVO.Lifespan
         public LumpyCashflowSchedule PenaltyCostLumpy
         {
             get { return penaltyCostLumpy; }
+            set { penaltyCostLumpy = value; OnPropertyChanged("PenaltyCostLumpy", true, true, true, true, true); }
         }
 
         [Aggregated]
@@ -808,6 +810,7 @@ namespace ALVERO.SALVO.Lifespan
         public LumpyCashflowSchedule DowntimeLumpy
         {
             get { return downtimeLumpy; }
+            set { downtimeLumpy = value; OnPropertyChanged("DowntimeLumpy", true, true, true, true, true); }
         }
 
         [Aggregated]
@@ -851,7 +854,7 @@ namespace ALVERO.SALVO.Lifespan
             get
             {
                 double length = 0d;
-                if (DirectCosts?.CostType == CostsTypeEnum.Lumpy)
+                if (DirectCosts?.CostType == CostsTypeEnum.Periodic)
                 {
                     if (DirectCostLumpy?.Cashflows != null && DirectCostLumpy.Cashflows.Any())
                     {
@@ -862,7 +865,7 @@ namespace ALVERO.SALVO.Lifespan
                         }
                     }
                 }
-                if (PenaltyCosts?.CostType == CostsTypeEnum.Lumpy)
+                if (PenaltyCosts?.CostType == CostsTypeEnum.Periodic)
                 {
                     if (PenaltyCostLumpy?.Cashflows != null && PenaltyCostLumpy.Cashflows.Any())
                     {
@@ -873,7 +876,7 @@ namespace ALVERO.SALVO.Lifespan
                         }
                     }
                 }
-                if (DowntimePenaltyCosts != null && DowntimePenaltyCosts.Duration?.CostType == CostsTypeEnum.Lumpy)
+                if (DowntimePenaltyCosts != null && DowntimePenaltyCosts.Duration?.CostType == CostsTypeEnum.Periodic)
                 {
                     if (DowntimeLumpy?.Cashflows != null && DowntimeLumpy.Cashflows.Any())
                     {
@@ -1000,6 +1003,7 @@ namespace ALVERO.SALVO.Lifespan
             set
             {
                 fallingPerformance = value;
+                if (value != null) value.FallingPerformanceValidator = FallingPerformanceValidator;
                 OnPropertyChanged("FallingPerformance", true, true, true, true, true);
             }
         }
@@ -1107,7 +1111,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 return LifespanDetailedCosts.FirstOrDefault(ldc => ldc.NonFinancial == nfCalc)?.DirectCosts1?.Curve.YValueSensitive(interval) ?? new SampleRangeCalc(0d);
             }
-            if (DirectCosts.CostType == CostsTypeEnum.Lumpy)
+            if (DirectCosts.CostType == CostsTypeEnum.Periodic)
             {
                 return GetPlannedLumpySumSensitive(0d, discountFactorCurve, DirectCostLumpy, DirectCosts.IsRange);
             }
@@ -1122,7 +1126,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 return new SampleRangeCalc(0d);
             }
-            if (PenaltyCosts.CostType == CostsTypeEnum.Lumpy)
+            if (PenaltyCosts.CostType == CostsTypeEnum.Periodic)
             {
                 return GetPlannedLumpySumSensitive(0d, discountFactorCurve, PenaltyCostLumpy, PenaltyCosts.IsRange);
             }
@@ -1135,7 +1139,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 return new SampleRangeCalc(0d);
             }
-            if (DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Lumpy)
+            if (DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Periodic)
             {
                 SampleRangeCalc duration = GetPlannedLumpySumSensitive(0d, discountFactorCurve, DowntimeLumpy, DowntimePenaltyCosts.Duration.IsRange);
                 // Lumpy downtime yields a duration, which a rate turns into cost. Default rates

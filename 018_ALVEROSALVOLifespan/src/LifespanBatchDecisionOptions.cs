@@ -166,7 +166,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 switch (TimeUnit)
                 {
-                    case LifespanTimeUnitEnum.Months:
+                    case LifespanTimeUnitEnum.Month:
                         return TranslationManager.GetTranslation("General.Misc.Time.MonthOrMonths");
                     case LifespanTimeUnitEnum.Custom:
                         return CustomTimeUnitName;
@@ -186,7 +186,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 switch (TimeUnit)
                 {
-                    case LifespanTimeUnitEnum.Months:
+                    case LifespanTimeUnitEnum.Month:
                         return TranslationManager.GetTranslation("General.Misc.Time.MonthPlural");
                     case LifespanTimeUnitEnum.Custom:
                         return CustomTimeUnitName;
@@ -202,7 +202,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 switch (TimeUnit)
                 {
-                    case LifespanTimeUnitEnum.Months:
+                    case LifespanTimeUnitEnum.Month:
                         return TranslationManager.GetTranslation("General.Misc.Time.MonthSingular");
                     case LifespanTimeUnitEnum.Custom:
                         return CustomTimeUnitName;

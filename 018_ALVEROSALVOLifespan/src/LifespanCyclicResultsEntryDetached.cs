@@ -403,7 +403,7 @@ namespace ALVERO.SALVO.Lifespan
         /// </summary>
         public override object Clone()
         {
-            return this.XmlClone<LifespanCyclicResultsEntryDetached>();
+            return SerialisationUtils.XmlClone<LifespanCyclicResultsEntryDetached>(this);
         }
 
         public LifespanCyclicResultsEntryDetached CloneEntry()

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;
-using ALVERO.SALVO.Common.XsdSchemaObjects;
 
 namespace ALVERO.SALVO.Lifespan
 {
@@ -17,7 +16,7 @@ namespace ALVERO.SALVO.Lifespan
     /// </summary>
     [Serializable]
     [MapInheritance(MapInheritanceType.ParentTable)]
-    public class LifespanDecision : DecisionVersion, ISerializable, IXmlSerializable, IScheduleFeeder
+    public partial class LifespanDecision : DecisionVersion, ISerializable, IXmlSerializable, IScheduleFeeder
     {
         #region Fields
 
@@ -54,7 +53,7 @@ namespace ALVERO.SALVO.Lifespan
         /// <param name="initialise"></param>
         public LifespanDecision(Session session, bool initialise) : base(session, initialise)
         {
-            ModuleType = ModuleTypeEnum.LifespanAnalysis;
+            ModuleType = ModuleTypeEnum.Lifespan;
             // New decisions start with a 20-unit horizon and a 5 percent yearly discount rate.
             PlanningHorizon = 20.0;
             DefaultCurrencySymbol = DefaultManager.EnterpriseDefaults.DefaultCurrencySymbol;
@@ -73,7 +72,7 @@ namespace ALVERO.SALVO.Lifespan
         public LifespanDecision(Session session, DecisionVersion templateDecision) : base(session, templateDecision)
         {
             //base created a Study for each Scenario as per templateDecision. Same number and order should be guaranteed.
-            ModuleType = ModuleTypeEnum.LifespanAnalysis;
+            ModuleType = ModuleTypeEnum.Lifespan;
         }
 
         #endregion
@@ -528,7 +527,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 switch (TimeUnit)
                 {
-                    case LifespanTimeUnitEnum.Monthly:
+                    case LifespanTimeUnitEnum.Month:
                         return TranslationManager.GetTranslation("General.Misc.Time.MonthOrMonths");
                     // Custom units show the user-entered name, which may be null or blank until
                     // ValidateDefaults reports it.
@@ -548,7 +547,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 switch (TimeUnit)
                 {
-                    case LifespanTimeUnitEnum.Monthly:
+                    case LifespanTimeUnitEnum.Month:
                         return TranslationManager.GetTranslation("General.Misc.Time.MonthPlural");
                     case LifespanTimeUnitEnum.Custom:
                         return CustomTimeUnitName;
@@ -566,7 +565,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 switch (TimeUnit)
                 {
-                    case LifespanTimeUnitEnum.Monthly:
+                    case LifespanTimeUnitEnum.Month:
                         return TranslationManager.GetTranslation("General.Misc.Time.MonthSingular");
                     case LifespanTimeUnitEnum.Custom:
                         return CustomTimeUnitName;
@@ -831,7 +830,7 @@ namespace ALVERO.SALVO.Lifespan
 
             switch (Decision.DecisionType)
             {
-                case DecisionTypeEnum.CostImpact:
+                case DecisionTypeEnum.L_A_Lifespan_Refurbish:
                     if (optimumStudy != null)
                     {
                         if (optimumStudy.RefurbishmentWillOccur)
@@ -969,11 +968,11 @@ namespace ALVERO.SALVO.Lifespan
                 // time unit.
                 if (Study.HasCurrentAsset)
                 {
-                    observations.Add(String.Format("{0} {1}([C]){2}.", TranslationManager.GetTranslation("Lifespan.Autostatement.Conclusion.TotalImpact"), TranslationManager.GetTranslation("General.Misc.Fragments.NPV"), MathTools.Round(SelectedScenario.GetTotalImpact(false, false))));
+                    observations.Add(String.Format("{0} {1}([C]){2}.", TranslationManager.GetTranslation("Lifespan.Autostatement.Conclusion.TotalImpact"), TranslationManager.GetTranslation("General.Misc.Fragments.NPV"), MathTools.Round(SelectedScenario.GetTotalImpact(false, false), 3)));
                 }
                 else
                 {
-                    observations.Add(String.Format("{0} ([C]){1}/[TS].", TranslationManager.GetTranslation("Lifespan.Autostatement.Conclusion.TotalImpact"), MathTools.Round(SelectedScenario.GetTotalImpact(false, false))));
+                    observations.Add(String.Format("{0} ([C]){1}/[TS].", TranslationManager.GetTranslation("Lifespan.Autostatement.Conclusion.TotalImpact"), MathTools.Round(SelectedScenario.GetTotalImpact(false, false), 3)));
                 }
 
                 Scenario optimumStrategy = GetLowestImpactScenario(false);
@@ -1066,11 +1065,11 @@ namespace ALVERO.SALVO.Lifespan
                         {
                             if (study.HasCurrentAsset)
                             {
-                                observations.Add(String.Format("{0} {1}([C]){2}.", TranslationManager.GetTranslation("Lifespan.Autostatement.Conclusion.TotalImpact"), TranslationManager.GetTranslation("General.Misc.Fragments.NPV"), MathTools.Round(totalImpact)));
+                                observations.Add(String.Format("{0} {1}([C]){2}.", TranslationManager.GetTranslation("Lifespan.Autostatement.Conclusion.TotalImpact"), TranslationManager.GetTranslation("General.Misc.Fragments.NPV"), MathTools.Round(totalImpact, 3)));
                             }
                             else
                             {
-                                observations.Add(String.Format("{0} ([C]){1}/[TS].", TranslationManager.GetTranslation("Lifespan.Autostatement.Conclusion.TotalImpact"), MathTools.Round(totalImpact)));
+                                observations.Add(String.Format("{0} ([C]){1}/[TS].", TranslationManager.GetTranslation("Lifespan.Autostatement.Conclusion.TotalImpact"), MathTools.Round(totalImpact, 3)));
                             }
 
 
@@ -1597,7 +1596,7 @@ namespace ALVERO.SALVO.Lifespan
                     // through as it stands.
                     return CustomTimeUnitsPerYear >= 0 ? CustomTimeUnitsPerYear : 1.0; //Yearly
                 }
-                else if (TimeUnit == LifespanTimeUnitEnum.Monthly)
+                else if (TimeUnit == LifespanTimeUnitEnum.Month)
                 {
                     // Monthly means 12 time units per year, and any other non-custom unit is
                     // yearly.
@@ -1639,7 +1638,7 @@ namespace ALVERO.SALVO.Lifespan
                 {
                     // Sampled lumpy costs are summed over the planning horizon instead of taking
                     // the single expected cost, and a missing lumpy set counts as zero.
-                    if (SelectedLifespanStudy.NewAsset?.DirectCosts?.CostType == CostsTypeEnum.SampledLumpy)
+                    if (SelectedLifespanStudy.NewAsset?.DirectCosts?.CostType == CostsTypeEnum.Periodic)
                     {
                         return SelectedLifespanStudy.NewAsset.DirectCostLumpy?.GetSum(PlanningHorizon) ?? 0.0;
                     }
@@ -1675,7 +1674,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 if (SelectedLifespanStudy != null)
                 {
-                    if (SelectedLifespanStudy.NewAsset?.PenaltyCosts?.CostType == CostsTypeEnum.SampledLumpy)
+                    if (SelectedLifespanStudy.NewAsset?.PenaltyCosts?.CostType == CostsTypeEnum.Periodic)
                     {
                         return SelectedLifespanStudy.NewAsset.PenaltyCostLumpy?.GetSum(PlanningHorizon) ?? 0.0;
                     }
@@ -1702,7 +1701,7 @@ namespace ALVERO.SALVO.Lifespan
                         SelectedLifespanStudy.SetLoaded(false); // Is loaded needs to be initialised.
                     }
 
-                    if (SelectedLifespanStudy.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.SampledLumpy)
+                    if (SelectedLifespanStudy.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Periodic)
                     {
                         // For lumpy downtime, the summed duration is multiplied by a rate, either
                         // the default planned rate looked up for that duration or the asset's own
@@ -1736,7 +1735,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 if (SelectedLifespanStudy != null)
                 {
-                    if (SelectedLifespanStudy.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.SampledLumpy)
+                    if (SelectedLifespanStudy.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Periodic)
                     {
                         return SelectedLifespanStudy.NewAsset.DowntimeLumpy.GetSum(PlanningHorizon);
                     }
@@ -1779,7 +1778,7 @@ namespace ALVERO.SALVO.Lifespan
                 {    //'Lumpy' in OperatingCosts == LumpyCashflowSchedules in the Lifespan module
                     // Lumpy cashflow schedules on the new asset are reported as the discrete
                     // operating cost, summed over the planning horizon.
-                    return lifespanStudy.NewAsset.GetLumpySumStamp(PlanningHorizon: PlanningHorizon);
+                    return lifespanStudy.NewAsset.GetLumpySumStamp(0, PlanningHorizon, null);
                 }
                 else
                     return 0;
@@ -2041,7 +2040,7 @@ namespace ALVERO.SALVO.Lifespan
                 // pre-cyclic run-to-failure point.
                 if (SelectedLifespanStudy != null && SelectedLifespanStudy.HasCurrentAsset && SelectedLifespanStudy.HasPreCyclicRTF(SampleRangeValueType.Expected))
                 {
-                    return SelectedLifespanStudy.GetPreCyclicRTF(SampleRangeValueType.Expected).ConvertToInt();
+                    return CommonUtilities.ConvertToInt(SelectedLifespanStudy.GetPreCyclicRTF(SampleRangeValueType.Expected));
                 }
 
                 return null;

@@ -6,7 +6,6 @@ namespace ALVERO.SALVO.Lifespan
     using DevExpress.Xpo;
     using ALVERO.SALVO.Common;
     using DevExpress.Xpo.DB.Helpers;
-    using ALVERO.SALVO.Common.E3;
     using ALVERO.SALVO.Maths;
 
     /// <summary>

@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using ALVERO.SALVO.Maths;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Serialization;
 using ALVERO.SALVO.Licensing;
 using DevExpress.Xpo;
 #endregion

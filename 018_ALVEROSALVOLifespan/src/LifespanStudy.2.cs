@@ -1,10 +1,7 @@
-using ApplicationLog.Pluggable;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Licensing;
 using ALVERO.SALVO.Maths;
-using ALVERO.SALVO.Maths.Probability;
-using ALVERO.SALVO.Maths.Regression;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -762,7 +759,7 @@ namespace ALVERO.SALVO.Lifespan
             : base(ctxt.Context as Session)
         {
             CommonInitialise();
-            Initialise();
+            Initialise(true);
 
             var reader = base.ReadObjectData(info, ctxt);
 
@@ -829,7 +826,7 @@ namespace ALVERO.SALVO.Lifespan
             // the study unchanged, without running Initialise.
             if (reader.MoveToContent() == XmlNodeType.Element)
             {
-                Initialise();
+                Initialise(true);
                 base.ReadXml(reader);
 
                 this.DiscountRatePercentPerYear = reader.ReadDouble("DiscountRatePercentPerYear");

@@ -111,7 +111,7 @@ namespace ALVERO.SALVO.Lifespan
         /// </summary>
         static void InvertForSensitivity(LifespanAsset asset, SensitivityTypeEnum sensitivityMode)
         {
-            if (sensitivityMode == SensitivityTypeEnum.Costs)
+            if (sensitivityMode == SensitivityTypeEnum.MinMax)
             {
                 if (asset.HasReliabilityCashflows)
                 {
@@ -163,7 +163,7 @@ namespace ALVERO.SALVO.Lifespan
                     asset.FallingPerformance.ValuePerPeriod.Invert();
                 }
             }
-            else if (sensitivityMode == SensitivityTypeEnum.Performance)
+            else if (sensitivityMode == SensitivityTypeEnum.ShortLong)
             {
                 if (asset.HasReliabilityCashflows)
                 {

@@ -188,7 +188,7 @@ namespace ALVERO.SALVO.Lifespan
             // value, names them lowest and highest.
             switch (SensitivityType)
             {
-                case SensitivityTypeEnum.Double:
+                case SensitivityTypeEnum.ShortLong:
                     if (max != null)
                     {
                         max.ResultName = TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Latest");
@@ -206,7 +206,7 @@ namespace ALVERO.SALVO.Lifespan
 
                     break;
 
-                case SensitivityTypeEnum.Single:
+                case SensitivityTypeEnum.MinMax:
                 default:
                     if (max != null)
                     {
@@ -265,7 +265,7 @@ namespace ALVERO.SALVO.Lifespan
 
             switch (SensitivityType)
             {
-                case SensitivityTypeEnum.Double:
+                case SensitivityTypeEnum.ShortLong:
                     if (max != null)
                     {
                         max.ResultName = TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Latest");
@@ -283,7 +283,7 @@ namespace ALVERO.SALVO.Lifespan
 
                     break;
 
-                case SensitivityTypeEnum.Single:
+                case SensitivityTypeEnum.MinMax:
                 default:
                     if (max != null)
                     {
@@ -346,7 +346,7 @@ namespace ALVERO.SALVO.Lifespan
 
                 // The calculation runs on a clone so that InvertForSensitivity and the calculating
                 // flag change the copy and leave this study's own inputs untouched.
-                study = (LifespanStudy) Clone(XpoDefault.Session);
+                study = (LifespanStudy) Clone(XpoDefault.Session, null);
                 InvertForSensitivity(study, sensitivityMode);
                 study.calculating = true;
                 // The current asset is valued against the cyclic new-asset result at the selected
@@ -398,7 +398,7 @@ namespace ALVERO.SALVO.Lifespan
                         // Every non-financial gets a fresh clone of this study, so the time-point
                         // translations and removed financial-only costs for one do not carry over
                         // to the next.
-                        study = (LifespanStudy) this.Clone(XpoDefault.Session);
+                        study = (LifespanStudy) this.Clone(XpoDefault.Session, null);
                         study.TranslateTimePointFactorsForWhichAreTimePointOffline(this, nf);
                         study.TranslateTimePointFactorsForWhichAreNonFinancialDependent(this, nf);
                         study.RemoveFinancialOnlyCosts();
@@ -415,9 +415,9 @@ namespace ALVERO.SALVO.Lifespan
                             LifespanPreCyclicResults nfResults = SerialisationUtils.BinaryClone(Session, study.CalculateCurrentAssetInternal
                     		(
                                 matchingEntry.PVInfinityCyclic.ForCalc(),
+                                matchingEntry.Interval,
                                 OpportunityOffset,
                                 OpportunityInterval,
-                                matchingEntry.Interval,
                                 nf,
                                 doCalculateConstrained,
                                 !calculateAdvanced

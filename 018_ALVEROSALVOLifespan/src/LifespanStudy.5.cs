@@ -9,7 +9,6 @@ using DevExpress.Xpo.DB;
 using ALVERO.SALVO.Licensing;
 using ALVERO.SALVO.Maths;
 using ALVERO.SALVO.Common;
-using LANTENO.Utils.LoggingCore;
 namespace ALVERO.SALVO.Lifespan;
 
 /// <summary>

@@ -104,7 +104,7 @@ namespace ALVERO.SALVO.Lifespan
                         // after the current asset's last pre-replacement interval.
                         if (i == curPreReplInterval + 1)
                         {
-                            if (study.NewAsset.DirectCosts.CostType == CostsTypeEnum.OneOff)
+                            if (study.NewAsset.DirectCosts.CostType == CostsTypeEnum.Periodic)
                             {
                                 // When direct costs are one-off, only the one-off cost is booked
                                 // here and the regular planned direct cost is left out.
@@ -121,7 +121,7 @@ namespace ALVERO.SALVO.Lifespan
 
                             Nullable<double> opportunity = null;
 
-                            if(study.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.OneOff)
+                            if(study.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.Periodic)
                             {
                                 if (oppAffPenalties)
                                 {
@@ -141,7 +141,7 @@ namespace ALVERO.SALVO.Lifespan
 
                             }
 
-                            if (study.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.OneOff)
+                            if (study.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.Periodic)
                             {
                                 if (oppAffDowntime && !opportunity.HasValue)
                                 {
@@ -219,12 +219,12 @@ namespace ALVERO.SALVO.Lifespan
 
                             // The "+ 1 <= horizon" checks keep any cost whose interval ends after
                             // the planning horizon out of the totals.
-                            if (study.NewAsset.DirectCosts.CostType == CostsTypeEnum.OneOff && step >= curPreReplInterval && (step + i + 1) <= horizon)
+                            if (study.NewAsset.DirectCosts.CostType == CostsTypeEnum.Periodic && step >= curPreReplInterval && (step + i + 1) <= horizon)
                             {
                                 pvToHorizonPlannedDirect += r.GetResultSensitive(NewAssetResultEntryComponentEnum.PlannedDirectLumpyCosts) * study.DiscountFactorCurve.YValueSensitive(step + i);
                             }
 
-                            if (study.NewAsset.PenaltyCosts.CostType == CostsTypeEnum.OneOff && step >= curPreReplInterval && (step + i + 1) <= horizon)
+                            if (study.NewAsset.PenaltyCosts.CostType == CostsTypeEnum.Periodic && step >= curPreReplInterval && (step + i + 1) <= horizon)
                             {
                                 if (oppAffPenalties)
                                 {
@@ -242,7 +242,7 @@ namespace ALVERO.SALVO.Lifespan
 
                             }
 
-                            if (study.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.OneOff && step >= curPreReplInterval && (step + i + 1) <= horizon)
+                            if (study.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Periodic && step >= curPreReplInterval && (step + i + 1) <= horizon)
                             {
                                 if (oppAffDowntime && !opportunityCost.HasValue)
                                 {
@@ -265,7 +265,7 @@ namespace ALVERO.SALVO.Lifespan
                                 // per cycle.
                                 if (i == new_cyclicInterval - 1)
                                 {
-                                  if (study.NewAsset.DirectCosts.CostType != CostsTypeEnum.OneOff)
+                                  if (study.NewAsset.DirectCosts.CostType != CostsTypeEnum.Periodic)
                                     {
                                         pvToHorizonPlannedDirect += r.GetResultSensitive(NewAssetResultEntryComponentEnum.PlannedDirectCosts) * study.DiscountFactorCurve.YValueSensitive(step + 0);
                                     }
@@ -273,7 +273,7 @@ namespace ALVERO.SALVO.Lifespan
                                     SampleRangeCalc downtimeCost = new SampleRangeCalc();
 
 
-                                    if (study.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.OneOff)
+                                    if (study.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.Periodic)
                                     {
                                         if (oppAffPenalties && !opportunityCost.HasValue)
                                         {
@@ -286,7 +286,7 @@ namespace ALVERO.SALVO.Lifespan
                                         }
                                     }
 
-                                    if (study.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.OneOff)
+                                    if (study.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.Periodic)
                                     {
                                         if (oppAffDowntime && !opportunityCost.HasValue)
                                         {

@@ -119,7 +119,7 @@ namespace ALVERO.SALVO.Lifespan
                     }
 
                     // Construct results collections
-                    this.CalculateNewAssetSensitivityResults(force: true);
+                    this.CalculateNewAssetSensitivityResults(useConstrained: true);
 
                     this.IsNewAssetCalculated = true;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using LANTENO.Utils.Logging;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Licensing;
 using DevExpress.Xpo;
@@ -23,7 +22,7 @@ namespace ALVERO.SALVO.Lifespan
             asset.SetCurrentNonFinancialForCalc(nf);
 
             // This has to run before OpportunityInterval and HasOpportunity are read below.
-            PreCalculate(calculateOpportunityInterval: true);
+            PreCalculate(newAssetOnly: true);
 
             Dictionary<decimal, LifespanResultsTypeEnum> calcIntervalsForOutput = new Dictionary<decimal, LifespanResultsTypeEnum>();
 
@@ -81,13 +80,13 @@ namespace ALVERO.SALVO.Lifespan
             {
                 // Add these extra intervals because the opportunity cost means that the value curve for the new asset type is no longer
                 // straight between the calculated interval points
-                foreach (var extraInterval in GetNewAssetOpportunityIntervalFractionIntervals(ignoreMultiples: false, useCache: false, (double)mainIntervalToUse))
+                foreach (var extraInterval in GetNewAssetOpportunityIntervalFractionIntervals(includeThirds: false, includeQuarters: false, (double)mainIntervalToUse))
                     calcIntervalsForOutput.AddIfNotPresent((decimal)extraInterval, LifespanResultsTypeEnum.ExtraOportunityAndMultiple);
 
                 // If there is a probability distribution then include the actual period at which there is a probability change in the probability distribution
                 // this give the opportunity for the LifespanViewForm graphs to capture the full range of the distribution
                 // Want these in terms of actual time, not multiples of opportunity interval.  Opportunity costs occur repeatedly, so don't want to add multiple multiples here
-                foreach (var extraInterval in GetNewAssetOpportunityIntervalFractionIntervals(ignoreMultiples: true, useCache: true,(double)mainIntervalToUse))
+                foreach (var extraInterval in GetNewAssetOpportunityIntervalFractionIntervals(includeThirds: true, includeQuarters: true, (double)mainIntervalToUse))
                 {
                     decimal pkull = (decimal)extraInterval;
                     calcIntervalsForOutput.AddIfNotPresent(pkull, LifespanResultsTypeEnum.ExtraOportunityAndMultiple);
@@ -305,7 +304,7 @@ namespace ALVERO.SALVO.Lifespan
                     v.PerOccasionPenaltyCosts = new BasicCosts(Session, 0);
 
                     storeUPDPC.Add(v, v.DowntimePenaltyCost);
-                    v.DowntimePenaltyCost = new DowntimeCosts(Session, upTimeCosts: true);
+                    v.DowntimePenaltyCost = new DowntimeCosts(Session, initialise: true);
                 }
 
                 foreach (LifespanCyclicResultsEntry r in ret.Results)
@@ -365,7 +364,7 @@ namespace ALVERO.SALVO.Lifespan
                 foreach (FailureModePatchContinue v in asset.PatchContinues)
                 {
                     storePCDPC.Add(v, v.DowntimePenaltyCost);
-                    v.DowntimePenaltyCost = new DowntimeCosts(Session, upTimeCosts: true);
+                    v.DowntimePenaltyCost = new DowntimeCosts(Session, initialise: true);
                 }
 
                 foreach (LifespanCyclicResultsEntry r in ret.Results)
@@ -439,7 +438,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 foreach (UnplannedReplace v in asset.UnplannedReplaces)
                 {
-                    v.DowntimePenaltyCost = new DowntimeCosts(Session, upTimeCosts: true);
+                    v.DowntimePenaltyCost = new DowntimeCosts(Session, initialise: true);
                 }
             }
 
@@ -500,7 +499,7 @@ namespace ALVERO.SALVO.Lifespan
             var storeDPC = asset.DowntimePenaltyCosts;
             var storeDPLumpy = asset.DowntimeLumpy;
 
-            asset.DowntimePenaltyCosts = new DowntimeCosts(Session, upTimeCosts: true);
+            asset.DowntimePenaltyCosts = new DowntimeCosts(Session, initialise: true);
             asset.DowntimeLumpy = new LumpyCashflowSchedule(Session);
 
             foreach (LifespanCyclicResultsEntry r in ret.Results)
@@ -573,7 +572,7 @@ namespace ALVERO.SALVO.Lifespan
 
             double discountFactor = discountFactorCurve.YValue(interval);
 
-            var directCost = asset.GetPlannedDirectCost(interval, discountFactorCurve, promiseEqualValue: false);
+            var directCost = asset.GetPlannedDirectCost(interval, discountFactorCurve, isStamp: false);
             var penaltyCost = asset.GetPlannedPenaltyCost(interval, discountFactorCurve);
             var downtimeCost = asset.GetPlannedDowntimeCost(interval, discountFactorCurve);
             var endOfLifeCost = new SampleRangeCalc(0);
@@ -615,7 +614,7 @@ namespace ALVERO.SALVO.Lifespan
 
             // The planned costs at time 0 are for the first installation. They are added once,
             // outside the repeating-cycle fraction.
-            var directCostAtStart = asset.GetPlannedDirectCost(0, discountFactorCurve, promiseEqualValue: false);
+            var directCostAtStart = asset.GetPlannedDirectCost(0, discountFactorCurve, isStamp: false);
             var penaltyCostAtStart = asset.GetPlannedPenaltyCost(0, discountFactorCurve);
             var downtimeCostAtStart = asset.GetPlannedDowntimeCost(0, discountFactorCurve);
 

@@ -34,7 +34,7 @@ namespace ALVERO.SALVO.Lifespan {
         Boolean isCurrentAssetCalculated = false;
 
         Boolean hasCurrentAsset = true;
-        int timeUnitInt = (Int32)LifespanTimeUnitEnum.Years;
+        int timeUnitInt = (Int32)LifespanTimeUnitEnum.Year;
 
         Boolean allowRefurbishedCurrentAsset = true;
         Boolean customImpactInUse = false;
@@ -252,7 +252,7 @@ namespace ALVERO.SALVO.Lifespan {
         public double DiscountRatePercentPerTimeUnit {
             get {
                 switch(TimeUnit) {
-                    case LifespanTimeUnitEnum.Months:
+                    case LifespanTimeUnitEnum.Month:
                         // Monthly rate is the compound equivalent of the yearly rate, not the
                         // yearly rate divided by 12. For example, 10 % per year gives (1.10^(1/12)
                         // - 1) * 100 ≈ 0.797 % per month, and twelve of those compound back to
@@ -264,7 +264,7 @@ namespace ALVERO.SALVO.Lifespan {
                         // CustomTimeUnitsPerYear must be positive: zero makes the exponent
                         // infinite.
                         return (Math.Pow(1 + DiscountRatePerYear, 1.0 / CustomTimeUnitsPerYear) - 1) * 100;
-                    case LifespanTimeUnitEnum.Years:
+                    case LifespanTimeUnitEnum.Year:
                     default:
                         return DiscountRatePercentPerYear;
                 }
@@ -335,9 +335,9 @@ namespace ALVERO.SALVO.Lifespan {
         public double TimeUnitsPerYearActual {
             get {
                 switch(TimeUnit) {
-                    case LifespanTimeUnitEnum.Years:
+                    case LifespanTimeUnitEnum.Year:
                         return 1;
-                    case LifespanTimeUnitEnum.Months:
+                    case LifespanTimeUnitEnum.Month:
                         return 12;
                     case LifespanTimeUnitEnum.Custom:
                         return CustomTimeUnitsPerYear;
@@ -643,10 +643,10 @@ namespace ALVERO.SALVO.Lifespan {
                     if(interval != null && SelectedCyclicInterval.ApproximatelyEquals(interval.Interval)) {
                         return RTFTerm;
                     } else {
-                        return SelectedCyclicInterval.HybridRound(4, 3).ToString();
+                        return MathTools.HybridRound(SelectedCyclicInterval, 4, 3).ToString();
                     }
                 } else {
-                    return SelectedCyclicInterval.HybridRound(4, 3).ToString();
+                    return MathTools.HybridRound(SelectedCyclicInterval, 4, 3).ToString();
                 }
             }
         }
@@ -761,10 +761,10 @@ namespace ALVERO.SALVO.Lifespan {
                     if(interval != null && SelectedCurrentAssetReplacementInterval.ApproximatelyEquals(interval.Interval)) {
                         return RTFTerm;
                     } else {
-                        return SelectedCurrentAssetReplacementIntervalUI.HybridRound(4, 3).ToString();
+                        return MathTools.HybridRound(SelectedCurrentAssetReplacementIntervalUI, 4, 3).ToString();
                     }
                 } else {
-                    return SelectedCurrentAssetReplacementIntervalUI.HybridRound(4, 3).ToString();
+                    return MathTools.HybridRound(SelectedCurrentAssetReplacementIntervalUI, 4, 3).ToString();
                 }
 
             }

@@ -91,14 +91,14 @@ namespace ALVERO.SALVO.Lifespan
             // failure period is modelled for it.
             cata_failure.BurnInPerenctage.Reset(0);
             cata_failure.BurnInTime = 0;
-            cata_failure.UnplannedRiskType = BasicUnplannedReplace.RiskType.PurePercentPerPeriod;
+            cata_failure.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             // With PurePercentPerPeriod the risk is given as percentages. It stays at 5 until
             // period 5, then rises towards 50 over a span of 20 periods.
             cata_failure.PercentFailBeforeDeteriorationStart.Reset(5);
             cata_failure.AgeRelatedDeteriorationStartPeriod.Reset(5);
             cata_failure.AgeRelatedDeteriorationPercentFail.Reset(50);
             cata_failure.AgeRelatedDeteriorationByPeriod.Reset(20);
-            cata_failure.DirectCosts.CostType = CostsTypeEnum.Timed;
+            cata_failure.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             cata_failure.DirectCosts.Reset(15000);
             // In each varying penalty below, the first arguments add to 100 (90 + 10 + 0). The 90
             // share costs 1000 and the 10 share costs 10000. The third rate is zeroed explicitly
@@ -109,7 +109,7 @@ namespace ALVERO.SALVO.Lifespan
             cata_failure.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
             PatchContinue continue_failure = currentAsset.PatchContinues[0];
-            continue_failure.ContinueFailureType = ContinueFailuresType.PeriodRate;
+            continue_failure.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             continue_failure.InitialReplacementNumberPerOccasion.Reset(0);
             continue_failure.InitialReplacementPeriod.Reset(0);
             // The rate bands run 0–5, 5–10 and 10–15, and each band's start is the previous band's
@@ -118,7 +118,7 @@ namespace ALVERO.SALVO.Lifespan
             continue_failure.TimePeriodRate2.Reset(5, 10, 1, 2, 3);
             continue_failure.TimePeriodRate3.Reset(10, 15, 2, 4, 5);
             continue_failure.StraightLine = false;
-            continue_failure.DirectCosts.CostType = CostsTypeEnum.Timed;
+            continue_failure.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             continue_failure.DirectCosts.Reset(750);
             continue_failure.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             continue_failure.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
@@ -205,12 +205,12 @@ namespace ALVERO.SALVO.Lifespan
             // pump. Deterioration starts later (period 12) but climbs higher (90).
             cata_failure.BurnInPerenctage.Reset(1);
             cata_failure.BurnInTime = 0.1;
-            cata_failure.UnplannedRiskType = BasicUnplannedReplace.RiskType.PurePercentPerPeriod;
+            cata_failure.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             cata_failure.PercentFailBeforeDeteriorationStart.Reset(5);
             cata_failure.AgeRelatedDeteriorationStartPeriod.Reset(12);
             cata_failure.AgeRelatedDeteriorationPercentFail.Reset(90);
             cata_failure.AgeRelatedDeteriorationByPeriod.Reset(20);
-            cata_failure.DirectCosts.CostType = CostsTypeEnum.Timed;
+            cata_failure.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             cata_failure.DirectCosts.Reset(15000);
             cata_failure.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             cata_failure.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
@@ -218,7 +218,7 @@ namespace ALVERO.SALVO.Lifespan
             cata_failure.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
             PatchContinue continue_failure = refurbAsset.PatchContinues[0];
-            continue_failure.ContinueFailureType = ContinueFailuresType.PeriodRate;
+            continue_failure.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             // 0.0 is passed where the other methods pass an int or a double. The value is zero
             // either way.
             continue_failure.InitialReplacementNumberPerOccasion.Reset(0.0);
@@ -228,7 +228,7 @@ namespace ALVERO.SALVO.Lifespan
             continue_failure.TimePeriodRate2.Reset(5, 10, 1.5);
             continue_failure.TimePeriodRate3.Reset(10, 15, 2);
             continue_failure.StraightLine = false;
-            continue_failure.DirectCosts.CostType = CostsTypeEnum.Timed;
+            continue_failure.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             continue_failure.DirectCosts.Reset(1000);
             continue_failure.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             continue_failure.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
@@ -256,7 +256,7 @@ namespace ALVERO.SALVO.Lifespan
             newAsset.MaxInterval = 15;
             newAsset.PreferredIntervalForShine = 14;
             newAsset.CurrentInterval = 4;
-            newAsset.DirectCosts.CostType = CostsTypeEnum.Timed;
+            newAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             newAsset.DirectCosts.Reset(10000);
             newAsset.PenaltyCosts.CostType = CostsTypeEnum.Varying;
             // The penalty shares are 90/9/1 and add to 100, with costs of 0, 1000 and 10000. The
@@ -282,13 +282,13 @@ namespace ALVERO.SALVO.Lifespan
             cata_failure.BurnInTime = 0.1;
             // DeteriorateRatePerPeriod is the only risk type here that also sets
             // RandomFailRatePerPeriod. The pure-percent setups above never set it.
-            cata_failure.UnplannedRiskType = BasicUnplannedReplace.RiskType.DeteriorateRatePerPeriod;
+            cata_failure.UnplannedRiskType = BasicUnplannedReplace.RiskType.UnderlyingRandomRate;
             cata_failure.PercentFailBeforeDeteriorationStart.Reset(10);
             cata_failure.RandomFailRatePerPeriod.Reset(0.0119138);
             cata_failure.AgeRelatedDeteriorationStartPeriod.Reset(8);
             cata_failure.AgeRelatedDeteriorationPercentFail.Reset(90);
             cata_failure.AgeRelatedDeteriorationByPeriod.Reset(15);
-            cata_failure.DirectCosts.CostType = CostsTypeEnum.Timed;
+            cata_failure.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             cata_failure.DirectCosts.Reset(10000);
             cata_failure.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             cata_failure.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 0);
@@ -296,7 +296,7 @@ namespace ALVERO.SALVO.Lifespan
             cata_failure.PerOccasionPenaltyCosts.VaryingRates[2].Reset(1, 10000);
 
             PatchContinue continue_failure = newAsset.PatchContinues[0];
-            continue_failure.ContinueFailureType = ContinueFailuresType.PeriodRate;
+            continue_failure.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             // This is the only setup with a non-zero initial replacement (0.1 per occasion at
             // period 1).
             continue_failure.InitialReplacementNumberPerOccasion.Reset(0.1);
@@ -305,7 +305,7 @@ namespace ALVERO.SALVO.Lifespan
             continue_failure.TimePeriodRate2.Reset(5, 10, 2);
             continue_failure.TimePeriodRate3.Reset(10, 15, 3);
             continue_failure.StraightLine = false;
-            continue_failure.DirectCosts.CostType = CostsTypeEnum.Timed;
+            continue_failure.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             continue_failure.DirectCosts.Reset(750);
             continue_failure.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             continue_failure.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 0);

@@ -1,5 +1,4 @@
 using System;
-using LANTENO.Utils.Logging;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;
 using DevExpress.Xpo;
@@ -29,7 +28,7 @@ namespace ALVERO.SALVO.Lifespan
 
 			// CostType is set before the cast below. The cast throws InvalidCastException if Cost
 			// does not hold a SampleRange.
-			newAsset.DirectCosts.CostType = CostsTypeEnum.Range;
+			newAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
 			((SampleRange)newAsset.DirectCosts.Cost).Reset(4567, 10000, 14567);
 
 			#endregion Direct Costs
@@ -38,7 +37,7 @@ namespace ALVERO.SALVO.Lifespan
 
 			// The first arguments of the three rates are 90, 9 and 1, which add to 100. The other
 			// varying-rate blocks here also total 100 (90 + 10 + 0).
-			newAsset.PenaltyCosts.CostType = CostsTypeEnum.VaryingRate;
+			newAsset.PenaltyCosts.CostType = CostsTypeEnum.Varying;
 			((TimeRate)newAsset.PenaltyCosts.VaryingRates[0]).Reset(90, 0, 0, 11);
 			((TimeRate)newAsset.PenaltyCosts.VaryingRates[1]).Reset(9, 456, 1000, 1456);
 			((TimeRate)newAsset.PenaltyCosts.VaryingRates[2]).Reset(1, 6789, 10000, 16789);
@@ -67,7 +66,7 @@ namespace ALVERO.SALVO.Lifespan
 			// example 1 for burn-in and 10 for the percentage failing before deterioration.
 			ur.BurnInPerenctage.Reset(0.9, 1, 1.1);
 			ur.BurnInTime = 0.1;
-			ur.UnplannedRiskType = BasicUnplannedReplace.RiskType.DetoiratingRisk;
+			ur.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
 			ur.PercentFailBeforeDeteriorationStart.Reset(7.8, 10, 11.2);
 			ur.AgeRelatedDeteriorationStartPeriod.Reset(7, 8, 9);
 			ur.AgeRelatedDeteriorationPercentFail.Reset(88, 90, 92);
@@ -75,12 +74,12 @@ namespace ALVERO.SALVO.Lifespan
 
 			#region Local Costs
 
-			ur.DirectCosts.CostType = CostsTypeEnum.Range;
+			ur.DirectCosts.CostType = CostsTypeEnum.LumpSum;
 			((SampleRange)ur.DirectCosts.Cost).Reset(6767, 10000, 16767);
 
 			#region Penalty Costs
 
-			ur.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VaryingRate;
+			ur.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
 			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[0]).Reset(90, 565, 1000, 1565);
 			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[1]).Reset(10, 8889, 10000, 18889);
 			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[2]).Reset(0, 0, 0, 1233);
@@ -90,7 +89,7 @@ namespace ALVERO.SALVO.Lifespan
 
 			// pc is the first PatchContinue, the same object that fm was added to above.
 			PatchContinue pc = newAsset.PatchContinues[0];
-			pc.ContinueFailureType = ContinueFailuresType.FixedRateLinear;
+			pc.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
 			pc.InitialReplacementNumberPerOccasion.Reset(0.09, 0.1, 0.16);
 			pc.InitialReplacementPeriod.Reset(1, 1, 1);
 			// The three period rates cover 1–5, 5–10 and 10–15 end to end. The last boundary
@@ -102,12 +101,12 @@ namespace ALVERO.SALVO.Lifespan
 
 			#region Local Costs
 
-			pc.DirectCosts.CostType = CostsTypeEnum.Range;
+			pc.DirectCosts.CostType = CostsTypeEnum.LumpSum;
 			((SampleRange)pc.DirectCosts.Cost).Reset(649, 750, 851);
 
 			#region Penalty Costs
 
-			pc.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VaryingRate;
+			pc.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
 			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[0]).Reset(90, 123, 1000, 1123);
 			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[1]).Reset(10, 8877, 10000, 18877);
 			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[2]).Reset(0, 0, 0, 99);
@@ -228,14 +227,14 @@ namespace ALVERO.SALVO.Lifespan
 			#region Direct Costs
 
 			// Point cost: no cast is needed. The value is passed to DirectCosts.Reset directly.
-			newAsset.DirectCosts.CostType = CostsTypeEnum.Point;
+			newAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
 			newAsset.DirectCosts.Reset(15000);
 
 			#endregion Direct Costs
 
 			#region Penalty Costs
 
-			newAsset.PenaltyCosts.CostType = CostsTypeEnum.VaryingRate;
+			newAsset.PenaltyCosts.CostType = CostsTypeEnum.Varying;
 			((TimeRate)newAsset.PenaltyCosts.VaryingRates[0]).Reset(90, 0);
 			((TimeRate)newAsset.PenaltyCosts.VaryingRates[1]).Reset(9, 1000);
 			((TimeRate)newAsset.PenaltyCosts.VaryingRates[2]).Reset(1, 10000);
@@ -262,7 +261,7 @@ namespace ALVERO.SALVO.Lifespan
 			UnplannedReplace ur = newAsset.UnplannedReplaces[0];
 			ur.BurnInPerenctage.Reset(1);
 			ur.BurnInTime = 0.1;
-			ur.UnplannedRiskType = BasicUnplannedReplace.RiskType.DetoiratingRisk;
+			ur.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
 			ur.PercentFailBeforeDeteriorationStart.Reset(5);
 			ur.RandomFailRatePerPeriod.Reset(0.034369);
 			// Here deterioration starts at period 12, against the middle value of 8 in the ranged
@@ -273,12 +272,12 @@ namespace ALVERO.SALVO.Lifespan
 
 			#region Local Costs
 
-			ur.DirectCosts.CostType = CostsTypeEnum.Point;
+			ur.DirectCosts.CostType = CostsTypeEnum.LumpSum;
 			ur.DirectCosts.Reset(15000);
 
 			#region Penalty Costs
 
-			ur.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VaryingRate;
+			ur.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
 			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[0]).Reset(90, 1000);
 			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[1]).Reset(10, 10000);
 			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[2]).Reset(0, 0);
@@ -287,7 +286,7 @@ namespace ALVERO.SALVO.Lifespan
 			#endregion Local Costs 
 
 			PatchContinue pc = newAsset.PatchContinues[0];
-			pc.ContinueFailureType = ContinueFailuresType.FixedRateLinear;
+			pc.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
 			pc.InitialReplacementNumberPerOccasion.Reset(.05);
 			pc.InitialReplacementPeriod.Reset(1);
 			// The three rates rise 1, 1.5, 2 over 1–5, 5–10 and 10–15.
@@ -298,12 +297,12 @@ namespace ALVERO.SALVO.Lifespan
 
 			#region Local Costs
 
-			pc.DirectCosts.CostType = CostsTypeEnum.Point;
+			pc.DirectCosts.CostType = CostsTypeEnum.LumpSum;
 			pc.DirectCosts.Reset(1000);
 
 			#region Penalty Costs
 
-			pc.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VaryingRate;
+			pc.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
 			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[0]).Reset(90, 1000);
 			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[1]).Reset(10, 10000);
 			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[2]).Reset(0, 0);

@@ -30,7 +30,7 @@ namespace ALVERO.SALVO.Lifespan
             // early-failure allowance covers only the first tenth of a period.
             relExpr.BurnInPerenctage.Reset(1.0);
             relExpr.BurnInTime = 0.1;
-            relExpr.UnplannedRiskType = BasicUnplannedReplace.RiskType.PercentRateByPeriod;
+            relExpr.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             // The random rate applies from the start, 5 percent fail before deterioration begins
             // at period 12, and the wear-out phase then reaches 90 percent by period 20.
             relExpr.PercentFailBeforeDeteriorationStart.Reset(5.0);
@@ -38,9 +38,9 @@ namespace ALVERO.SALVO.Lifespan
             relExpr.AgeRelatedDeteriorationStartPeriod.Reset(12.0);
             relExpr.AgeRelatedDeteriorationPercentFail.Reset(90.0);
             relExpr.AgeRelatedDeteriorationByPeriod.Reset(20.0);
-            relExpr.DirectCosts.CostType = CostsTypeEnum.Basic;
+            relExpr.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             relExpr.DirectCosts.Reset(15000.0);
-            relExpr.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VaryingRateByPeriod;
+            relExpr.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             // Each penalty pair sets a weighting and a cost: 90 with 1000 and 10 with 10000,
             // giving an expected penalty of 0.9 × 1000 + 0.1 × 10000 = 1900. The trailing 0, 0
             // fills the third fixed slot as unused.
@@ -52,7 +52,7 @@ namespace ALVERO.SALVO.Lifespan
             PatchContinue susp = refurbAsset.PatchContinues[0];
             // TimeRateNo reads the failure counts from the three TimePeriodRate bands below rather
             // than the single TimeRate points used with UntilNoCorrectiveActions.
-            susp.ContinueFailureType = ContinueFailuresType.TimeRateNo;
+            susp.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             susp.InitialReplacementNumberPerOccasion.Reset(0.05);
             susp.InitialReplacementPeriod.Reset(1.0);
             // Bands run over periods 1–5, 5–10 and 10–15 with rising counts of 1.0, 1.5 and 2.0
@@ -61,9 +61,9 @@ namespace ALVERO.SALVO.Lifespan
             susp.TimePeriodRate2.Reset(5, 10, 1.5);
             susp.TimePeriodRate3.Reset(10, 15, 2.0);
             susp.StraightLine = false;
-            susp.DirectCosts.CostType = CostsTypeEnum.Basic;
+            susp.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             susp.DirectCosts.Reset(1000.0);
-            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VaryingRateByPeriod;
+            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             // Same weighting as the unplanned replace, so each patch occasion also has an expected
             // penalty of 1900.
             susp.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
@@ -215,7 +215,7 @@ namespace ALVERO.SALVO.Lifespan
             currentAsset.PatchContinues[0].FailureModes.Add(failP);
 
             PatchContinue susp = currentAsset.PatchContinues[0];
-            susp.ContinueFailureType = ContinueFailuresType.UntilNoCorrectiveActions;
+            susp.ContinueFailureType = ContinueFailuresType.ByExample;
             // Both are zero because UntilNoCorrectiveActions drives the failure counts from the
             // TimeRate points instead.
             susp.InitialReplacementNumberPerOccasion.Reset(0);
@@ -227,9 +227,9 @@ namespace ALVERO.SALVO.Lifespan
             susp.TimeRate2.Reset(0.0, 0.5);
             susp.TimeRate3.Reset(5, 5);
             susp.StraightLine = false;
-            susp.DirectCosts.CostType = CostsTypeEnum.Basic;
+            susp.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             susp.DirectCosts.Reset(55.0);
-            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Basic;
+            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             susp.PerOccasionPenaltyCosts.Reset(800);
 
             //Set tab Calculate entries (#14806), so that Test Harness can verify all tabs have results for the test optimisation
@@ -261,7 +261,7 @@ namespace ALVERO.SALVO.Lifespan
             newAsset.HasShine = true;
             // The Lumpy cost type makes the purchase cost come from DirectCostLumpy, set below,
             // instead of a single basic amount.
-            newAsset.DirectCosts.CostType = CostsTypeEnum.Lumpy;
+            newAsset.DirectCosts.CostType = CostsTypeEnum.Periodic;
             LumpyCashflowSchedule lumpyCF = new LumpyCashflowSchedule(newAsset.Session, true);
             lumpyCF.Description = "Direct Cost";
             lumpyCF.Cashflows.Add(new TimeRate(newAsset.Session, 0.0, 100, 0));
@@ -344,7 +344,7 @@ namespace ALVERO.SALVO.Lifespan
             newAsset.PatchContinues[0].FailureModes.Add(failP);
 
             PatchContinue susp = newAsset.PatchContinues[0];
-            susp.ContinueFailureType = ContinueFailuresType.UntilNoCorrectiveActions;
+            susp.ContinueFailureType = ContinueFailuresType.ByExample;
             susp.InitialReplacementNumberPerOccasion.Reset(0);
             susp.InitialReplacementPeriod.Reset(0);
             // Failures per period rise from 0.2 at period 0 to 0.35 at period 10 and 0.5 at period
@@ -353,9 +353,9 @@ namespace ALVERO.SALVO.Lifespan
             susp.TimeRate2.Reset(10, 0.35);
             susp.TimeRate3.Reset(15, 0.5);
             susp.StraightLine = false;
-            susp.DirectCosts.CostType = CostsTypeEnum.Basic;
+            susp.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             susp.DirectCosts.Reset(75.0);
-            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Basic;
+            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             susp.PerOccasionPenaltyCosts.Reset(100);
 
             //Set tab Calculate entries (#14806), so that Test Harness can verify all tabs have results for the test optimisation

@@ -19,7 +19,7 @@ namespace ALVERO.SALVO.Lifespan
                 Name = "When to replace 5 year old Pump A with a new Pump",
                 CurrentAsset = new LifespanPreCyclicAsset(session, true),
                 DiscountRatePercentPerYear = 7.5,
-                TimeUnit = LifespanTimeUnitEnum.Years,
+                TimeUnit = LifespanTimeUnitEnum.Year,
 
                 OpportunityInterval = 0,
                 OpportunityAffectsDowntime = true,
@@ -69,7 +69,7 @@ namespace ALVERO.SALVO.Lifespan
                 Name = "When to replace 5 year old Pump A with a new Pump",
                 CurrentAsset = new LifespanPreCyclicAsset(session, true),
                 DiscountRatePercentPerYear = 7.5,
-                TimeUnit = LifespanTimeUnitEnum.Years,
+                TimeUnit = LifespanTimeUnitEnum.Year,
 
                 OpportunityInterval = 0,
                 OpportunityAffectsDowntime = true,
@@ -114,7 +114,7 @@ namespace ALVERO.SALVO.Lifespan
                 Name = "When to replace 5 year old Pump A with a new Pump with refurb option",
                 CurrentAsset = new LifespanPreCyclicAsset(session, true),
                 DiscountRatePercentPerYear = 7.5,
-                TimeUnit = LifespanTimeUnitEnum.Years,
+                TimeUnit = LifespanTimeUnitEnum.Year,
 
                 OpportunityInterval = 0,
                 OpportunityAffectsDowntime = true,
@@ -169,7 +169,7 @@ namespace ALVERO.SALVO.Lifespan
                 Name = "When to replace 5 year old Pump A with a new Pump with refurb option",
                 CurrentAsset = new LifespanPreCyclicAsset(session, true),
                 DiscountRatePercentPerYear = 7.5,
-                TimeUnit = LifespanTimeUnitEnum.Years,
+                TimeUnit = LifespanTimeUnitEnum.Year,
 
                 OpportunityInterval = 0,
                 OpportunityAffectsDowntime = true,
@@ -243,7 +243,7 @@ namespace ALVERO.SALVO.Lifespan
             // Data Table 2
             UnplannedReplace unplannedReplace = currentAsset.UnplannedReplaces[0];
             unplannedReplace.CommenceTime = 0;
-            unplannedReplace.UnplannedRiskType = UnplannedReplace.RiskType.RandomFailure;
+            unplannedReplace.UnplannedRiskType = UnplannedReplace.RiskType.UnderlyingRandomRate;
             unplannedReplace.PercentFailBeforeDeteriorationStart.Reset(5);
             // A random failure rate of 0.01 per period, and 0% age-related fail, keep failure cost
             // low so the boundary depends on the other cashflows.
@@ -252,10 +252,10 @@ namespace ALVERO.SALVO.Lifespan
             unplannedReplace.AgeRelatedDeteriorationPercentFail.Reset(0);
             unplannedReplace.AgeRelatedDeteriorationByPeriod.Reset(10);
 
-            unplannedReplace.DirectCosts.CostType = CostsTypeEnum.OnceOff;
+            unplannedReplace.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             unplannedReplace.DirectCosts.Reset(15000);
 
-            unplannedReplace.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VariesWithPeriods;
+            unplannedReplace.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             // Each VaryingRates entry pairs a percentage with a penalty cost: 90% of occasions
             // cost 1000 and 10% cost 10000. The third entry is zeroed so it adds nothing.
             unplannedReplace.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
@@ -264,7 +264,7 @@ namespace ALVERO.SALVO.Lifespan
 
             // Data Table 3
             PatchContinue patchContinue = currentAsset.PatchContinues[0];
-            patchContinue.ContinueFailureType = ContinueFailuresType.OccasionalType;
+            patchContinue.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             // Consecutive bands 3-5, 5-7 and 7-9 with rates 0.5, 2 and 3; each band starts where
             // the one before ends.
             patchContinue.TimePeriodRate1.Reset(3, 5, 0.5);
@@ -272,10 +272,10 @@ namespace ALVERO.SALVO.Lifespan
             patchContinue.TimePeriodRate3.Reset(7, 9, 3);
             patchContinue.StraightLine = false;
 
-            patchContinue.DirectCosts.CostType = CostsTypeEnum.OnceOff;
+            patchContinue.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             patchContinue.DirectCosts.Reset(750);
 
-            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VariesWithPeriods;
+            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
@@ -359,7 +359,7 @@ namespace ALVERO.SALVO.Lifespan
             // Data Table 2
             UnplannedReplace unplannedReplace = currentAsset.UnplannedReplaces[0];
             unplannedReplace.CommenceTime = 0;
-            unplannedReplace.UnplannedRiskType = UnplannedReplace.RiskType.RandomFailure;
+            unplannedReplace.UnplannedRiskType = UnplannedReplace.RiskType.UnderlyingRandomRate;
             unplannedReplace.PercentFailBeforeDeteriorationStart.Reset(5);
             // This per-period random fail rate is kept exactly as written; the expected results
             // for this sample depend on it.
@@ -369,26 +369,26 @@ namespace ALVERO.SALVO.Lifespan
             unplannedReplace.AgeRelatedDeteriorationPercentFail.Reset(90);
             unplannedReplace.AgeRelatedDeteriorationByPeriod.Reset(10);
 
-            unplannedReplace.DirectCosts.CostType = CostsTypeEnum.OnceOff;
+            unplannedReplace.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             unplannedReplace.DirectCosts.Reset(15000);
 
-            unplannedReplace.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VariesWithPeriods;
+            unplannedReplace.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             unplannedReplace.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
             unplannedReplace.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
             unplannedReplace.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
             // Data Table 3
             PatchContinue patchContinue = currentAsset.PatchContinues[0];
-            patchContinue.ContinueFailureType = ContinueFailuresType.OccasionalType;
+            patchContinue.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             patchContinue.TimePeriodRate1.Reset(0, 2, 0.5);
             patchContinue.TimePeriodRate2.Reset(2, 4, 2);
             patchContinue.TimePeriodRate3.Reset(4, 6, 3);
             patchContinue.StraightLine = false;
 
-            patchContinue.DirectCosts.CostType = CostsTypeEnum.OnceOff;
+            patchContinue.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             patchContinue.DirectCosts.Reset(750);
 
-            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.VariesWithPeriods;
+            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);

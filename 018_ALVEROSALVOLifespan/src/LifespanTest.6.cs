@@ -1,20 +1,11 @@
-using SALVOLicensing;
 
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 
-using EASALicences;
 
-using LANTENO.Utils.Collections;
-using LANTENO.Utils.XML;
-using LANTENO.Utils.XPO;
-using LANTENO.Utils.XPO.Collections;
-using LANTENO.Utils.XPO.Enumerations;
 
-using ALVERO.SALVO.Logging;
 
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.DynamicSortQuery;
 using System.Collections.Generic;
 
 namespace ALVERO.SALVO.Lifespan
@@ -52,7 +43,7 @@ namespace ALVERO.SALVO.Lifespan
 
             UnplannedReplace backupUnplannedReplace = currentAsset.UnplannedReplaces[0];
             backupUnplannedReplace.CommenceTime = 0;
-            backupUnplannedReplace.UnplannedRiskType = BasicUnplannedReplace.RiskType.PercentAndRandom;
+            backupUnplannedReplace.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             // With PercentAndRandom, the up-front percentage and the random per-period rate both
             // apply from CommenceTime 0.
             backupUnplannedReplace.PercentFailBeforeDeteriorationStart.Reset(5);
@@ -60,10 +51,10 @@ namespace ALVERO.SALVO.Lifespan
             backupUnplannedReplace.AgeRelatedDeteriorationStartPeriod.Reset(2);
             backupUnplannedReplace.AgeRelatedDeteriorationPercentFail.Reset(90);
             backupUnplannedReplace.AgeRelatedDeteriorationByPeriod.Reset(10);
-            backupUnplannedReplace.DirectCosts.CostType = CostsTypeEnum.iExact;
+            backupUnplannedReplace.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             // The three values give a low, likely and high cost for the exact cost type.
             backupUnplannedReplace.DirectCosts.Cost.Reset(500, 15000, 90000);
-            backupUnplannedReplace.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.iByAgeRange;
+            backupUnplannedReplace.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             // Age-range rows pair a percentage with a cost; the percentages across the used rows
             // add to 100 (90 + 10), and the last row is cleared to zero so it takes no share.
             backupUnplannedReplace.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
@@ -71,23 +62,23 @@ namespace ALVERO.SALVO.Lifespan
             backupUnplannedReplace.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
             PatchContinue patchContinue = currentAsset.PatchContinues[0];
-            patchContinue.ContinueFailureType = ContinueFailuresType.PerPeriodNumberHits;
+            patchContinue.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             // The three time bands run back to back, 0-2, 2-4 and 4-6, each with its own hit rate;
             // a gap or overlap between bands would change the failure count.
             patchContinue.TimePeriodRate1.Reset(0, 2, 0.5);
             patchContinue.TimePeriodRate2.Reset(2, 4, 2);
             patchContinue.TimePeriodRate3.Reset(4, 6, 3);
             patchContinue.StraightLine = false;
-            patchContinue.DirectCosts.CostType = CostsTypeEnum.iExact;
+            patchContinue.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             patchContinue.DirectCosts.Cost.Reset(100, 5000, 50000);
-            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.iByAgeRange;
+            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
             // Smooth Cashflows
 
-            SmoothCashflowSchedule smoothCashflowSchedule = new SmoothCashflowSchedule(currentAsset.Session);
+            SmoothCashflowSchedule smoothCashflowSchedule = new SmoothCashflowSchedule(currentAsset.Session, true);
             smoothCashflowSchedule.Description = "Lubrication";
             // The first value is the time and the remaining three give low, likely and high
             // amounts; a time of -5 places the first point before age zero.
@@ -97,7 +88,7 @@ namespace ALVERO.SALVO.Lifespan
             smoothCashflowSchedule.StraightLine = true;
             currentAsset.SmoothCashflowSchedules.Add(smoothCashflowSchedule);
 
-            smoothCashflowSchedule = new SmoothCashflowSchedule(currentAsset.Session);
+            smoothCashflowSchedule = new SmoothCashflowSchedule(currentAsset.Session, true);
             smoothCashflowSchedule.Description = "Service";
             smoothCashflowSchedule.Cashflows[0].Reset(-5, 487, 500, 523);
             smoothCashflowSchedule.Cashflows[1].Reset(0, 538, 600, 734);
@@ -157,14 +148,14 @@ namespace ALVERO.SALVO.Lifespan
 
             currentStudy.PlannedTaskID = "GetPumpBCurrent";
             currentStudy.DiscountRatePercentPerYear = 7.5;
-            currentStudy.TimeUnit = LifespanTimeUnitEnum.iPeriods;
+            currentStudy.TimeUnit = LifespanTimeUnitEnum.Custom;
 
             LifespanAsset currentAsset = currentStudy.NewAsset;
 
-            currentAsset.DirectCosts.CostType = CostsTypeEnum.iExact;
+            currentAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             currentAsset.DirectCosts.Reset(15000);
 
-            currentAsset.PenaltyCosts.CostType = CostsTypeEnum.iByAgeRange;
+            currentAsset.PenaltyCosts.CostType = CostsTypeEnum.Varying;
             currentAsset.PenaltyCosts.VaryingRates[0].Reset(90, 0);
             // Percentages add to 100 (90 + 9 + 1), so every failure falls in one of the three age
             // ranges.
@@ -186,15 +177,15 @@ namespace ALVERO.SALVO.Lifespan
             backupUnplannedReplace.BurnInPerenctage.Reset(1);
             // BurnInTime is a float, unlike the double-based settings around it.
             backupUnplannedReplace.BurnInTime = 0.1f;
-            backupUnplannedReplace.UnplannedRiskType = BasicUnplannedReplace.RiskType.PercentThenRandom;
+            backupUnplannedReplace.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             backupUnplannedReplace.PercentFailBeforeDeteriorationStart.Reset(5);
             backupUnplannedReplace.RandomFailRatePerPeriod.Reset(0.0034369099885225296);
             backupUnplannedReplace.AgeRelatedDeteriorationStartPeriod.Reset(12);
             backupUnplannedReplace.AgeRelatedDeteriorationPercentFail.Reset(90);
             backupUnplannedReplace.AgeRelatedDeteriorationByPeriod.Reset(20);
-            backupUnplannedReplace.DirectCosts.CostType = CostsTypeEnum.iExact;
+            backupUnplannedReplace.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             backupUnplannedReplace.DirectCosts.Reset(15000);
-            backupUnplannedReplace.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.iByAgeRange;
+            backupUnplannedReplace.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             // Rows add to 100 (91 + 9), with the third row cleared.
             backupUnplannedReplace.PerOccasionPenaltyCosts.VaryingRates[0].Reset(91, 1001);
             backupUnplannedReplace.PerOccasionPenaltyCosts.VaryingRates[1].Reset(9, 10001);
@@ -222,7 +213,7 @@ namespace ALVERO.SALVO.Lifespan
             UnplannedReplace backupUnplannedReplace1 = preCyclicAsset.UnplannedReplaces[0];
             backupUnplannedReplace1.BurnInPerenctage.Reset(3);
             backupUnplannedReplace1.BurnInTime = -1;
-            backupUnplannedReplace1.UnplannedRiskType = BasicUnplannedReplace.RiskType.PercentThenRandom;
+            backupUnplannedReplace1.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             backupUnplannedReplace1.PercentFailBeforeDeteriorationStart.Reset(3);
             backupUnplannedReplace1.RandomFailRatePerPeriod.Reset(0.0027690099086612463);
             backupUnplannedReplace1.AgeRelatedDeteriorationStartPeriod.Reset(10);
@@ -230,28 +221,28 @@ namespace ALVERO.SALVO.Lifespan
             backupUnplannedReplace1.AgeRelatedDeteriorationByPeriod.Reset(15);
             // By-occasions costs rise with each replacement: 7000 at 7, 17000 at 17, 27000 at 27,
             // with the last argument fixing the row order.
-            backupUnplannedReplace1.DirectCosts.CostType = CostsTypeEnum.iByOccasions;
+            backupUnplannedReplace1.DirectCosts.CostType = CostsTypeEnum.Increasing;
             backupUnplannedReplace1.DirectCosts.IncreasingRates.Add(new TimeRate(session, 7, 7000, 1));
             backupUnplannedReplace1.DirectCosts.IncreasingRates.Add(new TimeRate(session, 17, 17000, 2));
             backupUnplannedReplace1.DirectCosts.IncreasingRates.Add(new TimeRate(session, 27, 27000, 3));
-            backupUnplannedReplace1.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.iExact;
+            backupUnplannedReplace1.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             backupUnplannedReplace1.PerOccasionPenaltyCosts.Reset(4000);
 
             PatchContinue patchContinue1 = preCyclicAsset.PatchContinues[0];
-            patchContinue1.ContinueFailureType = ContinueFailuresType.PerPeriodNumberHits;
+            patchContinue1.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             patchContinue1.TimePeriodRate1.Reset(0, 5, 1);
             patchContinue1.TimePeriodRate2.Reset(5, 10, 1.5);
             patchContinue1.TimePeriodRate3.Reset(10, 15, 2);
             patchContinue1.StraightLine = false;
-            patchContinue1.DirectCosts.CostType = CostsTypeEnum.iExact;
+            patchContinue1.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             patchContinue1.DirectCosts.Reset(1000);
-            patchContinue1.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.iByAgeRange;
+            patchContinue1.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             patchContinue1.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
             patchContinue1.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
             patchContinue1.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
             PatchContinue patchContinue = currentAsset.PatchContinues[0];
-            patchContinue.ContinueFailureType = ContinueFailuresType.PerPeriodNumberHits;
+            patchContinue.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             patchContinue.InitialReplacementNumberPerOccasion.Reset(0.05);
             // The first band starts at 1, not 0 as on the current asset, so the new asset takes no
             // hits from these rates in its first period.
@@ -259,9 +250,9 @@ namespace ALVERO.SALVO.Lifespan
             patchContinue.TimePeriodRate2.Reset(5, 10, 1.5);
             patchContinue.TimePeriodRate3.Reset(10, 15, 2);
             patchContinue.StraightLine = false;
-            patchContinue.DirectCosts.CostType = CostsTypeEnum.iExact;
+            patchContinue.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             patchContinue.DirectCosts.Reset(1000);
-            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.iByAgeRange;
+            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             // Rows add to 100 (92 + 8).
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[0].Reset(92, 1002);
             patchContinue.PerOccasionPenaltyCosts.VaryingRates[1].Reset(8, 10002);
@@ -269,7 +260,7 @@ namespace ALVERO.SALVO.Lifespan
 
             // Smooth Cashflows
 
-            SmoothCashflowSchedule smoothCashflowSchedule = new SmoothCashflowSchedule(session);
+            SmoothCashflowSchedule smoothCashflowSchedule = new SmoothCashflowSchedule(session, true);
             smoothCashflowSchedule.Description = "Lubrication";
             smoothCashflowSchedule.Cashflows[0].Reset(0, 300);
             smoothCashflowSchedule.Cashflows[1].Reset(5, 330);
@@ -277,7 +268,7 @@ namespace ALVERO.SALVO.Lifespan
             smoothCashflowSchedule.StraightLine = true;
             currentAsset.SmoothCashflowSchedules.Add(smoothCashflowSchedule);
 
-            smoothCashflowSchedule = new SmoothCashflowSchedule(session);
+            smoothCashflowSchedule = new SmoothCashflowSchedule(session, true);
             smoothCashflowSchedule.Description = "Service";
             smoothCashflowSchedule.Cashflows[0].Reset(0, 300);
             smoothCashflowSchedule.Cashflows[1].Reset(5, 400);
@@ -350,12 +341,12 @@ namespace ALVERO.SALVO.Lifespan
         /// </summary>
         public static LifespanResults GetExpectedNewAssetResults(LifespanResults actual = null)
         {
-            LifespanResults result = new LifespanResults();
+            LifespanResults result = new LifespanResults(null, true);
 
             #region Constrained data
 
             // Constrained entry expects a best interval of 12 periods.
-            LifespanCyclicResultsEntry constrained = new LifespanCyclicResultsEntry();
+            LifespanCyclicResultsEntry constrained = new LifespanCyclicResultsEntry(true);
             constrained.AverageAchievedLife.Reset(11.755909422652849);
             constrained.EAC.Reset(0);
             constrained.FallingPerformanceAtReplacement.Reset(1611.0584079674597);
@@ -421,7 +412,7 @@ namespace ALVERO.SALVO.Lifespan
             // Preferred entry uses an interval of 14, which matches PreferredIntervalForShine on
             // the pump A fixture; its Total of 4183.995126910662 is above the constrained Total,
             // as a preferred interval that is not the best one would be.
-            LifespanCyclicResultsEntry preferred = new LifespanCyclicResultsEntry();
+            LifespanCyclicResultsEntry preferred = new LifespanCyclicResultsEntry(true);
             preferred.AverageAchievedLife.Reset(13.651515841246438);
             preferred.EAC.Reset(0);
             preferred.FallingPerformanceAtReplacement.Reset(2552.4934712883464);

@@ -1,10 +1,6 @@
 using System.Runtime.CompilerServices;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common.Extensions;
-using ALVERO.SALVO.Common.Serialization;
-using ALVERO.SALVO.Common.UIBindings;
-using ALVERO.SALVO.Common.Validation;
-using ALVERO.SALVO.EntityModel;
 namespace ALVERO.SALVO.Lifespan
 {
     public static partial class LifespanTest
@@ -14,7 +10,7 @@ namespace ALVERO.SALVO.Lifespan
         /// </summary>
         public static LifespanResults GetExpectedNewAssetPumpBResults()
         {
-            LifespanResults expected = new LifespanResults(Session: null, true);
+            LifespanResults expected = new LifespanResults(session: null, true);
 
             //Optimum entry
             LifespanCyclicResultsEntry optimumEntry = new LifespanCyclicResultsEntry(true);
@@ -126,7 +122,7 @@ namespace ALVERO.SALVO.Lifespan
         { 
             // Only named results are expected in this case. Results and the chart series are left
             // empty.
-            LifespanResults expected = new LifespanResults(Session: null, true);
+            LifespanResults expected = new LifespanResults(session: null, true);
 
             //Optimum entry
             LifespanCyclicResultsEntry optimumEntry = new LifespanCyclicResultsEntry(true);
@@ -212,7 +208,7 @@ namespace ALVERO.SALVO.Lifespan
         {
             // Indexer assignment is used below, so each name is set regardless of what the
             // constructor already placed there.
-            LifespanPreCyclicResults expected = new LifespanPreCyclicResults(Session: null, true);
+            LifespanPreCyclicResults expected = new LifespanPreCyclicResults(session: null, true);
 
             //Optimum entry
             LifespanPreCyclicResultsEntry optimumEntry = new LifespanPreCyclicResultsEntry(true);
@@ -266,7 +262,7 @@ namespace ALVERO.SALVO.Lifespan
         /// </summary>
         public static LifespanPreCyclicResults GetExpectedSampleRefurbCurrentAssetResults(LifespanPreCyclicResults actual)
         {
-            LifespanPreCyclicResults expected = new LifespanPreCyclicResults(Session: null, true);
+            LifespanPreCyclicResults expected = new LifespanPreCyclicResults(session: null, true);
 
             //Optimum entry
             LifespanPreCyclicResultsEntry optimumEntry = actual.NamedResultsExpected[NamedResultEntryEnum.Optimum];

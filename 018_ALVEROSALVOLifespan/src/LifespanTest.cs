@@ -26,13 +26,13 @@ namespace ALVERO.SALVO.Lifespan
             d.Description = "Shall I refurbish or replace these aging pumps";
             d.VersionRef = "v1";
             d.DefaultCurrencySymbol = "k$";
-            d.TimeUnit = LifespanTimeUnitEnum.Years;
-            d.SensitivityType = SensitivityTypeEnum.ThreePoint;
+            d.TimeUnit = LifespanTimeUnitEnum.Year;
+            d.SensitivityType = SensitivityTypeEnum.MinMax;
             // This rate is repeated on the study below. Keep the two equal when changing either
             // one.
             d.DiscountRatePercentPerYear = 7.5;
             d.PlanningHorizon = 15;
-            d.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Months;
+            d.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Week;
             d.DefaultDowntimeRatesPlanned.SingleRate.Reset(100);
             d.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
             d.CustomImpactInUse = true;
@@ -46,7 +46,7 @@ namespace ALVERO.SALVO.Lifespan
             s.PlannedTaskID = "RefurbID";
             s.Name = "Refurbish current pumps";
             s.DiscountRatePercentPerYear = 7.5;
-            s.TimeUnit = LifespanTimeUnitEnum.Years;
+            s.TimeUnit = LifespanTimeUnitEnum.Year;
             s.OpportunityInterval = 0;
             s.OpportunityAffectsDowntime = true;
             s.OpportunityAffectsPenalty = false;
@@ -114,7 +114,7 @@ namespace ALVERO.SALVO.Lifespan
             s.PlannedTaskID = "GetSampleRefurbPumpJustReplaceStudy";
             s.Name = "Just replace";
             s.DiscountRatePercentPerYear = 7.5;
-            s.TimeUnit = LifespanTimeUnitEnum.Years;
+            s.TimeUnit = LifespanTimeUnitEnum.Year;
             s.OpportunityInterval = 0;
             s.OpportunityAffectsDowntime = true;
             s.OpportunityAffectsPenalty = false;
@@ -146,11 +146,11 @@ namespace ALVERO.SALVO.Lifespan
             d.Description = "My car is getting old (8 years) and I would like a new one. Concerns about reliability, fuel economy and image...";
             d.VersionRef = "v1";
             d.DefaultCurrencySymbol = "£";
-            d.TimeUnit = LifespanTimeUnitEnum.Years;
-            d.SensitivityType = SensitivityTypeEnum.ThreePoint;
+            d.TimeUnit = LifespanTimeUnitEnum.Year;
+            d.SensitivityType = SensitivityTypeEnum.MinMax;
             d.DiscountRatePercentPerYear = 5;
             d.PlanningHorizon = 10;
-            d.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Months;
+            d.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Week;
             d.DefaultDowntimeRatesPlanned.SingleRate.Reset(50);
             d.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
             d.CustomImpactInUse = false;
@@ -163,7 +163,7 @@ namespace ALVERO.SALVO.Lifespan
             LifespanStudy s = new LifespanStudy(session, "");
             s.Name = "Buy alternative model";
             s.DiscountRatePercentPerYear = 5;
-            s.TimeUnit = LifespanTimeUnitEnum.Years;
+            s.TimeUnit = LifespanTimeUnitEnum.Year;
             s.OpportunityInterval = 0;
             s.OpportunityAffectsDowntime = true;
             s.OpportunityAffectsPenalty = false;
@@ -185,7 +185,7 @@ namespace ALVERO.SALVO.Lifespan
             s.PlannedTaskID = "LikeForLikeID";
             s.Name = "like for like replacement";
             s.DiscountRatePercentPerYear = 5;
-            s.TimeUnit = LifespanTimeUnitEnum.Years;
+            s.TimeUnit = LifespanTimeUnitEnum.Year;
             s.OpportunityInterval = 0;
             s.OpportunityAffectsDowntime = true;
             s.OpportunityAffectsPenalty = false;
@@ -214,7 +214,7 @@ namespace ALVERO.SALVO.Lifespan
             s.PlannedTaskID = "GetPumpAStudy";
             s.Name = "Pump A Optimum";
             s.DiscountRatePercentPerYear = 7.5;
-            s.TimeUnit = LifespanTimeUnitEnum.Years;
+            s.TimeUnit = LifespanTimeUnitEnum.Year;
             s.CustomTimeUnitsPerYear = 12;
             s.OpportunityInterval = 0;
             s.OpportunityAffectsDowntime = true;
@@ -247,7 +247,7 @@ namespace ALVERO.SALVO.Lifespan
             s.PlannedTaskID = "GetPumpBStudy";
             s.Name = "Pump B Optimum";
             s.DiscountRatePercentPerYear = 7.5;
-            s.TimeUnit = LifespanTimeUnitEnum.Years;
+            s.TimeUnit = LifespanTimeUnitEnum.Year;
             s.CustomTimeUnitsPerYear = 12;
             s.OpportunityInterval = 0;
             s.OpportunityAffectsDowntime = true;
@@ -268,7 +268,7 @@ namespace ALVERO.SALVO.Lifespan
             s.PlannedTaskID = "GetPumpAStudySensitive";
             s.Name = "Pump A Optimum Sensitive";
             s.DiscountRatePercentPerYear = 7.5;
-            s.TimeUnit = LifespanTimeUnitEnum.Years;
+            s.TimeUnit = LifespanTimeUnitEnum.Year;
             s.OpportunityInterval = 0;
             s.OpportunityAffectsDowntime = true;
             s.OpportunityAffectsPenalty = false;
@@ -312,11 +312,11 @@ namespace ALVERO.SALVO.Lifespan
             d.Description = "Sample Periodic Lifespan Decision Description";
             d.VersionRef = "v1";
             d.DefaultCurrencySymbol = "£";
-            d.TimeUnit = LifespanTimeUnitEnum.Years;
-            d.SensitivityType = SensitivityTypeEnum.ThreePoint;
+            d.TimeUnit = LifespanTimeUnitEnum.Year;
+            d.SensitivityType = SensitivityTypeEnum.MinMax;
             d.DiscountRatePercentPerYear = 5;
             d.PlanningHorizon = 15;
-            d.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Months;
+            d.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Week;
             d.DefaultDowntimeRatesPlanned.SingleRate.Reset(50);
             d.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
             d.CustomImpactInUse = false;
@@ -341,7 +341,7 @@ namespace ALVERO.SALVO.Lifespan
 
             s.Name = "Buy new air blower";
             s.DiscountRatePercentPerYear = 5;
-            s.TimeUnit = LifespanTimeUnitEnum.Years;
+            s.TimeUnit = LifespanTimeUnitEnum.Year;
             s.CustomTimeUnitsPerYear = 1;
             s.OpportunityInterval = 0;
             s.OpportunityAffectsDowntime = true;
@@ -447,7 +447,7 @@ namespace ALVERO.SALVO.Lifespan
             UnplannedReplace f1 = currentAsset.UnplannedReplaces[0];
             f1.BurnInPerenctage.Reset(0);
             f1.BurnInTime = 0;
-            f1.UnplannedRiskType = BasicUnplannedReplace.RiskType.AjustedByFailureType_AgeRelatedDeterioration;
+            f1.UnplannedRiskType = BasicUnplannedReplace.RiskType.UnderlyingRandomRate;
             // This is a 0.02 random failure rate per period. Across the 10 planning years, that
             // alone gives 0.2 expected failures before any age-related rise.
             f1.RandomFailRatePerPeriod.Reset(0.02);
@@ -455,13 +455,13 @@ namespace ALVERO.SALVO.Lifespan
             // Three values are given, as with the other three-point inputs: 10, 20 and 25.
             f1.AgeRelatedDeteriorationPercentFail.Reset(10, 20, 25);
             f1.AgeRelatedDeteriorationByPeriod.Reset(10);
-            f1.DirectCosts.CostType = CostsTypeEnum.CostPerOccasion;
+            f1.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             f1.DirectCosts.Reset(300);
-            f1.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.CostPerOccasion;
+            f1.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             f1.PerOccasionPenaltyCosts.Reset(2000);
 
             PatchContinue f2 = currentAsset.PatchContinues[0];
-            f2.ContinueFailureType = ContinueFailuresType.ContinueFailuresLinear;
+            f2.ContinueFailureType = ContinueFailuresType.ByExample;
             f2.InitialReplacementNumberPerOccasion.Reset(0);
             f2.InitialReplacementPeriod.Reset(0);
             // The three points are (-5, 0.25), (0, 0.5) and (5, 2). If they are read linearly
@@ -471,9 +471,9 @@ namespace ALVERO.SALVO.Lifespan
             f2.TimeRate3.Reset(5, 2);
             // This is set explicitly to false, as with the fuel schedule above.
             f2.StraightLine = false;
-            f2.DirectCosts.CostType = CostsTypeEnum.CostPerOccasion;
+            f2.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             f2.DirectCosts.Reset(50);
-            f2.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.CostPerOccasion;
+            f2.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             f2.PerOccasionPenaltyCosts.Reset(200);
 
             // An interval of 0 is paired with a shine factor note. This asset also has HasShine

@@ -21,7 +21,7 @@ namespace ALVERO.SALVO.Lifespan
             newAsset.HasSmoothOperatingCashflows = true;
             newAsset.HasConstraints = false;
             newAsset.HasShine = true;
-            newAsset.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            newAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             newAsset.DirectCosts.Reset((double)15000.0);
             SmoothCashflowSchedule smoothSchedule = new SmoothCashflowSchedule(newAsset.Session, true); ;
             smoothSchedule.Description = "Fuel consumption";
@@ -80,19 +80,19 @@ namespace ALVERO.SALVO.Lifespan
             // Burn-in is switched off by setting both the percentage and the time to zero.
             unplanned.BurnInPerenctage.Reset((double)0.0);
             unplanned.BurnInTime = (double)0.0;
-            unplanned.UnplannedRiskType = BasicUnplannedReplace.RiskType.AgeRelatedRamp;
+            unplanned.UnplannedRiskType = BasicUnplannedReplace.RiskType.UnderlyingRandomRate;
             // Under AgeRelatedRamp this case uses a random rate of 0.02 per period together with
             // deterioration that starts at periods 8, 10 or 15.
             unplanned.RandomFailRatePerPeriod.Reset((double)0.02);
             unplanned.AgeRelatedDeteriorationStartPeriod.Reset((double)8, (double)10, (double)15);
             unplanned.AgeRelatedDeteriorationPercentFail.Reset((double)5, (double)10, (double)20);
             unplanned.AgeRelatedDeteriorationByPeriod.Reset((double)20);
-            unplanned.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            unplanned.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             unplanned.DirectCosts.Reset((double)300.0);
-            unplanned.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.FlatRate;
+            unplanned.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             unplanned.PerOccasionPenaltyCosts.Reset((double)2000.0);
             PatchContinue patch = newAsset.PatchContinues[0];
-            patch.ContinueFailureType = ContinueFailuresType.OneContinueFailurePeriod;
+            patch.ContinueFailureType = ContinueFailuresType.ByExample;
             // No initial replacements are set up. Both the number per occasion and the period are
             // zero.
             patch.InitialReplacementNumberPerOccasion.Reset((double)0);
@@ -103,9 +103,9 @@ namespace ALVERO.SALVO.Lifespan
             patch.TimeRate2.Reset((double)10.0, (double)0.5);
             patch.TimeRate3.Reset((double)15.0, (double)2.0);
             patch.StraightLine = false;
-            patch.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            patch.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             patch.DirectCosts.Reset((double)50.0);
-            patch.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.FlatRate;
+            patch.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             patch.PerOccasionPenaltyCosts.Reset((double)200.0);
             // Shine values are set only in the car cases where HasShine is true. The pump sets
             // HasShine false and leaves these fields untouched.
@@ -133,7 +133,7 @@ namespace ALVERO.SALVO.Lifespan
             newAsset.HasSmoothOperatingCashflows = true;
             newAsset.HasConstraints = false;
             newAsset.HasShine = true;
-            newAsset.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            newAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             newAsset.DirectCosts.Reset((double)18000.0);
             SmoothCashflowSchedule smoothSchedule = new SmoothCashflowSchedule(newAsset.Session, true); ;
             smoothSchedule.Description = "Fuel consumption";
@@ -181,26 +181,26 @@ namespace ALVERO.SALVO.Lifespan
             UnplannedReplace unplanned = newAsset.UnplannedReplaces[0];
             unplanned.BurnInPerenctage.Reset((double)0.0);
             unplanned.BurnInTime = (double)0.0;
-            unplanned.UnplannedRiskType = BasicUnplannedReplace.RiskType.AgeRelatedRamp;
+            unplanned.UnplannedRiskType = BasicUnplannedReplace.RiskType.UnderlyingRandomRate;
             unplanned.RandomFailRatePerPeriod.Reset((double)0.02);
             unplanned.AgeRelatedDeteriorationStartPeriod.Reset((double)8, (double)10, (double)15);
             unplanned.AgeRelatedDeteriorationPercentFail.Reset((double)3, (double)5, (double)10);
             unplanned.AgeRelatedDeteriorationByPeriod.Reset((double)20);
-            unplanned.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            unplanned.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             unplanned.DirectCosts.Reset((double)300.0);
-            unplanned.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.FlatRate;
+            unplanned.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             unplanned.PerOccasionPenaltyCosts.Reset((double)2000.0);
             PatchContinue patch = newAsset.PatchContinues[0];
-            patch.ContinueFailureType = ContinueFailuresType.OneContinueFailurePeriod;
+            patch.ContinueFailureType = ContinueFailuresType.ByExample;
             patch.InitialReplacementNumberPerOccasion.Reset((double)0);
             patch.InitialReplacementPeriod.Reset((double)0);
             patch.TimeRate1.Reset((double)0.0, (double)0.1);
             patch.TimeRate2.Reset((double)10.0, (double)0.25);
             patch.TimeRate3.Reset((double)15.0, (double)1.0);
             patch.StraightLine = false;
-            patch.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            patch.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             patch.DirectCosts.Reset((double)50.0);
-            patch.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.FlatRate;
+            patch.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             patch.PerOccasionPenaltyCosts.Reset((double)200.0);
             newAsset.PreferredIntervalForShine = 5;
             newAsset.PreferredIntervalShineFactor = "keep up to date with models";
@@ -222,11 +222,11 @@ namespace ALVERO.SALVO.Lifespan
             newAsset.HasSmoothOperatingCashflows = true;
             newAsset.HasConstraints = false;
             newAsset.HasShine = false;
-            newAsset.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            newAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             newAsset.DirectCosts.Reset((double)15000.0);
             // Only the pump sets asset-level PenaltyCosts. The cars leave them as created and
             // carry penalties only on their failure entries.
-            newAsset.PenaltyCosts.CostType = CostsTypeEnum.AgeRelatedVaryingRate;
+            newAsset.PenaltyCosts.CostType = CostsTypeEnum.Varying;
             // The first values of the three varying rates add to 100 (90 + 9 + 1), and the
             // per-occasion penalties below also add to 100 (90 + 10 + 0). If they weight the costs
             // as percentages, the expected penalty here is 0.9 * 0 + 0.09 * 1000 + 0.01 * 10000 =
@@ -285,23 +285,23 @@ namespace ALVERO.SALVO.Lifespan
             // so the pump sets PercentFailBeforeDeteriorationStart and no RandomFailRatePerPeriod.
             // The start period of 22 is the same in all three values and matches the point at
             // which the seal failure rates step up in TimePeriodRate2.
-            unplanned.UnplannedRiskType = BasicUnplannedReplace.RiskType.VaryingPeriodRates;
+            unplanned.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             unplanned.PercentFailBeforeDeteriorationStart.Reset((double)5);
             unplanned.AgeRelatedDeteriorationStartPeriod.Reset((double)22, (double)22, (double)22);
             unplanned.AgeRelatedDeteriorationPercentFail.Reset((double)90);
             unplanned.AgeRelatedDeteriorationByPeriod.Reset((double)30, (double)30, (double)30);
-            unplanned.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            unplanned.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             // The replacement cost on catastrophic failure is 15000, the same as the purchase cost
             // of the new pump set above.
             unplanned.DirectCosts.Reset((double)15000.0);
-            unplanned.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.AgeRelatedVaryingRate;
+            unplanned.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             unplanned.PerOccasionPenaltyCosts.VaryingRates[0].Reset((double)90, (double)1000);
             unplanned.PerOccasionPenaltyCosts.VaryingRates[1].Reset((double)10, (double)10000);
             unplanned.PerOccasionPenaltyCosts.VaryingRates[2].Reset((double)0, (double)0);
             PatchContinue patch = newAsset.PatchContinues[0];
             // The pump switches from OneContinueFailurePeriod to TimePeriodFailureRate, so it
             // fills in the TimePeriodRate fields instead of the TimeRate fields the cars use.
-            patch.ContinueFailureType = ContinueFailuresType.TimePeriodFailureRate;
+            patch.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             patch.InitialReplacementNumberPerOccasion.Reset((double)0);
             patch.InitialReplacementPeriod.Reset((double)0);
             // The three time-period rates cover back-to-back ranges, 0 to 22, 22 to 24 and 24 to
@@ -311,11 +311,11 @@ namespace ALVERO.SALVO.Lifespan
             patch.TimePeriodRate2.Reset((double)22.0, (double)24.0, (double)1.0, (double)2.0, (double)3.0);
             patch.TimePeriodRate3.Reset((double)24, (double)26.0, (double)2.0, (double)4.0, (double)5.0);
             patch.StraightLine = false;
-            patch.DirectCosts.CostType = CostsTypeEnum.FlatRate;
+            patch.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             patch.DirectCosts.Reset((double)750.0);
             // Patch penalties use the same 90/10/0 split and amounts as the catastrophic-failure
             // penalties above, while the direct cost of 750 matches the planned seal change.
-            patch.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.AgeRelatedVaryingRate;
+            patch.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             patch.PerOccasionPenaltyCosts.VaryingRates[0].Reset((double)90, (double)1000);
             patch.PerOccasionPenaltyCosts.VaryingRates[1].Reset((double)10, (double)10000);
             patch.PerOccasionPenaltyCosts.VaryingRates[2].Reset((double)0, (double)0);

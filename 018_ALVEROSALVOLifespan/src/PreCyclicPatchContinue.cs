@@ -59,7 +59,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 switch (this.ContinueFailureType)
                 {
-                    case ContinueFailuresType.PeriodsWithProbabilities:
+                    case ContinueFailuresType.ByFailuresInPeriods:
                         {
                             // For pre-cyclic assets the first specified period must start at or
                             // before 0. Any positive start is reported on both the item and this
@@ -80,7 +80,7 @@ namespace ALVERO.SALVO.Lifespan
                             break;
                         }
 
-                    case ContinueFailuresType.PatternExample:
+                    case ContinueFailuresType.ByExample:
                         //no action needed
                         break;
 

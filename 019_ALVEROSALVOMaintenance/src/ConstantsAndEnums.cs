@@ -14,7 +14,9 @@ namespace ALVERO.SALVO.Maintenance
 		OnFailureMaintenancePolicyMax,
 		ExtraOportunityAndMultiple,
 		ExtraOportunityFractions,
-		OtherExtra
+		OtherExtra,
+		Repair = Basic,
+		UnsafeFailureMaintenancePolicy = Basic
 	}
 
 	/// <summary>
@@ -142,7 +144,12 @@ namespace ALVERO.SALVO.Maintenance
 		ScenarioResults,
 		ScenarioSensitivityResults = 17,
 		ScenarioConclusion,
-		Prolongation = 23
+		Prolongation = 23,
+		FailureModes = RiskAndReliability,
+		FallingPerformance = AssetPerformance,
+		ComplianceAndShine = Compliance,
+		ScenarioSensitivities = ScenarioSensitivityResults,
+		ScenarioConclusions = ScenarioConclusion
 	}
 
 	public enum FailureProbLimitAchievedEnum

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Interfaces;
 
 namespace ALVERO.SALVO.Maintenance
 {

@@ -668,8 +668,8 @@ namespace ALVERO.SALVO.Maintenance
 				{
 					if (SelectedScenario != null)
 					{
-						var inflatedPrimaryImpact = SelectedScenario.GetTotalImpact(inflated: true);
-						var inflatedLowestScenarioImpact = lowestScenario.GetTotalImpact(inflated: true);
+						var inflatedPrimaryImpact = SelectedScenario.GetTotalImpact(normalise: true);
+						var inflatedLowestScenarioImpact = lowestScenario.GetTotalImpact(normalise: true);
 
 						double? a = inflatedPrimaryImpact - inflatedLowestScenarioImpact;
 						double t = selected.CustomTimeUnitsPerYear;

@@ -6,7 +6,7 @@ namespace ALVERO.SALVO.Maintenance
 	/// <summary>
 	/// Used as the column structure in the result summary view
 	/// </summary>
-	public struct MaintenanceResultSummaryEntry
+	public class MaintenanceResultSummaryEntry
 	{
 		/// <summary>Used for ordering</summary>
 		public byte SortOrder;

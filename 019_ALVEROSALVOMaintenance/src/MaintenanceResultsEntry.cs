@@ -233,7 +233,7 @@ namespace ALVERO.SALVO.Maintenance
         /// policy, Expected with Expected, Max with Max. Basic, and any mismatched pair, gives
         /// false.
         /// </summary>
-        public bool IsRTF(SampleRangeValueType mode)
+        public bool IsRTF(SampleRangeValueType mode = SampleRangeValueType.Expected)
         {
             return (mode == SampleRangeValueType.Min && ResultsType == MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyMin ||
                 mode == SampleRangeValueType.Expected && ResultsType == MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyExpected ||
@@ -651,7 +651,7 @@ namespace ALVERO.SALVO.Maintenance
         /// <summary>
         /// Clone and convert this entry to a single value type
         /// </summary>
-        public MaintenanceResultsEntry CloneAndConvertToSingle(SampleRangeValueType valueTypeToConvert)
+        public MaintenanceResultsEntry CloneAndConvertToSingle(SampleRangeValueType valueTypeToConvert = SampleRangeValueType.Min)
         {
             // This builds on the non-allocating constructor and assigns every stored range, but
             // not ResultsType. The copy keeps the type field's default, not this entry's type. The

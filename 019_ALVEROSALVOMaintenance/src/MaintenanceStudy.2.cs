@@ -44,7 +44,7 @@ namespace ALVERO.SALVO.Maintenance
             set
             {
                 baseInterval = value;
-                OnPropertyChanged(nameof(BaseInterval), populateCaseIDs: true);
+                OnPropertyChanged(nameof(BaseInterval), true);
             }
         }
 
@@ -82,7 +82,7 @@ namespace ALVERO.SALVO.Maintenance
             set
             {
                 conditionGrade2Threshold = value;
-                MaintenancePropertyChanged("ConditionGrade2Threshold", populateCaseIDs: false, writeFlaggedValue: true);
+                MaintenancePropertyChanged("ConditionGrade2Threshold", false, true);
             }
         }
         public double ConditionGrade3Threshold
@@ -91,7 +91,7 @@ namespace ALVERO.SALVO.Maintenance
             set
             {
                 conditionGrade3Threshold = value;
-                MaintenancePropertyChanged("ConditionGrade3Threshold", populateCaseIDs: false, writeFlaggedValue: true);
+                MaintenancePropertyChanged("ConditionGrade3Threshold", false, true);
             }
         }
         public double ConditionGrade4Threshold
@@ -100,7 +100,7 @@ namespace ALVERO.SALVO.Maintenance
             set
             {
                 conditionGrade4Threshold = value;
-                MaintenancePropertyChanged("ConditionGrade4Threshold", populateCaseIDs: false, writeFlaggedValue: true);
+                MaintenancePropertyChanged("ConditionGrade4Threshold", false, true);
             }
         }
         public double ConditionGrade5Threshold
@@ -109,7 +109,7 @@ namespace ALVERO.SALVO.Maintenance
             set
             {
                 conditionGrade5Threshold = value;
-                MaintenancePropertyChanged("ConditionGrade5Threshold", populateCaseIDs: false, writeFlaggedValue: true);
+                MaintenancePropertyChanged("ConditionGrade5Threshold", false, true);
             }
         }
         public byte GetConditionGrade(double virtualAge, double timeUnitsPerYear)
@@ -305,7 +305,7 @@ namespace ALVERO.SALVO.Maintenance
         public void ResetFailureModesManager()
         {
             failureModes = new FailureModesManagedCollection<FailureMode, MaintenancePatchContinue, MaintenanceUnplannedReplace>(PatchContinues, UnplannedReplaces);
-            MaintenancePropertyChanged(nameof(FailureModes), populateCaseIDs: false, writeFlaggedValue: false);
+            MaintenancePropertyChanged(nameof(FailureModes), false, false);
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace ALVERO.SALVO.Maintenance
         public bool OperatingCostsUpgraded
         {
             get => operatingCostsUpgraded;
-            set { operatingCostsUpgraded = value; MaintenancePropertyChanged(nameof(OperatingCostsUpgraded), populateCaseIDs: false, writeFlaggedValue: true); }
+            set { operatingCostsUpgraded = value; MaintenancePropertyChanged(nameof(OperatingCostsUpgraded), false, true); }
         }
         [Aggregated()]
         public MaintenanceOperatingCosts OperatingCosts
@@ -388,10 +388,18 @@ namespace ALVERO.SALVO.Maintenance
         /// This object can be null if there is no falling performance cashflow
         /// </summary>
         [Aggregated()]
-        public MaintenanceFallingPerformance FallingPerformance => fallingPerformance;
+        public MaintenanceFallingPerformance FallingPerformance
+        {
+            get => fallingPerformance;
+            set { Follow(fallingPerformance, value); fallingPerformance = value; MaintenancePropertyChanged(nameof(FallingPerformance)); }
+        }
 
         [Aggregated()]
-        public Prolongation Prolongation => prolongation;
+        public Prolongation Prolongation
+        {
+            get => prolongation;
+            set { Follow(prolongation, value); prolongation = value; MaintenancePropertyChanged(nameof(Prolongation)); }
+        }
         public UnplannedReplaceValidator UnplannedReplaceValidator
         {
             get

@@ -25,7 +25,7 @@ namespace ALVERO.SALVO.Maintenance
             // The integrals cover zero to interval. Dividing each by the mean achieved life turns
             // a cost per cycle into a cost per unit time.
             MaintenanceResultsEntry integrals = this.CalculateAgeModeIntegrals(interval);
-            MaintenanceResultsEntry result = new MaintenanceResultsEntry(this.Session);
+            MaintenanceResultsEntry result = new MaintenanceResultsEntry(this.Session, true);
             result.FailureDensity = integrals.FailureDensity;
             result.Interval = integrals.Interval;
             result.MeanAchievedLife = integrals.MeanAchievedLife;
@@ -296,7 +296,7 @@ namespace ALVERO.SALVO.Maintenance
         /// <returns>discounted costs</returns>
         private CostResult CalculateProlongationCost(double samplepnt, out double amortisedCost, out double eqLifeHgt)
         {            
-            CostResult eac = new CostResult(this.Session);
+            CostResult eac = new CostResult(this.Session, true);
 
             eqLifeHgt = amortisedCost = 0.0;
             // Fills the life height and amortised cost outputs; the returned cost result comes
@@ -328,7 +328,7 @@ namespace ALVERO.SALVO.Maintenance
         /// <returns>discounted costs</returns>
         private CostResult CalculateProlongationCostSensitive(double samplepnt, out SampleRangeCalc amortisedCost, out SampleRangeCalc eqLifeHgt)
         {
-            CostResult eac = new CostResult(this.Session);
+            CostResult eac = new CostResult(this.Session, true);
 
             eqLifeHgt = new SampleRangeCalc(0.0);
             amortisedCost = new SampleRangeCalc(0.0);
@@ -357,7 +357,7 @@ namespace ALVERO.SALVO.Maintenance
         /// <returns>discounted costs</returns>
         private CostResult CalcEACpm(double samplepnt, bool discounted)
         {
-            CostResult eac = new CostResult(this.Session);
+            CostResult eac = new CostResult(this.Session, true);
 
             double eqLifeHgt = Prolongation.Curve.YValue(samplepnt);
             double directCosts = DirectCosts.Curve.YValue(samplepnt);
@@ -401,7 +401,7 @@ namespace ALVERO.SALVO.Maintenance
         /// <returns>discounted costs</returns>
         private CostResult CalcEACpmSensitive(double samplepnt, bool useDiscounting)
         {
-            CostResult eac = new CostResult(this.Session);
+            CostResult eac = new CostResult(this.Session, true);
 
             //using sensitive values for prolongation output
             SampleRangeCalc eqLifeHgt = Prolongation.Curve.YValueSensitive(samplepnt);
@@ -623,7 +623,7 @@ namespace ALVERO.SALVO.Maintenance
         /// <returns>A cost result structure containing integral values at the given interval.</returns>
         private MaintenanceResultsEntry CalculateAgeModeIntegrals(double lowerLimit, double interval)
         {
-            MaintenanceResultsEntry result = new MaintenanceResultsEntry(this.Session);
+            MaintenanceResultsEntry result = new MaintenanceResultsEntry(this.Session, true);
             result.Interval = interval;
             // Without unplanned replacements survival stays at its default and the mean achieved
             // life is the interval itself.

@@ -395,6 +395,7 @@ namespace ALVERO.SALVO.Maintenance
 
             if (HasFallingPerformanceCashflows)
             {
+                FallingPerformance.FallingPerformanceValidator = FallingPerformanceValidator;
                 Validate(FallingPerformance, "FallingPerformance", TranslationManager.GetTranslation("Maintenance.Generic.FallingPerformance"), false);
             }
 
@@ -645,7 +646,7 @@ namespace ALVERO.SALVO.Maintenance
             return result;
         }
 
-        public object Clone(Session session, DecisionNonFinancial nf)
+        public object Clone(Session session, DecisionNonFinancial nf = null)
         {
             // Same steps as Clone(), but the copy targets the given session and non-financial
             // measure, and the final flag passed to BinaryClone is true.

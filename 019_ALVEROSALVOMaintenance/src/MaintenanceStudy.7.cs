@@ -461,6 +461,7 @@ namespace ALVERO.SALVO.Maintenance
             {
                 return directCosts;
             }
+            set { Follow(directCosts, value); directCosts = value; MaintenancePropertyChanged(nameof(DirectCosts)); }
         }
 
         [Aggregated]
@@ -470,6 +471,7 @@ namespace ALVERO.SALVO.Maintenance
             {
                 return penaltyCosts;
             }
+            set { Follow(penaltyCosts, value); penaltyCosts = value; MaintenancePropertyChanged(nameof(PenaltyCosts)); }
         }
 
         [Aggregated]
@@ -479,6 +481,19 @@ namespace ALVERO.SALVO.Maintenance
             {
                 return downtimePenaltyCosts;
             }
+            set { Follow(downtimePenaltyCosts, value); downtimePenaltyCosts = value; MaintenancePropertyChanged(nameof(DowntimePenaltyCosts)); }
+        }
+
+        /// <summary>
+        /// A change of an owned object reaches the study (OnObjectChanged) from the object that
+        /// replaces the old one.
+        /// </summary>
+        private void Follow(INotifyPropertyChanged oldValue, INotifyPropertyChanged newValue)
+        {
+            if (oldValue != null)
+                oldValue.PropertyChanged -= OnObjectChanged;
+            if (newValue != null)
+                newValue.PropertyChanged += OnObjectChanged;
         }
 
 

@@ -11,9 +11,6 @@ namespace ALVERO.SALVO.Maintenance
 	using System.Xml.Schema;
 	using DevExpress.Xpo;
 	using ALVERO.SALVO.Common;
-	using ALVERO.SALVO.Common.Exceptions;
-	using ALVERO.SALVO.Common.SmartCalc.Salvo;
-	using ALVERO.SALVO.Common.SmartCalc.SmartCalculator;
 	using ALVERO.SALVO.Licensing;
 	using ALVERO.SALVO.Maths;
 
@@ -397,7 +394,7 @@ namespace ALVERO.SALVO.Maintenance
 			// Any change discards the cached copy-from list so that it is rebuilt on next use.
 			this.copyFromOtherSourceList = null;
 
-			OnPropertyChanged(propertyName, validate: true, invalidatesCalculation, isPersistent);
+			OnPropertyChanged(propertyName, true, invalidatesCalculation, isPersistent);
 		}
 
 		protected override void OnObjectChanged(object sender, PropertyChangedEventArgs e)

@@ -60,7 +60,7 @@ namespace ALVERO.SALVO.Project
         #endregion
 
         #region Inherited
-        protected override ModuleTypeEnum ModuleType { get { return ModuleTypeEnum.ChangeEvaluatorDecision; } }
+        protected override ModuleTypeEnum ModuleType { get { return ModuleTypeEnum.Project; } }
         #endregion
 
         #region IXmlSerializable Members
@@ -128,7 +128,7 @@ namespace ALVERO.SALVO.Project
         /// Recommended, NotRecommended and Deferred are treated as final, so these decisions make
         /// the row read-only. Every other status stays editable.
         /// </summary>
-        public bool DecisionIsEditable { get { return (DecisionVersion.DecisionStatus != DecisionStatusEnum.Recommended && DecisionVersion.DecisionStatus != DecisionStatusEnum.NotRecommended && DecisionVersion.DecisionStatus != DecisionStatusEnum.Deferred); } }
+        public bool DecisionIsEditable { get { return (DecisionVersion.DecisionStatus != DecisionStatusEnum.Authorised && DecisionVersion.DecisionStatus != DecisionStatusEnum.Archived && DecisionVersion.DecisionStatus != DecisionStatusEnum.CompletePendingAuthorisation); } }
         public bool DecisionIsReadOnly { get { return !DecisionIsEditable; } }
 
         #region Change Blocks
@@ -284,36 +284,35 @@ namespace ALVERO.SALVO.Project
             // the priority sorts apply.
             switch (rankColumn)
             {
-                    case ChangeEvaluatorApprovalTypeEnum.SimplePayback:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                     // Payback sorts ascending because a shorter period ranks higher; every other
-                    // measure sorts descending. This case reads the discounted payback period even
-                    // though the enum value is SimplePayback.
+                    // measure sorts descending.
                     sortedRows = sortedRows.OrderBy(r => r.ChangeEvaluatorStudy.ChangeEvaluatorResults.DiscountedPaybackPeriod.Expected).ToList();
                     break;
 
-                     case ChangeEvaluatorApprovalTypeEnum.IRR:
+                     case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                     sortedRows = sortedRows.OrderByDescending(r => r.ChangeEvaluatorStudy.ChangeEvaluatorResults.IRR.Expected).ToList();                   
                     break;
 
-                     case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                     case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                     sortedRows = sortedRows.OrderByDescending(r => r.ChangeEvaluatorStudy.ChangeEvaluatorResults.ProfitabilityIndex.Expected).ToList();                  
                     break;
 
-                     case ChangeEvaluatorApprovalTypeEnum.FYRR:
+                     case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                     sortedRows = sortedRows.OrderByDescending(r => r.ChangeEvaluatorStudy.ChangeEvaluatorResults.FYRR.Expected).ToList();                  
                     break;
 
-                     case ChangeEvaluatorApprovalTypeEnum.NPV:
+                     case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                     sortedRows = sortedRows.OrderByDescending(r => r.ChangeEvaluatorStudy.ChangeEvaluatorResults.NPV.Expected).ToList();                  
                     break;
 
-                     case ChangeEvaluatorApprovalTypeEnum.BCR_cost:
-                     case ChangeEvaluatorApprovalTypeEnum.BCR_opcost:
+                     case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                     case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                     sortedRows = sortedRows.OrderByDescending(r => r.ChangeEvaluatorStudy.ChangeEvaluatorResults.BCR.Expected).ToList();                  
                     break;
 
-                     case ChangeEvaluatorApprovalTypeEnum.BCR2_cost:
-                     case ChangeEvaluatorApprovalTypeEnum.BCR2_opcost:
+                     case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                     case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                     sortedRows = sortedRows.OrderByDescending(r => r.ChangeEvaluatorStudy.ChangeEvaluatorResults.BCR2.Expected).ToList();                  
                     break;
             }
@@ -321,7 +320,7 @@ namespace ALVERO.SALVO.Project
 
             // Only shine changes already marked Recommended are lifted; a shine change with any
             // other status stays in measure order.
-            if (prioritiseShine) sortedRows = sortedRows.OrderByDescending(r =>  r.ChangeEvaluatorStudy.IsStudyChangesShine && r.ChangeEvaluatorDecision.DecisionStatus ==  DecisionStatusEnum.Recommended).ToList();
+            if (prioritiseShine) sortedRows = sortedRows.OrderByDescending(r =>  r.ChangeEvaluatorStudy.IsStudyChangesShine && r.ChangeEvaluatorDecision.DecisionStatus ==  DecisionStatusEnum.Authorised).ToList();
             // Runs after the shine sort so compliance outranks it; rows tied on compliance keep
             // the shine and measure order from the earlier stable sorts.
             if (prioritiseCompliance) sortedRows = sortedRows.OrderByDescending(r => r.ChangeEvaluatorStudy.IsStudyChangesCompliance).ToList();

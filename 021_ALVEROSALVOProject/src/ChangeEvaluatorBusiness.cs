@@ -28,8 +28,8 @@ namespace ALVERO.SALVO.Project
                 newDecision = new Decision(session, templateDecision);
             else
                 newDecision = new Decision(session, true);
-            newDecision.ModuleType = ModuleTypeEnum.ChangeEvaluator;
-            newDecision.DecisionType = DecisionTypeEnum.ChangeEvaluator;
+            newDecision.ModuleType = ModuleTypeEnum.Project;
+            newDecision.DecisionType = DecisionTypeEnum.P_Project_ChangeWorthwhile;
             if (newParent != null)
                 newDecision.Parent = newParent;
             ChangeEvaluatorDecision newMaintenanceEvaluatorDecision;
@@ -142,7 +142,7 @@ namespace ALVERO.SALVO.Project
         /// </summary>
         public static void SetupNewDecisionVersion(ChangeEvaluatorDecision changeEvalulatorDecision)
         {
-            if (changeEvalulatorDecision.Decision.DecisionType == DecisionTypeEnum.ChangeEvaluator)
+            if (changeEvalulatorDecision.Decision.DecisionType == DecisionTypeEnum.P_Project_ChangeWorthwhile)
             {
                 AddChangeEvaluatorScenarioToDecision(changeEvalulatorDecision, "Base Case");
             }

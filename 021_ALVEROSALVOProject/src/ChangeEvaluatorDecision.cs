@@ -75,7 +75,7 @@ namespace ALVERO.SALVO.Project
         public ChangeEvaluatorDecision(Session session, bool initialise)
             : base(session, initialise)
         {
-            this.ModuleType = ModuleTypeEnum.ChangeEvaluator;
+            this.ModuleType = ModuleTypeEnum.Project;
             this.PlannedTaskName = "Project";
         }
 
@@ -85,7 +85,7 @@ namespace ALVERO.SALVO.Project
         public ChangeEvaluatorDecision(Session session, DecisionVersion templateDecision)
             : base(session, templateDecision)
         {
-            this.ModuleType = ModuleTypeEnum.ChangeEvaluator;
+            this.ModuleType = ModuleTypeEnum.Project;
         }
 
         /// <summary>
@@ -279,12 +279,12 @@ namespace ALVERO.SALVO.Project
             // select a measure that cannot be shown. Such decisions fall back to PaybackPeriod.
             if(!ChangeEvaluatorDefaultManager.EnterpriseDefaults.BCREnabled)
             {
-                if(ApprovalType == ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio ||
-                    ApprovalType == ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance ||
-                    ApprovalType == ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2 ||
-                    ApprovalType == ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance)
+                if(ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR ||
+                    ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance ||
+                    ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR2 ||
+                    ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance)
                 {
-                    ApprovalType = ChangeEvaluatorApprovalTypeEnum.PaybackPeriod;
+                    ApprovalType = ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod;
                 }
 
             }
@@ -297,7 +297,7 @@ namespace ALVERO.SALVO.Project
             }
 
             // v2.9.3800.40352
-            if(this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.PaybackPeriod
+            if(this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod
                 && this.ApprovalThreshold == 0)
             {
                 // This assignment goes through the ApprovalType setter. When not loading, the
@@ -369,7 +369,7 @@ namespace ALVERO.SALVO.Project
                 this.ApprovalThreshold = reader.ReadDouble("ApprovalThreshold");
                 // A missing or unreadable approval type falls back to PaybackPeriod, the same
                 // fallback the setter uses for undefined enum values.
-                this.ApprovalType = reader.ReadEnum<ChangeEvaluatorApprovalTypeEnum>(typeof(ChangeEvaluatorApprovalTypeEnum), "ApprovalType", ChangeEvaluatorApprovalTypeEnum.PaybackPeriod);
+                this.ApprovalType = reader.ReadEnum<ChangeEvaluatorApprovalTypeEnum>(typeof(ChangeEvaluatorApprovalTypeEnum), "ApprovalType", ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod);
                 this.DiscountRatePercentPerYear = reader.ReadDouble("DiscountRatePercentPerYear");
                 // Both BCR flags default to whether BCR is enabled enterprise-wide, rather than to
                 // true like the other measures.
@@ -681,7 +681,7 @@ namespace ALVERO.SALVO.Project
                 }
                 else
                 {
-                    this.approvalType = ChangeEvaluatorApprovalTypeEnum.PaybackPeriod;
+                    this.approvalType = ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod;
                 }
 
                 // Outside loading, the studies receive the stored type (already checked) rather
@@ -699,33 +699,33 @@ namespace ALVERO.SALVO.Project
                     // v2.9.3934.40697 - set a good default threshold for this type of measure
                     switch(value)
                     {
-                        case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                             // Each assignment goes through the ApprovalThreshold setter, which
                             // also pushes the value to every study.
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdPaybackPeriod;
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.IRR:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdIRR;
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdPI;
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.FiniteYearRateOfReturn:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdFYRR;
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdNPV;
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdBCR;
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2: // Rev 7.3.4.3689
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2: // Rev 7.3.4.3689
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdBCR2;
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdBCRCompliance;
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance: // Rev 7.3.4.3689
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance: // Rev 7.3.4.3689
                             this.ApprovalThreshold = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdBCR2Compliance;
                             break;
                     }
@@ -748,55 +748,55 @@ namespace ALVERO.SALVO.Project
                 double thr = this.approvalThreshold;
                 switch(this.ApprovalType)
                 {
-                    case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdPaybackPeriod;
                         }
                         break;
-                    case ChangeEvaluatorApprovalTypeEnum.IRR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdIRR;
                         }
                         break;
-                    case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdPI;
                         }
                         break;
-                    case ChangeEvaluatorApprovalTypeEnum.FiniteYearRateOfReturn:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdFYRR;
                         }
                         break;
-                    case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdNPV;
                         }
                         break;
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdBCR;
                         }
                         break;
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdBCR2;
                         }
                         break;
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdBCRCompliance;
                         }
                         break;
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                         if(this.UseEntDefaultsApprovalType)
                         {
                             thr = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalThresholdBCR2Compliance;
@@ -1324,31 +1324,31 @@ namespace ALVERO.SALVO.Project
             {
                 switch(this.ApprovalType)
                 {
-                    case ChangeEvaluatorApprovalTypeEnum.IRR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredIRR");
 
-                    case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPaybackPeriod");
 
-                    case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPI");
 
-                    case ChangeEvaluatorApprovalTypeEnum.FiniteYearRateOfReturn:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredFYRR");
 
-                    case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredNPV");
 
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR");
 
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2");
 
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRCompliance");
 
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2Compliance");
                 }
                 return "";
@@ -1365,20 +1365,20 @@ namespace ALVERO.SALVO.Project
             {
                 switch(this.ApprovalType)
                 {
-                    case ChangeEvaluatorApprovalTypeEnum.IRR:
-                    case ChangeEvaluatorApprovalTypeEnum.FiniteYearRateOfReturn:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                         return TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol");
-                    case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                         return TranslationManager.GetTranslation("General.Misc.Time.MonthPlural");
-                    case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                         return TranslationManager.GetTranslation("General.Misc.Fragments.Ratio");
-                    case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                         return this.DefaultCurrencySymbol;
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio:
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
                         return "";
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance:
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                         return "";
                 }
                 return "";
@@ -1391,23 +1391,23 @@ namespace ALVERO.SALVO.Project
             {
                 switch(this.ApprovalType)
                 {
-                    case ChangeEvaluatorApprovalTypeEnum.IRR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredIRRShort");
-                    case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPaybackPeriodShort");
-                    case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPIShort");
-                    case ChangeEvaluatorApprovalTypeEnum.FiniteYearRateOfReturn:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredFYRRShort");
-                    case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredNPVShort");
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRShort");
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2Short");
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRComplianceShort");
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                         return TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2ComplianceShort");
                 }
                 return "";
@@ -1425,20 +1425,20 @@ namespace ALVERO.SALVO.Project
             {
                 switch(this.ApprovalType)
                 {
-                    case ChangeEvaluatorApprovalTypeEnum.IRR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                         return string.Format("> {0} {1}", this.ApprovalThreshold, TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"));
-                    case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                         return string.Format("< {0} {1}", this.ApprovalThreshold, TranslationManager.GetTranslation("General.Misc.Time.MonthPlural"));
-                    case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                         return string.Format("> {0} {1}", this.ApprovalThreshold, TranslationManager.GetTranslation("General.Misc.Fragments.Ratio"));
-                    case ChangeEvaluatorApprovalTypeEnum.FiniteYearRateOfReturn:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                         return string.Format("> {0} {1}", this.ApprovalThreshold, TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"));
-                    case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                         return string.Format("> {0} {1}", this.ApprovalThreshold, this.DefaultCurrencySymbol);
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio:
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance:
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2:
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                         return string.Format("> {0}", this.ApprovalThreshold);
                 }
                 return string.Empty;
@@ -1454,23 +1454,23 @@ namespace ALVERO.SALVO.Project
             {
                 switch(this.ApprovalType)
                 {
-                    case ChangeEvaluatorApprovalTypeEnum.IRR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                         return string.Format("{0} > {1} {2}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredIRRShort"), this.ApprovalThreshold, TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"));
-                    case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                         return string.Format("{0} < {1} {2}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPaybackPeriodShort"), this.ApprovalThreshold, TranslationManager.GetTranslation("General.Misc.Time.MonthPlural"));
-                    case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                         return string.Format("{0} > {1} {2}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPIShort"), this.ApprovalThreshold, TranslationManager.GetTranslation("General.Misc.Fragments.Ratio"));
-                    case ChangeEvaluatorApprovalTypeEnum.FiniteYearRateOfReturn:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                         return string.Format("{0} > {1} {2}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredFYRRShort"), this.ApprovalThreshold, TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"));
-                    case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                         return string.Format("{0} > {1} {2}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredNPVShort"), this.ApprovalThreshold, this.DefaultCurrencySymbol);
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
                         return string.Format("{0} > {1}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRShort"), this.ApprovalThreshold);
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
                         return string.Format("{0} > {1}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2Short"), this.ApprovalThreshold);
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                         return string.Format("{0} > {1}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRComplianceShort"), this.ApprovalThreshold);
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                         return string.Format("{0} > {1}", TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2ComplianceShort"), this.ApprovalThreshold);
                 }
                 return string.Empty;
@@ -1725,8 +1725,8 @@ namespace ALVERO.SALVO.Project
             // A BCR threshold is checked only when the decision overrides the enterprise setting,
             // because enterprise values are validated elsewhere. A ratio threshold must be greater
             // than 0.
-            if(this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio && !this.UseEntDefaultsBCR ||
-                this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioCompliance && !this.UseEntDefaultsBCRCompliance)
+            if(this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR && !this.UseEntDefaultsBCR ||
+                this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance && !this.UseEntDefaultsBCRCompliance)
             {
                 if(this.ApprovalThreshold <= 0)
                 {
@@ -1735,8 +1735,8 @@ namespace ALVERO.SALVO.Project
                 }
             }
 
-            if(this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2 && !this.UseEntDefaultsBCR2 ||
-                this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioType2Compliance && !this.UseEntDefaultsBCR2Compliance)
+            if(this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR2 && !this.UseEntDefaultsBCR2 ||
+                this.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance && !this.UseEntDefaultsBCR2Compliance)
             {
                 if(this.ApprovalThreshold <= 0)
                 {
@@ -2309,7 +2309,7 @@ namespace ALVERO.SALVO.Project
                 {
                     // A lumpy cost is summed over the planning horizon. Example: 100 a year over
                     // 10 years gives 1000. A non-lumpy cost gives its single expected value.
-                    if(this.SelectedChangeEvaluatorStudy.Cost1.CostType == CostsTypeEnum.Lumpy)
+                    if(this.SelectedChangeEvaluatorStudy.Cost1.CostType == CostsTypeEnum.Periodic)
                     {
                         return this.SelectedChangeEvaluatorStudy.Cost1Lumpy.GetSum(this.PlanningHorizon, SampleRangeValueType.Expected);
                     }
@@ -2326,7 +2326,7 @@ namespace ALVERO.SALVO.Project
             {
                 if(this.SelectedChangeEvaluatorStudy != null)
                 {
-                    if(this.SelectedChangeEvaluatorStudy.Cost2.CostType == CostsTypeEnum.Lumpy)
+                    if(this.SelectedChangeEvaluatorStudy.Cost2.CostType == CostsTypeEnum.Periodic)
                     {
                         return this.SelectedChangeEvaluatorStudy.Cost2Lumpy.GetSum(this.PlanningHorizon, SampleRangeValueType.Expected);
                     }
@@ -2343,7 +2343,7 @@ namespace ALVERO.SALVO.Project
             {
                 if(this.SelectedChangeEvaluatorStudy != null)
                 {
-                    if(this.SelectedChangeEvaluatorStudy.Cost3.CostType == CostsTypeEnum.Lumpy)
+                    if(this.SelectedChangeEvaluatorStudy.Cost3.CostType == CostsTypeEnum.Periodic)
                     {
                         return this.SelectedChangeEvaluatorStudy.Cost3Lumpy.GetSum(this.PlanningHorizon, SampleRangeValueType.Expected);
                     }
@@ -2368,7 +2368,7 @@ namespace ALVERO.SALVO.Project
             {
                 if(this.SelectedChangeEvaluatorStudy != null)
                 {
-                    if(this.SelectedChangeEvaluatorStudy.DowntimeCost.Duration.CostType == CostsTypeEnum.Lumpy)
+                    if(this.SelectedChangeEvaluatorStudy.DowntimeCost.Duration.CostType == CostsTypeEnum.Periodic)
                     {
                         // The lumpy downtime sum is a duration, turned into money by multiplying
                         // by a rate. Example: 20 hours at 50 per hour gives 1000.
@@ -2401,7 +2401,7 @@ namespace ALVERO.SALVO.Project
             {
                 if(this.SelectedChangeEvaluatorStudy != null)
                 {
-                    if(this.SelectedChangeEvaluatorStudy.DowntimeCost.Duration.CostType == CostsTypeEnum.Lumpy)
+                    if(this.SelectedChangeEvaluatorStudy.DowntimeCost.Duration.CostType == CostsTypeEnum.Periodic)
                     {
                         return this.SelectedChangeEvaluatorStudy.DowntimeLumpy.GetSum(this.PlanningHorizon, SampleRangeValueType.Expected);
                     }
@@ -2454,7 +2454,7 @@ namespace ALVERO.SALVO.Project
                 {
                     // This is reported only when the study marks its operating-cost changes as
                     // discrete. Otherwise it is 0.
-                    return this.SelectedChangeEvaluatorStudy.GetLumpyTotal(true, false, true, true, false).Expected;
+                    return this.SelectedChangeEvaluatorStudy.GetLumpyTotal(true, false, true, true, false, null).Expected;
                 }
                 return 0;
             }

@@ -30,48 +30,48 @@ namespace ALVERO.SALVO.Project
         public SampleRange ConfidenceInBenefits
         {
             get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, "ConfidenceInBenefits")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ConfidenceInBenefits").GetValue<SampleRange>()
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ConfidenceInBenefits").GetValue<SampleRange>()
                 : new SampleRange(Uow, 100);
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ConfidenceInBenefits", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ConfidenceInBenefits", value);
                 OnPropertyChanged(nameof(ConfidenceInBenefits));
             }
         }
         public string RiskLabel1
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel1")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel1").GetValue<string>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel1")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel1").GetValue<string>()
                 : "Direct (labour & materials)";
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel1", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel1", value);
                 OnPropertyChanged(nameof(RiskLabel1));
             }
         }
         public string RiskLabel2
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel2")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel2").GetValue<string>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel2")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel2").GetValue<string>()
                 : "Secondary damage";
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel2", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel2", value);
                 OnPropertyChanged(nameof(RiskLabel2));
             }
         }
         public string RiskLabel3
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel3")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel3").GetValue<string>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel3")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel3").GetValue<string>()
                 : "Other Penalties";
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "RiskLabel3", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel3", value);
                 OnPropertyChanged(nameof(RiskLabel3));
             }
         }
@@ -80,128 +80,128 @@ namespace ALVERO.SALVO.Project
         {
             // Display flags default to true when unset. The short-circuit means the stored value
             // is consulted only if a key exists.
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayPaybackPeriod") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayPaybackPeriod").GetValue<bool>();
-            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayPaybackPeriod", value);OnPropertyChanged(nameof(DisplayPaybackPeriod));}
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayPaybackPeriod") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayPaybackPeriod").GetValue<bool>();
+            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayPaybackPeriod", value);OnPropertyChanged(nameof(DisplayPaybackPeriod));}
         }
 
         public bool DisplayIRR
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayIRR") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayIRR").GetValue<bool>();
-            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayIRR", value);OnPropertyChanged(nameof(DisplayIRR));}
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayIRR") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayIRR").GetValue<bool>();
+            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayIRR", value);OnPropertyChanged(nameof(DisplayIRR));}
         }
 
         public bool DisplayPI
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayPI") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayPI").GetValue<bool>();
-            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayPI", value);OnPropertyChanged(nameof(DisplayPI));}
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayPI") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayPI").GetValue<bool>();
+            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayPI", value);OnPropertyChanged(nameof(DisplayPI));}
         }
 
         public bool DisplayNPV
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayNPV") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayNPV").GetValue<bool>();
-            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayNPV", value);OnPropertyChanged(nameof(DisplayNPV));}
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayNPV") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayNPV").GetValue<bool>();
+            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayNPV", value);OnPropertyChanged(nameof(DisplayNPV));}
         }
 
         public bool DisplayEAC
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayEAC") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayEAC").GetValue<bool>();
-            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayEAC", value);OnPropertyChanged(nameof(DisplayEAC));}
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayEAC") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayEAC").GetValue<bool>();
+            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayEAC", value);OnPropertyChanged(nameof(DisplayEAC));}
         }
 
         public bool DisplayBCR1
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayBCR1") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayBCR1").GetValue<bool>();
-            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayBCR1", value);OnPropertyChanged(nameof(DisplayBCR1));}
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayBCR1") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayBCR1").GetValue<bool>();
+            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayBCR1", value);OnPropertyChanged(nameof(DisplayBCR1));}
         }
  
         public bool DisplayBCR2
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayBCR2") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayBCR2").GetValue<bool>();
-            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayBCR2", value);OnPropertyChanged(nameof(DisplayBCR2));}
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayBCR2") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayBCR2").GetValue<bool>();
+            set{ DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayBCR2", value);OnPropertyChanged(nameof(DisplayBCR2));}
         }
 
         public bool DisplayFYRR
         {
             // Unlike the other display flags, FYRR is hidden until it is explicitly switched on.
             // The && means a missing key yields false.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayFYRR") && DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayFYRR").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayFYRR", value); OnPropertyChanged(nameof(DisplayFYRR)); }
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayFYRR") && DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayFYRR").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayFYRR", value); OnPropertyChanged(nameof(DisplayFYRR)); }
         }
 
         public bool DecisionCanChangePaybackPeriod
         {
             // Decision-level override flags all default to true. Decision makers may change a
             // criterion unless an administrator stores false.
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangePaybackPeriod") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangePaybackPeriod").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangePaybackPeriod", value); OnPropertyChanged(nameof(DecisionCanChangePaybackPeriod)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangePaybackPeriod") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangePaybackPeriod").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangePaybackPeriod", value); OnPropertyChanged(nameof(DecisionCanChangePaybackPeriod)); }
         }
         public bool DecisionCanChangeIRR
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeIRR") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeIRR").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeIRR", value); OnPropertyChanged(nameof(DecisionCanChangeIRR)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeIRR") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeIRR").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeIRR", value); OnPropertyChanged(nameof(DecisionCanChangeIRR)); }
         }
         public bool DecisionCanChangePI
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangePI") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangePI").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangePI", value); OnPropertyChanged(nameof(DecisionCanChangePI)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangePI") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangePI").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangePI", value); OnPropertyChanged(nameof(DecisionCanChangePI)); }
         }
         public bool DecisionCanChangeNPV
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeNPV") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeNPV").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeNPV", value); OnPropertyChanged(nameof(DecisionCanChangeNPV)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeNPV") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeNPV").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeNPV", value); OnPropertyChanged(nameof(DecisionCanChangeNPV)); }
         }
         public bool DecisionCanChangeEAC
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeEAC") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeEAC").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeEAC", value); OnPropertyChanged(nameof(DecisionCanChangeEAC)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeEAC") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeEAC").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeEAC", value); OnPropertyChanged(nameof(DecisionCanChangeEAC)); }
         }
         public bool DecisionCanChangeBCR2
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR2") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR2").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR2", value); OnPropertyChanged(nameof(DecisionCanChangeBCR2)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR2") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR2").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR2", value); OnPropertyChanged(nameof(DecisionCanChangeBCR2)); }
         }
         public bool DecisionCanChangeFYRR
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeFYRR") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeFYRR").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeFYRR", value); OnPropertyChanged(nameof(DecisionCanChangeFYRR)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeFYRR") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeFYRR").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeFYRR", value); OnPropertyChanged(nameof(DecisionCanChangeFYRR)); }
         }
         public bool DecisionCanChangeBCR
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR", value); OnPropertyChanged(nameof(DecisionCanChangeBCR)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR", value); OnPropertyChanged(nameof(DecisionCanChangeBCR)); }
         }
         public bool DecisionCanChangeBCRCompliance
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCRCompliance") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCRCompliance").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCRCompliance", value); OnPropertyChanged(nameof(DecisionCanChangeBCRCompliance)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCRCompliance") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCRCompliance").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCRCompliance", value); OnPropertyChanged(nameof(DecisionCanChangeBCRCompliance)); }
         }
         public bool DecisionCanChangeBCR2Compliance
         {
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR2Compliance") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR2Compliance").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DecisionCanChangeBCR2Compliance", value); OnPropertyChanged(nameof(DecisionCanChangeBCR2Compliance)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR2Compliance") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR2Compliance").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DecisionCanChangeBCR2Compliance", value); OnPropertyChanged(nameof(DecisionCanChangeBCR2Compliance)); }
         }
 
         public bool BCREnabled
         {
             // BCR criteria are off until explicitly enabled. A missing key reads as false.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCREnabled") && DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCREnabled").GetValue<bool>();
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCREnabled") && DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCREnabled").GetValue<bool>();
 
             set
             {
                 // The flag is stored before the approval type is adjusted, so anyone reacting to
                 // the ApprovalType change already sees the new BCREnabled value.
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCREnabled", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCREnabled", value);
 
                 // Turning the BCR family off must not leave one of them as the active approval
                 // criterion. In that case the criterion drops back to payback period, the same
                 // value used when nothing is stored. Turning BCR on leaves ApprovalType untouched.
                 if (!value)
                 {
-                    if (ApprovalType == ChangeEvaluatorApprovalTypeEnum.BCR || ApprovalType == ChangeEvaluatorApprovalTypeEnum.BCRCompliance || ApprovalType == ChangeEvaluatorApprovalTypeEnum.BCR2 || ApprovalType == ChangeEvaluatorApprovalTypeEnum.BCR2Compliance)
+                    if (ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR || ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance || ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR2 || ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance)
                     {
                         // This goes through the ApprovalType setter, so the new value is persisted
                         // and raises its own change notification before BCREnabled's does.
-                        ApprovalType = ChangeEvaluatorApprovalTypeEnum.PaybackPeriod;
+                        ApprovalType = ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod;
                     }
                 }
 
@@ -212,65 +212,65 @@ namespace ALVERO.SALVO.Project
         public bool DisplayCustomGuidanceBox
         {
             // The guidance box is shown by default, with the fallback text below.
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayCustomGuidanceBox") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayCustomGuidanceBox").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "DisplayCustomGuidanceBox", value); OnPropertyChanged(nameof(DisplayCustomGuidanceBox)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayCustomGuidanceBox") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayCustomGuidanceBox").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "DisplayCustomGuidanceBox", value); OnPropertyChanged(nameof(DisplayCustomGuidanceBox)); }
         }
         public string CustomGuidanceText
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "CustomGuidanceText")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "CustomGuidanceText").GetValue<string>() : "If the project includes Health and Safety or Environmental enhancements then the project may be accepted using the BCR criteria";
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CustomGuidanceText")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CustomGuidanceText").GetValue<string>() : "If the project includes Health and Safety or Environmental enhancements then the project may be accepted using the BCR criteria";
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "CustomGuidanceText", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CustomGuidanceText", value);
                 OnPropertyChanged(nameof(CustomGuidanceText));
             }
         }
 
         public string BCRDescription
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCRDescription")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCRDescription").GetValue<string>() : "Health & Safety";
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCRDescription")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCRDescription").GetValue<string>() : "Health & Safety";
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCRDescription", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCRDescription", value);
                 OnPropertyChanged(nameof(BCRDescription));
             }
         }
 
         public string BCRComplianceDescription
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCRComplianceDescription")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCRComplianceDescription").GetValue<string>() : "Environmental";
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCRComplianceDescription")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCRComplianceDescription").GetValue<string>() : "Environmental";
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCRComplianceDescription", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCRComplianceDescription", value);
                 OnPropertyChanged(nameof(BCRComplianceDescription));
             }
         }
 
         public string BCR2Description
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCR2Description")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCR2Description").GetValue<string>() : "Health & Safety";
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCR2Description")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCR2Description").GetValue<string>() : "Health & Safety";
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCR2Description", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCR2Description", value);
                 OnPropertyChanged(nameof(BCR2Description));
             }
         }
 
         public string BCR2ComplianceDescription
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCR2ComplianceDescription")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCR2ComplianceDescription").GetValue<string>() : "Environmental";
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCR2ComplianceDescription")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCR2ComplianceDescription").GetValue<string>() : "Environmental";
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "BCR2ComplianceDescription", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "BCR2ComplianceDescription", value);
                 OnPropertyChanged(nameof(BCR2ComplianceDescription));
             }
         }
@@ -278,12 +278,12 @@ namespace ALVERO.SALVO.Project
         {
             // Payback period is the fallback criterion. This matches the value that BCREnabled
             // falls back to when BCR is switched off.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalType")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalType").GetValue<ChangeEvaluatorApprovalTypeEnum>()
-                : ChangeEvaluatorApprovalTypeEnum.PaybackPeriod;
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalType")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalType").GetValue<ChangeEvaluatorApprovalTypeEnum>()
+                : ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalType", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalType", value);
                 OnPropertyChanged(nameof(ApprovalType));
             }
         }
@@ -292,35 +292,35 @@ namespace ALVERO.SALVO.Project
         {
             // The payback threshold defaults to 24. It is compared as an upper limit, as described
             // in ApprovalIsGreaterThanThreshold.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdPaybackPeriod")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdPaybackPeriod").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdPaybackPeriod")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdPaybackPeriod").GetValue<double>()
                 : 24;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdPaybackPeriod", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdPaybackPeriod", value);
                 OnPropertyChanged(nameof(ApprovalThresholdPaybackPeriod));
             }
         }
         public double ApprovalThresholdIRR
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdIRR")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdIRR").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdIRR")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdIRR").GetValue<double>()
                 : 30;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdIRR", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdIRR", value);
                 OnPropertyChanged(nameof(ApprovalThresholdIRR));
             }
         }
         public double ApprovalThresholdPI
         {
             // A PI threshold of 1 means benefits must exceed costs.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdPI")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdPI").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdPI")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdPI").GetValue<double>()
                 : 1;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdPI", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdPI", value);
                 OnPropertyChanged(nameof(ApprovalThresholdPI));
             }
         }
@@ -328,47 +328,47 @@ namespace ALVERO.SALVO.Project
         {
             // The NPV threshold defaults to 0, so by default a change passes with any positive
             // NPV.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdNPV")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdNPV").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdNPV")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdNPV").GetValue<double>()
                 : 0;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdNPV", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdNPV", value);
                 OnPropertyChanged(nameof(ApprovalThresholdNPV));
             }
         }
         public double ApprovalThresholdBCR2
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR2")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR2").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR2")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR2").GetValue<double>()
                 : 1;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR2", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR2", value);
                 OnPropertyChanged(nameof(ApprovalThresholdBCR2));
             }
         }
 
         public double ApprovalThresholdFYRR
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdFYRR")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdFYRR").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdFYRR")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdFYRR").GetValue<double>()
                 : 2;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdFYRR", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdFYRR", value);
                 OnPropertyChanged(nameof(ApprovalThresholdFYRR));
             }
         }
 
         public double ApprovalThresholdBCR
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR").GetValue<double>() : 1;
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR").GetValue<double>() : 1;
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR", value);
                 OnPropertyChanged(nameof(ApprovalThresholdBCR));
             }
         }
@@ -377,26 +377,26 @@ namespace ALVERO.SALVO.Project
         {
             // The compliance variants default to a stricter ratio of 2, against 1 for plain BCR
             // and BCR2.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCRCompliance")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCRCompliance").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCRCompliance")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCRCompliance").GetValue<double>()
                 : 2;
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCRCompliance", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCRCompliance", value);
                 OnPropertyChanged(nameof(ApprovalThresholdBCRCompliance));
             }
         }
 
         public double ApprovalThresholdBCR2Compliance
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR2Compliance")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR2Compliance").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR2Compliance")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR2Compliance").GetValue<double>()
                 : 2;
 
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ApprovalThresholdBCR2Compliance", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ApprovalThresholdBCR2Compliance", value);
                 OnPropertyChanged(nameof(ApprovalThresholdBCR2Compliance));
             }
         }
@@ -412,23 +412,23 @@ namespace ALVERO.SALVO.Project
             {
                 switch (ApprovalType)
                 {
-                    case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                         return ApprovalThresholdPaybackPeriod;
-                    case ChangeEvaluatorApprovalTypeEnum.IRR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                         return ApprovalThresholdIRR;
-                    case ChangeEvaluatorApprovalTypeEnum.PI:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                         return ApprovalThresholdPI;
-                    case ChangeEvaluatorApprovalTypeEnum.FYRR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                         return ApprovalThresholdFYRR;
-                    case ChangeEvaluatorApprovalTypeEnum.NPV:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                         return ApprovalThresholdNPV;
-                    case ChangeEvaluatorApprovalTypeEnum.BCR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
                         return ApprovalThresholdBCR;
-                    case ChangeEvaluatorApprovalTypeEnum.BCR2:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
                         return ApprovalThresholdBCR2;
-                    case ChangeEvaluatorApprovalTypeEnum.BCRCompliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                         return ApprovalThresholdBCRCompliance;
-                    case ChangeEvaluatorApprovalTypeEnum.BCR2Compliance:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                         return ApprovalThresholdBCR2Compliance;
                     default:
                         // An enum value with no threshold mapped here throws. Any new approval
@@ -448,16 +448,16 @@ namespace ALVERO.SALVO.Project
         {
             switch (approvalType)
             {
-                case ChangeEvaluatorApprovalTypeEnum.PaybackPeriod:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                     return false;
-                case ChangeEvaluatorApprovalTypeEnum.IRR:
-                case ChangeEvaluatorApprovalTypeEnum.PI:
-                case ChangeEvaluatorApprovalTypeEnum.NPV:
-                case ChangeEvaluatorApprovalTypeEnum.FYRR:
-                case ChangeEvaluatorApprovalTypeEnum.BCR:
-                case ChangeEvaluatorApprovalTypeEnum.BCR2:
-                case ChangeEvaluatorApprovalTypeEnum.BCRCompliance:
-                case ChangeEvaluatorApprovalTypeEnum.BCR2Compliance:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                 // Unlisted approval types fall through to "greater is better" rather than
                 // throwing, unlike ApprovalThresholdHelperValue.
                 default:
@@ -468,45 +468,45 @@ namespace ALVERO.SALVO.Project
         public bool StatsEnabled
         {
             // Statistics are on by default.
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsEnabled") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsEnabled").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsEnabled", value); OnPropertyChanged(nameof(StatsEnabled)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsEnabled") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsEnabled").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsEnabled", value); OnPropertyChanged(nameof(StatsEnabled)); }
 
         }
         public bool StatsCanChangeAtDecisionLevel
         {
             // By default, decision makers may change the statistics settings.
-            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsCanChangeAtDecisionLevel") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsCanChangeAtDecisionLevel").GetValue<bool>();
-            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsCanChangeAtDecisionLevel", value); OnPropertyChanged(nameof(StatsCanChangeAtDecisionLevel)); }
+            get => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsCanChangeAtDecisionLevel") || DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsCanChangeAtDecisionLevel").GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsCanChangeAtDecisionLevel", value); OnPropertyChanged(nameof(StatsCanChangeAtDecisionLevel)); }
         }
         public double StatsRequiredConfidenceLevelPercent
         {
             // This is a percentage. Validate restricts it to the range 0 to 100, and the default
             // is 60.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsRequiredConfidenceLevelPercent")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsRequiredConfidenceLevelPercent").GetValue<double>() : 60;
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsRequiredConfidenceLevelPercent")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsRequiredConfidenceLevelPercent").GetValue<double>() : 60;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsRequiredConfidenceLevelPercent", value); OnPropertyChanged(nameof(StatsRequiredConfidenceLevelPercent));
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsRequiredConfidenceLevelPercent", value); OnPropertyChanged(nameof(StatsRequiredConfidenceLevelPercent));
             }
         }
         public double StatsCalculateConfidenceLevelPercent
         {
             // This is also a percentage limited to 0 to 100 by Validate, with a default of 80.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsCalculateConfidenceLevelPercent")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsCalculateConfidenceLevelPercent").GetValue<double>() : 80;
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsCalculateConfidenceLevelPercent")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsCalculateConfidenceLevelPercent").GetValue<double>() : 80;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsCalculateConfidenceLevelPercent", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsCalculateConfidenceLevelPercent", value);
                 OnPropertyChanged(nameof(StatsCalculateConfidenceLevelPercent));
             }
         }
         public double StatsWeightingFactor
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsWeightingFactor")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsWeightingFactor").GetValue<double>() : 3;
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsWeightingFactor")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsWeightingFactor").GetValue<double>() : 3;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "StatsWeightingFactor", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "StatsWeightingFactor", value);
                 OnPropertyChanged(nameof(StatsWeightingFactor));
             }
         }
@@ -516,31 +516,31 @@ namespace ALVERO.SALVO.Project
         /// </summary>
         public string ClassMajor
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassMajor")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassMajor").GetValue<string>() : "Major";
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassMajor")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassMajor").GetValue<string>() : "Major";
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassMajor", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassMajor", value);
                 OnPropertyChanged(nameof(ClassMajor));
             }
         }
         public string ClassNormal
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassNormal")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassNormal").GetValue<string>() : "Normal";
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassNormal")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassNormal").GetValue<string>() : "Normal";
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassNormal", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassNormal", value);
                 OnPropertyChanged(nameof(ClassNormal));
             }
         }
         public string ClassMinor
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassMinor")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassMinor").GetValue<string>() : "Minor";
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassMinor")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassMinor").GetValue<string>() : "Minor";
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "ClassMinor", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ClassMinor", value);
                 OnPropertyChanged(nameof(ClassMinor));
             }
         }
@@ -550,12 +550,12 @@ namespace ALVERO.SALVO.Project
         /// </summary>
         public double MajorMaxTotalProjCostGT
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MajorMaxTotalProjCostGT")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MajorMaxTotalProjCostGT").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MajorMaxTotalProjCostGT")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MajorMaxTotalProjCostGT").GetValue<double>()
                 : 100000;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MajorMaxTotalProjCostGT", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MajorMaxTotalProjCostGT", value);
                 OnPropertyChanged(nameof(MajorMaxTotalProjCostGT));
                 // Normal's upper cost bound is derived from this value. Its binding must be told
                 // to refresh here, or the screen would keep showing the old boundary.
@@ -568,12 +568,12 @@ namespace ALVERO.SALVO.Project
         /// </summary>
         public double MajorSumCurrentMaxRisksGT
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MajorSumCurrentMaxRisksGT")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MajorSumCurrentMaxRisksGT").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MajorSumCurrentMaxRisksGT")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MajorSumCurrentMaxRisksGT").GetValue<double>()
                 : 100000;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MajorSumCurrentMaxRisksGT", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MajorSumCurrentMaxRisksGT", value);
                 OnPropertyChanged(nameof(MajorSumCurrentMaxRisksGT));
                 // This refreshes the derived Normal upper risk bound, for the same reason as the
                 // cost bound.
@@ -589,7 +589,7 @@ namespace ALVERO.SALVO.Project
             get => MajorMaxTotalProjCostGT;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "NormalMaxTotalProjCostLTE", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "NormalMaxTotalProjCostLTE", value);
                 OnPropertyChanged(nameof(NormalMaxTotalProjCostLTE));
             }
         }
@@ -601,7 +601,7 @@ namespace ALVERO.SALVO.Project
             get => MinorMaxTotalProjCostLT;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "NormalMaxTotalProjCostGTE", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "NormalMaxTotalProjCostGTE", value);
                 OnPropertyChanged(nameof(NormalMaxTotalProjCostGTE));
             }
         }
@@ -613,7 +613,7 @@ namespace ALVERO.SALVO.Project
             get => MajorSumCurrentMaxRisksGT;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "NormalSumCurrentMaxRisksLTE", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "NormalSumCurrentMaxRisksLTE", value);
                 OnPropertyChanged(nameof(NormalSumCurrentMaxRisksLTE));
             }
         }
@@ -624,7 +624,7 @@ namespace ALVERO.SALVO.Project
             get => MinorSumCurrentMaxRisksLT;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "NormalSumCurrentMaxRisksGTE", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "NormalSumCurrentMaxRisksGTE", value);
                 OnPropertyChanged(nameof(NormalSumCurrentMaxRisksGTE));
             }
         }
@@ -634,12 +634,12 @@ namespace ALVERO.SALVO.Project
         /// </summary>
         public double MinorMaxTotalProjCostLT
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MinorMaxTotalProjCostLT")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MinorMaxTotalProjCostLT").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MinorMaxTotalProjCostLT")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MinorMaxTotalProjCostLT").GetValue<double>()
                 : 1000;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MinorMaxTotalProjCostLT", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MinorMaxTotalProjCostLT", value);
                 OnPropertyChanged(nameof(MinorMaxTotalProjCostLT));
                 // Normal's lower cost bound is read from this value, so its binding is refreshed
                 // here as well.
@@ -652,12 +652,12 @@ namespace ALVERO.SALVO.Project
         /// </summary>
         public double MinorSumCurrentMaxRisksLT
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MinorSumCurrentMaxRisksLT")
-                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MinorSumCurrentMaxRisksLT").GetValue<double>()
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MinorSumCurrentMaxRisksLT")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MinorSumCurrentMaxRisksLT").GetValue<double>()
                 : 1000;
             set
             {
-                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.ChangeEvaluator, "MinorSumCurrentMaxRisksLT", value);
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "MinorSumCurrentMaxRisksLT", value);
                 OnPropertyChanged(nameof(MinorSumCurrentMaxRisksLT));
                 // This refreshes the derived Normal lower risk bound.
                 OnPropertyChanged(nameof(NormalSumCurrentMaxRisksGTE));

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Project.DBObjects;
 
 namespace ALVERO.SALVO.Project
 {

@@ -12,7 +12,6 @@ namespace ALVERO.SALVO.Project
     using ALVERO.SALVO.Common;
     using ALVERO.SALVO.Common.Extensions;
     using ALVERO.SALVO.Licensing;
-    using ALVERO.SALVO.LocalUtilities;
     using Maths;
 
     /// <summary>This is the core destination SALVO object for the Change Evaluator module.</summary>
@@ -835,6 +834,12 @@ namespace ALVERO.SALVO.Project
             {
                 return this.cost1Lumpy;
             }
+
+            set
+            {
+                this.cost1Lumpy = this.HookObject(this.cost1Lumpy, value);
+                this.ChangeEvaluatorPropertyChanged("Cost1Lumpy", true, true);
+            }
         }
 
         [DevExpress.Xpo.Aggregated]
@@ -843,6 +848,12 @@ namespace ALVERO.SALVO.Project
             get
             {
                 return this.cost2Lumpy;
+            }
+
+            set
+            {
+                this.cost2Lumpy = this.HookObject(this.cost2Lumpy, value);
+                this.ChangeEvaluatorPropertyChanged("Cost2Lumpy", true, true);
             }
         }
 
@@ -853,6 +864,12 @@ namespace ALVERO.SALVO.Project
             {
                 return this.cost3Lumpy;
             }
+
+            set
+            {
+                this.cost3Lumpy = this.HookObject(this.cost3Lumpy, value);
+                this.ChangeEvaluatorPropertyChanged("Cost3Lumpy", true, true);
+            }
         }
 
         [DevExpress.Xpo.Aggregated]
@@ -861,6 +878,12 @@ namespace ALVERO.SALVO.Project
             get
             {
                 return this.downtimeLumpy;
+            }
+
+            set
+            {
+                this.downtimeLumpy = this.HookObject(this.downtimeLumpy, value);
+                this.ChangeEvaluatorPropertyChanged("DowntimeLumpy", true, true);
             }
         }
 
@@ -871,6 +894,12 @@ namespace ALVERO.SALVO.Project
             get
             {
                 return this.customCost;
+            }
+
+            set
+            {
+                this.customCost = this.HookObject(this.customCost, value);
+                this.ChangeEvaluatorPropertyChanged("CustomCost", true, true);
             }
         }
 
@@ -1075,6 +1104,12 @@ namespace ALVERO.SALVO.Project
             {
                 return this.currentRisk1;
             }
+
+            set
+            {
+                this.currentRisk1 = this.HookObject(this.currentRisk1, value);
+                this.ChangeEvaluatorPropertyChanged("CurrentRisk1", true, true);
+            }
         }
 
         public ChangeEvaluatorRiskedEvent CurrentRisk2
@@ -1083,6 +1118,12 @@ namespace ALVERO.SALVO.Project
             {
                 return currentRisk2;
             }
+
+            set
+            {
+                currentRisk2 = HookObject(currentRisk2, value);
+                ChangeEvaluatorPropertyChanged("CurrentRisk2", true, true);
+            }
         }
 
         public ChangeEvaluatorRiskedEvent CurrentRisk3
@@ -1090,6 +1131,12 @@ namespace ALVERO.SALVO.Project
             get
             {
                 return this.currentRisk3;
+            }
+
+            set
+            {
+                this.currentRisk3 = this.HookObject(this.currentRisk3, value);
+                this.ChangeEvaluatorPropertyChanged("CurrentRisk3", true, true);
             }
         }
 

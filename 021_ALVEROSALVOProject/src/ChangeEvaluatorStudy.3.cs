@@ -40,7 +40,7 @@ namespace ALVERO.SALVO.Project
 		/// <summary>
 		/// Returns the sum total of the operating costs.
 		/// </summary>
-		public SampleRangeCalc CurrentPerformanceCostsTotal { get { return new SampleRangeCalc(GetCurrentPerformanceCosts(SampleRangeValueType.MinValue), GetCurrentPerformanceCosts(SampleRangeValueType.Expected), GetCurrentPerformanceCosts(SampleRangeValueType.MaxValue)); } }
+		public SampleRangeCalc CurrentPerformanceCostsTotal { get { return new SampleRangeCalc(GetCurrentPerformanceCosts(SampleRangeValueType.Min), GetCurrentPerformanceCosts(SampleRangeValueType.Expected), GetCurrentPerformanceCosts(SampleRangeValueType.Max)); } }
 
 		/// <summary>
 		/// Gets all the lumpy cashflows for the appropriate state (current/after), type (cost/income) and non financial (can only be one)
@@ -99,24 +99,24 @@ namespace ALVERO.SALVO.Project
 		/// <summary>
 		/// The Lump Sum of the Current Operating Custom Cost
 		/// </summary>
-        public LumpSum CurrentOperatingCustomCost { get { return currentOperatingCustomCost; } }
+        public LumpSum CurrentOperatingCustomCost { get { return currentOperatingCustomCost; } set { currentOperatingCustomCost = HookObject(currentOperatingCustomCost, value); ChangeEvaluatorPropertyChanged("CurrentOperatingCustomCost", true, true); } }
 
 		/// <summary>
 		/// The Lump Sum of the Custom Operating Income
 		/// </summary>
-		public LumpSum CurrentOperatingCustomIncome { get { return currentOperatingCustomIncome; } }
+		public LumpSum CurrentOperatingCustomIncome { get { return currentOperatingCustomIncome; } set { currentOperatingCustomIncome = HookObject(currentOperatingCustomIncome, value); ChangeEvaluatorPropertyChanged("CurrentOperatingCustomIncome", true, true); } }
 		#endregion
 
 		#region Performance variables
 		/// <summary>
 		/// The cost per module for the current option.
 		/// </summary>
-		public SampleRange CurrentPerformance { get { return currentPerformance; } }
+		public SampleRange CurrentPerformance { get { return currentPerformance; } set { currentPerformance = HookObject(currentPerformance, value); ChangeEvaluatorPropertyChanged("CurrentPerformance", true, true); } }
 
 		/// <summary>
 		/// The value per module for the current option.
 		/// </summary>
-		public SampleRange CurrentPerformanceValue { get { return currentPerformanceValue; } }
+		public SampleRange CurrentPerformanceValue { get { return currentPerformanceValue; } set { currentPerformanceValue = HookObject(currentPerformanceValue, value); ChangeEvaluatorPropertyChanged("CurrentPerformanceValue", true, true); } }
 
 		/// <summary>
 		/// Current Performance Description
@@ -135,17 +135,17 @@ namespace ALVERO.SALVO.Project
 		/// <summary>
 		/// The risk event definition for after risk 1.
 		/// </summary>
-		public ChangeEvaluatorRiskedEvent AfterRisk1 { get { return afterRisk1; } }
+		public ChangeEvaluatorRiskedEvent AfterRisk1 { get { return afterRisk1; } set { afterRisk1 = HookObject(afterRisk1, value); ChangeEvaluatorPropertyChanged("AfterRisk1", true, true); } }
 
 		/// <summary>
 		/// The risk event definition for after risk 2.
 		/// </summary>
-		public ChangeEvaluatorRiskedEvent AfterRisk2 { get { return afterRisk2; } }
+		public ChangeEvaluatorRiskedEvent AfterRisk2 { get { return afterRisk2; } set { afterRisk2 = HookObject(afterRisk2, value); ChangeEvaluatorPropertyChanged("AfterRisk2", true, true); } }
 
 		/// <summary>
 		/// The risk event definition for after risk 3.
 		/// </summary>
-		public ChangeEvaluatorRiskedEvent AfterRisk3 { get { return afterRisk3; } }
+		public ChangeEvaluatorRiskedEvent AfterRisk3 { get { return afterRisk3; } set { afterRisk3 = HookObject(afterRisk3, value); ChangeEvaluatorPropertyChanged("AfterRisk3", true, true); } }
 		#endregion
 
 		#region After Option
@@ -154,25 +154,25 @@ namespace ALVERO.SALVO.Project
 		/// Returns the sum total of the operating risked costs, this is for plotting
 		/// as the total of all recurring costs and one time occurrences.
 		/// </summary>
-		public SampleRangeCalc AfterRiskedCostsTotal { get { return new SampleRangeCalc(GetAfterRiskedTotal(SampleRangeValueType.MinValue, true, true, null), GetAfterRiskedTotal(SampleRangeValueType.Expected, true, true, null), GetAfterRiskedTotal(SampleRangeValueType.MaxValue, true, true, null)); } }
+		public SampleRangeCalc AfterRiskedCostsTotal { get { return new SampleRangeCalc(GetAfterRiskedTotal(SampleRangeValueType.Min, true, true, null), GetAfterRiskedTotal(SampleRangeValueType.Expected, true, true, null), GetAfterRiskedTotal(SampleRangeValueType.Max, true, true, null)); } }
 
 		/// <summary>
 		/// Returns the sum total of the operating risked costs, this is for plotting
 		/// as the total of all recurring costs and one time occurrences.
 		/// </summary>
-		public SampleRangeCalc AfterRiskedCostsTotalNonBCRifBCREnabled { get { var isIncludeNonBCR = true; var isIncludeBCR = false; if (!BCREnabled) { isIncludeBCR = true; } return new SampleRangeCalc(GetAfterRiskedTotal(SampleRangeValueType.MinValue, isIncludeNonBCR, isIncludeBCR, null), GetAfterRiskedTotal(SampleRangeValueType.Expected, isIncludeNonBCR, isIncludeBCR, null), GetAfterRiskedTotal(SampleRangeValueType.MaxValue, isIncludeNonBCR, isIncludeBCR, null)); } }
+		public SampleRangeCalc AfterRiskedCostsTotalNonBCRifBCREnabled { get { var isIncludeNonBCR = true; var isIncludeBCR = false; if (!BCREnabled) { isIncludeBCR = true; } return new SampleRangeCalc(GetAfterRiskedTotal(SampleRangeValueType.Min, isIncludeNonBCR, isIncludeBCR, null), GetAfterRiskedTotal(SampleRangeValueType.Expected, isIncludeNonBCR, isIncludeBCR, null), GetAfterRiskedTotal(SampleRangeValueType.Max, isIncludeNonBCR, isIncludeBCR, null)); } }
 
 		/// <summary>
 		/// Returns the sum total of the operating risked costs, this is for plotting
 		/// as the total of all recurring costs and one time occurrences.
 		/// </summary>
-		public SampleRangeCalc AfterRiskedCostsTotalBCR { get { return new SampleRangeCalc(GetAfterRiskedTotal(SampleRangeValueType.MinValue, false, true, null), GetAfterRiskedTotal(SampleRangeValueType.Expected, false, true, null), GetAfterRiskedTotal(SampleRangeValueType.MaxValue, false, true, null)); } }
+		public SampleRangeCalc AfterRiskedCostsTotalBCR { get { return new SampleRangeCalc(GetAfterRiskedTotal(SampleRangeValueType.Min, false, true, null), GetAfterRiskedTotal(SampleRangeValueType.Expected, false, true, null), GetAfterRiskedTotal(SampleRangeValueType.Max, false, true, null)); } }
 
 		/// <summary>
 		/// Returns the sum total of the operating performance costs, this is for plotting
 		/// as the total of all recurring costs.
 		/// </summary>
-		public SampleRangeCalc AfterPerformanceCostsTotal { get { return new SampleRangeCalc(GetAfterPerformanceCosts(SampleRangeValueType.MinValue), GetAfterPerformanceCosts(SampleRangeValueType.Expected), GetAfterPerformanceCosts(SampleRangeValueType.MaxValue)); } }
+		public SampleRangeCalc AfterPerformanceCostsTotal { get { return new SampleRangeCalc(GetAfterPerformanceCosts(SampleRangeValueType.Min), GetAfterPerformanceCosts(SampleRangeValueType.Expected), GetAfterPerformanceCosts(SampleRangeValueType.Max)); } }
 
 		/// <summary>
 		/// Operating Costs
@@ -205,12 +205,12 @@ namespace ALVERO.SALVO.Project
 		/// <summary>
 		/// The Lump Sum of the After Operating Custom Cost
 		/// </summary>
-        public LumpSum AfterOperatingCustomCost { get { return afterOperatingCustomCost; } }
+        public LumpSum AfterOperatingCustomCost { get { return afterOperatingCustomCost; } set { afterOperatingCustomCost = HookObject(afterOperatingCustomCost, value); ChangeEvaluatorPropertyChanged("AfterOperatingCustomCost", true, true); } }
 
 		/// <summary>
 		/// The Lump Sum of the After Custom Operating Income
 		/// </summary>
-		public LumpSum AfterOperatingCustomIncome { get { return afterOperatingCustomIncome; } }
+		public LumpSum AfterOperatingCustomIncome { get { return afterOperatingCustomIncome; } set { afterOperatingCustomIncome = HookObject(afterOperatingCustomIncome, value); ChangeEvaluatorPropertyChanged("AfterOperatingCustomIncome", true, true); } }
 
 		#endregion
 
@@ -218,12 +218,12 @@ namespace ALVERO.SALVO.Project
 		/// <summary>
 		/// The cost per module.
 		/// </summary>
-		public SampleRange AfterPerformance { get { return afterPerformance; } }
+		public SampleRange AfterPerformance { get { return afterPerformance; } set { afterPerformance = HookObject(afterPerformance, value); ChangeEvaluatorPropertyChanged("AfterPerformance", true, true); } }
 
 		/// <summary>
 		/// The value per module for the after option.
 		/// </summary>
-		public SampleRange AfterPerformanceValue { get { return afterPerformanceValue; } }
+		public SampleRange AfterPerformanceValue { get { return afterPerformanceValue; } set { afterPerformanceValue = HookObject(afterPerformanceValue, value); ChangeEvaluatorPropertyChanged("AfterPerformanceValue", true, true); } }
 
 		/// <summary>
 		/// After Performance Description
@@ -242,7 +242,7 @@ namespace ALVERO.SALVO.Project
         /// <summary>
         /// The likelihood that the changes will actually result in the benefits being realised.
         /// </summary>
-        public SampleRange ConfidenceInBenefitsRealisationPercent { get { return confidenceInBenefitsRealisationPercent; } }
+        public SampleRange ConfidenceInBenefitsRealisationPercent { get { return confidenceInBenefitsRealisationPercent; } set { confidenceInBenefitsRealisationPercent = HookObject(confidenceInBenefitsRealisationPercent, value); ChangeEvaluatorPropertyChanged("ConfidenceInBenefitsRealisationPercent", true, true); } }
 
         #region RBI Justification
 
@@ -455,6 +455,11 @@ namespace ALVERO.SALVO.Project
             {
                 return benefitsHorizonCashflow;
             }
+            set
+            {
+                benefitsHorizonCashflow = HookObject(benefitsHorizonCashflow, value);
+                ChangeEvaluatorPropertyChanged("BenefitsHorizonCashflow", true, true);
+            }
         }
         
         /// <summary>
@@ -560,6 +565,11 @@ namespace ALVERO.SALVO.Project
             {
                 return results;
             }
+            set
+            {
+                results = value;
+                ChangeEvaluatorPropertyChanged("ChangeEvaluatorResults", false, true);
+            }
         }
         
         /// <summary>
@@ -582,29 +592,29 @@ namespace ALVERO.SALVO.Project
                 {
                     switch (ApprovalType)
                     {
-                        case ChangeEvaluatorApprovalTypeEnum.IRRGreaterThan:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                             return ChangeEvaluatorResults.IRR.Expected;
 
-                        case ChangeEvaluatorApprovalTypeEnum.PaybackPeriodLessThan:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                             return ChangeEvaluatorResults.DiscountedPaybackPeriod.Expected;
 
-                        case ChangeEvaluatorApprovalTypeEnum.Profitability:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                             return ChangeEvaluatorResults.ProfitabilityIndex.Expected;
 
-                        case ChangeEvaluatorApprovalTypeEnum.FinancialYearRateOfReturn:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                             return ChangeEvaluatorResults.FYRR.Expected;
 
-                        case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                             return ChangeEvaluatorResults.NPV.Expected;
 
-                        // The ">" and ">=" variants read the same metric; the strict or inclusive
-                        // comparison is made elsewhere, with the threshold.
-                        case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioGreaterThan:
-                        case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioGreaterThanEqualTo:
+                        // The plain and compliance variants read the same metric; only their
+                        // thresholds differ.
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                             return ChangeEvaluatorResults.BCR.Expected;
 
-                        case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio2GreaterThan:
-                        case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio2GreaterThanEqualTo:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                             return ChangeEvaluatorResults.BCR2.Expected;
                     }
                 }
@@ -625,27 +635,27 @@ namespace ALVERO.SALVO.Project
             {
                 switch (ApprovalType)
                 {
-                    case ChangeEvaluatorApprovalTypeEnum.IRRGreaterThan:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                         return ChangeEvaluatorResults.IRR;
 
-                    case ChangeEvaluatorApprovalTypeEnum.PaybackPeriodLessThan:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                         return ChangeEvaluatorResults.DiscountedPaybackPeriod;
 
-                    case ChangeEvaluatorApprovalTypeEnum.Profitability:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                         return ChangeEvaluatorResults.ProfitabilityIndex;
 
-                    case ChangeEvaluatorApprovalTypeEnum.FinancialYearRateOfReturn:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                         return ChangeEvaluatorResults.FYRR;
 
-                    case ChangeEvaluatorApprovalTypeEnum.NetPresentValue:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                         return ChangeEvaluatorResults.NPV;
 
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioGreaterThan:
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatioGreaterThanEqualTo:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                         return ChangeEvaluatorResults.BCR;
 
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio2GreaterThan:
-                    case ChangeEvaluatorApprovalTypeEnum.BenefitCostRatio2GreaterThanEqualTo:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                    case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                         return ChangeEvaluatorResults.BCR2;
                 }
             }

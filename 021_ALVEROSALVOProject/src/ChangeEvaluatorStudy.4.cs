@@ -645,7 +645,7 @@ namespace ALVERO.SALVO.Project
                 SampleRangeValueType smode = (Cost1.IsRange ? mode : SampleRangeValueType.Expected);
                 // Discrete costs are summed over PlanningHorizon only. BenefitsHorizon is not used
                 // here.
-                if (Cost1.CostType == CostsTypeEnum.Discrete)
+                if (Cost1.CostType == CostsTypeEnum.Periodic)
                 {
                     if (Cost1Lumpy != null)
                     {
@@ -660,7 +660,7 @@ namespace ALVERO.SALVO.Project
             if (Cost2 != null)
             {
                 SampleRangeValueType smode = (Cost2.IsRange ? mode : SampleRangeValueType.Expected);
-                if (Cost2.CostType == CostsTypeEnum.Discrete)
+                if (Cost2.CostType == CostsTypeEnum.Periodic)
                 {
                     if (Cost2Lumpy != null)
                     {
@@ -675,7 +675,7 @@ namespace ALVERO.SALVO.Project
             if (Cost3 != null)
             {
                 SampleRangeValueType smode = (Cost3.IsRange ? mode : SampleRangeValueType.Expected);
-                if (Cost3.CostType == CostsTypeEnum.Discrete)
+                if (Cost3.CostType == CostsTypeEnum.Periodic)
                 {
                     if (Cost3Lumpy != null)
                     {
@@ -694,7 +694,7 @@ namespace ALVERO.SALVO.Project
                 //Is smode refers to duration
                 SampleRangeValueType Im = (DowntimeCost.Rate.Cost.IsRange ? mode : SampleRangeValueType.Expected);
                 SampleRangeValueType Is = (DowntimeCost.Duration.Cost.IsRange ? mode : SampleRangeValueType.Expected);
-                if (DowntimeCost.Duration.CostType == CostsTypeEnum.Discrete)
+                if (DowntimeCost.Duration.CostType == CostsTypeEnum.Periodic)
                 {
                     if (DowntimeLumpy != null)
                     {

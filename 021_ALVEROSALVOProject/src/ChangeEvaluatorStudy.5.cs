@@ -65,7 +65,7 @@ namespace ALVERO.SALVO.Project
             SampleRangeCalc rcfRange = new SampleRangeCalc(minProjRCF, expProjRCF, maxProjRCF);
             // The reset is done with smartResetIfRangeSame false, so it applies even when the
             // three totals are equal.
-            SampleRangeProject.SmartReset(rcfRange, smartResetIfRangeSame: false);
+            SampleRangeProject.SmartReset(rcfRange, higherIsBetter: false);
 
             // assume have expected rcf
             ChangeEvaluatorResultsCalc  cecexp = GetCalcStructure(this,
@@ -246,7 +246,7 @@ namespace ALVERO.SALVO.Project
                                                         nf, discountRate).Calculate();
                 }
 
-                SampleRangeProject.SmartReset(results.TotalBenefitBCRNPV, cecminb.NPV, cecexpb.NPV, cecmaxb.NPV, smartResetIfRangeSame: true);
+                SampleRangeProject.SmartReset(results.TotalBenefitBCRNPV, cecminb.NPV, cecexpb.NPV, cecmaxb.NPV, higherIsBetter: true);
 
                 // BCR ends are crossed. BCR.Max pairs the Min-slot benefit NPV with NPV.Max, and
                 // BCR.Min pairs the Max-slot NPV with NPV.Min. A negative NPV is treated as the

@@ -89,8 +89,8 @@ namespace ALVERO.SALVO.Project
             ).Calculate();
             var approvalChange2 = GetCalcStructure(
                 this,
-                SampleRangeValueType.Worst,
-                SampleRangeValueType.Worst,
+                SampleRangeValueType.Min,
+                SampleRangeValueType.Min,
                 this.approvalType,
                 this.approvalThreshold,
                 sampleApprovalCalc.Min,
@@ -101,8 +101,8 @@ namespace ALVERO.SALVO.Project
             ).Calculate();
             var approvalChange3 = GetCalcStructure(
                 this,
-                SampleRangeValueType.Optimistic,
-                SampleRangeValueType.Optimistic,
+                SampleRangeValueType.Max,
+                SampleRangeValueType.Max,
                 this.approvalType,
                 this.approvalThreshold,
                 sampleApprovalCalc.Max,
@@ -116,15 +116,15 @@ namespace ALVERO.SALVO.Project
             // becomes the upper bound. Worst and Optimistic are the defaults. Expected wins the
             // lower bound only when it is strictly below both others, while Optimistic also wins
             // when it ties Expected.
-            var approvalMin = SampleRangeValueType.Worst;
-            var approvalMax = SampleRangeValueType.Optimistic;
+            var approvalMin = SampleRangeValueType.Min;
+            var approvalMax = SampleRangeValueType.Max;
             if (approvalChange1.BenefitsNPV < approvalChange2.BenefitsNPV && approvalChange1.BenefitsNPV < approvalChange3.BenefitsNPV)
             {
                 approvalMin = SampleRangeValueType.Expected;
             }
             else if (approvalChange3.BenefitsNPV < approvalChange2.BenefitsNPV && approvalChange3.BenefitsNPV <= approvalChange1.BenefitsNPV)
             {
-                approvalMin = SampleRangeValueType.Optimistic;
+                approvalMin = SampleRangeValueType.Max;
             }
             // Expected becomes the upper bound only when it is strictly above both others. Worst
             // also takes the upper bound when it ties Expected, provided it is strictly above
@@ -135,7 +135,7 @@ namespace ALVERO.SALVO.Project
             }
             else if (approvalChange2.BenefitsNPV > approvalChange3.BenefitsNPV && approvalChange2.BenefitsNPV >= approvalChange1.BenefitsNPV)
             {
-                approvalMax = SampleRangeValueType.Worst;
+                approvalMax = SampleRangeValueType.Min;
             }
 
             // Get approval data - BCR
@@ -153,8 +153,8 @@ namespace ALVERO.SALVO.Project
             ).Calculate();
             var approvalBCRChange2 = GetCalcStructure(
                 this,
-                SampleRangeValueType.Worst,
-                SampleRangeValueType.Worst,
+                SampleRangeValueType.Min,
+                SampleRangeValueType.Min,
                 this.approvalType,
                 this.approvalThreshold,
                 sampleApprovalCalc.Expected,
@@ -165,8 +165,8 @@ namespace ALVERO.SALVO.Project
             ).Calculate();
             var approvalBCRChange3 = GetCalcStructure(
                 this,
-                SampleRangeValueType.Optimistic,
-                SampleRangeValueType.Optimistic,
+                SampleRangeValueType.Max,
+                SampleRangeValueType.Max,
                 this.approvalType,
                 this.approvalThreshold,
                 sampleApprovalCalc.Max,
@@ -175,8 +175,8 @@ namespace ALVERO.SALVO.Project
                 nf,
                 discountRatePercentPerMonth
             ).Calculate();
-            var approvalBCRMin = SampleRangeValueType.Worst;
-            var approvalBCRMax = SampleRangeValueType.Optimistic;
+            var approvalBCRMin = SampleRangeValueType.Min;
+            var approvalBCRMax = SampleRangeValueType.Max;
             var bcrEnabled = this.BCREnabled;
             if (bcrEnabled)
             {
@@ -188,7 +188,7 @@ namespace ALVERO.SALVO.Project
                 }
                 else if (approvalBCRChange3.BenefitsNPV < approvalBCRChange2.BenefitsNPV && approvalBCRChange3.BenefitsNPV <= approvalBCRChange1.BenefitsNPV)
                 {
-                    approvalBCRMin = SampleRangeValueType.Optimistic;
+                    approvalBCRMin = SampleRangeValueType.Max;
                 }
                 if (approvalBCRChange1.BenefitsNPV > approvalBCRChange3.BenefitsNPV && approvalBCRChange1.BenefitsNPV > approvalBCRChange2.BenefitsNPV)
                 {
@@ -196,7 +196,7 @@ namespace ALVERO.SALVO.Project
                 }
                 else if (approvalBCRChange2.BenefitsNPV > approvalBCRChange3.BenefitsNPV && approvalBCRChange2.BenefitsNPV >= approvalBCRChange1.BenefitsNPV)
                 {
-                    approvalBCRMax = SampleRangeValueType.Worst;
+                    approvalBCRMax = SampleRangeValueType.Min;
                 }
             }
 
@@ -257,26 +257,26 @@ namespace ALVERO.SALVO.Project
             {
                 if (financialType == ProjectCashflowGraphFinancialTypeEnum.Discounted)
                 {
-                    if (initialCostSet.DirectCosts1.CostType != CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts1.CostType != CostsTypeEnum.Periodic)
                     {
                         // A non-lumpy cost is posted at the whole month of its offset and
                         // discounted at that same month.
                         riskCashflow.Subtract(Math.Floor(c1Time), initialCostSet.DirectCosts1.GetCost().GetInverted() * Financial.DF(discountRateFactor, Convert.ToInt32(Math.Floor(c1Time))));
                     }
 
-                    if (initialCostSet.DirectCosts2.CostType != CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts2.CostType != CostsTypeEnum.Periodic)
                     {
                         riskCashflow.Subtract(Math.Floor(c2Time), initialCostSet.DirectCosts2.GetCost().GetInverted() * Financial.DF(discountRateFactor, Convert.ToInt32(Math.Floor(c2Time))));
                     }
 
-                    if (initialCostSet.DirectCosts3.CostType != CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts3.CostType != CostsTypeEnum.Periodic)
                     {
                         riskCashflow.Subtract(Math.Floor(c3Time), initialCostSet.DirectCosts3.GetCost().GetInverted() * Financial.DF(discountRateFactor, Convert.ToInt32(Math.Floor(c3Time))));
                     }
 
                     // In stamp mode, downtime cost is kept in its own cashflow, so it appears in
                     // ProjectCostDowntime instead of ProjectCost.
-                    if (DowntimeCost.Duration.CostType != CostsTypeEnum.Lumpy)
+                    if (DowntimeCost.Duration.CostType != CostsTypeEnum.Periodic)
                     {
                         if (isStampMode)
                         {
@@ -290,22 +290,22 @@ namespace ALVERO.SALVO.Project
                 }
                 else
                 {
-                    if (initialCostSet.DirectCosts1.CostType != CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts1.CostType != CostsTypeEnum.Periodic)
                     {
                         riskCashflow.Subtract(Math.Floor(c1Time), initialCostSet.DirectCosts1.GetCost().GetInverted());
                     }
 
-                    if (initialCostSet.DirectCosts2.CostType != CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts2.CostType != CostsTypeEnum.Periodic)
                     {
                         riskCashflow.Subtract(Math.Floor(c2Time), initialCostSet.DirectCosts2.GetCost().GetInverted());
                     }
 
-                    if (initialCostSet.DirectCosts3.CostType != CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts3.CostType != CostsTypeEnum.Periodic)
                     {
                         riskCashflow.Subtract(Math.Floor(c3Time), initialCostSet.DirectCosts3.GetCost().GetInverted());
                     }
 
-                    if (DowntimeCost.Duration.CostType != CostsTypeEnum.Lumpy)
+                    if (DowntimeCost.Duration.CostType != CostsTypeEnum.Periodic)
                     {
                         if (isStampMode)
                         {
@@ -321,19 +321,19 @@ namespace ALVERO.SALVO.Project
                 // Add any lumpy project costs straight in 
                 if (nf == null)
                 {
-                    if (initialCostSet.DirectCosts1.CostType == CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts1.CostType == CostsTypeEnum.Periodic)
                     {
                         GetResultCashflows_AddLumpyProjectCosts(financialType, discountRateFactor, riskCashflow, Cost1Lumpy.Cashflows, isStampMode);
                     }
-                    if (initialCostSet.DirectCosts2.CostType == CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts2.CostType == CostsTypeEnum.Periodic)
                     {
                         GetResultCashflows_AddLumpyProjectCosts(financialType, discountRateFactor, riskCashflow, Cost2Lumpy.Cashflows, isStampMode);
                     }
-                    if (initialCostSet.DirectCosts3.CostType == CostsTypeEnum.Lumpy)
+                    if (initialCostSet.DirectCosts3.CostType == CostsTypeEnum.Periodic)
                     {
                         GetResultCashflows_AddLumpyProjectCosts(financialType, discountRateFactor, riskCashflow, Cost3Lumpy.Cashflows, isStampMode);
                     }
-                    if (DowntimeCost.Duration.CostType == CostsTypeEnum.Lumpy)
+                    if (DowntimeCost.Duration.CostType == CostsTypeEnum.Periodic)
                     {
                         if (isStampMode)
                         {
@@ -374,16 +374,16 @@ namespace ALVERO.SALVO.Project
                     {
                         // Annual totals are divided by 12 to give a monthly rate. Current minus
                         // after makes a reduction in risk cost positive.
-                        riskCostChange1.Min = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, !isStampMode) / 12;
+                        riskCostChange1.Min = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Min, nf, true, !isStampMode) / 12;
                         riskCostChange1.Expected = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, !isStampMode) / 12;
-                        riskCostChange1.Max = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, !isStampMode) / 12;
+                        riskCostChange1.Max = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Max, nf, true, !isStampMode) / 12;
                         // The downtime part is split out only in stamp mode. In other modes, the
                         // !isStampMode argument keeps it inside the main total.
                         if (isStampMode)
                         {
-                            riskCostChange1Downtime.Min = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Worst, nf, false, true) / 12;
+                            riskCostChange1Downtime.Min = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Min, nf, false, true) / 12;
                             riskCostChange1Downtime.Expected = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Expected, nf, false, true) / 12;
-                            riskCostChange1Downtime.Max = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, false, true) / 12;
+                            riskCostChange1Downtime.Max = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Max, nf, false, true) / 12;
                         }
                     }
                 }
@@ -392,14 +392,14 @@ namespace ALVERO.SALVO.Project
                 {
                     if (!bcrEnabled || !IsStudyChangesAfterRiskBCR1)
                     {
-                        riskCostChange1.Min -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, !isStampMode) / 12;
+                        riskCostChange1.Min -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Min, nf, true, !isStampMode) / 12;
                         riskCostChange1.Expected -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, !isStampMode) / 12;
-                        riskCostChange1.Max -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, !isStampMode) / 12;
+                        riskCostChange1.Max -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Max, nf, true, !isStampMode) / 12;
                         if (isStampMode)
                         {
-                            riskCostChange1Downtime.Min -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Worst, nf, false, true) / 12;
+                            riskCostChange1Downtime.Min -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Min, nf, false, true) / 12;
                             riskCostChange1Downtime.Expected -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Expected, nf, false, true) / 12;
-                            riskCostChange1Downtime.Max -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, false, true) / 12;
+                            riskCostChange1Downtime.Max -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Max, nf, false, true) / 12;
                         }
                         if (afterSituationOnly)
                         {
@@ -417,14 +417,14 @@ namespace ALVERO.SALVO.Project
                 {
                     if (!bcrEnabled || !IsStudyChangesCurrentRiskBCR2)
                     {
-                        riskCostChange2.Min = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, !isStampMode) / 12;
+                        riskCostChange2.Min = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Min, nf, true, !isStampMode) / 12;
                         riskCostChange2.Expected = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, !isStampMode) / 12;
-                        riskCostChange2.Max = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, !isStampMode) / 12;
+                        riskCostChange2.Max = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Max, nf, true, !isStampMode) / 12;
                         if (isStampMode)
                         {
-                            riskCostChange2Downtime.Min = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Worst, nf, false, true) / 12;
+                            riskCostChange2Downtime.Min = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Min, nf, false, true) / 12;
                             riskCostChange2Downtime.Expected = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Expected, nf, false, true) / 12;
-                            riskCostChange2Downtime.Max = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, false, true) / 12;
+                            riskCostChange2Downtime.Max = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Max, nf, false, true) / 12;
                         }
                     }
                 }
@@ -433,14 +433,14 @@ namespace ALVERO.SALVO.Project
                 {
                     if (!bcrEnabled || !IsStudyChangesAfterRiskBCR2)
                     {
-                        riskCostChange2.Min -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, !isStampMode) / 12;
+                        riskCostChange2.Min -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Min, nf, true, !isStampMode) / 12;
                         riskCostChange2.Expected -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, !isStampMode) / 12;
-                        riskCostChange2.Max -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, !isStampMode) / 12;
+                        riskCostChange2.Max -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Max, nf, true, !isStampMode) / 12;
                         if (isStampMode)
                         {
-                            riskCostChange2Downtime.Min -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Worst, nf, false, true) / 12;
+                            riskCostChange2Downtime.Min -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Min, nf, false, true) / 12;
                             riskCostChange2Downtime.Expected -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Expected, nf, false, true) / 12;
-                            riskCostChange2Downtime.Max -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, false, true) / 12;
+                            riskCostChange2Downtime.Max -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Max, nf, false, true) / 12;
                         }
                         if (afterSituationOnly)
                         {
@@ -454,14 +454,14 @@ namespace ALVERO.SALVO.Project
                 {
                     if (!bcrEnabled || !IsStudyChangesCurrentRiskBCR3)
                     {
-                        riskCostChange3.Min = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, !isStampMode) / 12;
+                        riskCostChange3.Min = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Min, nf, true, !isStampMode) / 12;
                         riskCostChange3.Expected = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, !isStampMode) / 12;
-                        riskCostChange3.Max = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, !isStampMode) / 12;
+                        riskCostChange3.Max = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Max, nf, true, !isStampMode) / 12;
                         if (isStampMode)
                         {
-                            riskCostChange3Downtime.Min = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Worst, nf, false, true) / 12;
+                            riskCostChange3Downtime.Min = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Min, nf, false, true) / 12;
                             riskCostChange3Downtime.Expected = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Expected, nf, false, true) / 12;
-                            riskCostChange3Downtime.Max = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, false, true) / 12;
+                            riskCostChange3Downtime.Max = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Max, nf, false, true) / 12;
                         }
                     }
                 }
@@ -470,14 +470,14 @@ namespace ALVERO.SALVO.Project
                 {
                     if (!bcrEnabled || !IsStudyChangesAfterRiskBCR3)
                     {
-                        riskCostChange3.Min -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, !isStampMode) / 12;
+                        riskCostChange3.Min -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Min, nf, true, !isStampMode) / 12;
                         riskCostChange3.Expected -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, !isStampMode) / 12;
-                        riskCostChange3.Max -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, !isStampMode) / 12;
+                        riskCostChange3.Max -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Max, nf, true, !isStampMode) / 12;
                         if (isStampMode)
                         {
-                            riskCostChange3Downtime.Min -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Worst, nf, false, true) / 12;
+                            riskCostChange3Downtime.Min -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Min, nf, false, true) / 12;
                             riskCostChange3Downtime.Expected -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Expected, nf, false, true) / 12;
-                            riskCostChange3Downtime.Max -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, false, true) / 12;
+                            riskCostChange3Downtime.Max -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Max, nf, false, true) / 12;
                         }
                         if (afterSituationOnly)
                         {
@@ -490,16 +490,16 @@ namespace ALVERO.SALVO.Project
                 // For BCR Calcs
                 if (!afterSituationOnly && IsStudyChangesCurrentRisk1 && bcrEnabled && IsStudyChangesCurrentRiskBCR1)
                 {
-                    riskCostChange1BCR.Min = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, true) / 12;
+                    riskCostChange1BCR.Min = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Min, nf, true, true) / 12;
                     riskCostChange1BCR.Expected = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, true) / 12;
-                    riskCostChange1BCR.Max = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, true) / 12;
+                    riskCostChange1BCR.Max = this.CurrentRisk1.GetRiskedTotal(SampleRangeValueType.Max, nf, true, true) / 12;
                 }
 
                 if (!currentSituationOnly && IsStudyChangesAfterRisk1 && bcrEnabled && IsStudyChangesAfterRiskBCR1)
                 {
-                    riskCostChange1BCR.Min -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, true) / 12;
+                    riskCostChange1BCR.Min -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Min, nf, true, true) / 12;
                     riskCostChange1BCR.Expected -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, true) / 12;
-                    riskCostChange1BCR.Max -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, true) / 12;
+                    riskCostChange1BCR.Max -= this.AfterRisk1.GetRiskedTotal(SampleRangeValueType.Max, nf, true, true) / 12;
                     if (afterSituationOnly)
                     {
                         riskCostChange1BCR = 0 - riskCostChange1BCR;
@@ -508,16 +508,16 @@ namespace ALVERO.SALVO.Project
 
                 if (!afterSituationOnly && IsStudyChangesCurrentRisk2 && bcrEnabled && IsStudyChangesCurrentRiskBCR2)
                 {
-                    riskCostChange2BCR.Min = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, true) / 12;
+                    riskCostChange2BCR.Min = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Min, nf, true, true) / 12;
                     riskCostChange2BCR.Expected = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, true) / 12;
-                    riskCostChange2BCR.Max = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, true) / 12;
+                    riskCostChange2BCR.Max = this.CurrentRisk2.GetRiskedTotal(SampleRangeValueType.Max, nf, true, true) / 12;
                 }
 
                 if (!currentSituationOnly && IsStudyChangesAfterRisk2 && bcrEnabled && IsStudyChangesAfterRiskBCR2)
                 {
-                    riskCostChange2BCR.Min -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, true) / 12;
+                    riskCostChange2BCR.Min -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Min, nf, true, true) / 12;
                     riskCostChange2BCR.Expected -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, true) / 12;
-                    riskCostChange2BCR.Max -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, true) / 12;
+                    riskCostChange2BCR.Max -= this.AfterRisk2.GetRiskedTotal(SampleRangeValueType.Max, nf, true, true) / 12;
                     if (afterSituationOnly)
                     {
                         riskCostChange2BCR = 0 - riskCostChange2BCR;
@@ -526,16 +526,16 @@ namespace ALVERO.SALVO.Project
 
                 if (!afterSituationOnly && IsStudyChangesCurrentRisk3 && bcrEnabled && IsStudyChangesCurrentRiskBCR3)
                 {
-                    riskCostChange3BCR.Min = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, true) / 12;
+                    riskCostChange3BCR.Min = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Min, nf, true, true) / 12;
                     riskCostChange3BCR.Expected = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, true) / 12;
-                    riskCostChange3BCR.Max = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, true) / 12;
+                    riskCostChange3BCR.Max = this.CurrentRisk3.GetRiskedTotal(SampleRangeValueType.Max, nf, true, true) / 12;
                 }
 
                 if (!currentSituationOnly && IsStudyChangesAfterRisk3 && bcrEnabled && IsStudyChangesAfterRiskBCR3)
                 {
-                    riskCostChange3BCR.Min -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Worst, nf, true, true) / 12;
+                    riskCostChange3BCR.Min -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Min, nf, true, true) / 12;
                     riskCostChange3BCR.Expected -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Expected, nf, true, true) / 12;
-                    riskCostChange3BCR.Max -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Optimistic, nf, true, true) / 12;
+                    riskCostChange3BCR.Max -= this.AfterRisk3.GetRiskedTotal(SampleRangeValueType.Max, nf, true, true) / 12;
                     if (afterSituationOnly)
                     {
                         riskCostChange3BCR = 0 - riskCostChange3BCR;
@@ -783,7 +783,7 @@ namespace ALVERO.SALVO.Project
             var opIncomeChangeContinuousT = new SampleRangeCalc(opIncomeChangeContinuous);
 
             // Round the confidence interval
-            if (approvalMin != SampleRangeValueType.Worst || approvalMax != SampleRangeValueType.Optimistic)
+            if (approvalMin != SampleRangeValueType.Min || approvalMax != SampleRangeValueType.Max)
             {
                 // Each range is rebuilt so that its lower and upper values come from the scenarios
                 // that actually gave the lowest and highest benefits. The Expected value is always
@@ -801,7 +801,7 @@ namespace ALVERO.SALVO.Project
                 opIncomeChangeContinuousT.Reset(opIncomeChangeContinuousT.GetValue(approvalMin), opIncomeChangeContinuousT.Expected, opIncomeChangeContinuousT.GetValue(approvalMax));
                 opIncomeChange.Reset(opIncomeChange.GetValue(approvalMin), opIncomeChange.Expected, opIncomeChange.GetValue(approvalMax));
             }
-            if (approvalBCRMin != SampleRangeValueType.Worst || approvalBCRMax != SampleRangeValueType.Optimistic)
+            if (approvalBCRMin != SampleRangeValueType.Min || approvalBCRMax != SampleRangeValueType.Max)
             {
                 riskCostChange1BCR.Reset(riskCostChange1BCR.GetValue(approvalMin), riskCostChange1BCR.Expected, riskCostChange1BCR.GetValue(approvalMax));
                 riskCostChange2BCR.Reset(riskCostChange2BCR.GetValue(approvalMin), riskCostChange2BCR.Expected, riskCostChange2BCR.GetValue(approvalMax));
@@ -848,7 +848,7 @@ namespace ALVERO.SALVO.Project
             // For TargetReturnOnInvestment, the target is the approval threshold instead.
             var targetCumulativeNPV = 0.01;
             ChangeEvaluatorCashflowResult breakEvenResult = null;
-            if (ApprovalType == ChangeEvaluatorApprovalTypeEnum.TargetReturnOnInvestment)
+            if (ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredNPV)
             {
                 targetCumulativeNPV = ApprovalThreshold;
             }

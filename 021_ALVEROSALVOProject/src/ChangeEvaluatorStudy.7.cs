@@ -48,7 +48,7 @@ namespace ALVERO.SALVO.Project
 						// Each month takes a twelfth of the yearly sum, times the discount factor
 						// for that month index. A yearly 1200 puts 100 times DF(rate, m) into
 						// month m.
-						projectCostsSeed.Subtract((double)monthIdx, cashflowValue.Rate.ForCalc().GetInverted() / 12.0 * Financial.DF(monthlyDiscountRate, (double)monthIdx));
+						projectCostsSeed.Subtract((double)monthIdx, cashflowValue.Rate.ForCalc().GetInverted() / 12.0 * Financial.DF(monthlyDiscountRate, monthIdx));
 					}
 					else
 					{
@@ -98,11 +98,11 @@ namespace ALVERO.SALVO.Project
 					{
 						if (useDefaultRate)
 						{
-							projectCostsSeed.Subtract((double)monthIdx, cashflowValue.Rate.ForCalc().GetInverted() / 12.0 * base.DefaultDowntimeRatesPlanned.GetRate(cashflowValue.Rate.ForCalc().GetInverted()) * Financial.DF(monthlyDiscountRate, (double)monthIdx));
+							projectCostsSeed.Subtract((double)monthIdx, cashflowValue.Rate.ForCalc().GetInverted() / 12.0 * base.DefaultDowntimeRatesPlanned.GetRate(cashflowValue.Rate.ForCalc().GetInverted()) * Financial.DF(monthlyDiscountRate, monthIdx));
 						}
 						else
 						{
-							projectCostsSeed.Subtract((double)monthIdx, cashflowValue.Rate.ForCalc().GetInverted() / 12.0 * DowntimeCost.Rate.Cost.ForCalc().GetInverted() * Financial.DF(monthlyDiscountRate, (double)monthIdx));
+							projectCostsSeed.Subtract((double)monthIdx, cashflowValue.Rate.ForCalc().GetInverted() / 12.0 * DowntimeCost.Rate.Cost.ForCalc().GetInverted() * Financial.DF(monthlyDiscountRate, monthIdx));
 						}
 					}
 					else if (useDefaultRate)
@@ -131,12 +131,12 @@ namespace ALVERO.SALVO.Project
 		}
 
 		/// <summary>
-		/// For NPV, a lower or equal result counts as better. For every other approval type, a
+		/// For the payback period, a lower or equal result counts as better. For every other approval type, a
 		/// higher or equal result does. A result equal to the threshold always passes.
 		/// </summary>
 		public bool ResultIsBetterThanApprovalThreshold(double result)
 		{
-			if (ApprovalType == ChangeEvaluatorApprovalTypeEnum.Npv)
+			if (ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod)
 			{
 				return result <= ApprovalThreshold;
 			}
@@ -178,7 +178,7 @@ namespace ALVERO.SALVO.Project
 					{
 						observations.Add(TranslationManager.GetTranslation("ChangeEvaluator.Autostatement.Scenario.SelfFundingCompliance", projectTerm));
 					}
-					else if (ApprovalType != ChangeEvaluatorApprovalTypeEnum.Roi)
+					else if (ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredPI)
 					{
 						observations.Add(TranslationManager.GetTranslation("ChangeEvaluator.Autostatement.Scenario.PremiumPaidForCompliance", projectTerm, MathTools.HybridRound(ChangeEvaluatorResults.PremiumPaidForSafety.Expected, 4, 3)));
 					}
@@ -189,7 +189,7 @@ namespace ALVERO.SALVO.Project
 					{
 						observations.Add(TranslationManager.GetTranslation("ChangeEvaluator.Autostatement.Scenario.SelfFundingShine", projectTerm));
 					}
-					else if (ApprovalType != ChangeEvaluatorApprovalTypeEnum.Roi)
+					else if (ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredPI)
 					{
 						observations.Add(TranslationManager.GetTranslation("ChangeEvaluator.Autostatement.Scenario.PremiumPaidForShine", projectTerm, MathTools.HybridRound(ChangeEvaluatorResults.PremiumPaidForSafety.Expected, 4, 3)));
 					}
@@ -256,44 +256,44 @@ namespace ALVERO.SALVO.Project
 			}
 			// A cost given as cashflow rates is checked only when it is a range, through its
 			// periodic schedule. A single-value cashflow cost gets no check here.
-			if (Cost1.CostType == CostsTypeEnum.CashflowRates)
+			if (Cost1.CostType == CostsTypeEnum.Periodic)
 			{
 				if (Cost1.IsRange)
 				{
-					Validate(Cost1Lumpy, "Cost1", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost1.FieldName") + " Periodic Expenditure ", passExpectedValueAsPlainString: true);
+					Validate(Cost1Lumpy, "Cost1", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost1.FieldName") + " Periodic Expenditure ");
 				}
 			}
 			else
 			{
 				Validate(Cost1, "Cost1", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost1.FieldName") + " ");
 			}
-			if (Cost2.CostType == CostsTypeEnum.CashflowRates)
+			if (Cost2.CostType == CostsTypeEnum.Periodic)
 			{
 				if (Cost2.IsRange)
 				{
-					Validate(Cost2Lumpy, "Cost2", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost2.FieldName") + " Periodic Expenditure ", passExpectedValueAsPlainString: true);
+					Validate(Cost2Lumpy, "Cost2", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost2.FieldName") + " Periodic Expenditure ");
 				}
 			}
 			else
 			{
 				Validate(Cost2, "Cost2", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost2.FieldName") + " ");
 			}
-			if (Cost3.CostType == CostsTypeEnum.CashflowRates)
+			if (Cost3.CostType == CostsTypeEnum.Periodic)
 			{
 				if (Cost3.IsRange)
 				{
-					Validate(Cost3Lumpy, "Cost3", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost3.FieldName") + " Periodic Expenditure ", passExpectedValueAsPlainString: true);
+					Validate(Cost3Lumpy, "Cost3", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost3.FieldName") + " Periodic Expenditure ");
 				}
 			}
 			else
 			{
 				Validate(Cost3, "Cost3", TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost3.FieldName") + " ");
 			}
-			if (DowntimeCost.Duration.CostType == CostsTypeEnum.CashflowRates)
+			if (DowntimeCost.Duration.CostType == CostsTypeEnum.Periodic)
 			{
 				if (DowntimeCost.Duration.IsRange)
 				{
-					Validate(DowntimeLumpy, "DowntimeCost", TranslationManager.GetTranslation("ChangeEvaluator.Study.DowntimeCost.FieldName") + " Periodic Expenditure ", passExpectedValueAsPlainString: true);
+					Validate(DowntimeLumpy, "DowntimeCost", TranslationManager.GetTranslation("ChangeEvaluator.Study.DowntimeCost.FieldName") + " Periodic Expenditure ");
 				}
 			}
 			else
@@ -522,14 +522,14 @@ namespace ALVERO.SALVO.Project
 			bool err = false;
 			if (!ProjectStartDate.HasValue)
 			{
-				AddErrorLocalised("ProjectStartDate", "ChangeEvaluator.Validation.Study.SchedulingDatesNotCompleted", fatal: true);
+				AddErrorLocalised("ProjectStartDate", "ChangeEvaluator.Validation.Study.SchedulingDatesNotCompleted", isWarning: false);
 				err = true;
 			}
 			if (!EarliestProjectStartDate.HasValue)
 			{
 				if (!err)
 				{
-					AddErrorLocalised("EarliestProjectStartDate", "ChangeEvaluator.Validation.Study.SchedulingDatesNotCompleted", fatal: true);
+					AddErrorLocalised("EarliestProjectStartDate", "ChangeEvaluator.Validation.Study.SchedulingDatesNotCompleted", isWarning: false);
 					err = true;
 				}
 			}
@@ -541,7 +541,7 @@ namespace ALVERO.SALVO.Project
 			{
 				if (!err)
 				{
-					AddErrorLocalised("LatestProjectStartDate", "ChangeEvaluator.Validation.Study.SchedulingDatesNotCompleted", fatal: true);
+					AddErrorLocalised("LatestProjectStartDate", "ChangeEvaluator.Validation.Study.SchedulingDatesNotCompleted", isWarning: false);
 				}
 			}
 			else

@@ -36,6 +36,11 @@ namespace ALVERO.SALVO.Project
             {
                 return cost1;
             }
+            set
+            {
+                cost1 = HookObject(cost1, value);
+                ChangeEvaluatorPropertyChanged("Cost1", true, true);
+            }
         }
 
         [Aggregated]
@@ -44,6 +49,11 @@ namespace ALVERO.SALVO.Project
             get
             {
                 return cost2;
+            }
+            set
+            {
+                cost2 = HookObject(cost2, value);
+                ChangeEvaluatorPropertyChanged("Cost2", true, true);
             }
         }
 
@@ -54,6 +64,11 @@ namespace ALVERO.SALVO.Project
             {
                 return cost3;
             }
+            set
+            {
+                cost3 = HookObject(cost3, value);
+                ChangeEvaluatorPropertyChanged("Cost3", true, true);
+            }
         }
 
         [Aggregated]
@@ -62,6 +77,11 @@ namespace ALVERO.SALVO.Project
             get
             {
                 return downtimeCost;
+            }
+            set
+            {
+                downtimeCost = HookObject(downtimeCost, value);
+                ChangeEvaluatorPropertyChanged("DowntimeCost", true, true);
             }
         }
 

@@ -269,7 +269,7 @@ namespace ALVERO.SALVO.Project
 			DowntimeCost = new DowntimeCosts(Session, true);
 			DowntimeLumpy = new ChangeEvaluatorLumpyCashflowSchedule(Session, true);
 
-			DowntimeUnit = DowntimeUnitEnum.Years;
+			DowntimeUnit = DowntimeUnitEnum.Hour;
 
 			CurrentRisk1 = new ChangeEvaluatorRiskedEvent(Session, true) { Name = TranslationManager.GetTranslation("ChangeEvaluator.CurrentRisks.RiskEvents.Risk1") };
 			CurrentRisk2 = new ChangeEvaluatorRiskedEvent(Session, true) { Name = TranslationManager.GetTranslation("ChangeEvaluator.CurrentRisks.RiskEvents.Risk2") };
@@ -401,6 +401,54 @@ namespace ALVERO.SALVO.Project
 			return;
 		}
 
+		/// <summary>
+		/// Moves the study's change handler from the object a property held to the one it holds
+		/// now, so that a change inside one of the study's own objects reaches OnObjectChanged.
+		/// </summary>
+		private T HookObject<T>(T oldValue, T newValue) where T : class, INotifyPropertyChanged
+		{
+			if (oldValue != null)
+			{
+				oldValue.PropertyChanged -= OnObjectChanged;
+			}
+			if (newValue != null)
+			{
+				newValue.PropertyChanged += OnObjectChanged;
+			}
+			return newValue;
+		}
+
+		/// <summary>
+		/// Runs on every way a study comes into being (construction, loading, reading). The items of
+		/// the operating and discrete lists get the study's change handler, as the study's own
+		/// objects get it from their setters, and so do items added to the lists later.
+		/// </summary>
+		private void ChangeEvaluatorOnLoaded()
+		{
+			foreach (XPBaseCollection list in new XPBaseCollection[] { CurrentOperatingCosts, CurrentOperatingIncomes, AfterOperatingCosts, AfterOperatingIncomes, CurrentLumpyCosts, CurrentLumpyIncomes, AfterLumpyCosts, AfterLumpyIncomes })
+			{
+				foreach (INotifyPropertyChanged item in list)
+				{
+					HookObject(item, item);
+				}
+				list.CollectionChanged -= List_CollectionChanged;
+				list.CollectionChanged += List_CollectionChanged;
+			}
+		}
+
+		private void List_CollectionChanged(object sender, XPCollectionChangedEventArgs e)
+		{
+			var item = e.ChangedObject as INotifyPropertyChanged;
+			if (e.CollectionChangedType == XPCollectionChangedType.AfterAdd && item != null)
+			{
+				HookObject(item, item);
+			}
+			if (e.CollectionChangedType == XPCollectionChangedType.BeforeRemove && item != null)
+			{
+				HookObject(item, null);
+			}
+		}
+
 		#endregion Study overrides
 
 		#region Result processing
@@ -432,7 +480,7 @@ namespace ALVERO.SALVO.Project
 		/// with inputsMode. A discountRatePerYear argument is used as given, as a fraction.
 		/// Otherwise the study's percentage is divided by 100, so 8 becomes 0.08.
 		/// </summary>
-		internal static ChangeEvaluatorCalc GetCalcStructure(ChangeEvaluatorStudy study, SampleRangeValueType costsMode, SampleRangeValueType inputsMode, ChangeEvaluatorApprovalTypeEnum approvalType, double approvalThreshold, double firstYearBenefitsTotal, bool incNonBCR, bool incBCR, DecisionNonFinancial nf, double? discountRatePerYear = null)
+		internal static ChangeEvaluatorCalc GetCalcStructure(ChangeEvaluatorStudy study, SampleRangeValueType costsMode, SampleRangeValueType inputsMode, ChangeEvaluatorApprovalTypeEnum approvalType, double approvalThreshold, double firstYearBenefitsTotal, bool incNonBCR, bool incBCR, DecisionNonFinancial nf = null, double? discountRatePerYear = null)
 		{
 			var costsInvertedMode = SampleRange.GetInvertedMode(costsMode);
             var calc = new ChangeEvaluatorCalc
@@ -452,7 +500,7 @@ namespace ALVERO.SALVO.Project
 
 			// RequiredPaybackPeriod is only set for payback approval. For other approval types it
 			// keeps the value ChangeEvaluatorCalc starts with.
-			if (approvalType == ChangeEvaluatorApprovalTypeEnum.PaybackPeriod)
+			if (approvalType == ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod)
 			{
 				calc.RequiredPaybackPeriod = approvalThreshold;
 			}
@@ -478,7 +526,7 @@ namespace ALVERO.SALVO.Project
 			// are only added when nf is null.
 			if (incNonBCR)
 			{
-				if (detailedCostBase.DirectCosts1.CostType == CostsTypeEnum.Lumpy)
+				if (detailedCostBase.DirectCosts1.CostType == CostsTypeEnum.Periodic)
 				{
 					if (nf is null)
 					{
@@ -511,7 +559,7 @@ namespace ALVERO.SALVO.Project
 					}
 				}
 
-				if (study.Cost2.CostType == CostsTypeEnum.Lumpy)
+				if (study.Cost2.CostType == CostsTypeEnum.Periodic)
 				{
 					if (nf is null)
 					{
@@ -538,7 +586,7 @@ namespace ALVERO.SALVO.Project
 					}
 				}
 
-				if (study.Cost3.CostType == CostsTypeEnum.Lumpy)
+				if (study.Cost3.CostType == CostsTypeEnum.Periodic)
 				{
 					if (nf is null)
 					{
@@ -565,7 +613,7 @@ namespace ALVERO.SALVO.Project
 					}
 				}
 
-				if (study.DowntimeCost.Duration.CostType == CostsTypeEnum.Lumpy)
+				if (study.DowntimeCost.Duration.CostType == CostsTypeEnum.Periodic)
 				{
 					if (nf is null)
 					{
@@ -675,7 +723,7 @@ namespace ALVERO.SALVO.Project
 			// The changes are taken as current minus after for risks and costs, and as after minus
 			// current for incomes. So in both cases a positive change means the proposal improves
 			// things.
-			var riskChange = study.GetCurrentRiskedTotal(SampleRangeValueType.Discrete, incNonBCR, incBCR, nf) - study.GetAfterRiskedTotal(SampleRangeValueType.Discrete, incNonBCR, incBCR, nf);
+			var riskChange = study.GetCurrentRiskedTotal(SampleRangeValueType.Expected, incNonBCR, incBCR, nf) - study.GetAfterRiskedTotal(SampleRangeValueType.Expected, incNonBCR, incBCR, nf);
 			var mid = study.GetCurrentRiskedTotal(SampleRangeValueType.Min, incNonBCR, incBCR, nf) - study.GetAfterRiskedTotal(SampleRangeValueType.Min, incNonBCR, incBCR, nf);
 			var end = study.GetCurrentRiskedTotal(SampleRangeValueType.Max, incNonBCR, incBCR, nf) - study.GetAfterRiskedTotal(SampleRangeValueType.Max, incNonBCR, incBCR, nf);
 

@@ -23,7 +23,7 @@ namespace ALVERO.SALVO.Project
             {
                 CommonTestData.AddNFsToDV(session, decision);
             }
-            decision.ModuleType = ModuleTypeEnum.Decision;
+            decision.ModuleType = ModuleTypeEnum.Project;
             decision.DecisionName = "Replace current control system with digital";
             decision.Description = "Upgrade project due to costs and unreliability of current system";
             decision.VersionRef = "v1";
@@ -53,7 +53,7 @@ namespace ALVERO.SALVO.Project
             // change the study already attached to the decision.
             if (includeNFs)
             {
-                (study.DetailedCosts.Objects[0] as ChangeEvaluatorDetailedCost).DirectCosts1.Reset(999);
+                (study.DetailedCosts.Objects[0] as CommonDetailedCost).DirectCosts1.Reset(999);
                 study.CurrentRisk1.RiskedCosts.Objects[0].DirectCosts1.Reset(777);
                 // This needs at least two risked-cost rows on AfterRisk1.
                 study.AfterRisk1.RiskedCosts.Objects[1].DirectCosts1.Reset(7771);
@@ -76,7 +76,7 @@ namespace ALVERO.SALVO.Project
         {
             ChangeEvaluatorDecision decision = new ChangeEvaluatorDecision(session, true)
             {
-                ModuleType = ModuleTypeEnum.Decision,
+                ModuleType = ModuleTypeEnum.Project,
                 DecisionName = "Install passenger edge doors",
                 Description = "Install passenger edge doors on the Riverside line",
                 VersionRef = "v1",
@@ -111,7 +111,7 @@ namespace ALVERO.SALVO.Project
 		{
             ChangeEvaluatorDecision decision = new ChangeEvaluatorDecision(session, true)
             {
-                ModuleType = ModuleTypeEnum.Decision,
+                ModuleType = ModuleTypeEnum.Project,
                 DecisionName = "Replace current control system with digital",
                 Description = "Replace current control system with digital",
                 VersionRef = "v1",
@@ -285,7 +285,7 @@ namespace ALVERO.SALVO.Project
 
             //Asset Development Costs
 
-            study.Cost1.CostType = CostsTypeEnum.Lumpy;
+            study.Cost1.CostType = CostsTypeEnum.Periodic;
             // The cost type is set to Lumpy before the schedule rows are synced. The lookup below
             // then needs a row whose TimePoint rounds to 0, or First throws.
             ChangeEvaluatorStudy.SynchLumpyRowPeriods(study.Cost1Lumpy, 3);
@@ -379,7 +379,7 @@ namespace ALVERO.SALVO.Project
                 IsStudyChangesCurrentRisk3 = false,
                 IsStudyChangesAfterRisk2 = false,
                 IsStudyChangesAfterRisk3 = false,
-                Cost1 = { CostType = CostsTypeEnum.Lumpy }
+                Cost1 = { CostType = CostsTypeEnum.Periodic }
             };
 
 

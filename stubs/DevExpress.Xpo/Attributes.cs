@@ -41,6 +41,14 @@ namespace DevExpress.Xpo
         public int Size { get; }
     }
 
+    /// <summary>The value a column added to an existing table takes in the rows already stored.</summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
+    public sealed class ColumnDefaultValueAttribute : Attribute
+    {
+        public ColumnDefaultValueAttribute(object defaultValue) { DefaultValue = defaultValue; }
+        public object DefaultValue { get; }
+    }
+
     /// <summary>The property's value is read from the store only when it is first asked for (through the named XPDelayedProperty field).</summary>
     [AttributeUsage(AttributeTargets.Property, Inherited = true)]
     public sealed class DelayedAttribute : Attribute

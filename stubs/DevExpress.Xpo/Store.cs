@@ -229,6 +229,20 @@ namespace DevExpress.Xpo.DB
             columns.Add(column);
         }
 
+        static string ColumnDefault(XPMemberInfo member)
+        {
+            if (!(member.GetAttribute(typeof(ColumnDefaultValueAttribute)) is ColumnDefaultValueAttribute attribute) || attribute.DefaultValue == null)
+                return "";
+            object value = attribute.DefaultValue;
+            if (value is bool flag)
+                return " DEFAULT " + (flag ? "1" : "0");
+            if (value is Enum)
+                return " DEFAULT " + Convert.ToInt64(value);
+            if (value is string text)
+                return " DEFAULT '" + text.Replace("'", "''") + "'";
+            return " DEFAULT " + Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
         /// <summary>Creates the tables and columns the class needs, when the store may create them (or when forced by UpdateSchema).</summary>
         public void EnsureClass(XPClassInfo classInfo, bool force = false)
         {
@@ -254,7 +268,7 @@ namespace DevExpress.Xpo.DB
                         if (root.HasGCRecordColumn) EnsureColumn(table, GCRecordColumn, "INTEGER");
                     }
                     foreach (var m in c.OwnMembers.Where(m => m.IsPersistent && !m.IsKey))
-                        EnsureColumn(table, m.MappingField, ColumnType(m));
+                        EnsureColumn(table, m.MappingField, ColumnType(m) + ColumnDefault(m));
                 }
                 foreach (var m in classInfo.CollectionProperties.Where(m => m.IsManyToMany))
                     EnsureLinkTable(m, force);

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+
+namespace ALVERO.SALVO.Common
+{
+    /// <summary>
+    /// Enum values described by their [Description] (a translation key).
+    /// </summary>
+    public static class EnumUtils
+    {
+        /// <summary>
+        /// The Description of the value, or its name when it has none.
+        /// </summary>
+        public static string GetDescription(this Enum value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            var field = value.GetType().GetField(value.ToString());
+            var attribute = field?.GetCustomAttributes(typeof(DescriptionAttribute), false).OfType<DescriptionAttribute>().FirstOrDefault();
+            return attribute != null ? attribute.Description : value.ToString();
+        }
+
+        /// <summary>
+        /// The translated Description of the value.
+        /// </summary>
+        public static string GetDescriptionLocalised(this Enum value)
+        {
+            return value == null ? null : TranslationManager.GetTranslation(GetDescription(value));
+        }
+
+        /// <summary>
+        /// Each value of the enum type with its translated description, in declaration order.
+        /// </summary>
+        public static Dictionary<int, string> GetEnumDict(Type enumType)
+        {
+            return Enum.GetValues(enumType).Cast<Enum>().ToDictionary(v => Convert.ToInt32(v), v => GetDescriptionLocalised(v));
+        }
+    }
+}

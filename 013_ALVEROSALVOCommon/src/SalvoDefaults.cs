@@ -1,0 +1,126 @@
+using DevExpress.Xpo;
+
+namespace ALVERO.SALVO.Common
+{
+    /// <summary>
+    /// Base of the defaults objects: properties read and write stored defaults through
+    /// DefaultManager; the object notifies changes and carries validation errors.
+    /// </summary>
+    public class SalvoDefaults : ValidateAndNotifyObject, IValidation
+    {
+        public SalvoDefaults(Session session)
+        {
+            Uow = session;
+        }
+
+        /// <summary>
+        /// The session the defaults were read from.
+        /// </summary>
+        public Session Uow { get; }
+
+        public Session Session => Uow;
+
+        private DefaultManager defaultManager;
+
+        /// <summary>
+        /// Reads and writes the stored settings of the session.
+        /// </summary>
+        public DefaultManager DefaultManager => defaultManager ?? (defaultManager = new DefaultManager(Uow));
+
+        public virtual void Validate()
+        {
+            ClearErrorsAndWarnings();
+        }
+    }
+
+    /// <summary>
+    /// The enterprise-wide defaults; the modules derive their own, adding their settings.
+    /// </summary>
+    public class EnterpriseDefaults : SalvoDefaults
+    {
+        public EnterpriseDefaults(Session session)
+            : base(session)
+        {
+        }
+
+        protected T Get<T>(string key, T fallback)
+        {
+            return DefaultManager.HasDefaultSetting(DefaultTypeEnum.Enterprise, key) ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.Enterprise, key).GetValue<T>() : fallback;
+        }
+
+        protected void Set(string key, object value)
+        {
+            DefaultManager.SetDefaultSetting(DefaultTypeEnum.Enterprise, key, value);
+            OnPropertyChanged(key);
+        }
+
+        public bool PermissionsEnabled { get => Get(nameof(PermissionsEnabled), false); set => Set(nameof(PermissionsEnabled), value); }
+        public bool IsEnterpriseManaged { get => Get(nameof(IsEnterpriseManaged), false); set => Set(nameof(IsEnterpriseManaged), value); }
+        public string DefaultCurrencySymbol { get => Get(nameof(DefaultCurrencySymbol), "£"); set => Set(nameof(DefaultCurrencySymbol), value); }
+        public double DiscountRatePercentPerYear { get => Get(nameof(DiscountRatePercentPerYear), 5.0); set => Set(nameof(DiscountRatePercentPerYear), value); }
+        public string CustomTimeUnitName { get => Get(nameof(CustomTimeUnitName), "Year"); set => Set(nameof(CustomTimeUnitName), value); }
+        public double DefaultRunToFailureSurvivalPercent { get => Get(nameof(DefaultRunToFailureSurvivalPercent), 1.0); set => Set(nameof(DefaultRunToFailureSurvivalPercent), value); }
+        public string DefaultCustomImpactUnits { get => Get(nameof(DefaultCustomImpactUnits), string.Empty); set => Set(nameof(DefaultCustomImpactUnits), value); }
+        public string DefaultCustomImpactTracking { get => Get(nameof(DefaultCustomImpactTracking), string.Empty); set => Set(nameof(DefaultCustomImpactTracking), value); }
+        public double PlanningHorizon { get => Get(nameof(PlanningHorizon), 10.0); set => Set(nameof(PlanningHorizon), value); }
+        public bool CustomImpactInUse { get => Get(nameof(CustomImpactInUse), false); set => Set(nameof(CustomImpactInUse), value); }
+        public double CustomTimeUnitsPerYear { get => Get(nameof(CustomTimeUnitsPerYear), CommonUtilities.DefaultUnitsPerYear(CustomTimeUnitName)); set => Set(nameof(CustomTimeUnitsPerYear), value); }
+        public LifespanTimeUnitEnum LifespanTimeUnit { get => (LifespanTimeUnitEnum)Get(nameof(LifespanTimeUnit), (int)LifespanTimeUnitEnum.Year); set => Set(nameof(LifespanTimeUnit), (int)value); }
+        public DowntimeUnitEnum DefaultAssetDowntimeUnitEnum { get => (DowntimeUnitEnum)Get(nameof(DefaultAssetDowntimeUnitEnum), (int)DowntimeUnitEnum.Hour); set => Set(nameof(DefaultAssetDowntimeUnitEnum), (int)value); }
+
+        /// <summary>
+        /// The seed downtime rates, planned and unplanned: a single rate per downtime unit, kept as
+        /// a setting; a new decision takes a copy.
+        /// </summary>
+        public DowntimeRates DefaultDowntimeRatesPlanned => GetDowntimeRates(nameof(DefaultDowntimeRatesPlanned));
+
+        public DowntimeRates DefaultDowntimeRatesUnplanned => GetDowntimeRates(nameof(DefaultDowntimeRatesUnplanned));
+
+        private DowntimeRates GetDowntimeRates(string key)
+        {
+            var rates = new DowntimeRates(Session, true);
+            rates.SingleRate.Reset(Get(key, 0.0));
+            return rates;
+        }
+    }
+
+    /// <summary>
+    /// Whether condition grades are used.
+    /// </summary>
+    public class ConditionGradeDefaults : SalvoDefaults
+    {
+        public ConditionGradeDefaults(Session session)
+            : base(session)
+        {
+        }
+
+        public bool ConditionGradeEnabled
+        {
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.Enterprise, nameof(ConditionGradeEnabled)) && DefaultManager.GetDefaultSetting(DefaultTypeEnum.Enterprise, nameof(ConditionGradeEnabled)).GetValue<bool>();
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.Enterprise, nameof(ConditionGradeEnabled), value); OnPropertyChanged(nameof(ConditionGradeEnabled)); }
+        }
+    }
+
+    /// <summary>
+    /// Settings of the user at this machine.
+    /// </summary>
+    public class UserPreferences : SalvoDefaults
+    {
+        public UserPreferences(Session session)
+            : base(session)
+        {
+        }
+
+        public string DefaultChartExportFolder
+        {
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartExportFolder)) ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartExportFolder)).GetValue<string>() : System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartExportFolder), value); OnPropertyChanged(nameof(DefaultChartExportFolder)); }
+        }
+
+        public LegendPositionEnum DefaultChartLegendPosition
+        {
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartLegendPosition)) ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartLegendPosition)).GetValue<LegendPositionEnum>() : default(LegendPositionEnum);
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartLegendPosition), value); OnPropertyChanged(nameof(DefaultChartLegendPosition)); }
+        }
+    }
+}

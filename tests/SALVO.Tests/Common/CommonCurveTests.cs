@@ -1,0 +1,132 @@
+using System;
+using System.Linq;
+using ALVERO.SALVO.Common;
+using DevExpress.Xpo;
+using Xunit;
+
+namespace SALVO.Tests.Common
+{
+    /// <summary>
+    /// The curves of Common computing the values the studies use: failures and survival of the
+    /// unplanned replace patterns, the failures of a patch and continue pattern, and operating
+    /// costs over time.
+    /// </summary>
+    public class CommonCurveTests
+    {
+        // The module patterns and schedules derive from these bases.
+        [Serializable]
+        private class Replace : BasicUnplannedReplace
+        {
+            public Replace(Session session) : base(session, true) { IsLoaded = true; }
+
+            protected Replace(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext ctxt) : base(info, ctxt) { }
+        }
+
+        private class PatchContinue : FailureModePatchContinue
+        {
+            public PatchContinue(Session session) : base(session, true) { IsLoaded = true; }
+        }
+
+        private class OperatingCosts : BasicOperatingCosts
+        {
+            public OperatingCosts(Session session) : base(session, true) { }
+        }
+
+        private static Replace InUseReplace(Session session, double randomFailRate)
+        {
+            var replace = new Replace(session);
+            replace.RandomFailRatePerPeriod.Reset(randomFailRate);
+            replace.FailureModes.Add(new FailureMode(session, "Seal failure", "Replace seal"));
+            return replace;
+        }
+
+        [Fact]
+        public void UnplannedReplacesGiveSurvivalAndFailureDensity()
+        {
+            var session = new UnitOfWork();
+            var bearing = InUseReplace(session, 0.1);
+            var seal = InUseReplace(session, 0.05);
+            var replaces = new ReplaceRestoreCollection<Replace>(new[] { bearing, seal });
+
+            // Random failures only: survival exp(-rate t), hazard the rate; the asset survives
+            // when it survives both patterns.
+            Assert.Equal(Math.Exp(-1.0), bearing.SurvivalCurve.YValue(10), 9);
+            Assert.Equal(Math.Exp(-1.5), replaces.GetSurvivalProbability(10), 9);
+            Assert.Equal(0.1 * Math.Exp(-1.5), bearing.GetFailureDensityCurveHeight(replaces, 10), 9);
+        }
+
+        [Fact]
+        public void PatchContinueCurveRunsThroughTheExamplePoints()
+        {
+            var pc = new PatchContinue(new UnitOfWork()) { StraightLine = true };
+            pc.TimeRate1.Reset(0, 1);
+            pc.TimeRate2.Reset(10, 3);
+
+            Assert.Equal(new[] { 1.0, 2.0, 3.0 }, new[] { 0.0, 5, 10 }.Select(x => Math.Round(pc.Curve.YValue(x), 6)));
+        }
+
+        [Fact]
+        public void OperatingCostsCurveRunsThroughTheCashflowPoints()
+        {
+            var costs = new OperatingCosts(new UnitOfWork()) { StraightLine = true };
+            costs.TimeRate1.Reset(0, 100);
+            costs.TimeRate2.Reset(10, 200);
+
+            Assert.Equal(150, costs.Curve.YValue(5), 6);
+        }
+
+        [Fact]
+        public void PatternsWithoutFailureModesAreLeftOutOfTheSums()
+        {
+            var session = new UnitOfWork();
+            var bearing = InUseReplace(session, 0.1);
+            var unused = new Replace(session);
+            unused.RandomFailRatePerPeriod.Reset(0.5);
+
+            Assert.False(unused.InUse);
+            Assert.Equal(Math.Exp(-1.0), new ReplaceRestoreCollection<Replace>(new[] { bearing, unused }).GetSurvivalProbability(10), 9);
+        }
+
+        [Theory]
+        [InlineData(50, 19.87)]
+        [InlineData(99, 15)]
+        [InlineData(0, 0)]
+        public void DeteriorationLifeFollowsTheShareFailedByThePeriod(double percentFail, double gammaLife)
+        {
+            Assert.Equal(gammaLife, BasicUnplannedReplace.GetGammaLife(10, percentFail, 20), 2);
+        }
+
+        [Fact]
+        public void PatchContinueValidationRejectsAHighLowHighCurve()
+        {
+            var session = new UnitOfWork();
+            var pc = new PatchContinue(session) { DisplayName = "Leaks" };
+            pc.FailureModes.Add(new FailureMode(session, "Gland leak", "Repack gland"));
+            pc.TimeRate1.Reset(0, 5);
+            pc.TimeRate2.Reset(5, 1);
+            pc.TimeRate3.Reset(10, 5);
+
+            pc.Validate();
+
+            Assert.Contains(pc.ValidationErrors, e => e.Key == "FailurePatternsByExample" && e.Value.Contains("CurveHighLowHigh"));
+        }
+
+        [Fact]
+        public void ACopyOfAPatternKeepsItsValuesAndCosts()
+        {
+            var session = new UnitOfWork();
+            var bearing = InUseReplace(session, 0.1);
+            bearing.DisplayName = "Bearing wear";
+            bearing.DirectCosts.Cost.Reset(250);
+            bearing.AgeRelatedDeteriorationStartPeriod.Reset(8, 10, 12);
+
+            var copy = SerialisationUtils.BinaryClone(session, bearing);
+
+            Assert.NotSame(bearing, copy);
+            Assert.Equal("Bearing wear", copy.DisplayName);
+            Assert.Equal(250, copy.DirectCosts.Cost.Expected);
+            Assert.Equal(0.1, copy.RandomFailRatePerPeriod.Expected);
+            Assert.Equal(12, copy.AgeRelatedDeteriorationStartPeriod.Max);
+        }
+    }
+}

@@ -1,0 +1,144 @@
+using System;
+using System.IO;
+using System.Linq;
+using ALVERO.SALVO.Common;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+
+namespace SALVO.Tests.Common
+{
+    /// <summary>
+    /// The library objects of Common kept in a SQLite database file: what one unit of work
+    /// commits, another reads back from the file.
+    /// </summary>
+    public class CommonPersistenceTests : IDisposable
+    {
+        private readonly string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".db");
+        private readonly IDataLayer layer;
+        private readonly System.Collections.Generic.List<IDataLayer> readLayers = new System.Collections.Generic.List<IDataLayer>();
+
+        public CommonPersistenceTests()
+        {
+            layer = NewLayer();
+        }
+
+        private IDataLayer NewLayer() => XpoDefault.GetDataLayer("XpoProvider=SQLite;Data Source=" + file, AutoCreateOption.DatabaseAndSchema);
+
+        /// <summary>
+        /// A unit of work over a second data layer of the same file, so that what it reads comes
+        /// from the file.
+        /// </summary>
+        private UnitOfWork ReadBack()
+        {
+            var readLayer = NewLayer();
+            readLayers.Add(readLayer);
+            return new UnitOfWork(readLayer);
+        }
+
+        public void Dispose()
+        {
+            layer.Dispose();
+            readLayers.ForEach(l => l.Dispose());
+            File.Delete(file);
+        }
+
+        private void SaveLibrary()
+        {
+            using (var uow = new UnitOfWork(layer))
+            {
+                var site = new OrganisationalUnit(uow, true) { Name = "North site" };
+                var pumps = new AssetGroup(uow, true) { Name = "Pumps", GroupId = "PG1", Parent = site };
+                new AssetGroup(uow, true) { Name = "Valves", GroupId = "VG1", Parent = site };
+                var pump = new AssetEntity(uow, true) { AssetId = "P-100", Name = "Feed pump" };
+                pump.AssetGroups.Add(pumps);
+                var decision = new Decision(uow, true) { Parent = pumps };
+                var version = new DecisionVersion(uow, true) { Decision = decision, DecisionName = "Replace feed pump" };
+                version.NonFinancials.Add(new DecisionNonFinancial(uow, new NonFinancialDefinition(uow, true) { Name = "Safety" }));
+                version.AuditHistory.Add(new DecisionAudit(uow, AuditFieldEnum.DecisionStatus, "Playpen", "Authorised", "jo", new DateTime(2024, 3, 1)));
+                uow.CommitChanges();
+            }
+        }
+
+        [Fact]
+        public void ObjectsCommittedByOneUnitOfWorkAreReadByAnother()
+        {
+            SaveLibrary();
+
+            using (var uow = ReadBack())
+            {
+                var pumps = uow.Query<AssetGroup>().Single(g => g.GroupId == "PG1");
+                Assert.Equal("North site", ((OrganisationalUnit)pumps.Parent).Name);
+                var pump = uow.FindObject<AssetEntity>(new BinaryOperator(nameof(AssetEntity.AssetId), "P-100"));
+                Assert.Equal(new[] { "Pumps" }, pump.AssetGroups.Select(g => g.Name));
+                var version = uow.Query<DecisionVersion>().Single();
+                Assert.Equal("Safety", version.NonFinancials.Single().Name);
+                Assert.Same(pumps, version.AssetGroup);
+                Assert.Equal("Authorised", version.StatusChangesDisplay.Single().NewValue);
+            }
+        }
+
+        [Fact]
+        public void CriteriaQuerySelectsStoredObjects()
+        {
+            SaveLibrary();
+
+            using (var uow = ReadBack())
+            {
+                var groups = new XPCollection<AssetGroup>(uow, CriteriaOperator.And(
+                    new BinaryOperator("Parent.Name", "North site"),
+                    new BinaryOperator(nameof(AssetGroup.GroupId), "PG1", BinaryOperatorType.NotEqual)));
+                Assert.Equal(new[] { "Valves" }, groups.Select(g => g.Name));
+            }
+        }
+
+        [Fact]
+        public void DeletingAVersionDeletesItsAggregatedNonFinancials()
+        {
+            SaveLibrary();
+            using (var uow = ReadBack())
+            {
+                uow.Query<DecisionVersion>().Single().Delete();
+                uow.CommitChanges();
+            }
+
+            using (var uow = ReadBack())
+            {
+                Assert.Empty(uow.Query<DecisionVersion>());
+                Assert.Empty(uow.Query<DecisionNonFinancial>());
+                Assert.Single(uow.Query<NonFinancialDefinition>());
+            }
+        }
+
+        [Fact]
+        public void ExecuteScalarCountsTheStoredRows()
+        {
+            SaveLibrary();
+
+            using (var uow = ReadBack())
+            {
+                var count = uow.ExecuteScalar("select count(*) from Asset where AssetId = @p0", new[] { "@p0" }, new object[] { "P-100" });
+                Assert.Equal(1L, Convert.ToInt64(count));
+            }
+        }
+
+        [Fact]
+        public void DefaultsStoredInOneUnitOfWorkAreReadByAnother()
+        {
+            using (var uow = new UnitOfWork(layer))
+            {
+                var drivers = new InvestmentDriverDefaults(uow);
+                // Without a stored setting the name is the translation of its key.
+                Assert.Equal("General.EnterpriseDefaultsInvestmentDrivers.Drivers.FrameTitle", drivers.InvestmentDriverName);
+                drivers.InvestmentDriverName = "Driver";
+                uow.CommitChanges();
+            }
+
+            using (var uow = ReadBack())
+            {
+                Assert.Equal("Drivers", new InvestmentDriverDefaults(uow).InvestmentDriverNamePlural);
+            }
+        }
+    }
+}
