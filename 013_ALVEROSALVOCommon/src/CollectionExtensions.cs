@@ -8,7 +8,7 @@ namespace ALVERO.SALVO.Common
     /// Matching of one sequence against another through a curried predicate
     /// (item => other => match), and adding to lists without duplicates.
     /// </summary>
-    public static class CollectionExtensions
+    public static class LinqUtils
     {
         /// <summary>
         /// The items of source that match at least one item of other.
@@ -52,6 +52,17 @@ namespace ALVERO.SALVO.Common
             }
             dictionary.Add(key, value);
             return true;
+        }
+
+        /// <summary>
+        /// Adds the items to the collection.
+        /// </summary>
+        public static void AddRange<T>(this ICollection<T> collection, IEnumerable<T> items)
+        {
+            foreach (var item in items)
+            {
+                collection.Add(item);
+            }
         }
 
         public static void AddRangeIfNotPresent<T>(this ICollection<T> collection, IEnumerable<T> items)

@@ -39,6 +39,8 @@ namespace ALVERO.SALVO.Common
         {
             switch (unit)
             {
+                case DowntimeUnitEnum.Minute:
+                    return 525600;
                 case DowntimeUnitEnum.Hour:
                     return 8760;
                 case DowntimeUnitEnum.Week:

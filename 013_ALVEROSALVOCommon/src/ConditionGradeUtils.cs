@@ -83,6 +83,30 @@ namespace ALVERO.SALVO.Common
             }
         }
 
+        /// <summary>
+        /// The grade written as text (its number; empty for no grade).
+        /// </summary>
+        public static string GetConditionGradeName(int conditionGrade)
+        {
+            return conditionGrade >= 1 && conditionGrade <= 5 ? conditionGrade.ToString() : string.Empty;
+        }
+
+        /// <summary>
+        /// The grade as it is written in the CSV files (its number; empty for no grade).
+        /// </summary>
+        public static string GetConditionGradeCode(int conditionGrade)
+        {
+            return GetConditionGradeName(conditionGrade);
+        }
+
+        /// <summary>
+        /// The grade a CSV value gives (0, no grade, for blank or unknown text).
+        /// </summary>
+        public static int GetConditionGradeFromString(string conditionGrade)
+        {
+            return int.TryParse(conditionGrade?.Trim(), out int grade) && grade >= 1 && grade <= 5 ? grade : 0;
+        }
+
         private static byte GetConditionGrade(double age, double grade2Threshold, double grade3Threshold, double grade4Threshold, double grade5Threshold)
         {
             if (age >= grade5Threshold) return 5;

@@ -25,6 +25,7 @@ namespace ALVERO.SALVO.Common
         Periodic = 4,
 
         LifeCycle = LumpSum,
-        Risk = Increasing
+        Risk = Increasing,
+        CapitalCost = LumpSum
     }
 }

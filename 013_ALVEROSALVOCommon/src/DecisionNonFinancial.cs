@@ -73,7 +73,7 @@ namespace ALVERO.SALVO.Common
         private Guid uniqueID = Guid.NewGuid();
         private NonFinancialDefinition nonFinancialDefinition;
         private DecisionVersion decisionVersion;
-        private string metricId;
+        private int metricId;
 
         protected DecisionNonFinancial()
         {
@@ -136,7 +136,7 @@ namespace ALVERO.SALVO.Common
         /// <summary>
         /// The id of the measure in an outside metric system.
         /// </summary>
-        public string MetricId { get => metricId; set { metricId = value; OnPropertyChanged(nameof(MetricId), true, false); } }
+        public int MetricId { get => metricId; set { metricId = value; OnPropertyChanged(nameof(MetricId), true, false); } }
 
         [NonPersistent, XmlIgnore]
         public string Name => NonFinancialDefinition?.Name;

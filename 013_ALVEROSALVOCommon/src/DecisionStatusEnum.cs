@@ -34,6 +34,9 @@ namespace ALVERO.SALVO.Common
 
         Recommended = CompletePendingAuthorisation,
         Approved = Authorised,
-        Superseded = Archived
+        Superseded = Archived,
+        MarkedForDeletion = Archived,
+        Deleted = Archived,
+        WatchedItem = Template
     }
 }

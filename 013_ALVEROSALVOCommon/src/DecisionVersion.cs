@@ -134,7 +134,7 @@ namespace ALVERO.SALVO.Common
         [XmlIgnore]
         public Decision Decision
         {
-            get { return decision; }
+            get { return decision ?? Parent as Decision; }
             set
             {
                 if (decision != value)
@@ -163,7 +163,11 @@ namespace ALVERO.SALVO.Common
         }
 
         [NonPersistent, XmlIgnore]
-        public string DecisionRef => Decision?.DecisionRef;
+        public string DecisionRef
+        {
+            get { return Decision?.DecisionRef; }
+            set { if (Decision != null) Decision.DecisionRef = value; }
+        }
 
         /// <summary>
         /// True when this is the newest version of its decision.
@@ -245,6 +249,12 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         [NonPersistent, XmlIgnore]
         public string ModuleTypeStringNonLocalised => ModuleType.ToString();
+
+        /// <summary>
+        /// The icon of the version's module.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public ModuleIcon DecisionIconImage => new ModuleIcon(ModuleType);
 
         [NonPersistent, XmlIgnore]
         public DecisionTypeEnum DecisionType => Decision != null ? Decision.DecisionType : DecisionTypeEnum.Undefined;

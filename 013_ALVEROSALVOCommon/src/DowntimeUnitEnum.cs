@@ -21,5 +21,8 @@ namespace ALVERO.SALVO.Common
 
         [Description("General.Enum.DowntimeUnit.UserDefined")]
         UserDefined = 4,
+
+        [Description("General.Enum.DowntimeUnit.Minute")]
+        Minute = 5,
     }
 }

@@ -117,6 +117,11 @@ namespace ALVERO.SALVO.Common
             values.Add(value);
         }
 
+        public void WriteNullableInt32(int? value)
+        {
+            values.Add(value);
+        }
+
         public void WriteNullableGuid(Guid? value)
         {
             values.Add(value);

@@ -36,6 +36,32 @@ namespace ALVERO.SALVO.Common
         public int LatestUpgradeActual0Based => LatestUpgradeActual - 1;
         public virtual int PlanningHorizonPeriod { get; set; }
         public virtual int TaskLastValidPlanPeriod { get; set; }
+
+        /// <summary>
+        /// The decision version whose study feeds the task (none for a manual task), its selected
+        /// scenario and the feeder it exposes.
+        /// </summary>
+        public abstract Scenario Scenario { get; set; }
+        public abstract DecisionVersion DecisionVersion { get; set; }
+        public abstract IScheduleFeeder ScheduleFeeder { get; }
+        public abstract bool HasFeederStudy { get; }
+
+        /// <summary>
+        /// Factors from the feeder's time and downtime units to those of the plan.
+        /// </summary>
+        public abstract double TimeMultiplierScheduleToTask { get; }
+        public abstract double DowntimeMultiplierScheduleToTask { get; }
+
+        /// <summary>
+        /// Drops the results of the plan the task is in.
+        /// </summary>
+        protected abstract void InvalidatePlan();
+
+        /// <summary>
+        /// Reports a change of a task value, with what it invalidates.
+        /// </summary>
+        protected abstract void TaskPropertyChanged(string propertyName);
+        protected abstract void TaskPropertyChanged(string propertyName, bool invalidatesTaskCalculation, bool invalidatesPlan, bool isPersistent, bool fireEvents = true);
     }
 
     /// <summary>

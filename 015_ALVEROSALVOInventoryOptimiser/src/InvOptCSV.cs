@@ -611,7 +611,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
                     // The working decision is the latest version of the new model, not the model
                     // itself.
-                    Decision thisVersionDecisionModel = decisionModel.LatestVersion as Decision;
+                    DecisionVersion thisVersionDecisionModel = decisionModel.LatestVersion;
 
 
                     iod = thisVersionDecisionModel as InventoryOptimiserDecision;
@@ -1146,7 +1146,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             }
 
             row["MonitorInterval"] = iod.MonitorInterval;
-            row.WriteBoolean("BackOrderingPermitted", iod.BackOrderingPermitted);
+            row.WriteBoolean("BackorderingPermitted", iod.BackOrderingPermitted);
 
             // DemandValue is written for every demand type, including manual, so the column is
             // never empty.
@@ -1452,7 +1452,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     iod.ReorderQuantityType = batch.ReorderQuantityType;
                     break;
             }
-            iod.BackOrderingPermitted = csvRow.GetBoolean("BackOrderingPermitted", batch.BackOrderingPermitted);
+            iod.BackOrderingPermitted = csvRow.GetBoolean("BackorderingPermitted", batch.BackOrderingPermitted);
 
             iod.CurrentReorderLevel = csvRow.GetNullableInt("CurrentReorderLevel");
             iod.CurrentReorderQuantity = csvRow.GetNullableInt("CurrentReorderQuantity");
@@ -1512,7 +1512,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             selectedStudy.EnablePurchaseQuantityDiscounts = csvRow.GetBoolean("HasQuantityDiscounts",false);
             // Discount slots are rewritten only when discounts are on; otherwise the existing list
             // is left as it is.
-            if (selectedStudy.HasQuantityDiscounts)
+            if (selectedStudy.EnablePurchaseQuantityDiscounts)
             {
                 UpdateQuantityDiscountRow(1, session, csvRow, selectedStudy.PurchaseBulkCosts);
                 UpdateQuantityDiscountRow(2, session, csvRow, selectedStudy.PurchaseBulkCosts);
@@ -1679,7 +1679,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     decisionModel.AssetGroup = batch.AssetGroup;
                     decisionModel.CreatedDate = CommonUtilities.GetCurrentStandardTime();
 
-                    Decision thisVersionDecisionModel = decisionModel.LatestVersion as Decision;
+                    DecisionVersion thisVersionDecisionModel = decisionModel.LatestVersion;
 
 
                     iod = thisVersionDecisionModel as InventoryOptimiserDecision;

@@ -59,7 +59,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
                 AssetBlock block = new AssetBlock(assetRegisterObject, "DEFAULT",
                     study.NumberOfInstalledUnits, study.NumberOfRequiredUnits,
-                    study.IsColdStandby, installedRate, 1.0);
+                    study.IsColdStandby, installedRate, 1);
 
                 assetRegisterObject.AddAssetBlock(block);
             }
@@ -127,7 +127,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             AssetBlock block = new AssetBlock(assetRegisterObject, string.Format("{0}-{1}", cluster.ClusterName, clusterInstance),
                 cluster.NumberOfInstalledUnits, cluster.NumberOfRequiredUnits,
-                study.IsColdStandby, installedRate, 1.0);
+                study.IsColdStandby, installedRate, 1);
 
             return block;
 
@@ -151,8 +151,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
             double noSpareFailurePenalty = 0.0;
             double noSpareFailureCustom = 0.0;
 
-            double unitPrice = 0.0;
-            unitPrice = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PurchasePrice, mode,
+            double operatingHours = 0.0;
+            operatingHours = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.EHoursPerYear, mode,
                 applyOffset, study, offsetField, offsetType, offsetFactor);
 
             // With individual costs the study-wide values stay at zero here, and the per-cluster
@@ -205,9 +205,9 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     for (int i = 1; i <= cluster.NumberOfClusters; i++)
                     {
 
-                        // The purchase price read in this loop replaces the study-wide one for
+                        // The operating hours read in this loop replace the study-wide ones for
                         // every cluster instance.
-                        unitPrice = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PurchasePrice, mode,
+                        operatingHours = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.AssetClusterOperatingHoursPerYear, mode,
                             applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                         //override if individual costing is active
@@ -247,7 +247,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                         }
 
                         FlatAssetBlockCosts dirPenCostObject =
-                            GetAssetBlockCosts(cluster.NumberOfRequiredUnits, unitPrice,
+                            GetAssetBlockCosts(cluster.NumberOfRequiredUnits, operatingHours,
                                 decision.DefaultAssetDowntimeUnitEnum, everyFailureDirect,
                                 everyFailurePenalty,
                                 everyFailureCustom, noSpareFailureDirect, noSpareFailurePenalty, noSpareFailureCustom,
@@ -265,10 +265,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
             }
             else
             {
-                 // The value passed here as unitPrice arrives in GetAssetBlockCosts as
-                 // operatingHoursPerYear.
                  FlatAssetBlockCosts dirPenCostObject =
-                            GetAssetBlockCosts(study.NumberOfRequiredUnits, unitPrice,
+                            GetAssetBlockCosts(study.NumberOfRequiredUnits, operatingHours,
                                 decision.DefaultAssetDowntimeUnitEnum, everyFailureDirect,
                                 everyFailurePenalty,
                                 everyFailureCustom, noSpareFailureDirect, noSpareFailurePenalty, noSpareFailureCustom,
@@ -333,7 +331,6 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     resupply.SetResupplyType(Resupply.EResupplyType.EAverage);
             break;
                 case InventoryOptimiserLeadtimeTypeEnum.Fixed:
-                case InventoryOptimiserLeadtimeTypeEnum.Deterministic:
                     resupply.SetResupplyType(Resupply.EResupplyType.EFixed);
             break;
             }

@@ -32,93 +32,93 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			// read shifts every later value onto the wrong field.
 			SerializationReader dpbr = ReadObjectData(info, ctxt);
 
-			this.visibleModuleSubType = dpbr.ReadInt32();
-			this.visibleCurrentNumberOfSpares = dpbr.ReadNullableInt32();
-			this.visibleCurrentReorderLevel = dpbr.ReadNullableInt32();
-			this.visibleCurrentReorderQuantity = dpbr.ReadNullableInt32();
-			this.visibleCurrentReorderTarget = dpbr.ReadNullableInt32();
-			this.visibleNumberOfInstalledUnits = dpbr.ReadInt32();
-			this.visibleNumberOfRequiredUnits = dpbr.ReadInt32();
-			this.visibleRobbingOption = dpbr.ReadInt32();
-			this.visibleRobbingPercentOfOccasions = dpbr.ReadDouble();
-			this.visibleDemandType = dpbr.ReadInt32();
-			this.visibleDemandGraphContinuousXAxis = dpbr.ReadBoolean();
-			this.visibleDemandGrowthFactorPercent = dpbr.ReadNullableDouble();
-			this.visiblePlannedMaintenanceFrequency = dpbr.ReadDouble();
-			this.visiblePlannedMaintenanceNumberOfSpares = dpbr.ReadInt32();
-			this.visiblePlannedMaintenanceSwaptime = dpbr.ReadDouble();
-			this.visiblePlannedMaintenanceDurationOfPMWithSpare = dpbr.ReadDouble();
-			this.visiblePlannedMaintenanceDurationOfPMNoSpare = dpbr.ReadDouble();
-			this.visiblePlannedMaintenanceCost = dpbr.ReadDouble();
-			this.visibleCustomCostEveryFailure = dpbr.ReadDouble();
-			this.visibleCustomCostNoSpareFailure = dpbr.ReadDouble();
+			this.moduleSubType = (ModuleSubTypeEnum)dpbr.ReadInt32();
+			this.currentNumberOfSpares = dpbr.ReadNullableInt32();
+			this.currentReorderLevel = dpbr.ReadNullableInt32();
+			this.currentReorderQuantity = dpbr.ReadNullableInt32();
+			this.currentReorderTarget = dpbr.ReadNullableInt32();
+			this.numberOfInstalledUnits = dpbr.ReadInt32();
+			this.numberOfRequiredUnits = dpbr.ReadInt32();
+			this.robbingOption = (InventoryOptimiserRobbingOptionEnum)dpbr.ReadInt32();
+			this.robbingPercentOfOccasions = dpbr.ReadDouble();
+			this.demandType = (InventoryOptimiserDemandTypeEnum)dpbr.ReadInt32();
+			this.demandGraphContinuousXAxis = dpbr.ReadBoolean();
+			this.demandGrowthFactorPercent = dpbr.ReadNullableDouble();
+			this.plannedMaintenanceFrequency = dpbr.ReadDouble();
+			this.plannedMaintenanceNumberOfSpares = dpbr.ReadInt32();
+			this.plannedMaintenanceSwaptime = dpbr.ReadDouble();
+			this.plannedMaintenanceDurationOfPMWithSpare = dpbr.ReadDouble();
+			this.plannedMaintenanceDurationOfPMNoSpare = dpbr.ReadDouble();
+			this.plannedMaintenanceCost = dpbr.ReadDouble();
+			this.customCostEveryFailure = dpbr.ReadDouble();
+			this.customCostNoSpareFailure = dpbr.ReadDouble();
 
-			this.visibleUnfulfilledDemandUseDefaultRate = dpbr.ReadBoolean();
-			this.visibleUnfulfilledDemandAdditionalUseDefaultRate = dpbr.ReadBoolean();
-			this.visibleEnablePurchaseQuantityDiscounts = dpbr.ReadBoolean();
-			this.visiblePurchaseInMultiplesOf = dpbr.ReadInt32();
-			this.visibleNormalDeliveryPrice = dpbr.ReadDouble();
-			this.visibleEmergencyDeliveryPrice = dpbr.ReadDouble();
-			this.visibleNormalDeliveryPriceType = dpbr.ReadInt32();
-			this.visibleEmergencyDeliveryPriceType = dpbr.ReadInt32();
-			this.visibleCustomCostPurchase = dpbr.ReadDouble();
-			this.visibleLeadTimeType = dpbr.ReadInt32();
+			this.unfulfilledDemandUseDefaultRate = dpbr.ReadBoolean();
+			this.unfulfilledDemandAdditionalUseDefaultRate = dpbr.ReadBoolean();
+			this.enablePurchaseQuantityDiscounts = dpbr.ReadBoolean();
+			this.purchaseInMultiplesOf = dpbr.ReadInt32();
+			this.normalDeliveryPrice = dpbr.ReadDouble();
+			this.emergencyDeliveryPrice = dpbr.ReadDouble();
+			this.normalDeliveryPriceType = (InventoryOptimiserDeliveryPriceTypeEnum)dpbr.ReadInt32();
+			this.emergencyDeliveryPriceType = (InventoryOptimiserDeliveryPriceTypeEnum)dpbr.ReadInt32();
+			this.customCostPurchase = dpbr.ReadDouble();
+			this.leadTimeType = (InventoryOptimiserLeadtimeTypeEnum)dpbr.ReadInt32();
 
-			this.visibleCostOfCapitalPercent = dpbr.ReadDouble();
-			this.visibleStorageCostIsPercentOfCapitalPerYear = dpbr.ReadBoolean();
+			this.costOfCapitalPercent = dpbr.ReadDouble();
+			this.storageCostIsPercentOfCapitalPerYear = dpbr.ReadBoolean();
 
-			this.visibleLimitedLifeDepreciationPercentPerYear = dpbr.ReadDouble();
-			this.visibleLimitedLifeReason = dpbr.ReadInt32();
-			this.visibleLimitedLifeDepreciationIsCompound = dpbr.ReadBoolean();
-			this.visibleTargetServiceLevelPercent = dpbr.ReadNullableDouble();
-			this.visibleServiceLevelIsRequired = dpbr.ReadBoolean();
-			this.visibleStorageCubicMetresPerUnit = dpbr.ReadDouble();
-			this.visibleStorageNumberOfItemsPerContainer = dpbr.ReadInt32();
-			this.visibleStorageContainerName = dpbr.ReadString();
+			this.limitedLifeDepreciationPercentPerYear = dpbr.ReadDouble();
+			this.limitedLifeReason = (InventoryOptimiserLimitedLifeReasonEnum)dpbr.ReadInt32();
+			this.limitedLifeDepreciationIsCompound = dpbr.ReadBoolean();
+			this.targetServiceLevelPercent = dpbr.ReadNullableDouble();
+			this.serviceLevelIsRequired = dpbr.ReadBoolean();
+			this.storageCubicMetresPerUnit = dpbr.ReadDouble();
+			this.storageNumberOfItemsPerContainer = dpbr.ReadInt32();
+			this.storageContainerName = dpbr.ReadString();
 
 			// Clusters
-			this.visibleClustersInUse = dpbr.ReadBoolean();
-			this.visibleClustersHaveIndividualDemand = dpbr.ReadBoolean();
-			this.visibleClustersHaveIndividualCosts = dpbr.ReadBoolean();
+			this.ClustersInUse = dpbr.ReadBoolean();
+			this.clustersHaveIndividualDemand = dpbr.ReadBoolean();
+			this.clustersHaveIndividualCosts = dpbr.ReadBoolean();
 
-			this.visibleReasonForSubOptimalSelection = dpbr.ReadString();
+			this.reasonForSubOptimalSelection = dpbr.ReadString();
 
-			this.visibleResult1CalculationStart = dpbr.ReadInt32();
-			this.visibleResult1CalculationStepSize = dpbr.ReadInt32();
-			this.visibleResult2CalculationStart = dpbr.ReadInt32();
-			this.visibleResult2CalculationStepSize = dpbr.ReadInt32();
-			this.visibleSelectedNumberOfStockResult1 = dpbr.ReadInt32();
-			this.visibleSelectedNumberOfStockResult2 = dpbr.ReadInt32();
-			this.visibleSelectedNumberOfSpares = dpbr.ReadInt32();
+			this.result1CalculationStart = dpbr.ReadInt32();
+			this.result1CalculationStepSize = dpbr.ReadInt32();
+			this.result2CalculationStart = dpbr.ReadInt32();
+			this.result2CalculationStepSize = dpbr.ReadInt32();
+			this.selectedNumberOfStockResult1 = dpbr.ReadInt32();
+			this.selectedNumberOfStockResult2 = dpbr.ReadInt32();
+			this.selectedNumberOfSpares = dpbr.ReadInt32();
 
-			this.visibleStockPolicyType = dpbr.ReadInt32();
+			this.stockPolicyType = (InventoryOptimiserStockOrderPolicyEnum)dpbr.ReadInt32();
 
 			// The "as" cast leaves the field null rather than throwing when the stored object is
 			// missing or of another type, so later code has to allow for null here and in the
 			// reads that follow.
-			this.visibleDowntimePenaltyCosts = dpbr.ReadObject(this.Session) as DowntimeCosts;
+			this.downtimePenaltyCosts = dpbr.ReadObject(this.Session) as DowntimeCosts;
 
 			// Read in our sample ranges
-			this.visibleOperatingHoursPerYear = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleRobbingRelocationLeadtime = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleDemandRate = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleDirectCostEveryFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visiblePenaltyCostEveryFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleDirectCostNoSpareFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visiblePenaltyCostNoSpareFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleUnfulfilledDemandCostFirstFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleUnfulfilledDemandCostAdditionalFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visiblePurchasePrice = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleLeadTimeValue = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleLeadTimeManual1 = dpbr.ReadObject(this.Session) as OccasionRate;
-			this.visibleLeadTimeManual2 = dpbr.ReadObject(this.Session) as OccasionRate;
-			this.visibleLeadTimeManual3 = dpbr.ReadObject(this.Session) as OccasionRate;
-			this.visibleLeadTimeValueEmergency = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleRefurbishmentChancePercent = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleRefurbishmentLeadTime = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleRefurbishmentCost = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleStorageCostPerYear = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleLimitedLifeYears = dpbr.ReadObject(this.Session) as SampleRange;
+			this.operatingHoursPerYear = dpbr.ReadObject(this.Session) as SampleRange;
+			this.robbingRelocationLeadtime = dpbr.ReadObject(this.Session) as SampleRange;
+			this.demandRate = dpbr.ReadObject(this.Session) as SampleRange;
+			this.directCostEveryFailure = dpbr.ReadObject(this.Session) as SampleRange;
+			this.penaltyCostEveryFailure = dpbr.ReadObject(this.Session) as SampleRange;
+			this.directCostNoSpareFailure = dpbr.ReadObject(this.Session) as SampleRange;
+			this.penaltyCostNoSpareFailure = dpbr.ReadObject(this.Session) as SampleRange;
+			this.unfulfilledDemandCostFirstFailure = dpbr.ReadObject(this.Session) as SampleRange;
+			this.unfulfilledDemandCostAdditionalFailure = dpbr.ReadObject(this.Session) as SampleRange;
+			this.purchasePrice = dpbr.ReadObject(this.Session) as SampleRange;
+			this.leadTimeValue = dpbr.ReadObject(this.Session) as SampleRange;
+			this.leadTimeManual1 = dpbr.ReadObject(this.Session) as OccasionRate;
+			this.leadTimeManual2 = dpbr.ReadObject(this.Session) as OccasionRate;
+			this.leadTimeManual3 = dpbr.ReadObject(this.Session) as OccasionRate;
+			this.leadTimeValueEmergency = dpbr.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentChancePercent = dpbr.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentLeadTime = dpbr.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentCost = dpbr.ReadObject(this.Session) as SampleRange;
+			this.storageCostPerYear = dpbr.ReadObject(this.Session) as SampleRange;
+			this.limitedLifeYears = dpbr.ReadObject(this.Session) as SampleRange;
 
 			// and read in our XP collections
 			dpbr.ReadXPCollection<AssetCluster>(this.Session, this.Clusters);
@@ -128,26 +128,26 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			// Fields from here on are read after the collections, so new fields belong at the end
 			// of the sequence rather than beside related ones above; placing them earlier would
 			// misread studies saved before they existed.
-			this.visibileBackOrderingPermitted = dpbr.ReadBoolean();
+			this.backOrderingPermitted = dpbr.ReadBoolean();
 
-			this.visiblePlannedMaintenanceAllowed = dpbr.ReadBoolean();
+			this.plannedMaintenanceAllowed = dpbr.ReadBoolean();
 			// The binary path reads a downtime unit here, but the XML path has no matching
 			// DowntimeUnit read, so a study restored from XML keeps whatever value initialisation
 			// set.
-			this.visibleDowntimeUnit = dpbr.ReadInt32();
-			this.visibleResultParamsAuto = dpbr.ReadBoolean();
-			this.visibleIsColdStandby = dpbr.ReadBoolean();
+			this.downtimeUnit = (DowntimeUnitEnum)dpbr.ReadInt32();
+			this.resultParamsAuto = dpbr.ReadBoolean();
+			this.isColdStandby = dpbr.ReadBoolean();
 
 			// Unlike the XML path, a missing emergency refurbishment range is not replaced by a
 			// copy of the normal one here, so these can be null after a binary load.
-			this.visibleRefurbishmentLeadTimeEmergency = dpbr.ReadObject(this.Session) as SampleRange;
-			this.visibleRefurbishmentCostEmergency = dpbr.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentLeadTimeEmergency = dpbr.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentCostEmergency = dpbr.ReadObject(this.Session) as SampleRange;
 
-			this.visiblePredictedNumberOfSpares = dpbr.ReadNullableInt32();
+			this.predictedNumberOfSpares = dpbr.ReadNullableInt32();
 
-			this.visibleEmergencyProcurementInUse = dpbr.ReadBoolean();
+			this.emergencyProcurementInUse = dpbr.ReadBoolean();
 
-			this.visibleIncludeResupplyInFailure = dpbr.ReadBoolean();
+			this.includeResupplyInFailure = dpbr.ReadBoolean();
 
 			// Loaded state and the load hook run only after every field and collection is
 			// assigned, so any logic they trigger sees the complete study rather than a partly
@@ -179,83 +179,83 @@ namespace ALVERO.SALVO.InventoryOptimiser
 				Initialise();
 				base.ReadXml(reader);
 
-				this.visibleModuleSubType = reader.ReadInt32(@"ModuleSubType");
-				this.visibleCurrentNumberOfSpares = reader.ReadNullableInt32(@"CurrentNumberOfSpares");
-				this.visibleCurrentReorderLevel = reader.ReadNullableInt32(@"CurrentReorderLevel");
-				this.visibleCurrentReorderQuantity = reader.ReadNullableInt32(@"CurrentReorderQuantity");
-				this.visibleCurrentReorderTarget = reader.ReadNullableInt32(@"CurrentReorderTarget");
-				this.visibleNumberOfInstalledUnits = reader.ReadInt32(@"NumberOfInstalledUnits");
-				this.visibleNumberOfRequiredUnits = reader.ReadInt32(@"NumberOfRequiredUnits");
-				this.visibleRobbingOption = reader.ReadInt32(@"RobbingOption");
-				this.visibleRobbingPercentOfOccasions = reader.ReadDouble(@"RobbingPercentOfOccasions");
-				this.visibleDemandType = reader.ReadInt32(@"DemandType");
+				this.moduleSubType = (ModuleSubTypeEnum)reader.ReadInt32(@"ModuleSubType");
+				this.currentNumberOfSpares = reader.ReadNullableInt32(@"CurrentNumberOfSpares");
+				this.currentReorderLevel = reader.ReadNullableInt32(@"CurrentReorderLevel");
+				this.currentReorderQuantity = reader.ReadNullableInt32(@"CurrentReorderQuantity");
+				this.currentReorderTarget = reader.ReadNullableInt32(@"CurrentReorderTarget");
+				this.numberOfInstalledUnits = reader.ReadInt32(@"NumberOfInstalledUnits");
+				this.numberOfRequiredUnits = reader.ReadInt32(@"NumberOfRequiredUnits");
+				this.robbingOption = (InventoryOptimiserRobbingOptionEnum)reader.ReadInt32(@"RobbingOption");
+				this.robbingPercentOfOccasions = reader.ReadDouble(@"RobbingPercentOfOccasions");
+				this.demandType = (InventoryOptimiserDemandTypeEnum)reader.ReadInt32(@"DemandType");
 				// Boolean elements take false and string elements take an empty string as the
 				// value to use when they are absent, so older documents without them still load.
-				this.visibleDemandGraphContinuousXAxis = reader.ReadBoolean(@"DemandGraphContinuousXAxis", false);
-				this.visibleDemandGrowthFactorPercent = reader.ReadNullableDouble(@"DemandGrowthFactorPercent");
-				this.visiblePlannedMaintenanceFrequency = reader.ReadDouble(@"PlannedMaintenanceFrequency");
-				this.visiblePlannedMaintenanceNumberOfSpares = reader.ReadInt32(@"PlannedMaintenanceNumberOfSpares");
-				this.visiblePlannedMaintenanceSwaptime = reader.ReadDouble(@"PlannedMaintenanceSwaptime");
-				this.visiblePlannedMaintenanceDurationOfPMWithSpare = reader.ReadDouble(@"PlannedMaintenanceDurationOfPMWithSpare");
-				this.visiblePlannedMaintenanceDurationOfPMNoSpare = reader.ReadDouble(@"PlannedMaintenanceDurationOfPMNoSpare");
-				this.visiblePlannedMaintenanceCost = reader.ReadDouble(@"PlannedMaintenanceCost");
-				this.visibleCustomCostEveryFailure = reader.ReadDouble(@"CustomCostEveryFailure");
-				this.visibleCustomCostNoSpareFailure = reader.ReadDouble(@"CustomCostNoSpareFailure");
-				this.visibleUnfulfilledDemandUseDefaultRate = reader.ReadBoolean(@"UnfulfilledDemandUseDefaultRate", false);
-				this.visibleUnfulfilledDemandAdditionalUseDefaultRate = reader.ReadBoolean(@"UnfulfilledDemandAdditionalUseDefaultRate", false);
-				this.visibleEnablePurchaseQuantityDiscounts =  reader.ReadBoolean(@"EnablePurchaseQuantityDiscounts", false);
-				this.visiblePurchaseInMultiplesOf = reader.ReadInt32(@"PurchaseInMultiplesOf");
-				this.visibleNormalDeliveryPrice = reader.ReadDouble(@"NormalDeliveryPrice");
-				this.visibleEmergencyDeliveryPrice = reader.ReadDouble(@"EmergencyDeliveryPrice");
-				this.visibleNormalDeliveryPriceType = reader.ReadInt32(@"NormalDeliveryPriceType");
-				this.visibleEmergencyDeliveryPriceType = reader.ReadInt32(@"EmergencyDeliveryPriceType");
-				this.visibleCustomCostPurchase = reader.ReadDouble(@"CustomCostPurchase");
-				this.visibleLeadTimeType = reader.ReadInt32(@"LeadTimeType");
-				this.visibleCostOfCapitalPercent = reader.ReadDouble(@"CostOfCapitalPercent");
-				this.visibleStorageCostIsPercentOfCapitalPerYear = reader.ReadBoolean(@"StorageCostIsPercentOfCapitalPerYear", false);
-				this.visibleLimitedLifeDepreciationPercentPerYear = reader.ReadDouble(@"LimitedLifeDepreciationPercentPerYear");
-				this.visibleLimitedLifeReason = reader.ReadInt32(@"LimitedLifeReason");
-				this.visibleLimitedLifeDepreciationIsCompound = reader.ReadBoolean(@"LimitedLifeDepreciationIsCompound", false);
-				this.visibleTargetServiceLevelPercent = reader.ReadNullableDouble(@"TargetServiceLevelPercent");
-				this.visibleServiceLevelIsRequired = reader.ReadBoolean(@"ServiceLevelIsRequired", false);
-				this.visibleStorageCubicMetresPerUnit = reader.ReadDouble(@"StorageCubicMetresPerUnit");
-				this.visibleStorageNumberOfItemsPerContainer = reader.ReadInt32(@"StorageNumberOfItemsPerContainer");
-				this.visibleStorageContainerName = reader.ReadString(@"StorageContainerName", defaultvalue: "");
-				this.visibleClustersInUse = reader.ReadBoolean(@"ClustersInUse", false);
-				this.visibleClustersHaveIndividualDemand = reader.ReadBoolean(@"ClustersHaveIndividualDemand", false);
-				this.visibleClustersHaveIndividualCosts = reader.ReadBoolean(@"ClustersHaveIndividualCosts", false);
-				this.visibleReasonForSubOptimalSelection = reader.ReadString(@"ReasonForSubOptimalSelection", defaultvalue: "");
-				this.visibleResult1CalculationStart = reader.ReadInt32(@"Result1CalculationStart");
-				this.visibleResult1CalculationStepSize = reader.ReadInt32(@"Result1CalculationStepSize");
-				this.visibleResult2CalculationStart = reader.ReadInt32(@"Result2CalculationStart");
-				this.visibleResult2CalculationStepSize = reader.ReadInt32(@"Result2CalculationStepSize");
-				this.visibleSelectedNumberOfStockResult1 = reader.ReadInt32(@"SelectedNumberOfStockResult1");
-				this.visibleSelectedNumberOfStockResult2 = reader.ReadInt32(@"SelectedNumberOfStockResult2");
-				this.visibleSelectedNumberOfSpares = reader.ReadInt32(@"SelectedNumberOfSpares");
-				this.visibleStockPolicyType = reader.ReadInt32(@"StockPolicyType");
-				this.visibleDowntimePenaltyCosts = reader.ReadObject<DowntimeCosts>(this.Session, @"DowntimePenaltyCosts");
+				this.demandGraphContinuousXAxis = reader.ReadBoolean(@"DemandGraphContinuousXAxis", false);
+				this.demandGrowthFactorPercent = reader.ReadNullableDouble(@"DemandGrowthFactorPercent");
+				this.plannedMaintenanceFrequency = reader.ReadDouble(@"PlannedMaintenanceFrequency");
+				this.plannedMaintenanceNumberOfSpares = reader.ReadInt32(@"PlannedMaintenanceNumberOfSpares");
+				this.plannedMaintenanceSwaptime = reader.ReadDouble(@"PlannedMaintenanceSwaptime");
+				this.plannedMaintenanceDurationOfPMWithSpare = reader.ReadDouble(@"PlannedMaintenanceDurationOfPMWithSpare");
+				this.plannedMaintenanceDurationOfPMNoSpare = reader.ReadDouble(@"PlannedMaintenanceDurationOfPMNoSpare");
+				this.plannedMaintenanceCost = reader.ReadDouble(@"PlannedMaintenanceCost");
+				this.customCostEveryFailure = reader.ReadDouble(@"CustomCostEveryFailure");
+				this.customCostNoSpareFailure = reader.ReadDouble(@"CustomCostNoSpareFailure");
+				this.unfulfilledDemandUseDefaultRate = reader.ReadBoolean(@"UnfulfilledDemandUseDefaultRate", false);
+				this.unfulfilledDemandAdditionalUseDefaultRate = reader.ReadBoolean(@"UnfulfilledDemandAdditionalUseDefaultRate", false);
+				this.enablePurchaseQuantityDiscounts =  reader.ReadBoolean(@"EnablePurchaseQuantityDiscounts", false);
+				this.purchaseInMultiplesOf = reader.ReadInt32(@"PurchaseInMultiplesOf");
+				this.normalDeliveryPrice = reader.ReadDouble(@"NormalDeliveryPrice");
+				this.emergencyDeliveryPrice = reader.ReadDouble(@"EmergencyDeliveryPrice");
+				this.normalDeliveryPriceType = (InventoryOptimiserDeliveryPriceTypeEnum)reader.ReadInt32(@"NormalDeliveryPriceType");
+				this.emergencyDeliveryPriceType = (InventoryOptimiserDeliveryPriceTypeEnum)reader.ReadInt32(@"EmergencyDeliveryPriceType");
+				this.customCostPurchase = reader.ReadDouble(@"CustomCostPurchase");
+				this.leadTimeType = (InventoryOptimiserLeadtimeTypeEnum)reader.ReadInt32(@"LeadTimeType");
+				this.costOfCapitalPercent = reader.ReadDouble(@"CostOfCapitalPercent");
+				this.storageCostIsPercentOfCapitalPerYear = reader.ReadBoolean(@"StorageCostIsPercentOfCapitalPerYear", false);
+				this.limitedLifeDepreciationPercentPerYear = reader.ReadDouble(@"LimitedLifeDepreciationPercentPerYear");
+				this.limitedLifeReason = (InventoryOptimiserLimitedLifeReasonEnum)reader.ReadInt32(@"LimitedLifeReason");
+				this.limitedLifeDepreciationIsCompound = reader.ReadBoolean(@"LimitedLifeDepreciationIsCompound", false);
+				this.targetServiceLevelPercent = reader.ReadNullableDouble(@"TargetServiceLevelPercent");
+				this.serviceLevelIsRequired = reader.ReadBoolean(@"ServiceLevelIsRequired", false);
+				this.storageCubicMetresPerUnit = reader.ReadDouble(@"StorageCubicMetresPerUnit");
+				this.storageNumberOfItemsPerContainer = reader.ReadInt32(@"StorageNumberOfItemsPerContainer");
+				this.storageContainerName = reader.ReadString(@"StorageContainerName", "");
+				this.ClustersInUse = reader.ReadBoolean(@"ClustersInUse", false);
+				this.clustersHaveIndividualDemand = reader.ReadBoolean(@"ClustersHaveIndividualDemand", false);
+				this.clustersHaveIndividualCosts = reader.ReadBoolean(@"ClustersHaveIndividualCosts", false);
+				this.reasonForSubOptimalSelection = reader.ReadString(@"ReasonForSubOptimalSelection", "");
+				this.result1CalculationStart = reader.ReadInt32(@"Result1CalculationStart");
+				this.result1CalculationStepSize = reader.ReadInt32(@"Result1CalculationStepSize");
+				this.result2CalculationStart = reader.ReadInt32(@"Result2CalculationStart");
+				this.result2CalculationStepSize = reader.ReadInt32(@"Result2CalculationStepSize");
+				this.selectedNumberOfStockResult1 = reader.ReadInt32(@"SelectedNumberOfStockResult1");
+				this.selectedNumberOfStockResult2 = reader.ReadInt32(@"SelectedNumberOfStockResult2");
+				this.selectedNumberOfSpares = reader.ReadInt32(@"SelectedNumberOfSpares");
+				this.stockPolicyType = (InventoryOptimiserStockOrderPolicyEnum)reader.ReadInt32(@"StockPolicyType");
+				this.downtimePenaltyCosts = reader.ReadObject<DowntimeCosts>(this.Session, @"DowntimePenaltyCosts");
 
 				// Read in our sample ranges
-				this.visibleOperatingHoursPerYear = reader.ReadObject<SampleRange>(this.Session, @"OperatingHoursPerYear");
-				this.visibleRobbingRelocationLeadtime = reader.ReadObject<SampleRange>(this.Session, @"RobbingRelocationLeadtime");
-				this.visibleDemandRate = reader.ReadObject<SampleRange>(this.Session, @"DemandRate");
-				this.visibleDirectCostEveryFailure = reader.ReadObject<SampleRange>(this.Session, @"DirectCostEveryFailure");
-				this.visiblePenaltyCostEveryFailure = reader.ReadObject<SampleRange>(this.Session, @"PenaltyCostEveryFailure");
-				this.visibleDirectCostNoSpareFailure = reader.ReadObject<SampleRange>(this.Session, @"DirectCostNoSpareFailure");
-				this.visiblePenaltyCostNoSpareFailure = reader.ReadObject<SampleRange>(this.Session, @"PenaltyCostNoSpareFailure");
-				this.visibleUnfulfilledDemandCostFirstFailure = reader.ReadObject<SampleRange>(this.Session, @"UnfulfilledDemandCostFirstFailure");
-				this.visibleUnfulfilledDemandCostAdditionalFailure = reader.ReadObject<SampleRange>(this.Session, @"UnfulfilledDemandCostAdditionalFailure");
-				this.visiblePurchasePrice = reader.ReadObject<SampleRange>(this.Session, @"PurchasePrice");
-				this.visibleLeadTimeValue = reader.ReadObject<SampleRange>(this.Session, @"LeadTimeValue");
-				this.visibleLeadTimeManual1 = reader.ReadObject<OccasionRate>(this.Session, @"LeadTimeManual1");
-				this.visibleLeadTimeManual2 = reader.ReadObject<OccasionRate>(this.Session, @"LeadTimeManual2");
-				this.visibleLeadTimeManual3 = reader.ReadObject<OccasionRate>(this.Session, @"LeadTimeManual3");
-				this.visibleLeadTimeValueEmergency = reader.ReadObject<SampleRange>(this.Session, @"LeadTimeValueEmergency");
-				this.visibleRefurbishmentChancePercent = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentChancePercent");
-				this.visibleRefurbishmentLeadTime = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentLeadTime");
-				this.visibleRefurbishmentCost = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentCost");
-				this.visibleStorageCostPerYear = reader.ReadObject<SampleRange>(this.Session, @"StorageCostPerYear");
-				this.visibleLimitedLifeYears = reader.ReadObject<SampleRange>(this.Session, @"LimitedLifeYears");
+				this.operatingHoursPerYear = reader.ReadObject<SampleRange>(this.Session, @"OperatingHoursPerYear");
+				this.robbingRelocationLeadtime = reader.ReadObject<SampleRange>(this.Session, @"RobbingRelocationLeadtime");
+				this.demandRate = reader.ReadObject<SampleRange>(this.Session, @"DemandRate");
+				this.directCostEveryFailure = reader.ReadObject<SampleRange>(this.Session, @"DirectCostEveryFailure");
+				this.penaltyCostEveryFailure = reader.ReadObject<SampleRange>(this.Session, @"PenaltyCostEveryFailure");
+				this.directCostNoSpareFailure = reader.ReadObject<SampleRange>(this.Session, @"DirectCostNoSpareFailure");
+				this.penaltyCostNoSpareFailure = reader.ReadObject<SampleRange>(this.Session, @"PenaltyCostNoSpareFailure");
+				this.unfulfilledDemandCostFirstFailure = reader.ReadObject<SampleRange>(this.Session, @"UnfulfilledDemandCostFirstFailure");
+				this.unfulfilledDemandCostAdditionalFailure = reader.ReadObject<SampleRange>(this.Session, @"UnfulfilledDemandCostAdditionalFailure");
+				this.purchasePrice = reader.ReadObject<SampleRange>(this.Session, @"PurchasePrice");
+				this.leadTimeValue = reader.ReadObject<SampleRange>(this.Session, @"LeadTimeValue");
+				this.leadTimeManual1 = reader.ReadObject<OccasionRate>(this.Session, @"LeadTimeManual1");
+				this.leadTimeManual2 = reader.ReadObject<OccasionRate>(this.Session, @"LeadTimeManual2");
+				this.leadTimeManual3 = reader.ReadObject<OccasionRate>(this.Session, @"LeadTimeManual3");
+				this.leadTimeValueEmergency = reader.ReadObject<SampleRange>(this.Session, @"LeadTimeValueEmergency");
+				this.refurbishmentChancePercent = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentChancePercent");
+				this.refurbishmentLeadTime = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentLeadTime");
+				this.refurbishmentCost = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentCost");
+				this.storageCostPerYear = reader.ReadObject<SampleRange>(this.Session, @"StorageCostPerYear");
+				this.limitedLifeYears = reader.ReadObject<SampleRange>(this.Session, @"LimitedLifeYears");
 
 				// and read in our XP collections
 				reader.ReadXPCollection<AssetCluster>(this.Clusters, 
@@ -268,39 +268,39 @@ namespace ALVERO.SALVO.InventoryOptimiser
 					@"PurchaseBulkCosts");
 
 				// Backordering
-				this.visibileBackOrderingPermitted = reader.ReadBoolean(@"BackOrderingPermitted", false);
+				this.backOrderingPermitted = reader.ReadBoolean(@"BackOrderingPermitted", false);
 
 				// Planned maintenance
-				this.visiblePlannedMaintenanceAllowed = reader.ReadBoolean(@"PlannedMaintenanceAllowed", false);
+				this.plannedMaintenanceAllowed = reader.ReadBoolean(@"PlannedMaintenanceAllowed", false);
 
 				// The XML path has no DowntimeUnit read between PlannedMaintenanceAllowed and
 				// ResultParamsAuto, unlike the binary path, so the two formats do not carry the
 				// same set of fields.
-				this.visibleResultParamsAuto = reader.ReadBoolean(@"ResultParamsAuto", false);
+				this.resultParamsAuto = reader.ReadBoolean(@"ResultParamsAuto", false);
 
 				// Cold standby
-				this.visibleIsColdStandby = reader.ReadBoolean(@"IsColdStandby", false);
+				this.isColdStandby = reader.ReadBoolean(@"IsColdStandby", false);
 
 				// Read in from inherited
 				base.ReadXmlPost231(reader);
 
 				// Refurbishment emergency values
-				this.visibleRefurbishmentLeadTimeEmergency = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentLeadTimeEmergency");
-				this.visibleRefurbishmentCostEmergency = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentCostEmergency");
+				this.refurbishmentLeadTimeEmergency = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentLeadTimeEmergency");
+				this.refurbishmentCostEmergency = reader.ReadObject<SampleRange>(this.Session, @"RefurbishmentCostEmergency");
 
 				// If we have not read in Emergency refurbishment values, just set emergency=normal
-				if (this.visibleRefurbishmentLeadTimeEmergency == null)
-					this.visibleRefurbishmentLeadTimeEmergency = new SampleRange(this.Session, RefurbishmentLeadTime);
-				if (this.visibleRefurbishmentCostEmergency == null)
-					this.visibleRefurbishmentCostEmergency = new SampleRange(this.Session, RefurbishmentCost);
+				if (this.refurbishmentLeadTimeEmergency == null)
+					this.refurbishmentLeadTimeEmergency = new SampleRange(this.Session, RefurbishmentLeadTime);
+				if (this.refurbishmentCostEmergency == null)
+					this.refurbishmentCostEmergency = new SampleRange(this.Session, RefurbishmentCost);
 
 				// A missing predicted spares element leaves this value null, which marks that no
 				// prediction is stored.
-				this.visiblePredictedNumberOfSpares = reader.ReadNullableInt32(@"PredictedNumberOfSpares");
+				this.predictedNumberOfSpares = reader.ReadNullableInt32(@"PredictedNumberOfSpares");
 
-				this.visibleEmergencyProcurementInUse = reader.ReadBoolean(@"EmergencyProcurementInUse", false);
+				this.emergencyProcurementInUse = reader.ReadBoolean(@"EmergencyProcurementInUse", false);
 
-				this.visibleIncludeResupplyInFailure = reader.ReadBoolean(@"IncludeResupplyInFailure", false);
+				this.includeResupplyInFailure = reader.ReadBoolean(@"IncludeResupplyInFailure", false);
 
 				// As in the binary constructor, loading finishes only after every element has been
 				// read, so the load hook sees a fully restored study.

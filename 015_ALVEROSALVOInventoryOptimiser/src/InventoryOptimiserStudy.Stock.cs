@@ -5,8 +5,6 @@ using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser.Calc;
 using ALVERO.SALVO.Licensing;
-using ALVERO.SALVO.Utils.AsynchFeedback;
-using ALVERO.SALVO.Utils.Persistence;
 
 namespace ALVERO.SALVO.InventoryOptimiser
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;
-using ALVERO.SALVO.Utils.UnsortedUtilities;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Project;
 using ALVERO.SALVO.Licensing;

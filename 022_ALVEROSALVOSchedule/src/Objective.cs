@@ -504,14 +504,25 @@ namespace ALVERO.SALVO.Schedule
     }
 
     /// <summary>
-    /// The charge is the penalty rate times the shutdown length in periods.
+    /// The charge is the penalty rate times the shutdown length in periods, or the stepped rates
+    /// when the rate varies.
     /// </summary>
     internal Double SDPenCost(Int32 intDuration)
     {
       Boolean sdVaries = UseVariableShutdownCost;
 
+      if (sdVaries && SteppedRates != null && SteppedRates.Count > 0)
+      {
+        // Each step's rate is charged on the part of the shutdown that falls in its range.
+        return SteppedRates.Sum(r => r.Rate * Math.Max(0, Math.Min(intDuration, r.ToPeriod ?? intDuration) - r.FromPeriod));
+      }
       return ShutdownPenaltyCost * intDuration;
     }
+
+    /// <summary>
+    /// The shutdown penalty rates by shutdown length, used when the rate varies.
+    /// </summary>
+    internal List<ScheduleSteppedRate> SteppedRates { get; set; }
 
     /// <summary>
     /// Phases run in this order: event intervals, shutdown lengths, then fixed per-event costs,

@@ -29,5 +29,9 @@ namespace ALVERO.SALVO.Schedule
         LinearLeftEdge
         ,
         LinearLeftEdgeEarliest
+        ,
+        WindowDiscountLastDoneEarliest
+        ,
+        LeftEdge
   }
 } // End namespace

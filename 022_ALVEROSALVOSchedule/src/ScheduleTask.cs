@@ -85,6 +85,16 @@ namespace ALVERO.SALVO.Schedule
 		[Association]
 		public ScheduleResultTaskOccurrence ScheduleResultTaskOccurrence;
 
+		private Guid uniqueID = Guid.NewGuid();
+		/// <summary>
+		/// Identifies the task across copies and imports (results and resource links refer to it).
+		/// </summary>
+		public Guid UniqueID
+		{
+			get { return uniqueID; }
+			set { uniqueID = value; OnPropertyChanged(nameof(UniqueID), true, false); }
+		}
+
 		public ScheduleTask(Session session)
 			: base(session)
 		{
@@ -1759,12 +1769,12 @@ namespace ALVERO.SALVO.Schedule
 					int maxInitialTiming = GetInitialTimingMax();
 					if (EarliestUpgrade > maxInitialTiming || EarliestUpgrade < minInitialTiming)
 					{
-						AddErrorLocalised("EarliestUpgrade", "Schedule.Validation.ScheduleTask.NextDueMinRange", minInitialTiming, maxInitialTiming);
+						AddErrorLocalised("EarliestUpgrade", "Schedule.Validation.ScheduleTask.NextDueMinRange", false, minInitialTiming, maxInitialTiming);
 					}
 
 					if (LatestUpgrade > maxInitialTiming || LatestUpgrade < minInitialTiming)
 					{
-						AddErrorLocalised("LatestUpgrade", "Schedule.Validation.ScheduleTask.NextDueMaxRange", minInitialTiming, maxInitialTiming);
+						AddErrorLocalised("LatestUpgrade", "Schedule.Validation.ScheduleTask.NextDueMaxRange", false, minInitialTiming, maxInitialTiming);
 					}
 				}
 
@@ -2104,14 +2114,14 @@ namespace ALVERO.SALVO.Schedule
 				case ScheduleTaskType.Inspection:
 					InspectionStudy ist = (FeederDecisionVersion as InspectionDecision).SelectedInspectionStudy;
 
-					InspectionStudyS istS = InspectionStudy.GetCalcStructure(ist, ALVERO.SALVO.Common.SensitivityTypeEnum.Optimistic, ALVERO.SALVO.Common.SampleRangeValueType.Expected, null);
+					InspectionStudyS istS = InspectionStudy.GetCalcStructure(ist, ALVERO.SALVO.Common.SensitivityTypeEnum.None, ALVERO.SALVO.Common.SampleRangeValueType.Expected, null);
 
 					// Direct, penalty and downtime penalty costs are set to zero in the copy used
 					// for calculation, so the rows hold only the study's other costs. Planned cost
 					// is supplied separately.
 					istS.DirectCostsCurve = new CostsCurve2(0);
 					istS.PenaltyCostsCurve = new CostsCurve2(0);
-					istS.DowntimePenaltyCostsCurve = new DowntimeCostsCurve2(false, new CostsCurve2(0), new CostsCurve2(0));
+					istS.DowntimePenaltyCostsCurve = new DowntimeCostsCurve2(false, new CostsCurve2(0), new CostsCurve2(0), null);
 					istS.OpportunityInterval = null;
 
 					// The calculation starts at MinInterval in feeder units and steps one schedule
@@ -2161,8 +2171,8 @@ namespace ALVERO.SALVO.Schedule
 					ms.calculating = true;
 					ms.PenaltyCosts.Cost = new LumpSum(XpoDefault.Session, 0);
 					ms.DowntimePenaltyCosts.Duration.Cost = new LumpSum(XpoDefault.Session, 0);
-					ms.PenaltyCosts.CostType = CostsTypeEnum.Lump;
-					ms.DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.Lump;
+					ms.PenaltyCosts.CostType = CostsTypeEnum.LumpSum;
+					ms.DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.LumpSum;
 					ms.OpportunityInterval = null;
 					ms.CalculationStartInterval = MinInterval * TimeMultiplierScheduleToTask;
 					ms.CalculationIntervalStep = TimeMultiplierScheduleToTask;
@@ -2189,7 +2199,7 @@ namespace ALVERO.SALVO.Schedule
 					}
 
 					ms.DirectCosts.Cost = new LumpSum(XpoDefault.Session, 0);
-					ms.DirectCosts.CostType = CostsTypeEnum.Lump;
+					ms.DirectCosts.CostType = CostsTypeEnum.LumpSum;
 					MaintenanceResults results = ms.CalculateInternal(null, false, 0);
 					results.IsLoaded = true;
 					foreach (MaintenanceResultsEntry result in results.Results)
@@ -2225,7 +2235,7 @@ namespace ALVERO.SALVO.Schedule
 					{
 						XpoDefault.Session.BeginTransaction();
 					}
-					LifespanStudy ls = (LifespanStudy)lStudy.Clone(XpoDefault.Session);
+					LifespanStudy ls = (LifespanStudy)lStudy.Clone(XpoDefault.Session, null);
 					// Calculate new asset for first set of costs
 					ls.calculating = true;
 					ls.OpportunityInterval = null;
@@ -2258,11 +2268,11 @@ namespace ALVERO.SALVO.Schedule
 
 					// Calculate new asset for second set of costs					
 					ls.NewAsset.DirectCosts.Cost = new LumpSum(XpoDefault.Session, 0);
-					ls.NewAsset.DirectCosts.CostType = CostsTypeEnum.Lump;
+					ls.NewAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
 					ls.NewAsset.PenaltyCosts.Cost = new LumpSum(XpoDefault.Session, 0);
-					ls.NewAsset.PenaltyCosts.CostType = CostsTypeEnum.Lump;
+					ls.NewAsset.PenaltyCosts.CostType = CostsTypeEnum.LumpSum;
 					ls.NewAsset.DowntimePenaltyCosts.Duration.Cost = new LumpSum(XpoDefault.Session, 0);
-					ls.NewAsset.DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.Lump;
+					ls.NewAsset.DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.LumpSum;
 					LifespanResults lr = ls.CalculateNewAssetInternal(null, false, true);
 					lr.IsLoaded = true;
 					foreach (LifespanCyclicResultsEntry result in lr.Results)
@@ -2443,7 +2453,7 @@ namespace ALVERO.SALVO.Schedule
 			sCandidateTaskInfo.IsManualCyclic = TaskType == ScheduleTaskType.CyclicManual;
 			sCandidateTaskInfo.Channel = Group != null ? Group.Value : 0;
 			sCandidateTaskInfo.DowntimeDuration = ShutdownDurationTask;
-			sCandidateTaskInfo.HasCyclicIndependentFirstEvent = !IsOneOff;
+			sCandidateTaskInfo.HasCyclicIndependentFirstEvent = HasInitialEvent && !IsOneOff;
 			sCandidateTaskInfo.HasCyclicDependentFirstEvent = false;
 			sCandidateTaskInfo.InSeries = InSeriesInGroup;
 			sCandidateTaskInfo.IsOneOff = IsOneOff;
@@ -2703,7 +2713,7 @@ namespace ALVERO.SALVO.Schedule
 									case ModuleTypeEnum.Inspection:
 										TaskType = ScheduleTaskType.Inspection;
 										break;
-									case ModuleTypeEnum.ChangeEvaluator:
+									case ModuleTypeEnum.Project:
 										TaskType = ScheduleTaskType.ChangeEvaluator;
 										break;
 								}

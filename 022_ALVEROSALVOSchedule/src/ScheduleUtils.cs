@@ -63,7 +63,7 @@ namespace ALVERO.SALVO.Schedule
                 case OrganisationalObjectTypeEnum.OrganisationalUnit:
                     found = (from ou in new XPQuery<OrganisationalUnit>(uow) where ou.Name == lastKvp.Value select ou);
                     break;
-                case OrganisationalObjectTypeEnum.Schedule:
+                case OrganisationalObjectTypeEnum.ScheduleDecision:
                     // Schedules match on "ScheduleName - VersionRef", plus "-[Remote]" for the
                     // clash resolver, e.g. "Pumps - 2-[Remote]".
                     found = (from ou in new XPQuery<ScheduleDecision>(uow) where ((ou.ScheduleName + " - " + ou.VersionRef + suffix) == lastKvp.Value) select ou);

@@ -283,7 +283,7 @@ namespace ALVERO.SALVO.Stamp
             item.PlannedTaskID = row.PlannedTaskID;
             item.PlannedTaskName = row.PlannedTaskName;
 
-            item.WorkBankItemType = row.IsOneOff ? StampTaskType.OneOff : StampTaskType.Planned;
+            item.WorkBankItemType = row.IsOneOff ? StampTaskType.OneOff : StampTaskType.CyclicManual;
             item.DateLastDone = row.DateLastDone;
             item.NextDue = row.DateNextDue;
             // For each timing, a date wins over a period number, and with neither the value falls

@@ -360,7 +360,7 @@ namespace ALVERO.SALVO.Stamp
 
             item.PlannedTaskID = row.PlannedTaskID;
             item.PlannedTaskName = row.TaskName;
-            item.WorkBankItemType = row.IsOneOff ? StampTaskType.TYPE_ONEOFF : StampTaskType.TYPE_RECURRING;
+            item.WorkBankItemType = row.IsOneOff ? StampTaskType.OneOff : StampTaskType.CyclicManual;
             item.DateLastDone = row.DateLastDone;
 
             item.NextDue = row.DateNextDue;

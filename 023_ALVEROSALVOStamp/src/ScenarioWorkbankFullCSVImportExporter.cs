@@ -226,7 +226,7 @@ namespace ALVERO.SALVO.Stamp
             item.PlannedTaskName = row.PlannedTaskName;
             // This value is replaced further down by the explicit WorkbankItemType column, which
             // decides the stored type.
-            item.WorkBankItemType = row.IsOneOff ? StampTaskType.StampTask : StampTaskType.StampEvent;
+            item.WorkBankItemType = row.IsOneOff ? StampTaskType.OneOff : StampTaskType.CyclicManual;
             item.DateLastDone = row.DateLastDone;
             item.NextDue = row.DateNextDue;
             // A due date takes precedence over the period column. It is converted to a period

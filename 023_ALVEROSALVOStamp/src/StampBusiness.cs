@@ -95,13 +95,13 @@ namespace ALVERO.SALVO.Stamp
         }
 
         /// <summary>
-        /// Decides the budget a cost is charged to. When capExIfThreshold is set, a value equal to
+        /// Decides the budget a cost is charged to. When DefaultUseThreshold is set, a value equal to
         /// or above the threshold goes to CapEx; otherwise the default treatment is returned. With
         /// the default threshold of 0, any non-negative value becomes CapEx once the flag is set.
         /// </summary>
-        public static StampCostTreatmentEnum GetFinancialBudget(StampCostTreatmentEnum defaultTreatment, double value, bool capExIfThreshold = false, double threshold = 0.0d)
+        public static StampCostTreatmentEnum GetFinancialBudget(StampCostTreatmentEnum defaultTreatment, double value, bool DefaultUseThreshold = false, double DefaultThreshold = 0.0d)
         {
-            if (capExIfThreshold && value >= threshold)
+            if (DefaultUseThreshold && value >= DefaultThreshold)
                 return StampCostTreatmentEnum.CapEx;
 
             return defaultTreatment;

@@ -24,7 +24,7 @@ namespace ALVERO.SALVO.Stamp
     /// asset-group values come from the linked AssetEntity or AssetGroup when one is set.
     /// </summary>
     [Serializable]
-    public class StampCandidateWorkBankItem
+    public partial class StampCandidateWorkBankItem
         : 
             Model,
         IWorkBankItemInfo,
@@ -161,7 +161,7 @@ namespace ALVERO.SALVO.Stamp
                     case ModuleTypeEnum.Maintenance:
                         WorkBankItemType = StampTaskType.Maintenance;
                         break;
-                    case ModuleTypeEnum.ChangeEvaluator:
+                    case ModuleTypeEnum.Project:
                         WorkBankItemType = StampTaskType.ChangeEvaluator;
                         break;
                 }
@@ -1948,7 +1948,7 @@ namespace ALVERO.SALVO.Stamp
                 if (HasFeederStudy)
                 {
                     var a = this.DecisionVersion as IScheduleFeeder;
-                    return a.ScheduleDowntimeUnitsPerYear / CommonUtilities.GetDowntimeUnitsPerYear(this.StampDecision?.DefaultDowntimeUnit ?? DowntimeUnitEnum.WeekStandard);
+                    return a.ScheduleDowntimeUnitsPerYear / CommonUtilities.GetDowntimeUnitsPerYear(this.StampDecision?.DefaultDowntimeUnit ?? DowntimeUnitEnum.Week);
                 }
                 else if (IsFromFeederStamp)
                 {
@@ -2234,7 +2234,7 @@ namespace ALVERO.SALVO.Stamp
                 {
                     // One-off items need at least one "Post" cashflow.
                     var manualCf = this.StampDecision?.ManualTaskCashflows.Where(cf => cf.Tag == "Post" &&
-                        cf.Category == StampModelCategory.DirectCostCashflow &&
+                        cf.Category == StampCategoryEnum.PlannedDirect1 &&
                         cf.SourceID == this.SourceID && cf.AssetID == this.AssetID && cf.PlannedTaskID == this.PlannedTaskID);
 
                     if (manualCf == null || !manualCf.Any())
@@ -2248,7 +2248,7 @@ namespace ALVERO.SALVO.Stamp
                     // Recurring items need cashflows before and after the event. A "Residual"
                     // cashflow satisfies both checks.
                     var manualCfPre = this.StampDecision?.ManualTaskCashflows.Where(cf => (cf.Tag == "Pre" || cf.Tag == "Residual") &&
-                        cf.Category == StampModelCategory.DirectCostCashflow &&
+                        cf.Category == StampCategoryEnum.PlannedDirect1 &&
                         cf.SourceID == this.SourceID && cf.AssetID == this.AssetID && cf.PlannedTaskID == this.PlannedTaskID);
 
                     if (manualCfPre == null || !manualCfPre.Any())
@@ -2258,7 +2258,7 @@ namespace ALVERO.SALVO.Stamp
                     }
 
                     var manualCfPost = this.StampDecision?.ManualTaskCashflows.Where(cf => (cf.Tag == "Post" || cf.Tag == "Residual") &&
-                        cf.Category == StampModelCategory.DirectCostCashflow &&
+                        cf.Category == StampCategoryEnum.PlannedDirect1 &&
                         cf.SourceID == this.SourceID && cf.AssetID == this.AssetID && cf.PlannedTaskID == this.PlannedTaskID);
 
                     if (manualCfPost == null || !manualCfPost.Any())

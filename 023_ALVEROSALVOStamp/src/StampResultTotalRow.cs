@@ -2,9 +2,6 @@ using System.Collections.ObjectModel;
 using System.Windows.Media;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Log;
-using ALVERO.SALVO.Common.Tools;
-using ALVERO.SALVO.Common.ALVEROXpo;
 using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.Utils;
 

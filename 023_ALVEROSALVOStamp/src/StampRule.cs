@@ -16,7 +16,7 @@ namespace ALVERO.SALVO.Stamp
     /// against plan results, described as text, and saved in binary and XML form.
     /// </summary>
     [Serializable()]
-    public class StampRule : Model, System.Runtime.Serialization.ISerializable, System.Xml.Serialization.IXmlSerializable, IStampPersistBase
+    public partial class StampRule : Model, System.Runtime.Serialization.ISerializable, System.Xml.Serialization.IXmlSerializable, IStampPersistBase
     {
         #region -- Initialisation --
         /// <summary>

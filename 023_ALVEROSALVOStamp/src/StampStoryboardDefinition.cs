@@ -20,7 +20,6 @@ namespace ALVERO.SALVO.Stamp
             // ChildPagesRoot further down. A section missing from that list is built but
             // unreachable.
             StoryboardDefinitionItem AnalysisDefinitionBookmark = new StoryboardDefinitionItem(StampStoryboard, "DefinitionSection", "StampStoryboard.DefinitionSection", 1, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 1);
-            {
                 // The two numeric arguments around the title key differ for some items, as with
                 // CandidateMatrix (12 and 13). They are separate values and must not be renumbered
                 // together.
@@ -35,12 +34,10 @@ namespace ALVERO.SALVO.Stamp
                 AnalysisDefinitionBookmark.ChildPages.Add(PlanningControlsItem);
                 AnalysisDefinitionBookmark.ChildPages.Add(FinancialControlsItem);
                 AnalysisDefinitionBookmark.ChildPages.Add(NonFinancialControlsItem);
-            }
 
             // Sections are spaced 1, 10, 30 and 90 so pages can be inserted without renumbering
             // the others.
             StoryboardDefinitionItem WorkBankBookmark = new StoryboardDefinitionItem(StampStoryboard, "WorkBankItemPlanningSection", "StampStoryboard.WorkBankItemPlanningSection", 10, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 10);
-            {
                 StoryboardDefinitionItem AssetSelection = new StoryboardDefinitionItem(StampStoryboard, WorkBankBookmark, "AssetSelection", "StampStoryboard.AssetSelection", 11, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear.png", 11);
                 // The first number here and the trailing number are not in step. The first number
                 // goes 11, 12, 15, 16, 14, 13 down this section, and the trailing one runs 11, 13,
@@ -64,10 +61,8 @@ namespace ALVERO.SALVO.Stamp
                 WorkBankBookmark.ChildPages.Add(OtherStampWBIs);
                 WorkBankBookmark.ChildPages.Add(AmendALVERO);
                 WorkBankBookmark.ChildPages.Add(WorkBankMaster);
-            }
 
             StoryboardDefinitionItem ScenariosSectionBookmark = new StoryboardDefinitionItem(StampStoryboard, "ScenariosSection", "StampStoryboard.ScenariosSection", 30, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 30);
-            {
                 StoryboardDefinitionItem ScenarioHeaderItem = new StoryboardDefinitionItem(StampStoryboard, ScenariosSectionBookmark, "ScenarioHeader", "StampStoryboard.ScenarioHeader", 31, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/photo_landscape2.ico", 31);
                 ScenariosSectionBookmark.ChildPages.Add(ScenarioHeaderItem);
 
@@ -75,7 +70,6 @@ namespace ALVERO.SALVO.Stamp
                 // marked non-selectable.
                 StoryboardDefinitionItem ScenarioWorkBankHeaderItem = new StoryboardDefinitionItem(StampStoryboard, ScenariosSectionBookmark, "ScenarioWorkBankHeader", "StampStoryboard.ScenarioWorkBankHeader", 32, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 32);
                 ScenariosSectionBookmark.ChildPages.Add(ScenarioWorkBankHeaderItem);
-                {
                     // Only the financial-controls and timings pages get frames below. The
                     // simple-dependencies page is added as a child but has no frame added in this
                     // constructor.
@@ -86,24 +80,20 @@ namespace ALVERO.SALVO.Stamp
                     ScenarioWorkBankHeaderItem.ChildPages.Add(ScenarioWorkBankItemFinancialControls);
                     ScenarioWorkBankHeaderItem.ChildPages.Add(ScenarioWorkBankItemTimings);
                     ScenarioWorkBankHeaderItem.ChildPages.Add(ScenarioWorkBankItemSimpleDependencies);
-                }
 
                 StoryboardDefinitionItem ScenarioGoalsHeaderItem = new StoryboardDefinitionItem(StampStoryboard, ScenariosSectionBookmark, "ScenarioGoalsHeader", "StampStoryboard.ScenarioGoalsHeader", 40, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 40);
                 // The goals header only groups Objectives and Constraints. It has no frame of its
                 // own, so it is made non-selectable.
                 ScenarioGoalsHeaderItem.IsSelectable = false;
                 ScenariosSectionBookmark.ChildPages.Add(ScenarioGoalsHeaderItem);
-                {
                     StoryboardDefinitionItem ScenarioObjectivesItem = new StoryboardDefinitionItem(StampStoryboard, ScenarioGoalsHeaderItem, "ScenarioObjectives", "StampStoryboard.ScenarioObjectives", 41, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Target.png", 41);
                     StoryboardDefinitionItem ScenarioConstraintsItem = new StoryboardDefinitionItem(StampStoryboard, ScenarioGoalsHeaderItem, "ScenarioConstraints", "StampStoryboard.ScenarioConstraints", 42, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Constraint.png", 42);
 
                     ScenarioGoalsHeaderItem.ChildPages.Add(ScenarioObjectivesItem);
                     ScenarioGoalsHeaderItem.ChildPages.Add(ScenarioConstraintsItem);
-                }
 
                 StoryboardDefinitionItem ScenarioResultsHeaderItem = new StoryboardDefinitionItem(StampStoryboard, ScenariosSectionBookmark, "ScenarioResultsHeader", "StampStoryboard.ScenarioResultsHeader", 50, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
                 ScenariosSectionBookmark.ChildPages.Add(ScenarioResultsHeaderItem);
-                {
                     StoryboardDefinitionItem ScenarioResultsSummaryItem = new StoryboardDefinitionItem(StampStoryboard, ScenarioResultsHeaderItem, "ScenarioResultsSummary", "StampStoryboard.ScenarioResultsSummary", 51, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 51);
                     // Assembled and Optimised take their title from the user (IsUserDefinedTitle)
                     // rather than only from the resource key. They share the trailing value 51
@@ -128,11 +118,8 @@ namespace ALVERO.SALVO.Stamp
                     ScenarioResultsStandardItem.ChildPages.Add(ScenarioResultsAnalyserItem);
                     ScenarioResultsStandardItem.ChildPages.Add(ScenarioResultsConditionGradeItem);
                     ScenarioResultsHeaderItem.ChildPages.Add(ScenarioObservations);
-                }
-            }
 
             StoryboardDefinitionItem DecisionMakingSection = new StoryboardDefinitionItem(StampStoryboard, "DecisionMakingSection", "StampStoryboard.DecisionMakingSection", 90, 1, string.Empty, @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 90);
-            {
                 // The variable names (CommitControls, ProductionGeneration) differ from the page
                 // keys StampConclusion and StatusAndAuthorisation. The keys are what the frame
                 // names below use.
@@ -141,7 +128,6 @@ namespace ALVERO.SALVO.Stamp
 
                 DecisionMakingSection.ChildPages.Add(DecisionMakingSectionItem_CommitControls);
                 DecisionMakingSection.ChildPages.Add(DecisionMakingSectionItem_ProductionGeneration);
-            }
 
 
             // Root order fixes the section order: definition, work bank, scenarios, then decision

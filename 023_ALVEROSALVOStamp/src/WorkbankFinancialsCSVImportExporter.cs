@@ -281,19 +281,19 @@ namespace ALVERO.SALVO.Stamp
             
 
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.AssetPath), 
-                nameof(StampFinancialCSVRecordImport.AssetPath), 
+                nameof(StampFinancialCSVRecordExport.AssetPath), 
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.AssetID),
                 nameof(StampFinancialCSVRecordImport.AssetID),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.AssetName),
-                nameof(StampFinancialCSVRecordImport.AssetName),
+                nameof(StampFinancialCSVRecordExport.AssetName),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.PlannedTaskID),
                 nameof(StampFinancialCSVRecordImport.PlannedTaskID),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.PlannedTaskName),
-                nameof(StampFinancialCSVRecordImport.PlannedTaskName),
+                nameof(StampFinancialCSVRecordExport.PlannedTaskName),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.PlannedDirectCost1Treatment),
                 nameof(StampFinancialCSVRecordImport.PlannedDirectCost1Treatment),
@@ -332,46 +332,46 @@ namespace ALVERO.SALVO.Stamp
                 nameof(StampFinancialCSVRecordImport.RiskDowntimeCostTreatment),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.ValidationMessage),
-                nameof(StampFinancialCSVRecordImport.ValidationMessage),
+                nameof(StampFinancialCSVRecordExport.ValidationMessage),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.AssetInstallDate),
-                nameof(StampFinancialCSVRecordImport.AssetInstallDate),
+                nameof(StampFinancialCSVRecordExport.AssetInstallDate),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.AssetRemoveDate),
-                nameof(StampFinancialCSVRecordImport.AssetRemoveDate),
+                nameof(StampFinancialCSVRecordExport.AssetRemoveDate),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.AssetDescription),
-                nameof(StampFinancialCSVRecordImport.AssetDescription),
+                nameof(StampFinancialCSVRecordExport.AssetDescription),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.AssetType),
-                nameof(StampFinancialCSVRecordImport.AssetType),
+                nameof(StampFinancialCSVRecordExport.AssetType),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.AssetLocation),
-                nameof(StampFinancialCSVRecordImport.AssetLocation),
+                nameof(StampFinancialCSVRecordExport.AssetLocation),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.DecisionRef),
-                nameof(StampFinancialCSVRecordImport.DecisionRef),
+                nameof(StampFinancialCSVRecordExport.DecisionRef),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.VersionRef),
-                nameof(StampFinancialCSVRecordImport.VersionRef),
+                nameof(StampFinancialCSVRecordExport.VersionRef),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.DecisionName),
-                nameof(StampFinancialCSVRecordImport.DecisionName),
+                nameof(StampFinancialCSVRecordExport.DecisionName),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.ModuleType),
-                nameof(StampFinancialCSVRecordImport.ModuleType),
+                nameof(StampFinancialCSVRecordExport.ModuleType),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.SourceID),
                 nameof(StampFinancialCSVRecordImport.SourceID),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.PrimaryDriver),
-                nameof(StampFinancialCSVRecordImport.PrimaryDriver),
+                nameof(StampFinancialCSVRecordExport.PrimaryDriver),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.DecisionExplanation),
-                nameof(StampFinancialCSVRecordImport.DecisionExplanation),
+                nameof(StampFinancialCSVRecordExport.DecisionExplanation),
                 ref headerNameMap);
             AddPropertiesToMapper(nameof(StampFinancialCSVRecordExport.ImplementationActions),
-                nameof(StampFinancialCSVRecordImport.ImplementationActions),
+                nameof(StampFinancialCSVRecordExport.ImplementationActions),
                 ref headerNameMap);
 
             #region Custom Attributes

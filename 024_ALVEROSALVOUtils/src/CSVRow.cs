@@ -35,7 +35,7 @@ namespace ALVERO.SALVO.Utils
 		/// <summary>
 		/// Null gives an empty cell.
 		/// </summary>
-		public void WriteNullableInt(string column, int? value)
+		public void WriteNullableInt(string column, int? value = null)
 		{
 			this[column] = value.HasValue ? value.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
 		}

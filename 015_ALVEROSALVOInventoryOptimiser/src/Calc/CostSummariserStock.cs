@@ -115,8 +115,9 @@
         result.TotalImpact = result.AveragePurchase + result.Capital + result.Storage + result.Depreciation + result.EveryDemand.Direct + result.EveryDemand.Penalty +
                              result.Stockout.Direct + result.Stockout.Penalty;
 
-        // Both NFI parts are scaled by the yearly out-of-stock average.
-        double largeAssetPoolImpactDirect = largeAssetPoolCostsObject.EveryDemandNFI.Direct * annualOutOfStockAverage;
+        // The every-demand NFI is scaled by the yearly usage and the unserviced NFI by the yearly
+        // out-of-stock average, as the direct costs above are.
+        double largeAssetPoolImpactDirect = largeAssetPoolCostsObject.EveryDemandNFI.Direct * statistics.AnnualAverageUsage();
         double largeAssetPoolImpactNFI = largeAssetPoolCostsObject.UnservicedNFI.Direct * annualOutOfStockAverage;
         result.NFI = largeAssetPoolImpactDirect + largeAssetPoolImpactNFI + nfiCosts;
 

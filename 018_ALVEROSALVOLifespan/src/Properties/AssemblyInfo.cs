@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The schedule calculates a lifespan feeder task on a clone it marks as calculating.
+[assembly: InternalsVisibleTo("ALVERO.SALVO.Schedule")]

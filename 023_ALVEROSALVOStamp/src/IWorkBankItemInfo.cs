@@ -1,0 +1,10 @@
+namespace ALVERO.SALVO.Stamp
+{
+    /// <summary>
+    /// A work bank item as the candidate (master) work bank and a scenario's work bank both have
+    /// it.
+    /// </summary>
+    public interface IWorkBankItemInfo
+    {
+    }
+}

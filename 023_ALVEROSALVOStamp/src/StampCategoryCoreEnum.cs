@@ -1,0 +1,24 @@
+using ALVERO.SALVO.Common;
+
+namespace ALVERO.SALVO.Stamp
+{
+    /// <summary>
+    /// The core categories; the codes equal those of StampCategoryEnum, which they are cast to.
+    /// </summary>
+    public enum StampCategoryCoreEnum
+    {
+        [DescriptionNeedsTranslation("Planned Direct")] PlannedDirect1 = 0,
+        [DescriptionNeedsTranslation("Planned Penalty")] PlannedPenalty = 3,
+        [DescriptionNeedsTranslation("Planned Downtime")] PlannedDowntime = 4,
+        [DescriptionNeedsTranslation("Continuous Operating")] ContinuousOperating = 5,
+        [DescriptionNeedsTranslation("Discrete Operating")] DiscreteOperating = 6,
+        [DescriptionNeedsTranslation("Performance Losses")] PerformanceLosses = 7,
+        [DescriptionNeedsTranslation("Continuous Benefits")] ContinuousBenefits = 8,
+        [DescriptionNeedsTranslation("Discrete Benefits")] DiscreteBenefits = 9,
+        [DescriptionNeedsTranslation("Risk Direct")] RiskDirect1 = 10,
+        [DescriptionNeedsTranslation("Risk Penalty")] RiskPenalty = 13,
+        [DescriptionNeedsTranslation("Risk Downtime")] RiskDowntime = 14,
+        [DescriptionNeedsTranslation("End Of Life")] EndOfLife = 15,
+        [DescriptionNeedsTranslation("End Of Life Unplanned")] EndOfLifeUnplanned = 16,
+    }
+}

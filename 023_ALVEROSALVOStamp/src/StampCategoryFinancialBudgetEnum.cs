@@ -1,0 +1,25 @@
+using ALVERO.SALVO.Common;
+
+namespace ALVERO.SALVO.Stamp
+{
+    /// <summary>
+    /// The budgets; the codes equal those of StampCategoryEnum.
+    /// </summary>
+    public enum StampCategoryFinancialBudgetEnum
+    {
+        [DescriptionNeedsTranslation("OpEx")] OpEx = 50,
+        [DescriptionNeedsTranslation("CapEx")] CapEx = 51,
+        [DescriptionNeedsTranslation("RiskEx")] RiskEx = 52,
+        [DescriptionNeedsTranslation("OtherEx")] OtherEx = 53,
+        [DescriptionNeedsTranslation("CustomEx1")] CustomEx1 = 57,
+        [DescriptionNeedsTranslation("CustomEx2")] CustomEx2 = 58,
+        [DescriptionNeedsTranslation("CustomEx3")] CustomEx3 = 59,
+        [DescriptionNeedsTranslation("CustomEx4")] CustomEx4 = 60,
+        [DescriptionNeedsTranslation("CustomEx5")] CustomEx5 = 61,
+        [DescriptionNeedsTranslation("CustomEx6")] CustomEx6 = 62,
+        [DescriptionNeedsTranslation("CustomEx7")] CustomEx7 = 63,
+        [DescriptionNeedsTranslation("CustomEx8")] CustomEx8 = 64,
+        [DescriptionNeedsTranslation("CustomEx9")] CustomEx9 = 65,
+        [DescriptionNeedsTranslation("CustomEx10")] CustomEx10 = 66
+    }
+}

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using DevExpress.Xpo;
+using ALVERO.SALVO.Common;
+
+namespace ALVERO.SALVO.Stamp
+{
+    /// <summary>
+    /// A plan of a stamp scenario: the occurrences of its work bank items, and what the plan
+    /// gives, per period, category and metric (full and pre-filtered, period by period and
+    /// cumulative), with the results of the scenario's rules and dependencies. StampObjective
+    /// computes them (CalculateFullPlan, CalculateFilteredPlan).
+    /// </summary>
+    [Serializable]
+    public class StampResult : Model, IStampPersistBase
+    {
+        private StampScenario stampScenario;
+        private string resultName;
+        private string resultNote;
+        private bool isUnconstrainedPlan;
+        private bool isAssembled;
+        private bool isCalculated;
+        [NonSerialized]
+        private StampObjective objective;
+
+        // Whether the rule and simple dependency results are up to date.
+        internal bool rulesSet, rulesFilteredSet, simpleDepResultsSet, simpleDepResultsFilteredSet;
+
+        public StampResult(Session session) : base(session) { }
+
+        public StampScenario StampScenario { get => stampScenario; set { stampScenario = value; OnPropertyChanged(nameof(StampScenario), true, false); } }
+
+        public string ResultName { get => resultName; set { resultName = value; OnPropertyChanged(nameof(ResultName), true, false); } }
+
+        [Size(SizeAttribute.Unlimited)]
+        public string ResultNote { get => resultNote; set { resultNote = value; OnPropertyChanged(nameof(ResultNote), true, false); } }
+
+        /// <summary>
+        /// The assembled plan (no constraints, no optimisation) rather than the optimised one.
+        /// </summary>
+        public bool IsUnconstrainedPlan { get => isUnconstrainedPlan; set { isUnconstrainedPlan = value; OnPropertyChanged(nameof(IsUnconstrainedPlan), true, false); } }
+
+        public bool IsConstrainedAndOptimisedPlan => !IsUnconstrainedPlan;
+
+        public bool IsAssembled { get => isAssembled; set { isAssembled = value; OnPropertyChanged(nameof(IsAssembled), true, false); } }
+
+        public bool IsCalculated { get => isCalculated; set { isCalculated = value; OnPropertyChanged(nameof(IsCalculated), true, false); } }
+
+        #region Plan
+        /// <summary>
+        /// The occurrences of the work bank items in the plan.
+        /// </summary>
+        [NonPersistent]
+        public MTObservableCollection<StampResultTaskOccurrence> StampResultTaskOccurrences { get; } = new MTObservableCollection<StampResultTaskOccurrence>();
+
+        /// <summary>
+        /// The calculator of the plan's results, made for the scenario's decision.
+        /// </summary>
+        [NonPersistent]
+        public StampObjective Objective => objective ?? (objective = new StampObjective(StampScenario.StampDecision, this));
+        #endregion
+
+        #region Results
+        [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanResults { get; } = new ObservableCollection<StampPlanResultEntry>();
+        [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanResultsCumulative { get; } = new ObservableCollection<StampPlanResultEntry>();
+        [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanFilteredResults { get; } = new ObservableCollection<StampPlanResultEntry>();
+        [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanFilteredResultsCumulative { get; } = new ObservableCollection<StampPlanResultEntry>();
+
+        [NonPersistent] public MTObservableCollection<StampResultRule> ObjectiveResults { get; } = new MTObservableCollection<StampResultRule>();
+        [NonPersistent] public MTObservableCollection<StampResultRule> ObjectiveResultsFiltered { get; } = new MTObservableCollection<StampResultRule>();
+        [NonPersistent] public MTObservableCollection<StampResultRule> ConstraintResults { get; } = new MTObservableCollection<StampResultRule>();
+        [NonPersistent] public MTObservableCollection<StampResultRule> ConstraintResultsFiltered { get; } = new MTObservableCollection<StampResultRule>();
+        [NonPersistent] public MTObservableCollection<StampResultDependency> DependencyResults { get; } = new MTObservableCollection<StampResultDependency>();
+        [NonPersistent] public MTObservableCollection<StampResultDependency> DependencyResultsFiltered { get; } = new MTObservableCollection<StampResultDependency>();
+        [NonPersistent] public MTObservableCollection<StampResultSimpleDependency> DependencySimpleResults { get; } = new MTObservableCollection<StampResultSimpleDependency>();
+        [NonPersistent] public MTObservableCollection<StampResultSimpleDependency> DependencySimpleResultsFiltered { get; } = new MTObservableCollection<StampResultSimpleDependency>();
+
+        /// <summary>
+        /// The total business impact over the horizon, undiscounted and discounted (NPV), of the
+        /// whole plan and of the pre-filtered items.
+        /// </summary>
+        [NonPersistent] public decimal Total { get; set; }
+        [NonPersistent] public decimal NPVHorizon { get; set; }
+        [NonPersistent] public decimal TotalFiltered { get; set; }
+        [NonPersistent] public decimal NPVHorizonFiltered { get; set; }
+
+        /// <summary>
+        /// The number of work bank items planned, in the whole plan and pre-filtered.
+        /// </summary>
+        [NonPersistent] public int ItemCount { get; set; }
+        [NonPersistent] public int ItemCountFiltered { get; set; }
+
+        /// <summary>
+        /// The plan keeps every constraint, objective and dependency: no rule result is outside
+        /// its bounds and no dependency fails.
+        /// </summary>
+        public bool MeetsConstraints => ConstraintResults.All(IsRuleMet);
+        public bool MeetsObjectives => ObjectiveResults.All(IsRuleMet);
+        public bool MeetsDependencies => DependencyResults.All(d => d.DependencyOK) && DependencySimpleResults.All(d => d.DependencyOK);
+
+        private static bool IsRuleMet(StampResultRule r) =>
+            r.RuleResult != StampRuleValueResultEnum.TooLow && r.RuleResult != StampRuleValueResultEnum.TooHigh
+            && r.RuleResult != StampRuleValueResultEnum.AboveTarget && r.RuleResult != StampRuleValueResultEnum.BelowTarget;
+        #endregion
+
+        #region Calculation
+        /// <summary>
+        /// Computes the whole plan's results from its occurrences (StampObjective.CalculateObjectiveFull).
+        /// </summary>
+        public void CalculateFullPlan(bool firePlanChanged, bool fireTotalsChanged, bool fullRefresh, bool calcCumulative, bool calcCumulativeDiscounted)
+        {
+            Objective.CalculateObjectiveFull(StampScenario.WorkBankItems, StampResultTaskOccurrences, calcCumulative, calcCumulativeDiscounted);
+            IsCalculated = true;
+            if (firePlanChanged)
+                OnPropertyChanged(nameof(StampResultTaskOccurrences), true, false, false);
+            if (fireTotalsChanged)
+                OnPropertyChanged(nameof(PlanResults), true, false, false);
+        }
+
+        /// <summary>
+        /// Computes the results of the pre-filtered items (StampObjective.CalculateObjectiveFiltered).
+        /// </summary>
+        public void CalculateFilteredPlan(StampTimeTypeEnum timeType, StampWorkBankPreFilter preFilter, bool calcCumulative, bool calcCumulativeDiscounted, bool firePlanChanged, bool fireTotalsChanged)
+        {
+            Objective.CalculateObjectiveFiltered(timeType, preFilter, StampScenario.WorkBankItems, StampResultTaskOccurrences, calcCumulative, calcCumulativeDiscounted);
+            if (firePlanChanged)
+                OnPropertyChanged(nameof(StampResultTaskOccurrences), true, false, false);
+            if (fireTotalsChanged)
+                OnPropertyChanged(nameof(PlanFilteredResults), true, false, false);
+        }
+
+        /// <summary>
+        /// Drops the plan's results.
+        /// </summary>
+        public void ResetResults()
+        {
+            PlanResults.Clear();
+            PlanResultsCumulative.Clear();
+            ObjectiveResults.Clear();
+            ConstraintResults.Clear();
+            DependencyResults.Clear();
+            DependencySimpleResults.Clear();
+            Total = decimal.Zero;
+            NPVHorizon = decimal.Zero;
+            rulesSet = false;
+            simpleDepResultsSet = false;
+            IsCalculated = false;
+            ResetFilteredResults();
+        }
+
+        /// <summary>
+        /// Drops the pre-filtered results.
+        /// </summary>
+        public void ResetFilteredResults()
+        {
+            PlanFilteredResults.Clear();
+            PlanFilteredResultsCumulative.Clear();
+            ObjectiveResultsFiltered.Clear();
+            ConstraintResultsFiltered.Clear();
+            DependencyResultsFiltered.Clear();
+            DependencySimpleResultsFiltered.Clear();
+            TotalFiltered = decimal.Zero;
+            NPVHorizonFiltered = decimal.Zero;
+            rulesFilteredSet = false;
+            simpleDepResultsFilteredSet = false;
+        }
+
+        public void CleanUp()
+        {
+            objective?.Dispose();
+            objective = null;
+        }
+        #endregion
+    }
+}
