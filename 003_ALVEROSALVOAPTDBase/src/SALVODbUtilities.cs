@@ -17,6 +17,7 @@ using ALVERO.SALVO.Stamp;
 using System.Data.SQLite;
 using System.Data.SqlClient;
 using System.Reflection;
+using Asset = ALVERO.SALVO.Common.AssetEntity;
 
 namespace ALVERO.SALVO.APT.DBase
 {
@@ -262,7 +263,7 @@ and oo.Oid = sc.Oid;
             // 2, or 1 when creating.
             switch (dv.ModuleType)
             {
-                case ModuleTypeEnum.MaintenanceEffectiveness:
+                case ModuleTypeEnum.Maintenance:
                     nAssetGroupsMax += 10;
                     break;
                 case ModuleTypeEnum.Inspection:
@@ -271,10 +272,10 @@ and oo.Oid = sc.Oid;
                 case ModuleTypeEnum.Lifespan:
                     nAssetGroupsMax += 10;
                     break;
-                case ModuleTypeEnum.SparesOptimisation:
+                case ModuleTypeEnum.InventoryOptimiser:
                     nAssetGroupsMax += 15;
                     break;
-                case ModuleTypeEnum.ChangeEvaluator:
+                case ModuleTypeEnum.Project:
                     nAssetGroupsMax += 11;
                     break;
             }
@@ -364,7 +365,7 @@ and oo.Oid = sc.Oid;
                     FirstName = "administrator",
                     LastName = "account",
                     CanLogin = true,
-                    Role = PermissionRoleEnum.Admin
+                    Role = PermissionRoleEnum.EnterpriseAdmin
                 };
 
                 var training = new LogOnUser(uow)
@@ -374,7 +375,7 @@ and oo.Oid = sc.Oid;
                     FirstName = "Training",
                     LastName = "account",
                     CanLogin = true,
-                    Role = PermissionRoleEnum.TrainingAccount
+                    Role = PermissionRoleEnum.User
                 };
 
                 var guest = new LogOnUser(uow)
@@ -384,10 +385,10 @@ and oo.Oid = sc.Oid;
                     FirstName = "Guest",
                     LastName = "account",
                     CanLogin = true,
-                    Role = PermissionRoleEnum.None
+                    Role = PermissionRoleEnum.Guest
                 };
 
-                // The guest user gets Role None but can still log in.
+                // The guest user gets Role Guest but can still log in.
                 changesMade = true;
             }
 
@@ -402,7 +403,7 @@ and oo.Oid = sc.Oid;
                     LastName = "account",
                     CanLogin = true,
                     Hidden = true,
-                    Role = PermissionRoleEnum.Admin
+                    Role = PermissionRoleEnum.EnterpriseAdmin
                 };
                 changesMade = true;
             }
@@ -420,7 +421,7 @@ and oo.Oid = sc.Oid;
                     LastName = TranslationManager.GetTranslation("General.Default.Approver.DefaultName"),
                     Role = "-",
                     Organisation = "",
-                    Statuses = ((int)StampDecisionStatusEnum.Approved).ToString()
+                    Statuses = ((int)DecisionStatusEnum.Authorised).ToString()
                 };
                 changesMade = true;
             }
@@ -431,11 +432,11 @@ and oo.Oid = sc.Oid;
                 var approver = approversQuery.FirstOrDefault(a => a.LastName == TranslationManager.GetTranslation("General.Default.Approver.DefaultName"));
 
                 // add approved status to existing default approver (improvement)
-                if (approver != null && !approver.StatusesList.Contains(StampDecisionStatusEnum.Approved))
+                if (approver != null && !approver.StatusesList.Contains((int)DecisionStatusEnum.Authorised))
                 {
                     // The status list is changed and then written back through RebuildStatuses so
                     // the stored Statuses string matches the list.
-                    approver.StatusesList.Add(StampDecisionStatusEnum.Approved);
+                    approver.StatusesList.Add(DecisionStatusEnum.Authorised);
                     approver.RebuildStatuses(approver.StatusesList);
                     uow.Save(approver);
                     changesMade = true;
@@ -449,7 +450,7 @@ and oo.Oid = sc.Oid;
                 // Copies the user into this unit of work by XML round-trip. The result is not used
                 // because creating it in uow is enough to save it on commit. A user with the same
                 // UserName is never added twice.
-                var x = userToInsert.XmlSerialise().XmlDeserialise<LogOnUser>(uow);
+                var x = SerialisationUtils.XmlDeserialise<LogOnUser>(SerialisationUtils.XmlSerialise(userToInsert), uow);
                 changesMade = true;
             }
 
@@ -499,12 +500,14 @@ and oo.Oid = sc.Oid;
 
 
         /// <summary>
-        /// Opens and disposes a unit of work but runs none of the ViewDefinitions SQL.
+        /// Runs the ViewDefinitions SQL (the SearchObject view) in a unit of work of its own.
         /// </summary>
         public static void CreateDatabaseViews()
         {
             using (UnitOfWork uow = GetNewUnitOfWork())
             {
+                foreach (string viewDefinition in ViewDefinitions)
+                    uow.ExecuteNonQuery(viewDefinition);
             }
         }
 
@@ -619,11 +622,11 @@ and oo.Oid = sc.Oid;
                                 // is 14 of 149, about 9%.
                                 int imte = random.Next(1, 150);
                                 if (imte <= 45)
-                                    mte = ModuleTypeEnum.MaintenanceEffectiveness;
+                                    mte = ModuleTypeEnum.Maintenance;
                                 else if (imte <= 90)
                                     mte = ModuleTypeEnum.Inspection;
                                 else if (imte <= 135)
-                                    mte = ModuleTypeEnum.ChangeEvaluator;
+                                    mte = ModuleTypeEnum.Project;
 
                                 // The decision is parented to the sub asset group, not the asset
                                 // group one level up.
@@ -645,7 +648,7 @@ and oo.Oid = sc.Oid;
                                             else
                                                 version = LifespanTest.GetSampleBuyNewCarLifespanDecision(uow, false);
                                             break;
-                                        case ModuleTypeEnum.MaintenanceEffectiveness:
+                                        case ModuleTypeEnum.Maintenance:
                                             if (random.Next(1, 3) == 1)
                                                 version = MaintenanceTestData.GetSampleHeatExchangerDecision(uow, false, false);
                                             else
@@ -657,7 +660,7 @@ and oo.Oid = sc.Oid;
                                             else
                                                 version = InspectionTestData.GetSampleNewPipeworkCorrosionMonitoringDecision(uow);
                                             break;
-                                        case ModuleTypeEnum.ChangeEvaluator:
+                                        case ModuleTypeEnum.Project:
                                             version = ChangeEvaluatorTestData.GetReplaceControlSystemExampleDecision(uow, false);
                                             break;
 

@@ -19,6 +19,7 @@ namespace ALVERO.SALVO.Common
         private bool isDefaultAssetGroup;
         private int numberOfAssets = 1;
         private string urgency;
+        private string criticality;
         private XPCollection<AssetEntity> assets;
 
         protected AssetGroup()
@@ -112,6 +113,16 @@ namespace ALVERO.SALVO.Common
             {
                 urgency = value;
                 OnPropertyChanged(nameof(Urgency), true, false);
+            }
+        }
+
+        public string Criticality
+        {
+            get { return criticality; }
+            set
+            {
+                criticality = value;
+                OnPropertyChanged(nameof(Criticality), true, false);
             }
         }
 

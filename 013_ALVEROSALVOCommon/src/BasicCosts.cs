@@ -202,6 +202,34 @@ namespace ALVERO.SALVO.Common
         /// The cost as one amount: the lump sum, the expected cost of a varying cost, or the first
         /// rate of an increasing cost.
         /// </summary>
+        private readonly System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> dataForGraphMin = new System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>>();
+        private readonly System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> dataForGraphExpected = new System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>>();
+        private readonly System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> dataForGraphMax = new System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>>();
+
+        /// <summary>
+        /// The points of the min, expected and max curves, as the charts plot them (filled by
+        /// UpdateDataForGraph).
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> DataForGraphMin => dataForGraphMin;
+
+        [NonPersistent, XmlIgnore]
+        public System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> DataForGraphExpected => dataForGraphExpected;
+
+        [NonPersistent, XmlIgnore]
+        public System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> DataForGraphMax => dataForGraphMax;
+
+        /// <summary>
+        /// Fills the graph points from time 0 to the last rate point.
+        /// </summary>
+        public void UpdateDataForGraph()
+        {
+            Curve.Reset();
+            double maxX = RatePoints.Any() ? RatePoints.Max(r => r.TimePoint) : 0;
+            Curve.UpdateDataForGraphingSensitive(dataForGraphExpected, dataForGraphMin, dataForGraphMax, 0, maxX);
+            OnPropertyChanged("DataForGraph", false, false, false);
+        }
+
         public SampleRangeCalc GetCost()
         {
             return new SampleRangeCalc(Curve.YValueSensitive(0));

@@ -70,6 +70,12 @@ namespace ALVERO.SALVO.Common
         [NonPersistent, XmlIgnore]
         public TimeRate TimeRate3 => Point(2);
 
+        /// <summary>
+        /// Whether any cost point is given as a range.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public bool IsRange => Cashflows.Any(c => c.Rate != null && c.Rate.IsRange);
+
         [NonPersistent, XmlIgnore]
         public OperatingCostsCurve Curve => curve ?? (curve = new OperatingCostsCurve(this));
 

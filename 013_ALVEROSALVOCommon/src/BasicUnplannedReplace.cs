@@ -315,8 +315,7 @@ namespace ALVERO.SALVO.Common
 			/// 
 			/// </summary>
 			[Description("General.Enum.RiskType.UnderlyingRandomRate")]
-			UnderlyingRandomRate,
-			Probability = Cumulative
+			UnderlyingRandomRate
 		}
 
 		#endregion

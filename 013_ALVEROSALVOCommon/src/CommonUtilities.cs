@@ -19,6 +19,57 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         public static ITimeProvider TimeProvider { get; set; }
 
+        /// <summary>
+        /// Set when the database is remote: the library then reads all permitted items at once
+        /// rather than node by node.
+        /// </summary>
+        public static bool OptimiseForRemoteDb { get; set; }
+
+        /// <summary>
+        /// The file name with each character not allowed in file names replaced, e.g.
+        /// "a/b.png" with "_" gives "a_b.png".
+        /// </summary>
+        public static string GetSafeFilename(string filename, string replacement)
+        {
+            return string.Join(replacement, filename.Split(System.IO.Path.GetInvalidFileNameChars()));
+        }
+
+        /// <summary>
+        /// Reads a dotted binding path from the object by reflection, e.g. "Key", "Value[0]" or
+        /// "A.B[2].C" (an index reads an item of a list or array). Null along the path, or an
+        /// index past the end, gives null.
+        /// </summary>
+        public static object GetValueFromObject(object obj, string propertyPath)
+        {
+            object current = obj;
+            foreach (string part in (propertyPath ?? string.Empty).Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (current == null)
+                {
+                    return null;
+                }
+                string name = part;
+                int index = -1;
+                int bracket = part.IndexOf('[');
+                if (bracket >= 0 && part.EndsWith("]"))
+                {
+                    name = part.Substring(0, bracket);
+                    index = int.Parse(part.Substring(bracket + 1, part.Length - bracket - 2));
+                }
+                if (name.Length > 0)
+                {
+                    System.Reflection.PropertyInfo property = current.GetType().GetProperty(name);
+                    current = property?.GetValue(current, null);
+                }
+                if (index >= 0)
+                {
+                    System.Collections.IList list = current as System.Collections.IList;
+                    current = list != null && index < list.Count ? list[index] : null;
+                }
+            }
+            return current;
+        }
+
         public static DateTime GetCurrentTime()
         {
             return TimeProvider != null ? TimeProvider.GetCurrentTime() : DateTime.Now;

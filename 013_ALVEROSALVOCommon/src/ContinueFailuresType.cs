@@ -11,10 +11,6 @@ namespace ALVERO.SALVO.Common
         ByExample = 0,
 
         [Description("General.Enum.ContinueFailuresType.ByFailuresInPeriods")]
-        ByFailuresInPeriods = 1,
-
-        ByPatchContinueExample = ByExample,
-        ByExampleCost = ByExample,
-        ByFailurePeriods = ByFailuresInPeriods
+        ByFailuresInPeriods = 1
     }
 }

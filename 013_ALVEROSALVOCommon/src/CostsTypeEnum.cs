@@ -22,10 +22,6 @@ namespace ALVERO.SALVO.Common
         Increasing = 2,
 
         [Description("General.Enum.CostsType.Periodic")]
-        Periodic = 4,
-
-        LifeCycle = LumpSum,
-        Risk = Increasing,
-        CapitalCost = LumpSum
+        Periodic = 4
     }
 }

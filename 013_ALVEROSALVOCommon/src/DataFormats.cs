@@ -56,8 +56,6 @@ namespace ALVERO.SALVO.Common
         PerUnit = 0,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.DeliveryPriceType.PerOrder")]
         PerOrder = 1,
-        PerDelivery = PerUnit,
-        Fixed = PerOrder,
     }
 
     public enum InventoryOptimiserDemandTypeEnum
@@ -68,16 +66,6 @@ namespace ALVERO.SALVO.Common
         Average = 1,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.DemandType.Manual")]
         Manual = 2,
-        DemandFixed = Fixed,
-        DemandAvg = Average,
-        DemandManual = Manual,
-        Deterministic = Fixed,
-        SingleValue = Fixed,
-        UseDemand = Fixed,
-        Poisson = Average,
-        PoissonDistribution = Average,
-        ExponentialDistribution = Average,
-        Calculate = Average,
     }
 
     public enum InventoryOptimiserLeadtimeTypeEnum
@@ -88,21 +76,6 @@ namespace ALVERO.SALVO.Common
         Average = 1,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.LeadtimeType.Manual")]
         Manual = 2,
-        Constant = Fixed,
-        Deterministic = Fixed,
-        SingleValue = Fixed,
-        EStatic = Fixed,
-        Normal = Fixed,
-        Periods = Fixed,
-        UseAverage = Fixed,
-        Action = Average,
-        Uncertain = Average,
-        Poisson = Average,
-        EPert = Average,
-        Calculate = Average,
-        ROP_SOP = Average,
-        EManualWeighted = Manual,
-        CalculatedForOptimum = Manual,
     }
 
     public enum InventoryOptimiserLimitedLifeReasonEnum
@@ -113,9 +86,6 @@ namespace ALVERO.SALVO.Common
         LimitedShelfLife = 1,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.LimitedLifeReason.Reliability")]
         Reliability = 2,
-        None = NotApplicable,
-        Never = NotApplicable,
-        ElapsedTime = LimitedShelfLife,
     }
 
     public enum InventoryOptimiserMonitoringPolicyEnum
@@ -124,10 +94,6 @@ namespace ALVERO.SALVO.Common
         Continuous = 0,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.MonitoringPolicy.IntervalMonitored")]
         IntervalMonitored = 1,
-        Continuously = Continuous,
-        Periodic = IntervalMonitored,
-        AtIntervals = IntervalMonitored,
-        Fixed = IntervalMonitored,
     }
 
     public enum InventoryOptimiserPriceTypeEnum
@@ -144,11 +110,6 @@ namespace ALVERO.SALVO.Common
         TargetLevel = 0,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.ReorderPolicy.ReorderLevel")]
         ReorderLevel = 1,
-        ReorderCycle = TargetLevel,
-        ReviewPeriodically = TargetLevel,
-        ReorderQuantity = TargetLevel,
-        ReviewContinuously = ReorderLevel,
-        Simple = ReorderLevel,
     }
 
     public enum InventoryOptimiserReorderQuantityEnum
@@ -157,12 +118,6 @@ namespace ALVERO.SALVO.Common
         Fixed = 0,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.ReorderQuantity.Shortfall")]
         Shortfall = 1,
-        EOQ = Fixed,
-        Manual = Fixed,
-        InstantReorder = Fixed,
-        UpToTarget = Shortfall,
-        ToTargetLevel = Shortfall,
-        FillToTargetInstantly = Shortfall,
     }
 
     public enum InventoryOptimiserRobbingOptionEnum
@@ -173,11 +128,6 @@ namespace ALVERO.SALVO.Common
         Possible = 1,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.RobbingOption.Always")]
         Always = 2,
-        None = Never,
-        NoRobbing = Never,
-        Sometimes = Possible,
-        ERobResult = Possible,
-        ERobUI = Always,
     }
 
     /// <summary>
@@ -207,46 +157,6 @@ namespace ALVERO.SALVO.Common
         DirectCostNoSpareFailure = 42,
         PenaltyCostNoSpareFailure = 43,
         ImpactOfSubsequentFailure = 44,
-        ENone = None,
-        EDemandRate = DemandRate,
-        AssetClusterDemandRate = DemandRate,
-        EPurchasePrice = PurchasePrice,
-        ECostOfCapital = CostOfCapital,
-        EStorageCost = StorageAndMaintenance,
-        EPlannedMaintenanceFrequency = PMFrequency,
-        PMRate = PMFrequency,
-        EUnfulfilledDemandUnplannedFailureCost = ImpactOfFirstFailure,
-        ClusterDowntimeSpared = ImpactOfFirstFailure,
-        AssetClusterIndividualFirstFailureCost = ImpactOfFirstFailure,
-        ERefurbishmentChance = ChanceOfRefurbishment,
-        PercentageOfDemandWhichIsConsumable = ChanceOfRefurbishment,
-        EHoursPerYear = AnnualOperatingHours,
-        AssetClusterOperatingHoursPerYear = AnnualOperatingHours,
-        ELeadTime = NormalProcurementLeadtime,
-        LeadTime = NormalProcurementLeadtime,
-        ELeadTimeEmergency = EmergencyLeadtime,
-        EmergencyLeadTimeValue = EmergencyLeadtime,
-        ERefurbishmentLeadTime = RefurbishmentLeadTime,
-        RefurbishTime = RefurbishmentLeadTime,
-        ERefurbishmentCost = RefurbishmentCost,
-        ERefurbishmentLeadTimeEmergency = RefurbishmentLeadTimeEmergency,
-        ExpeditedRefurbishTime = RefurbishmentLeadTimeEmergency,
-        ERefurbishmentCostEmergency = RefurbishmentCostEmergency,
-        EUnfulfilledDemandCustomImpactDirect = DirectCostEveryFailure,
-        ClusterEveryFailureDirect = DirectCostEveryFailure,
-        AssetClusterIndividualEveryFailureDirectCost = DirectCostEveryFailure,
-        EUnfulfilledDemandCustomImpactPenalty = PenaltyCostEveryFailure,
-        ClusterLosTimeSpared = PenaltyCostEveryFailure,
-        AssetClusterIndividualEveryFailurePenaltyCost = PenaltyCostEveryFailure,
-        EFailureCustomImpactDirect = DirectCostNoSpareFailure,
-        ClusterDowntimeBase = DirectCostNoSpareFailure,
-        AssetClusterIndividualNoSpareFailureDirectCost = DirectCostNoSpareFailure,
-        EFailureCustomImpactPenalty = PenaltyCostNoSpareFailure,
-        ClusterLosTimeBase = PenaltyCostNoSpareFailure,
-        AssetClusterIndividualNoSpareFailurePenaltyCost = PenaltyCostNoSpareFailure,
-        EUnfulfilledDemandUnplannedFailureCostAdditional = ImpactOfSubsequentFailure,
-        ClusterSubsequentDowntimeRate = ImpactOfSubsequentFailure,
-        AssetClusterIndividualAdditionalFailureCost = ImpactOfSubsequentFailure,
     }
 
     /// <summary>
@@ -259,8 +169,6 @@ namespace ALVERO.SALVO.Common
         Factor = 0,
         Min = 1,
         Max = 2,
-        EMultiple = Factor,
-        ExpectedPlus = Factor,
     }
 
     public enum InventoryOptimiserSimulationSeedEnum
@@ -269,9 +177,6 @@ namespace ALVERO.SALVO.Common
         Locked = 0,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.SimulationSeed.Varying")]
         Varying = 1,
-        ESingle = Locked,
-        SeedDefinedByDecision = Locked,
-        RandomSeedBasedOnTime = Varying,
     }
 
     public enum InventoryOptimiserStockOrderPolicyEnum
@@ -279,14 +184,6 @@ namespace ALVERO.SALVO.Common
         ReorderLevel = 0,
         ReorderCycle = 1,
         MinMax = 2,
-        QuantityModel = ReorderLevel,
-        MinQ = ReorderLevel,
-        ROQ = ReorderLevel,
-        TargetModel = ReorderCycle,
-        ReorderQuantity = ReorderCycle,
-        EOQ = ReorderCycle,
-        tSS_Policy_2 = ReorderCycle,
-        BaseStockModel = MinMax,
     }
 
     public enum InventoryOptimiserStockRecommendedResultDiscriminatorEnum
@@ -295,8 +192,6 @@ namespace ALVERO.SALVO.Common
         ServiceLevel = 0,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.StockRecommendedResultDiscriminator.AverageStock")]
         AverageStock = 1,
-        AverageStockLevel = AverageStock,
-        MinimisedInvestmentCost = AverageStock,
     }
 
     public enum InventoryOptimiserStockResultFieldDisplayEnum
@@ -321,7 +216,6 @@ namespace ALVERO.SALVO.Common
         Week = 1,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.TimeUnit.Month")]
         Month = 2,
-        Days = Day,
     }
 
     public enum LegendPositionEnum
@@ -443,7 +337,6 @@ namespace ALVERO.SALVO.Common
         Spares = 0,
         [System.ComponentModel.Description("InventoryOptimiser.Enum.SubType.Stock")]
         Stock = 1,
-        StockPolicy = Stock,
     }
 }
 
@@ -471,9 +364,6 @@ namespace ALVERO.SALVO.Common
         Stamp = 7,
         [System.ComponentModel.Description("General.Enum.ModuleType.InventoryOptimiser")]
         InventoryOptimiser = 5,
-
-        Jobs = Maintenance,
-        MaintenanceOptimiser = Maintenance,
 
         /// <summary>
         /// Undefined = -1 keeps it clear of every real module value, so default(ModuleTypeEnum) is
@@ -628,7 +518,7 @@ namespace ALVERO.SALVO.Common
     /// <summary>
     /// Min, Expected, Max are 0, 1, 2 by position.
     /// </summary>
-    public enum SampleRangeValueType { Min, Expected, Max, ExpectedValue = Expected, Expectation = Expected, EExactNonRandom = Expected, ELower = Min, EUpper = Max }
+    public enum SampleRangeValueType { Min, Expected, Max }
 }
 
 namespace ALVERO.SALVO.Common
@@ -738,10 +628,6 @@ namespace ALVERO.SALVO.Common
         MinMax = 1,
         [System.ComponentModel.Description("Earliest/Latest timing")]
         ShortLong = 2,
-        Base = None,
-        ConstrainedOptimisation = MinMax,
-        SensitiveIntervalsWithLLMHLHIntervals = ShortLong,
-        SingleValue = None,
         [System.ComponentModel.Description("Cost inputs")]
         Cost = 3,
         [System.ComponentModel.Description("Reliability inputs")]

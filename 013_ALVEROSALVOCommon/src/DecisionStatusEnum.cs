@@ -30,13 +30,6 @@ namespace ALVERO.SALVO.Common
         Template,
 
         [Description("General.Enum.DecisionStatus.Custom")]
-        Custom,
-
-        Recommended = CompletePendingAuthorisation,
-        Approved = Authorised,
-        Superseded = Archived,
-        MarkedForDeletion = Archived,
-        Deleted = Archived,
-        WatchedItem = Template
+        Custom
     }
 }

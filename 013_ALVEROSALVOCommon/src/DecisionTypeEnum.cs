@@ -55,13 +55,6 @@ namespace ALVERO.SALVO.Common
         [Description("General.Enum.DecisionType.M_Maintenance_OnlineConditionMonitoring")]
         M_Maintenance_OnlineConditionMonitoring = 10,
 
-        OneTime = M_Maintenance_OptimalPlanned,
-        PatchContinue = M_Maintenance_Preventative,
-        ThroughputLoss = M_Maintenance_PlannedPerformanceRecovery,
-        Prolongation = M_Maintenance_LifeExtension,
-        OptionNScenario = M_Maintenance_Impact,
-        ConditionMonitoring = M_Maintenance_OnlineConditionMonitoring,
-
         [Description("General.Enum.DecisionType.I_Inspection_OptimalInterval")]
         I_Inspection_OptimalInterval = 20,
 

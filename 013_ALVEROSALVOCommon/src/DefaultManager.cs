@@ -20,6 +20,7 @@ namespace ALVERO.SALVO.Common
         private static EnterpriseDefaults enterpriseDefaults;
         private static ConditionGradeDefaults conditionGradeDefaults;
         private static InvestmentDriverDefaults investmentDriverDefaults;
+        private static UserPreferences userDefaults;
 
         public DefaultManager(Session session)
         {
@@ -100,6 +101,7 @@ namespace ALVERO.SALVO.Common
             enterpriseDefaults = null;
             conditionGradeDefaults = null;
             investmentDriverDefaults = null;
+            userDefaults = null;
         }
 
         public static AssetDefaults AssetDefaults => assetDefaults ?? (assetDefaults = new AssetDefaults(DefaultsSession));
@@ -108,6 +110,7 @@ namespace ALVERO.SALVO.Common
         public static EnterpriseDefaults EnterpriseDefaults => enterpriseDefaults ?? (enterpriseDefaults = new EnterpriseDefaults(DefaultsSession));
         public static ConditionGradeDefaults ConditionGradeDefaults => conditionGradeDefaults ?? (conditionGradeDefaults = new ConditionGradeDefaults(DefaultsSession));
         public static InvestmentDriverDefaults InvestmentDriverDefaults => investmentDriverDefaults ?? (investmentDriverDefaults = new InvestmentDriverDefaults(DefaultsSession));
+        public static UserPreferences UserDefaults => userDefaults ?? (userDefaults = new UserPreferences(DefaultsSession));
         #endregion
     }
 }

@@ -17,8 +17,6 @@ namespace ALVERO.SALVO.Common
         [Description("General.Enum.DowntimeUnit.Week")]
         Week = 3,
 
-        Hours = Hour,
-
         [Description("General.Enum.DowntimeUnit.UserDefined")]
         UserDefined = 4,
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -158,6 +159,41 @@ namespace ALVERO.SALVO.Common
         public SampleRangeCalc GetFalingPerformanceFactorSensitive(double interval)
         {
             return Curve.YValueSensitive(interval) * ValuePerPeriod.ForCalc();
+        }
+
+        private readonly System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> dataForGraphMin = new System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>>();
+        private readonly System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> dataForGraphExpected = new System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>>();
+        private readonly System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> dataForGraphMax = new System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>>();
+
+        /// <summary>
+        /// The points of the min, expected and max curves, as the charts plot them (filled by
+        /// UpdateDataForGraph).
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> DataForGraphMin => dataForGraphMin;
+
+        [NonPersistent, XmlIgnore]
+        public System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> DataForGraphExpected => dataForGraphExpected;
+
+        [NonPersistent, XmlIgnore]
+        public System.Collections.ObjectModel.ObservableCollection<KeyValuePair<double, double>> DataForGraphMax => dataForGraphMax;
+
+        /// <summary>
+        /// Whether any value of the performance is given as a range.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public bool IsRange => new[] { ValuePerPeriod, BitingPointPercentLost, BitingPointPeriod, BitingPointPeriodBy }.Any(r => r != null && r.IsRange) || Pattern.Any(p => p.Rate != null && p.Rate.IsRange);
+
+        /// <summary>
+        /// Fills the graph points from time 0 (or the first point, if before) to the last time
+        /// the performance is given for.
+        /// </summary>
+        public void UpdateDataForGraph()
+        {
+            Curve.Reset();
+            double start = Math.Min(TimeRate1?.TimePoint ?? 0, 0);
+            Curve.UpdateDataForGraphingSensitive(dataForGraphExpected, dataForGraphMin, dataForGraphMax, start, GetMaxInterval(), StraightLine ? 5 : 13);
+            OnPropertyChanged("DataForGraph", false, false, false);
         }
 
         /// <summary>

@@ -13,7 +13,8 @@ namespace ALVERO.SALVO.Common
     /// An object of the library tree (folders, asset groups, decisions, decision versions,
     /// scenarios, batches). Parent is the persistent link up the tree; Members holds the children,
     /// read from the database on demand (LoadChildren) and kept in step when a child's Parent
-    /// changes. The table OrganisationalObject holds the columns shared by all of them.
+    /// changes; a child added to Members gets this object as its Parent. The table
+    /// OrganisationalObject holds the columns shared by all of them.
     /// </summary>
     [Serializable]
     public class OrganisationalObject : Model, ISerializable
@@ -207,7 +208,7 @@ namespace ALVERO.SALVO.Common
             {
                 if (members == null)
                 {
-                    members = new ObservableUniqueCollection<OrganisationalObject>();
+                    members = NewMembers();
                 }
                 if (!membersLoaded && Session != null && !IsLoading && !Session.IsNewObject(this))
                 {
@@ -221,6 +222,22 @@ namespace ALVERO.SALVO.Common
         public bool MembersLoaded => membersLoaded;
 
         /// <summary>
+        /// A new Members collection: an object added to it gets this object as its Parent.
+        /// </summary>
+        private ObservableUniqueCollection<OrganisationalObject> NewMembers()
+        {
+            var collection = new ObservableUniqueCollection<OrganisationalObject>();
+            collection.CollectionChanged += (sender, e) =>
+            {
+                if (e.NewItems != null)
+                    foreach (OrganisationalObject member in e.NewItems)
+                        if (member != null && member.Parent != this)
+                            member.Parent = this;
+            };
+            return collection;
+        }
+
+        /// <summary>
         /// Reads the children of this object from the session once. With isTemplate the whole
         /// sub-tree below is read as well, as needed to copy or export it.
         /// </summary>
@@ -228,7 +245,7 @@ namespace ALVERO.SALVO.Common
         {
             if (members == null)
             {
-                members = new ObservableUniqueCollection<OrganisationalObject>();
+                members = NewMembers();
             }
             if (!membersLoaded)
             {

@@ -62,6 +62,7 @@ namespace ALVERO.SALVO.Common
         public double DefaultRunToFailureSurvivalPercent { get => Get(nameof(DefaultRunToFailureSurvivalPercent), 1.0); set => Set(nameof(DefaultRunToFailureSurvivalPercent), value); }
         public string DefaultCustomImpactUnits { get => Get(nameof(DefaultCustomImpactUnits), string.Empty); set => Set(nameof(DefaultCustomImpactUnits), value); }
         public string DefaultCustomImpactTracking { get => Get(nameof(DefaultCustomImpactTracking), string.Empty); set => Set(nameof(DefaultCustomImpactTracking), value); }
+        public string DowntimeLabel { get => Get(nameof(DowntimeLabel), string.Empty); set => Set(nameof(DowntimeLabel), value); }
         public double PlanningHorizon { get => Get(nameof(PlanningHorizon), 10.0); set => Set(nameof(PlanningHorizon), value); }
         public bool CustomImpactInUse { get => Get(nameof(CustomImpactInUse), false); set => Set(nameof(CustomImpactInUse), value); }
         public double CustomTimeUnitsPerYear { get => Get(nameof(CustomTimeUnitsPerYear), CommonUtilities.DefaultUnitsPerYear(CustomTimeUnitName)); set => Set(nameof(CustomTimeUnitsPerYear), value); }
@@ -75,6 +76,11 @@ namespace ALVERO.SALVO.Common
         public DowntimeRates DefaultDowntimeRatesPlanned => GetDowntimeRates(nameof(DefaultDowntimeRatesPlanned));
 
         public DowntimeRates DefaultDowntimeRatesUnplanned => GetDowntimeRates(nameof(DefaultDowntimeRatesUnplanned));
+
+        /// <summary>
+        /// The typical risks the risk assistant offers, by category.
+        /// </summary>
+        public System.Collections.ObjectModel.ObservableCollection<RiskCategory> RiskAssists { get; } = new System.Collections.ObjectModel.ObservableCollection<RiskCategory>();
 
         private DowntimeRates GetDowntimeRates(string key)
         {
@@ -115,6 +121,15 @@ namespace ALVERO.SALVO.Common
         {
             get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartExportFolder)) ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartExportFolder)).GetValue<string>() : System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
             set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.User, nameof(DefaultChartExportFolder), value); OnPropertyChanged(nameof(DefaultChartExportFolder)); }
+        }
+
+        /// <summary>
+        /// The library nodes the user left expanded: their oids, comma-wrapped (",12,40,").
+        /// </summary>
+        public string LibraryState
+        {
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.User, nameof(LibraryState)) ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.User, nameof(LibraryState)).GetValue<string>() : ",";
+            set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.User, nameof(LibraryState), value); OnPropertyChanged(nameof(LibraryState)); }
         }
 
         public LegendPositionEnum DefaultChartLegendPosition

@@ -35,6 +35,16 @@ namespace ALVERO.SALVO.Common
 
         private ValidationErrorList Validation => validation ?? (validation = new ValidationErrorList());
 
+        [System.NonSerialized]
+        private System.Guid uniqueID = System.Guid.NewGuid();
+
+        /// <summary>
+        /// Tells this object apart from others of its kind in memory (e.g. several objects whose
+        /// errors one view model shows).
+        /// </summary>
+        [NonPersistent, XmlIgnore, Browsable(false)]
+        public System.Guid UniqueID => uniqueID;
+
         /// <summary>
         /// True once the object is set up (initialised or loaded). Changes before that are not
         /// treated as user edits by the owners listening to this object.

@@ -61,6 +61,74 @@ namespace ALVERO.SALVO.Common
         [Association]
         public XPCollection<StoryboardPageFrameInstance> ChildFrames => childFrames ?? (childFrames = GetCollection<StoryboardPageFrameInstance>(nameof(ChildFrames)));
 
+        private Guid? associatedSubID;
+        private bool isCompleted;
+
+        /// <summary>
+        /// The sub-object (e.g. asset) the page is for, when the storyboard shows one page per
+        /// sub-object.
+        /// </summary>
+        public Guid? AssociatedSubID
+        {
+            get { return associatedSubID; }
+            set { associatedSubID = value; OnPropertyChanged(nameof(AssociatedSubID), true, false); }
+        }
+
+        /// <summary>
+        /// The user has completed the page.
+        /// </summary>
+        public bool IsCompleted
+        {
+            get { return isCompleted; }
+            set { isCompleted = value; OnPropertyChanged(nameof(IsCompleted), true, false); }
+        }
+
+        /// <summary>
+        /// The definition item the page shows.
+        /// </summary>
+        [NonPersistent]
+        public StoryboardDefinitionItem StoryboardItem { get; set; }
+
+        /// <summary>
+        /// The pages navigation goes to: next and previous, and the ones used when that page is
+        /// not available.
+        /// </summary>
+        [NonPersistent]
+        public StoryboardPageInstance NextItem { get; set; }
+
+        [NonPersistent]
+        public StoryboardPageInstance NextItemIfNotAvailable { get; set; }
+
+        [NonPersistent]
+        public StoryboardPageInstance PrevItem { get; set; }
+
+        [NonPersistent]
+        public StoryboardPageInstance PrevItemIfNotAvailable { get; set; }
+
+        /// <summary>
+        /// The page this one is a child page of.
+        /// </summary>
+        [NonPersistent]
+        public StoryboardPageInstance ParentItem { get; set; }
+
+        /// <summary>
+        /// Whether navigation may stop on the page.
+        /// </summary>
+        [NonPersistent]
+        public bool IsNavigable { get; set; } = true;
+
+        /// <summary>
+        /// The view model the page shows, and its view once made.
+        /// </summary>
+        [NonPersistent]
+        public IStoryboardViewModel ContentViewModel { get; set; }
+
+        [NonPersistent]
+        public object View { get; set; }
+
+        [NonPersistent]
+        public string HeaderCaption { get; set; }
+
         /// <summary>
         /// Drops the selections and the child pages.
         /// </summary>
@@ -116,6 +184,34 @@ namespace ALVERO.SALVO.Common
         {
             get { return key; }
             set { key = value; OnPropertyChanged(nameof(Key), true, false); }
+        }
+
+        private Guid? associatedSubID;
+        private string storyboardFrameKey;
+        private string storyboardPageFrameKey;
+
+        /// <summary>
+        /// The sub-object the frame is for (see StoryboardPageInstance.AssociatedSubID).
+        /// </summary>
+        public Guid? AssociatedSubID
+        {
+            get { return associatedSubID; }
+            set { associatedSubID = value; OnPropertyChanged(nameof(AssociatedSubID), true, false); }
+        }
+
+        /// <summary>
+        /// The key of the definition frame, and its internal frame name.
+        /// </summary>
+        public string StoryboardFrameKey
+        {
+            get { return storyboardFrameKey; }
+            set { storyboardFrameKey = value; OnPropertyChanged(nameof(StoryboardFrameKey), true, false); }
+        }
+
+        public string StoryboardPageFrameKey
+        {
+            get { return storyboardPageFrameKey; }
+            set { storyboardPageFrameKey = value; OnPropertyChanged(nameof(StoryboardPageFrameKey), true, false); }
         }
     }
 }

@@ -528,7 +528,7 @@ public class AssetCluster : Model, ISerializable, IXmlSerializable
         SampleRangeValueType mode, AssetCluster cluster, InventoryOptimiserStudy study)
     {
         return GetFieldValueInternal(field, mode, false, cluster, study,
-            InventoryOptimiserSensitivitiesFieldOffsetEnum.ExpectedPlus, 1);
+            InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 1);
     }
 
     /// <summary>
@@ -542,7 +542,7 @@ public class AssetCluster : Model, ISerializable, IXmlSerializable
         double result = 0;
         switch (field)
         {
-            case InventoryOptimiserSensitivitiesFieldEnum.AssetClusterOperatingHoursPerYear:
+            case InventoryOptimiserSensitivitiesFieldEnum.AnnualOperatingHours:
                 result = InventoryOptimiserStudy.GetGeneralFieldValue(cluster.OperatingHoursPerYear, mode,
                     applyOffset, offsetType, offsetFactor);
                 // Operating hours are clamped to 0..8760 after any offset, so a varied value such
@@ -558,12 +558,12 @@ public class AssetCluster : Model, ISerializable, IXmlSerializable
                 }
 
                 break;
-            case InventoryOptimiserSensitivitiesFieldEnum.AssetClusterDemandRate:
+            case InventoryOptimiserSensitivitiesFieldEnum.DemandRate:
                 result = InventoryOptimiserStudy.GetGeneralFieldValue(cluster.DemandRate, mode, applyOffset,
                     offsetType, offsetFactor);
                 break;
 
-            case InventoryOptimiserSensitivitiesFieldEnum.AssetClusterIndividualFirstFailureCost:
+            case InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure:
                 // These follow the same default-rate flags as FirstFailureCost and
                 // AdditionalFailureCost, so sensitivities vary the value the model actually uses.
                 if (cluster.UnfulfilledDemandUseDefaultRate)
@@ -578,7 +578,7 @@ public class AssetCluster : Model, ISerializable, IXmlSerializable
                 }
 
                 break;
-            case InventoryOptimiserSensitivitiesFieldEnum.AssetClusterIndividualAdditionalFailureCost:
+            case InventoryOptimiserSensitivitiesFieldEnum.ImpactOfSubsequentFailure:
                 if (cluster.UnfulfilledDemandAdditionalUseDefaultRate)
                 {
                     result = InventoryOptimiserStudy.GetGeneralFieldValue(
@@ -591,19 +591,19 @@ public class AssetCluster : Model, ISerializable, IXmlSerializable
                 }
 
                 break;
-            case InventoryOptimiserSensitivitiesFieldEnum.AssetClusterIndividualEveryFailureDirectCost:
+            case InventoryOptimiserSensitivitiesFieldEnum.DirectCostEveryFailure:
                 result = InventoryOptimiserStudy.GetGeneralFieldValue(cluster.DirectCostEveryFailure, mode, applyOffset,
                     offsetType, offsetFactor);
                 break;
-            case InventoryOptimiserSensitivitiesFieldEnum.AssetClusterIndividualEveryFailurePenaltyCost:
+            case InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostEveryFailure:
                 result = InventoryOptimiserStudy.GetGeneralFieldValue(cluster.PenaltyCostEveryFailure, mode,
                     applyOffset, offsetType, offsetFactor);
                 break;
-            case InventoryOptimiserSensitivitiesFieldEnum.AssetClusterIndividualNoSpareFailureDirectCost:
+            case InventoryOptimiserSensitivitiesFieldEnum.DirectCostNoSpareFailure:
                 result = InventoryOptimiserStudy.GetGeneralFieldValue(cluster.DirectCostNoSpareFailure, mode,
                    applyOffset, offsetType, offsetFactor);
                 break;
-            case InventoryOptimiserSensitivitiesFieldEnum.AssetClusterIndividualNoSpareFailurePenaltyCost:
+            case InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostNoSpareFailure:
                 result = InventoryOptimiserStudy.GetGeneralFieldValue(cluster.PenaltyCostNoSpareFailure, mode,
                     applyOffset, offsetType, offsetFactor);
                 break;

@@ -396,7 +396,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             row.WriteDouble("NormalOverhead", invOptStudy.NormalDeliveryPrice);
             row.WriteDouble("EmergencyOverhead", invOptStudy.EmergencyDeliveryPrice);
             // Any lead time type other than Action or Manual is exported as F.
-            if (invOptStudy.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Action)
+            if (invOptStudy.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Average)
             {
                 row["LeadtimeType"] = "A";
             }
@@ -528,7 +528,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             cluster.OperatingHoursPerYear.Reset(csvRow.GetInt("AvgOperatingHours", 1));
 
 
-            selectedStudy.RobbingOption = InventoryOptimiserRobbingOptionEnum.None;
+            selectedStudy.RobbingOption = InventoryOptimiserRobbingOptionEnum.Never;
             // Blank demand becomes 0.001 rather than zero.
             selectedStudy.DemandRate.Reset(csvRow.GetDouble("TotalDemand", 0.001));
             selectedStudy.PlannedMaintenanceAllowed = false;
@@ -555,7 +555,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             }
             else if (leadTimeType == "A")
             {
-                selectedStudy.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Action;
+                selectedStudy.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Average;
             }
             selectedStudy.LeadTimeValue.Reset(csvRow.GetDouble("LeadtimeValue", 0));
             selectedStudy.LeadTimeValueEmergency.Reset(csvRow.GetDouble("EmergencyLeadtime", 0));
@@ -567,7 +567,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             selectedStudy.CostOfCapitalPercent = csvRow.GetDouble("CostOfCapital", 0);
             selectedStudy.StorageCostIsPercentOfCapitalPerYear = csvRow.GetBoolean("StoragePercentOfCapital", true);
             selectedStudy.StorageCostPerYear.Reset(csvRow.GetDouble("StorageCost", 0));
-            selectedStudy.LimitedLifeReason = InventoryOptimiserLimitedLifeReasonEnum.None;
+            selectedStudy.LimitedLifeReason = InventoryOptimiserLimitedLifeReasonEnum.NotApplicable;
             selectedStudy.LimitedLifeDepreciationPercentPerYear = csvRow.GetDouble("DepreciationPercent", 0);
             // The file's linear flag is inverted into the compound flag; blank means linear.
             selectedStudy.LimitedLifeDepreciationIsCompound = !csvRow.GetBoolean("DepreciationIsLinear", true);
@@ -1152,15 +1152,15 @@ namespace ALVERO.SALVO.InventoryOptimiser
             // never empty.
             switch (invOptStudy.DemandType)
             {
-                case InventoryOptimiserDemandTypeEnum.DemandAvg:
+                case InventoryOptimiserDemandTypeEnum.Average:
                     row["DemandType"] = "A";
                     row.WriteDouble("DemandValue", invOptStudy.DemandRate.Expected);
                     break;
-                case InventoryOptimiserDemandTypeEnum.DemandManual:
+                case InventoryOptimiserDemandTypeEnum.Manual:
                     row["DemandType"] = "M";
                     row.WriteDouble("DemandValue", invOptStudy.DemandRate.Expected); 
                     break;
-                case InventoryOptimiserDemandTypeEnum.DemandFixed:
+                case InventoryOptimiserDemandTypeEnum.Fixed:
                 default:
                     row["DemandType"] = "F";
                     row.WriteDouble("DemandValue", invOptStudy.DemandRate.Expected);
@@ -1169,7 +1169,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             // Manual pairs are written only for manual demand; otherwise they are blanked, so
             // stale patterns are not exported.
-            if (invOptStudy.DemandType == InventoryOptimiserDemandTypeEnum.DemandManual)
+            if (invOptStudy.DemandType == InventoryOptimiserDemandTypeEnum.Manual)
             {
                 WriteManualDemandToCSVRow(1, invOptStudy, row);
                 WriteManualDemandToCSVRow(2, invOptStudy, row);
@@ -1209,7 +1209,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             row.WriteDouble("EmergencyDeliveryOverhead", invOptStudy.EmergencyDeliveryPrice);            
             switch (invOptStudy.LeadTimeType)
             {
-                case InventoryOptimiserLeadtimeTypeEnum.Action:
+                case InventoryOptimiserLeadtimeTypeEnum.Average:
                     row["LeadtimeType"] = "A";
                     break;
                 case InventoryOptimiserLeadtimeTypeEnum.Manual:
@@ -1412,7 +1412,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 case "REORDERLEVEL":
                     if (iod.MonitorInterval > 0)
                     {
-                        iod.MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.Periodic;
+                        iod.MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.IntervalMonitored;
                         iod.ReorderPolicy = InventoryOptimiserReorderPolicyEnum.ReorderLevel;
                         iod.ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.Fixed;
                     }
@@ -1428,18 +1428,18 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     selectedStudy.Result2CalculationStepSize = csvRow.GetInt("ReorderQuantityCalculationStep", 2);
                     break;
                 case "MINMAX":
-                    iod.MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.Periodic;
+                    iod.MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.IntervalMonitored;
                     iod.ReorderPolicy = InventoryOptimiserReorderPolicyEnum.ReorderLevel;
-                    iod.ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.UpToTarget;
+                    iod.ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.Shortfall;
                     selectedStudy.Result1CalculationStart = csvRow.GetInt("ReorderLevelCalculationStart", 2);
                     selectedStudy.Result1CalculationStepSize = csvRow.GetInt("ReorderLevelCalculationStep", 2);
                     selectedStudy.Result2CalculationStart = csvRow.GetInt("TargetLevelCalculationStart", 2);
                     selectedStudy.Result2CalculationStepSize = csvRow.GetInt("TargetLevelCalculationStep", 2);
                     break;
                 case "REORDERCYCLE":
-                    iod.MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.Periodic;
-                    iod.ReorderPolicy = InventoryOptimiserReorderPolicyEnum.ReorderCycle;
-                    iod.ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.UpToTarget;
+                    iod.MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.IntervalMonitored;
+                    iod.ReorderPolicy = InventoryOptimiserReorderPolicyEnum.TargetLevel;
+                    iod.ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.Shortfall;
                     selectedStudy.Result1CalculationStart = csvRow.GetInt("TargetLevelCalculationStart", 2);
                     selectedStudy.Result1CalculationStepSize = csvRow.GetInt("TargetLevelCalculationStep", 2);
                     break;
@@ -1462,18 +1462,18 @@ namespace ALVERO.SALVO.InventoryOptimiser
             // Marked uncalculated so old results are not kept against changed inputs.
             selectedStudy.IsCalculated = false;
 
-            selectedStudy.RobbingOption = InventoryOptimiserRobbingOptionEnum.None;
+            selectedStudy.RobbingOption = InventoryOptimiserRobbingOptionEnum.Never;
 
             var demandType = csvRow["DemandType"].ToString();
             // Blank or unknown demand types are treated as fixed.
             switch (demandType)
             {
                 case "A":
-                    selectedStudy.DemandType = InventoryOptimiserDemandTypeEnum.DemandAvg;
+                    selectedStudy.DemandType = InventoryOptimiserDemandTypeEnum.Average;
                     selectedStudy.DemandRate.Reset(csvRow.GetDouble("DemandValue", 0));
                     break;
                 case "M":
-                    selectedStudy.DemandType = InventoryOptimiserDemandTypeEnum.DemandManual;
+                    selectedStudy.DemandType = InventoryOptimiserDemandTypeEnum.Manual;
 
                     UpdateManualDemandRow(1, session, csvRow, selectedStudy.ManualDemandPattern);
                     UpdateManualDemandRow(2, session, csvRow, selectedStudy.ManualDemandPattern);
@@ -1495,7 +1495,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     break;
                 case "F":
                 default:
-                    selectedStudy.DemandType = InventoryOptimiserDemandTypeEnum.DemandFixed;
+                    selectedStudy.DemandType = InventoryOptimiserDemandTypeEnum.Fixed;
                     selectedStudy.DemandRate.Reset(csvRow.GetDouble("DemandValue", 0));
                     break;
             }           
@@ -1540,7 +1540,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             switch (leadTimeType)
             {
                 case "A":
-                    selectedStudy.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Action;
+                    selectedStudy.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Average;
                     selectedStudy.LeadTimeValue.Reset(csvRow.GetDouble("LeadtimeValue", 0));
                     break;
                 case "M":                    

@@ -25,9 +25,9 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 Description = "tempd",
                 VersionRef = "v1",
                 DefaultCurrencySymbol = "£",
-                SensitivityType = SensitivityTypeEnum.SingleValue,
+                SensitivityType = SensitivityTypeEnum.None,
                 PlanningHorizon = 10,
-                DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hours,
+                DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hour,
                 CustomImpactInUse = false,
                 DefaultCustomImpactTracking = "Carbon cost",
                 DefaultCustomImpactUnits = "tonnes"
@@ -51,11 +51,11 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 ModuleType = ModuleTypeEnum.InventoryOptimiser,
                 DecisionName = "Water Injection Pump Motor - base case",
-                SimulationSeedType = InventoryOptimiserSimulationSeedEnum.RandomSeedBasedOnTime,
+                SimulationSeedType = InventoryOptimiserSimulationSeedEnum.Varying,
                 Description = "Water Injection Pump Motor - base case",
                 VersionRef = "v1",
                 DefaultCurrencySymbol = "£",
-                SensitivityType = SensitivityTypeEnum.SingleValue,
+                SensitivityType = SensitivityTypeEnum.None,
                 PlanningHorizon = 10,
                 DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.UserDefined,
                 CustomImpactInUse = false,
@@ -85,7 +85,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             st.DirectCostEveryFailure.Reset(0);
             st.UnfulfilledDemandCostFirstFailure.Reset(4000);
             st.UnfulfilledDemandCostAdditionalFailure.Reset(0);
-            st.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Normal;
+            st.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Fixed;
             // Normal lead time is 26 weeks, which is half a year at 52 units per year. The
             // emergency lead time below is 13 weeks, a quarter of a year.
             st.LeadTimeValue.Reset(26); // 26 weeks per year / 0.5 year lead time
@@ -93,7 +93,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             st.RefurbishmentChancePercent.Reset(20);
             st.RefurbishmentLeadTime.Reset(8);
             st.RefurbishmentLeadTimeEmergency.Reset(8);
-            st.DemandType = InventoryOptimiserDemandTypeEnum.ExponentialDistribution;
+            st.DemandType = InventoryOptimiserDemandTypeEnum.Average;
             // With exponential demand, a rate of 0.2 per year gives a mean time to failure of 1 /
             // 0.2 = 5 years. That is about two failures over the 10-year planning horizon.
             st.DemandRate.Reset(0.2); // rate = 1 / mean time to failure (5)
@@ -111,21 +111,21 @@ namespace ALVERO.SALVO.InventoryOptimiser
             InventoryOptimiserDecision dec = new InventoryOptimiserDecision(session, true)
             {
                 ModuleType = ModuleTypeEnum.InventoryOptimiser,
-                ModuleSubType = ModuleSubTypeEnum.StockPolicy,
+                ModuleSubType = ModuleSubTypeEnum.Stock,
                 DecisionName = "Re-order cycle policy with backordering",
-                SimulationSeedType = InventoryOptimiserSimulationSeedEnum.RandomSeedBasedOnTime,
+                SimulationSeedType = InventoryOptimiserSimulationSeedEnum.Varying,
                 Description = "Re-order cycle policy with backordering",
                 VersionRef = "v1",
                 DefaultCurrencySymbol = "£",
-                SensitivityType = SensitivityTypeEnum.SingleValue,
+                SensitivityType = SensitivityTypeEnum.None,
                 PlanningHorizon = 10,
                 DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.UserDefined,
                 CustomImpactInUse = false,
                 DefaultCustomTimeUnitsPerYear = 52, // weeks per year,
-                MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.AtIntervals,
+                MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.IntervalMonitored,
                 MonitorInterval = 1,
-                ReorderPolicy = InventoryOptimiserReorderPolicyEnum.ReorderQuantity,
-                ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.Manual,
+                ReorderPolicy = InventoryOptimiserReorderPolicyEnum.TargetLevel,
+                ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.Fixed,
                 BackOrderingPermitted = true,
                 CurrentReorderLevel = 5,
                 DefaultCustomImpactTracking = "Carbon cost",
@@ -136,15 +136,15 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             Scenario sc = InventoryOptimiserBusiness.AddNewInventoryOptimiserScenarioToDecision(dec, "temp");
             InventoryOptimiserStudy st = sc.Study as InventoryOptimiserStudy;
-            st.ModuleSubType = ModuleSubTypeEnum.StockPolicy;
+            st.ModuleSubType = ModuleSubTypeEnum.Stock;
             // This copies the policy type from the decision once, after the decision's monitoring
             // and reorder settings have been made. If those settings change later, this value is
             // not recopied.
             st.StockPolicyType = dec.StockPolicyType;
             st.Name = "Re-order cycle policy with backordering";
-            st.DemandType = InventoryOptimiserDemandTypeEnum.ExponentialDistribution;
+            st.DemandType = InventoryOptimiserDemandTypeEnum.Average;
             st.DemandRate.Reset(3);
-            st.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Constant;
+            st.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Fixed;
             st.LeadTimeValue.Reset(1);
             st.PurchaseInMultiplesOf = 1;
             st.PurchasePrice.Reset(100);
@@ -166,19 +166,19 @@ namespace ALVERO.SALVO.InventoryOptimiser
             InventoryOptimiserDecision dec = new InventoryOptimiserDecision(session, true)
             {
                 ModuleType = ModuleTypeEnum.InventoryOptimiser,
-                ModuleSubType = ModuleSubTypeEnum.StockPolicy,
+                ModuleSubType = ModuleSubTypeEnum.Stock,
                 DecisionName = "Re-order level policy (continuous monitoring)",
-                SimulationSeedType = InventoryOptimiserSimulationSeedEnum.RandomSeedBasedOnTime,
+                SimulationSeedType = InventoryOptimiserSimulationSeedEnum.Varying,
                 Description = "Re-order level policy (continuous monitoring)",
                 VersionRef = "v1",
                 DefaultCurrencySymbol = "£",
-                SensitivityType = SensitivityTypeEnum.SingleValue,
+                SensitivityType = SensitivityTypeEnum.None,
                 PlanningHorizon = 10,
                 DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.UserDefined,
                 CustomImpactInUse = false,
                 DefaultCustomTimeUnitsPerYear = 52, // weeks per year,
-                MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.Continuously,
-                ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.ToTargetLevel,
+                MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.Continuous,
+                ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.Shortfall,
                 BackOrderingPermitted = true,
                 CurrentReorderLevel = 5,
                 CurrentReorderQuantity = 6,
@@ -190,14 +190,14 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             Scenario sc = InventoryOptimiserBusiness.AddNewInventoryOptimiserScenarioToDecision(dec, "temp");
             InventoryOptimiserStudy st = sc.Study as InventoryOptimiserStudy;
-            st.ModuleSubType = ModuleSubTypeEnum.StockPolicy;
+            st.ModuleSubType = ModuleSubTypeEnum.Stock;
             // This is the same one-time copy of the policy type as in the re-order cycle sample.
             // Here it is taken from continuous monitoring with top-up to a target level.
             st.StockPolicyType = dec.StockPolicyType;
             st.Name = "Re-order level policy (continuous monitoring)";
-            st.DemandType = InventoryOptimiserDemandTypeEnum.PoissonDistribution;
+            st.DemandType = InventoryOptimiserDemandTypeEnum.Average;
             st.DemandRate.Reset(3);
-            st.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Constant;
+            st.LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Fixed;
             // The lead time is a constant 3 weeks. At a Poisson demand rate of 3, that means about
             // 9 units are expected during a lead time. That is well above the reorder level of 5,
             // so backordering is likely to occur.
@@ -208,8 +208,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
             st.EmergencyDeliveryPrice = 20;
             // Fixed pricing makes the normal and emergency delivery charges flat amounts, so both
             // charges are £20 whatever the order size.
-            st.NormalDeliveryPriceType = InventoryOptimiserDeliveryPriceTypeEnum.Fixed;
-            st.EmergencyDeliveryPriceType = InventoryOptimiserDeliveryPriceTypeEnum.Fixed;
+            st.NormalDeliveryPriceType = InventoryOptimiserDeliveryPriceTypeEnum.PerOrder;
+            st.EmergencyDeliveryPriceType = InventoryOptimiserDeliveryPriceTypeEnum.PerOrder;
             st.CostOfCapitalPercent = 6;
             st.StorageCostPerYear.Reset(4);
             st.StorageCostIsPercentOfCapitalPerYear = true;

@@ -143,9 +143,9 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 // Marked-for-deletion, watched and deleted decisions are read-only in the grid.
                 // DecisionVersion must not be null here, because this getter has no null guard.
-                return DecisionVersion.DecisionStatus != DecisionStatusEnum.MarkedForDeletion &&
-                    DecisionVersion.DecisionStatus != DecisionStatusEnum.WatchedItem &&
-                    DecisionVersion.DecisionStatus != DecisionStatusEnum.Deleted;
+                return DecisionVersion.DecisionStatus != DecisionStatusEnum.Archived &&
+                    DecisionVersion.DecisionStatus != DecisionStatusEnum.Template &&
+                    DecisionVersion.DecisionStatus != DecisionStatusEnum.Archived;
             }
         }
 
@@ -300,7 +300,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     return InventoryOptimiserDecision.ReorderPolicy;
                 }
                 else
-                    return InventoryOptimiserReorderPolicyEnum.ReviewContinuously;
+                    return InventoryOptimiserReorderPolicyEnum.ReorderLevel;
             }
         }
 
@@ -776,7 +776,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         {
             get
             {
-                if (!IsSpares && InventoryOptimiserStudy.IsCalculated && InventoryOptimiserStudy.StockResults.ResultsAnalysed && InventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderQuantity 
+                if (!IsSpares && InventoryOptimiserStudy.IsCalculated && InventoryOptimiserStudy.StockResults.ResultsAnalysed && InventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle 
                     && InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Optimum))
                 {
                     return InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Optimum].NumberOfResult1;
@@ -791,7 +791,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 // Shown only for continuous review (EnableReorderLevel "Y") and when the policy is
                 // not ReorderQuantity.
-                if(InventoryOptimiserDecision != null && EnableReorderLevel == "Y" && InventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderQuantity)
+                if(InventoryOptimiserDecision != null && EnableReorderLevel == "Y" && InventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     return InventoryOptimiserDecision.CurrentReorderLevel;
                 }
@@ -806,7 +806,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 // The selected reorder level and the selected target level both read
                 // SelectedNumberOfStockResult1, and they are told apart by EnableReorderLevel and
                 // EnableReorderQuantity.
-                if (!IsSpares && InventoryOptimiserStudy.IsCalculated && InventoryOptimiserStudy.StockResults.ResultsAnalysed && EnableReorderLevel == "Y" && InventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderQuantity)
+                if (!IsSpares && InventoryOptimiserStudy.IsCalculated && InventoryOptimiserStudy.StockResults.ResultsAnalysed && EnableReorderLevel == "Y" && InventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     return InventoryOptimiserStudy.SelectedNumberOfStockResult1;
                 }
@@ -834,7 +834,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             get
             {
                 // Difference as selected minus current. It is null when either side is missing.
-                if (SelectedReorderLevel != null && CurrentReorderLevel != null && InventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderQuantity)
+                if (SelectedReorderLevel != null && CurrentReorderLevel != null && InventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     return (int)SelectedReorderLevel - (int)CurrentReorderLevel;
                 }
@@ -1250,7 +1250,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         {
             get
             {
-                return (!IsSpares && InventoryOptimiserDecision != null && InventoryOptimiserDecision.ReorderPolicy == InventoryOptimiserReorderPolicyEnum.ReviewContinuously)?"Y":"N";
+                return (!IsSpares && InventoryOptimiserDecision != null && InventoryOptimiserDecision.ReorderPolicy == InventoryOptimiserReorderPolicyEnum.ReorderLevel)?"Y":"N";
             }
         }
 
@@ -1260,7 +1260,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 // "Y" only for instant reorder. Every other quantity type, and every spares item,
                 // gives "N".
-                return (!IsSpares && InventoryOptimiserDecision != null && InventoryOptimiserDecision.ReorderQuantityType == InventoryOptimiserReorderQuantityEnum.InstantReorder)?"Y":"N";
+                return (!IsSpares && InventoryOptimiserDecision != null && InventoryOptimiserDecision.ReorderQuantityType == InventoryOptimiserReorderQuantityEnum.Fixed)?"Y":"N";
             }
         }
 
@@ -1332,13 +1332,13 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 // Periodic review is always shown as "ReorderCycle", whatever the quantity type.
                 // Otherwise, fill-to-target is "MinMax" and any other type is "ReorderLevel".
-                if (InventoryOptimiserDecision.ReorderPolicy == InventoryOptimiserReorderPolicyEnum.ReviewPeriodically)
+                if (InventoryOptimiserDecision.ReorderPolicy == InventoryOptimiserReorderPolicyEnum.TargetLevel)
                 {
                     return "ReorderCycle";
                 }
                 else
                 {
-                    return InventoryOptimiserDecision.ReorderQuantityType == InventoryOptimiserReorderQuantityEnum.FillToTargetInstantly ? "MinMax" : "ReorderLevel";
+                    return InventoryOptimiserDecision.ReorderQuantityType == InventoryOptimiserReorderQuantityEnum.Shortfall ? "MinMax" : "ReorderLevel";
                 }
             }
             return null;

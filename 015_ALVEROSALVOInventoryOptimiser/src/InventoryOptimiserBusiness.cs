@@ -325,7 +325,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             // This must run after the lead time value is reset above. The calculated average,
             // minimum and maximum are then based on the seeded value.
-            if (invOptStudy.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.ROP_SOP)
+            if (invOptStudy.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Average)
             {
                 invOptStudy.SetLeadtimeAverageMinMaxToCalculatedValues();
             }
@@ -555,7 +555,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             // A per-delivery price is added to each unit before multiplying. For example, a price
             // of 100, delivery of 10 and difference of 3 gives (100 + 10) × 3 = 330.
-            if (inventoryOptimiserStudy.NormalDeliveryPriceType == InventoryOptimiserDeliveryPriceTypeEnum.PerDelivery)
+            if (inventoryOptimiserStudy.NormalDeliveryPriceType == InventoryOptimiserDeliveryPriceTypeEnum.PerUnit)
             {
                 purchaseOrdered += inventoryOptimiserStudy.NormalDeliveryPrice;
             }
@@ -579,7 +579,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             purchaseOrdered.Max = MathTools.HybridRound(purchaseOrdered.Max, 4, 3);
             purchaseOrdered.IsRange = inventoryOptimiserStudy.PurchasePrice.IsRange;
 
-            changeEvaluatorStudy.Cost1.CostType = CostsTypeEnum.CapitalCost;
+            changeEvaluatorStudy.Cost1.CostType = CostsTypeEnum.LumpSum;
             // Cost1 is set as a capital cost holding the whole purchase.
             changeEvaluatorStudy.Cost1.Cost.Reset(purchaseOrdered);
 
@@ -646,7 +646,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             // The calculated-for-optimum type uses the weighted single value. Every other type
             // carries the lead time's range.
-            if (inventoryOptimiserStudy.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.CalculatedForOptimum)
+            if (inventoryOptimiserStudy.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Manual)
             {
                 changeEvaluatorStudy.BenefitsDelay.Reset(MathTools.HybridRound(inventoryOptimiserStudy.LeadTimeManualWeightedValue() / yearConvert, 4, 3));
             }

@@ -16,8 +16,9 @@ namespace ALVERO.SALVO.InventoryOptimiser
     /// current holding, the service level, the simulation settings, the time unit and the stock
     /// ordering policy. The current holding, the service level and the policy are handed on to the
     /// studies of its scenarios.
+    /// Stored in a table of its own (InventoryOptimiserDecision), which the library search joins.
     /// </summary>
-    [Serializable, MapInheritance(MapInheritanceType.ParentTable)]
+    [Serializable]
     public class InventoryOptimiserDecision : DecisionVersion, IInventoryOptimiserDecision, ISerializable, IXmlSerializable
     {
         #region Private Fields
@@ -388,11 +389,11 @@ namespace ALVERO.SALVO.InventoryOptimiser
         {
             get
             {
-                if (ReorderPolicy == InventoryOptimiserReorderPolicyEnum.ReorderCycle)
+                if (ReorderPolicy == InventoryOptimiserReorderPolicyEnum.TargetLevel)
                 {
                     return InventoryOptimiserStockOrderPolicyEnum.ReorderCycle;
                 }
-                return ReorderQuantityType == InventoryOptimiserReorderQuantityEnum.UpToTarget ? InventoryOptimiserStockOrderPolicyEnum.MinMax : InventoryOptimiserStockOrderPolicyEnum.ReorderLevel;
+                return ReorderQuantityType == InventoryOptimiserReorderQuantityEnum.Shortfall ? InventoryOptimiserStockOrderPolicyEnum.MinMax : InventoryOptimiserStockOrderPolicyEnum.ReorderLevel;
             }
         }
 

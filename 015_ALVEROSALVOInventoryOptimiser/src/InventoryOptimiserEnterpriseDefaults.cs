@@ -31,20 +31,20 @@ namespace ALVERO.SALVO.InventoryOptimiser
         private const bool ShippingDefault_ServiceLevelRequired = false;
         private const int ShippingDefault_SimulationCyclesPerStrategy = 20000;
         private const int ShippingDefault_SimulationSeed = 1;
-        private const InventoryOptimiserTimeUnitEnum ShippingDefault_TimeUnit = InventoryOptimiserTimeUnitEnum.Days;
+        private const InventoryOptimiserTimeUnitEnum ShippingDefault_TimeUnit = InventoryOptimiserTimeUnitEnum.Day;
         private const InventoryOptimiserMonitoringPolicyEnum ShippingDefault_MonitoringPolicy = InventoryOptimiserMonitoringPolicyEnum.Continuous;
-        private const InventoryOptimiserReorderPolicyEnum ShippingDefault_ReorderPolicy = InventoryOptimiserReorderPolicyEnum.Simple;
-        private const InventoryOptimiserReorderQuantityEnum ShippingDefault_ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.EOQ;
+        private const InventoryOptimiserReorderPolicyEnum ShippingDefault_ReorderPolicy = InventoryOptimiserReorderPolicyEnum.ReorderLevel;
+        private const InventoryOptimiserReorderQuantityEnum ShippingDefault_ReorderQuantityType = InventoryOptimiserReorderQuantityEnum.Fixed;
         private const bool ShippingDefault_BackOrderingPermitted = false;
         /// <summary>
         /// 365 * 24 = 8760 hours. This is the fallback value and also the upper bound that Validate
         /// applies to OperatingHoursPerYear.
         /// </summary>
         private const int ShippingDefault_OperatingHoursPerYear = 365 * 24;
-        private const InventoryOptimiserRobbingOptionEnum ShippingDefault_RobbingOption = InventoryOptimiserRobbingOptionEnum.NoRobbing;
+        private const InventoryOptimiserRobbingOptionEnum ShippingDefault_RobbingOption = InventoryOptimiserRobbingOptionEnum.Never;
         private const int ShippingDefault_PurchaseInMultiplesOf = 1;
-        private const InventoryOptimiserDeliveryPriceTypeEnum ShippingDefault_NormalDeliveryPriceType = InventoryOptimiserDeliveryPriceTypeEnum.PerDelivery;
-        private const InventoryOptimiserDeliveryPriceTypeEnum ShippingDefault_EmergencyDeliveryPriceType = InventoryOptimiserDeliveryPriceTypeEnum.PerDelivery;
+        private const InventoryOptimiserDeliveryPriceTypeEnum ShippingDefault_NormalDeliveryPriceType = InventoryOptimiserDeliveryPriceTypeEnum.PerUnit;
+        private const InventoryOptimiserDeliveryPriceTypeEnum ShippingDefault_EmergencyDeliveryPriceType = InventoryOptimiserDeliveryPriceTypeEnum.PerUnit;
         private const InventoryOptimiserLeadtimeTypeEnum ShippingDefault_LeadTimeType = InventoryOptimiserLeadtimeTypeEnum.Manual;
         private const double ShippingDefault_CostOfCapitalPercent = 5.0;
         private const bool ShippingDefault_StorageCostIsPercentOfCapitalPerYear = true;
@@ -55,7 +55,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// widen the accepted range.
         /// </summary>
         private const int ShippingDefault_SensitivityTestingPlusMinus = 50;
-        private const InventoryOptimiserStockRecommendedResultDiscriminatorEnum ShippingDefault_SparesRecommendedResultDiscriminator = InventoryOptimiserStockRecommendedResultDiscriminatorEnum.MinimisedInvestmentCost;
+        private const InventoryOptimiserStockRecommendedResultDiscriminatorEnum ShippingDefault_SparesRecommendedResultDiscriminator = InventoryOptimiserStockRecommendedResultDiscriminatorEnum.AverageStock;
 
         #endregion Definitions
 
@@ -720,7 +720,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             }
             // This check applies only to the Fixed policy. There a null interval or one of 0 or
             // less is rejected; under any other policy the interval is ignored.
-            if (MonitoringPolicy == InventoryOptimiserMonitoringPolicyEnum.Fixed &&
+            if (MonitoringPolicy == InventoryOptimiserMonitoringPolicyEnum.IntervalMonitored &&
                 (MonitorInterval == null || MonitorInterval <= 0))
             {
                 AddErrorLocalised("MonitorInterval", "InventoryOptimiser.Validation.Defaults.MonitorIntervalGZero");

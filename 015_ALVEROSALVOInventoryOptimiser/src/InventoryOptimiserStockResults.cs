@@ -276,7 +276,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
                 // This policy uses a plain cost minimum under the service constraint. It also
                 // picks a separate entry that always enforces the target level.
-                if (resultPolicy == InventoryOptimiserStockOrderPolicyEnum.tSS_Policy_2)
+                if (resultPolicy == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     InventoryOptimiserStockResultEntry optimumRrResult = GetOptimumEntry(Results, serviceLevelIsRequired, targetServiceLevel);
 
@@ -365,7 +365,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
                             switch (sparesRecommendedResultDiscriminator)
                             {
-                                case InventoryOptimiserStockRecommendedResultDiscriminatorEnum.AverageStockLevel:
+                                case InventoryOptimiserStockRecommendedResultDiscriminatorEnum.AverageStock:
                                     // The tie-break baseline is reset to the new leader's own
                                     // value. The other discriminator keeps whatever value it last
                                     // had.
@@ -380,7 +380,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                         {
                             switch (sparesRecommendedResultDiscriminator)
                             {
-                                case InventoryOptimiserStockRecommendedResultDiscriminatorEnum.AverageStockLevel:
+                                case InventoryOptimiserStockRecommendedResultDiscriminatorEnum.AverageStock:
                                     // On a tied cost, the entry with the strictly lower average
                                     // stock wins. Otherwise the earlier entry is kept.
                                     if (entry.AverageStock < minComponentValue2)

@@ -21,7 +21,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 		internal static double GetGeneralFieldValue(double value, bool applyOffset, InventoryOptimiserSensitivitiesFieldOffsetEnum offsetType, double offsetFactor)
 		{
 			// Generic method for applying offset
-			if (applyOffset && (offsetType == InventoryOptimiserSensitivitiesFieldOffsetEnum.EMultiple))
+			if (applyOffset && (offsetType == InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor))
 			{
 				return value * offsetFactor;
 			}
@@ -84,7 +84,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			double value = 0;
             switch (field)
 			{
-                case InventoryOptimiserSensitivitiesFieldEnum.EHoursPerYear:
+                case InventoryOptimiserSensitivitiesFieldEnum.AnnualOperatingHours:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.OperatingHoursPerYear, mode, applyOffset, offsetType, offsetFactor);
 					// Sanity checks
 					if (value > 8760) 
@@ -96,7 +96,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 						value = 0;
 					}
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.ERefurbishmentChance:
+				case InventoryOptimiserSensitivitiesFieldEnum.ChanceOfRefurbishment:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.RefurbishmentChancePercent, mode, applyOffset, offsetType, offsetFactor);
 					// The chance is a percentage, so it is clamped to 0 to 100 after any offset.
 					if (value > 100)
@@ -108,54 +108,54 @@ namespace ALVERO.SALVO.InventoryOptimiser
 						value = 0;
 					}
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.ERefurbishmentLeadTime:
+				case InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentLeadTime:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.RefurbishmentLeadTime, mode, applyOffset, offsetType, offsetFactor);
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.ERefurbishmentCost:
+				case InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentCost:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.RefurbishmentCost, mode, applyOffset, offsetType, offsetFactor);
 					break;
-                case InventoryOptimiserSensitivitiesFieldEnum.ERefurbishmentLeadTimeEmergency:
+                case InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentLeadTimeEmergency:
                     value = InventoryOptimiserStudy.GetGeneralFieldValue(study.RefurbishmentLeadTimeEmergency, mode, applyOffset, offsetType, offsetFactor);
                     break;
-                case InventoryOptimiserSensitivitiesFieldEnum.ERefurbishmentCostEmergency:
+                case InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentCostEmergency:
                     value = InventoryOptimiserStudy.GetGeneralFieldValue(study.RefurbishmentCostEmergency, mode, applyOffset, offsetType, offsetFactor);
                     break;
-                case InventoryOptimiserSensitivitiesFieldEnum.ECostOfCapital:
+                case InventoryOptimiserSensitivitiesFieldEnum.CostOfCapital:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.CostOfCapitalPercent, applyOffset, offsetType, offsetFactor);
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EDemandRate:
+				case InventoryOptimiserSensitivitiesFieldEnum.DemandRate:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.DemandRate, mode, applyOffset, offsetType, offsetFactor);
 					break;
-                case InventoryOptimiserSensitivitiesFieldEnum.ELeadTimeEmergency:
+                case InventoryOptimiserSensitivitiesFieldEnum.EmergencyLeadtime:
                     value = InventoryOptimiserStudy.GetGeneralFieldValue(study.LeadTimeValueEmergency, mode, applyOffset, offsetType, offsetFactor);
                     break;
-                case InventoryOptimiserSensitivitiesFieldEnum.ELeadTime:
+                case InventoryOptimiserSensitivitiesFieldEnum.NormalProcurementLeadtime:
 					// A lead time type not handled here leaves the value at 0.
-					if (study.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.EStatic)
+					if (study.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Fixed)
 					{
 						value = InventoryOptimiserStudy.GetGeneralFieldValue(study.LeadTimeValue, mode, applyOffset, offsetType, offsetFactor);
 					}
-					else if (study.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.EPert)
+					else if (study.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Average)
 					{
 						// For a PERT lead time, the expected value is offset, ignoring the sample
 						// mode.
 						value = InventoryOptimiserStudy.GetGeneralFieldValue(study.LeadTimeValue.Expected, applyOffset, offsetType, offsetFactor);
 					}
-					else if (study.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.EManualWeighted)
+					else if (study.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Manual)
 					{
 						value = InventoryOptimiserStudy.GetGeneralFieldValue(study.LeadTimeManualWeightedValue(), applyOffset, offsetType, offsetFactor);
 					}
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EPlannedMaintenanceFrequency:
+				case InventoryOptimiserSensitivitiesFieldEnum.PMFrequency:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.PlannedMaintenanceFrequency, applyOffset, offsetType, offsetFactor);
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EPurchasePrice:
+				case InventoryOptimiserSensitivitiesFieldEnum.PurchasePrice:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.PurchasePrice, mode, applyOffset, offsetType, offsetFactor);
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EStorageCost:
+				case InventoryOptimiserSensitivitiesFieldEnum.StorageAndMaintenance:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.StorageCostPerYear, mode, applyOffset, offsetType, offsetFactor);
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EUnfulfilledDemandUnplannedFailureCost:
+				case InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure:
 					if (study.UnfulfilledDemandUseDefaultRate)
 					{
 						// With the default rate, the unplanned downtime single rate replaces the
@@ -167,7 +167,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 						value = InventoryOptimiserStudy.GetGeneralFieldValue(study.UnfulfilledDemandCostFirstFailure, mode, applyOffset, offsetType, offsetFactor);
 					}
 					break;
-                case InventoryOptimiserSensitivitiesFieldEnum.EUnfulfilledDemandUnplannedFailureCostAdditional:
+                case InventoryOptimiserSensitivitiesFieldEnum.ImpactOfSubsequentFailure:
                     if (study.UnfulfilledDemandAdditionalUseDefaultRate)
                     {
                         value = InventoryOptimiserStudy.GetGeneralFieldValue((SampleRange)study.DefaultDowntimeRatesUnplanned.SingleRate, mode, applyOffset, offsetType, offsetFactor);
@@ -177,16 +177,16 @@ namespace ALVERO.SALVO.InventoryOptimiser
                         value = InventoryOptimiserStudy.GetGeneralFieldValue(study.UnfulfilledDemandCostAdditionalFailure, mode, applyOffset, offsetType, offsetFactor);
                     }
                     break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EUnfulfilledDemandCustomImpactDirect:
+				case InventoryOptimiserSensitivitiesFieldEnum.DirectCostEveryFailure:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.DirectCostEveryFailure, mode, applyOffset, offsetType, offsetFactor);
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EUnfulfilledDemandCustomImpactPenalty:
+				case InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostEveryFailure:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.PenaltyCostEveryFailure, mode, applyOffset, offsetType, offsetFactor);
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EFailureCustomImpactDirect:
+				case InventoryOptimiserSensitivitiesFieldEnum.DirectCostNoSpareFailure:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.DirectCostNoSpareFailure, mode, applyOffset, offsetType, offsetFactor);
 					break;
-				case InventoryOptimiserSensitivitiesFieldEnum.EFailureCustomImpactPenalty:
+				case InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostNoSpareFailure:
 					value = InventoryOptimiserStudy.GetGeneralFieldValue(study.PenaltyCostNoSpareFailure, mode, applyOffset, offsetType, offsetFactor);
 					break;
 			}
@@ -224,14 +224,14 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			if ((this.IsCalculated) && (!this.SparesSensitivityIsCalculated))
 			{
 				// Calculate
-				List<InventoryOptimiserSparesResultEntryBase> resultsMin = CalculateSparesResultList(true, decision, SampleRangeValueType.ELower);
+				List<InventoryOptimiserSparesResultEntryBase> resultsMin = CalculateSparesResultList(true, decision, SampleRangeValueType.Min);
 				foreach (InventoryOptimiserSparesResultEntryBase res in resultsMin)
 				{
 					this.SparesResultsMin.Results.Add(res as InventoryOptimiserSparesResultEntry);
 					this.Session.Save(res as InventoryOptimiserSparesResultEntry);
 				}
 
-				List<InventoryOptimiserSparesResultEntryBase> resultsMax = CalculateSparesResultList(true, decision, SampleRangeValueType.EUpper);
+				List<InventoryOptimiserSparesResultEntryBase> resultsMax = CalculateSparesResultList(true, decision, SampleRangeValueType.Max);
 				foreach (InventoryOptimiserSparesResultEntryBase res in resultsMax)
 				{
 					this.SparesResultsMax.Results.Add(res as InventoryOptimiserSparesResultEntry);
@@ -279,7 +279,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
 			// Calculate Step
 			// mark as persistable, as each object needs to be accessed not only from memory but also from the database
-			List<InventoryOptimiserSparesResultEntryBase> results = CalculateSparesResultList(true, decision, SampleRangeValueType.EExactNonRandom, batchMode);
+			List<InventoryOptimiserSparesResultEntryBase> results = CalculateSparesResultList(true, decision, SampleRangeValueType.Expected, batchMode);
 			foreach (InventoryOptimiserSparesResultEntryBase res in results)
 			{
 				this.SparesResults.Results.Add(res as InventoryOptimiserSparesResultEntry);
@@ -328,7 +328,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 		{
 			// The defaults turn off sensitivity offsets. batchMode is passed on as false, not as
 			// the caller's value.
-			return this.CalculateSparesResultList(persistable, decision, mode, false, InventoryOptimiserSensitivitiesFieldEnum.ENone, InventoryOptimiserSensitivitiesFieldOffsetEnum.EMultiple, 0, false, false);
+			return this.CalculateSparesResultList(persistable, decision, mode, false, InventoryOptimiserSensitivitiesFieldEnum.None, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 0, false, false);
 		}
 
 		/// <summary>
@@ -538,7 +538,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 		{
 			// batchMode is passed on as false, not as the caller's value.
 			return this.CalculateForNumberOfSpares(persistable, numberOfEvents, numberOfSpares, decision, mode, false, 
-				InventoryOptimiserSensitivitiesFieldEnum.ENone, InventoryOptimiserSensitivitiesFieldOffsetEnum.EMultiple, 0, false);
+				InventoryOptimiserSensitivitiesFieldEnum.None, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 0, false);
 		}
 
 		/// <summary>
@@ -559,7 +559,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			InventoryOptimiserSensitivitiesFieldEnum offsetField, InventoryOptimiserSensitivitiesFieldOffsetEnum offsetType, double offsetFactor, bool batchMode = false)
 		{
 			// Seed the Randomiser
-			if (decision.SimulationSeedType == InventoryOptimiserSimulationSeedEnum.ESingle)
+			if (decision.SimulationSeedType == InventoryOptimiserSimulationSeedEnum.Locked)
 			{
 				UniformRandomNumbersGenerator.ResetUniformRandomGenerator(InventoryOptimiserDefaultManager.EnterpriseDefaults.SimulationSeed);
 			}
@@ -580,7 +580,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             // When a robbing option is active, the assets are reordered into new registers by
             // criticality before simulation. Otherwise the built registers are used directly.
-            if (this.RobbingOption == InventoryOptimiserRobbingOptionEnum.ERobResult || this.RobbingOption == InventoryOptimiserRobbingOptionEnum.ERobUI)
+            if (this.RobbingOption == InventoryOptimiserRobbingOptionEnum.Possible || this.RobbingOption == InventoryOptimiserRobbingOptionEnum.Always)
             {
                 assetRegisterToTake = new ALVERO.SALVO.InventoryOptimiser.Calc.AssetRegister();
                 assetRegisterToTakeCosts = new AssetRegisterCosts();
@@ -643,7 +643,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			double purchasePrice = 0;
 
 			// Always use mode bound inverted if possible!
-			purchasePrice = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.EPurchasePrice, modeBoundInverted, applyOffset, study, offsetField, offsetType, offsetFactor);
+			purchasePrice = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PurchasePrice, modeBoundInverted, applyOffset, study, offsetField, offsetType, offsetFactor);
 
 			resupplyCostsObject.ItemCost = purchasePrice;
 			// Accelerated orders use the normal purchase price; only the delivery cost differs.
@@ -678,12 +678,12 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			InventoryCostsSpares inventoryCostsObject = new InventoryCostsSpares();
 			// Cost of capital is read at the mode itself, not at the inverted bound, and is stored
 			// as a fraction. For example, 8 becomes 0.08.
-			double costOfCapital = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ECostOfCapital, mode, applyOffset, study, offsetField, offsetType, offsetFactor);
+			double costOfCapital = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.CostOfCapital, mode, applyOffset, study, offsetField, offsetType, offsetFactor);
 
 			inventoryCostsObject.CostOfCapital = costOfCapital / 100;
 
 			// storageCost : DOUBLE
-			double storagePercent = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.EStorageCost,
+			double storagePercent = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.StorageAndMaintenance,
 				modeBoundInverted, applyOffset, study, offsetField, offsetType, offsetFactor);
 
 			// As a percentage of capital, storage is stored as a fraction; an absolute storage

@@ -83,7 +83,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                             assetRegisterObject.RobbingLeadTime = study.RobbingRelocationLeadtime.GetValue(mode) / CommonUtilities.GetDowntimeUnitsPerYear(decision.DefaultAssetDowntimeUnitEnum);
                             break;
                         }
-                    case InventoryOptimiserRobbingOptionEnum.Sometimes:
+                    case InventoryOptimiserRobbingOptionEnum.Possible:
                         {
                             assetRegisterObject.Robbing = AssetRegister.ERobbing.ESometimes;
                             // This is a percentage of occasions turned into a probability, capped
@@ -152,7 +152,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             double noSpareFailureCustom = 0.0;
 
             double operatingHours = 0.0;
-            operatingHours = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.EHoursPerYear, mode,
+            operatingHours = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.AnnualOperatingHours, mode,
                 applyOffset, study, offsetField, offsetType, offsetFactor);
 
             // With individual costs the study-wide values stay at zero here, and the per-cluster
@@ -166,32 +166,32 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 // only one asset block cost
 
                 // every failure direct
-                everyFailureDirect = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterEveryFailureDirect, mode,
+                everyFailureDirect = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.DirectCostEveryFailure, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor);
 
                 // every failure penalty - loss of production rate * downtime rate (spared)
-                everyFailurePenalty = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterLosTimeSpared, mode,
+                everyFailurePenalty = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostEveryFailure, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor)
-                    * GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterDowntimeSpared, mode,
+                    * GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor);
 
                 // every fail custom
                 everyFailureCustom = study.CustomCostEveryFailure;
 
                 // first failure downtime rate
-                firstFailuredDowntimeRate = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterDowntimeSpared, mode,
+                firstFailuredDowntimeRate = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor);
 
                 // subsequent failure downtime rate
-                subsequentFailureDowntimeRate = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterSubsequentDowntimeRate, mode,
+                subsequentFailureDowntimeRate = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfSubsequentFailure, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor);
 
                 // no spares direct
-                noSpareFailureDirect = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterDowntimeBase, mode,
+                noSpareFailureDirect = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.DirectCostNoSpareFailure, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor);
 
                 // no spares penalty
-                noSpareFailurePenalty = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterLosTimeBase, mode,
+                noSpareFailurePenalty = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostNoSpareFailure, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor);
 
                 // no spare fail custom
@@ -207,39 +207,39 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
                         // The operating hours read in this loop replace the study-wide ones for
                         // every cluster instance.
-                        operatingHours = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.AssetClusterOperatingHoursPerYear, mode,
+                        operatingHours = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.AnnualOperatingHours, mode,
                             applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                         //override if individual costing is active
                         if (batchMode == false && study.ClustersHaveIndividualCosts)
                         {
                             // every failure direct
-                            everyFailureDirect = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterEveryFailureDirect, mode,
+                            everyFailureDirect = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.DirectCostEveryFailure, mode,
                                 applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                             // every failure penalty - loss of production rate * downtime rate (spared)
-                            everyFailurePenalty = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterLosTimeSpared, mode,
+                            everyFailurePenalty = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostEveryFailure, mode,
                                 applyOffset, cluster, study, offsetField, offsetType, offsetFactor)
-                                * GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterDowntimeSpared, mode,
+                                * GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, mode,
                                 applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                             // every fail custom
                             everyFailureCustom = cluster.CustomCostEveryFailure;
 
                             // first failure downtime rate
-                            firstFailuredDowntimeRate = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterDowntimeSpared, mode,
+                            firstFailuredDowntimeRate = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, mode,
                                 applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                             // subsequent failure downtime rate
-                            subsequentFailureDowntimeRate = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterSubsequentDowntimeRate, mode,
+                            subsequentFailureDowntimeRate = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfSubsequentFailure, mode,
                                 applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                             // no spares direct
-                            noSpareFailureDirect = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterDowntimeBase, mode,
+                            noSpareFailureDirect = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.DirectCostNoSpareFailure, mode,
                                 applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                             // no spares penalty
-                            noSpareFailurePenalty = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ClusterLosTimeBase, mode,
+                            noSpareFailurePenalty = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostNoSpareFailure, mode,
                                 applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                             // no spare fail custom
@@ -327,7 +327,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             switch(study.LeadTimeType)
             {
-                case InventoryOptimiserLeadtimeTypeEnum.Uncertain:
+                case InventoryOptimiserLeadtimeTypeEnum.Average:
                     resupply.SetResupplyType(Resupply.EResupplyType.EAverage);
             break;
                 case InventoryOptimiserLeadtimeTypeEnum.Fixed:
@@ -336,22 +336,22 @@ namespace ALVERO.SALVO.InventoryOptimiser
             }
 
             double lt = 0.0;
-            lt = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.LeadTime, mode,
+            lt = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.NormalProcurementLeadtime, mode,
                 applyOffset, study, offsetField, offsetType, offsetFactor);
 
             double acclt = 0.0;
-            acclt = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.EmergencyLeadTimeValue, mode,
+            acclt = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.EmergencyLeadtime, mode,
                 applyOffset, study, offsetField, offsetType, offsetFactor);
 
             // Emergency procurement must never be slower than normal procurement. When the
             // sensitivity offset moves one lead time past the other, the one not being varied is
             // set equal to the one being varied.
-            if(offsetField == InventoryOptimiserSensitivitiesFieldEnum.LeadTime && lt < acclt)
+            if(offsetField == InventoryOptimiserSensitivitiesFieldEnum.NormalProcurementLeadtime && lt < acclt)
             {
                 //check in case ltime is being shifted up above acclt or erplt is being shifted down below ltime, then they are the same
                 acclt = lt;
             }
-            else if(offsetField == InventoryOptimiserSensitivitiesFieldEnum.EmergencyLeadTimeValue && lt < acclt)
+            else if(offsetField == InventoryOptimiserSensitivitiesFieldEnum.EmergencyLeadtime && lt < acclt)
             {
                 //check in case ltime is being shifted up above acclt or erplt is being shifted down below ltime, then they are the same
                 lt = acclt;
@@ -366,15 +366,15 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             double perc = 0.0;
 
-            perc = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PercentageOfDemandWhichIsConsumable, invertedMode,
+            perc = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ChanceOfRefurbishment, invertedMode,
                 applyOffset, study, offsetField, offsetType, offsetFactor);
 
             double reft = 0.0;
-            reft = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.RefurbishTime, mode,
+            reft = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentLeadTime, mode,
                 applyOffset, study, offsetField, offsetType, offsetFactor);
 
             double accreft = 0.0;
-            accreft = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ExpeditedRefurbishTime, mode,
+            accreft = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentLeadTimeEmergency, mode,
                 applyOffset, study, offsetField, offsetType, offsetFactor);
 
             // The consumable share is capped at 100 percent before it is turned into a fraction.
@@ -388,12 +388,12 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 // The expedited refurbishment time is kept no longer than the normal one, in the
                 // same way as the lead times above.
-                if (offsetField == InventoryOptimiserSensitivitiesFieldEnum.RefurbishTime && reft < accreft)
+                if (offsetField == InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentLeadTime && reft < accreft)
                 {
                     //check in case reft is being shifted up above accreft or accreft is being shifted down below reft, then they are the same
                     accreft = reft;
                 }
-                else if (offsetField == InventoryOptimiserSensitivitiesFieldEnum.ExpeditedRefurbishTime && reft < accreft)
+                else if (offsetField == InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentLeadTimeEmergency && reft < accreft)
                 {
                     //check in case reft is being shifted up above accreft or accreft is being shifted down below reft, then they are the same
                     reft = accreft;
@@ -414,7 +414,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
                 double pmrate = 0;
 
-                pmrate = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PMRate, mode,
+                pmrate = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.PMFrequency, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor);
 
                 // The PM interval is the inverse of a yearly rate, e.g. 4 per year gives 0.25
@@ -526,7 +526,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             //demand variation r = s * l + zk * sqrt(l * s^2)
             //leadtime variation r = s * l + zk * sqrt(l(stdev of s) + ((s^2)(stdev of l)^2))
             //demand and leadtime variation r = s * l + zk * sqrt(l(stdev of s)^2 + ((s^2)(stdev of l)^2))
-            if (this.DemandType == InventoryOptimiserDemandTypeEnum.Deterministic && this.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Deterministic)
+            if (this.DemandType == InventoryOptimiserDemandTypeEnum.Fixed && this.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Fixed)
             {
                 // With both demand and lead time fixed, the reorder point is just daily demand *
                 // lead time days, e.g. 0.5 * 30 = 15.
@@ -550,28 +550,28 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     zk = MathTools.NormInv(prob);
                 }
 
-                if (this.DemandType != InventoryOptimiserDemandTypeEnum.Deterministic)
+                if (this.DemandType != InventoryOptimiserDemandTypeEnum.Fixed)
                 {
                     // Demand is treated as Poisson-like, so its standard deviation is the square
                     // root of the daily rate, e.g. 4 per day gives 2.
                     stdDemand = Math.Sqrt(demandRatePerDay);
                 }
 
-                if (this.LeadTimeType != InventoryOptimiserLeadtimeTypeEnum.Deterministic)
+                if (this.LeadTimeType != InventoryOptimiserLeadtimeTypeEnum.Fixed)
                 {
                     stdLeadTime = Math.Sqrt(ltime);
                 }
 
-                if (this.DemandType != InventoryOptimiserDemandTypeEnum.Deterministic && this.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Deterministic)
+                if (this.DemandType != InventoryOptimiserDemandTypeEnum.Fixed && this.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Fixed)
                 {
                     roq = (demandRatePerDay * ltime) + (zk * Math.Sqrt(ltime * Math.Pow(stdDemand, 2.0)));
                 }
-                else if (this.DemandType != InventoryOptimiserDemandTypeEnum.Deterministic && this.LeadTimeType != InventoryOptimiserLeadtimeTypeEnum.Deterministic)
+                else if (this.DemandType != InventoryOptimiserDemandTypeEnum.Fixed && this.LeadTimeType != InventoryOptimiserLeadtimeTypeEnum.Fixed)
                 {
                     roq = (demandRatePerDay * ltime) + (zk * Math.Sqrt(ltime * Math.Pow(stdDemand, 2.0) +
                         Math.Pow(demandRatePerDay, 2.0) * Math.Pow(stdLeadTime, 2.0))); //lead time var
                 }
-                else if (this.DemandType == InventoryOptimiserDemandTypeEnum.Deterministic && this.LeadTimeType != InventoryOptimiserLeadtimeTypeEnum.Deterministic)
+                else if (this.DemandType == InventoryOptimiserDemandTypeEnum.Fixed && this.LeadTimeType != InventoryOptimiserLeadtimeTypeEnum.Fixed)
                 {
                     roq = (demandRatePerDay * ltime) + (zk * Math.Sqrt(demandRatePerDay * Math.Pow(stdLeadTime, 2.0)));
                 }
@@ -628,9 +628,9 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 // Under EOQ the order quantity start and step are used as computed, so sValue may
                 // still be zero or negative.
-                case InventoryOptimiserStockOrderPolicyEnum.EOQ:
+                case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
                     break;
-                case InventoryOptimiserStockOrderPolicyEnum.ROQ:
+                case InventoryOptimiserStockOrderPolicyEnum.ReorderLevel:
                     {
                         if (this.PurchaseInMultiplesOf > 1)
                         {

@@ -360,7 +360,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         {
             if (IsStock)
             {
-                RobbingOption = InventoryOptimiserRobbingOptionEnum.None;
+                RobbingOption = InventoryOptimiserRobbingOptionEnum.Never;
                 PlannedMaintenanceAllowed = false;
                 ClustersHaveIndividualDemand = false;
                 ClustersHaveIndividualCosts = false;
@@ -715,13 +715,13 @@ namespace ALVERO.SALVO.InventoryOptimiser
             int? current1, current2, predicted1, predicted2;
             switch (StockPolicyType)
             {
-                case InventoryOptimiserStockOrderPolicyEnum.TargetModel:
+                case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
                     current1 = CurrentReorderTarget;
                     current2 = 0;
                     predicted1 = PredictedReorderTarget;
                     predicted2 = 0;
                     break;
-                case InventoryOptimiserStockOrderPolicyEnum.QuantityModel:
+                case InventoryOptimiserStockOrderPolicyEnum.ReorderLevel:
                     current1 = CurrentReorderLevel;
                     current2 = CurrentReorderQuantity;
                     predicted1 = PredictedReorderLevel;

@@ -34,7 +34,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             // With a decision-defined seed, every point and every run sees the same demand and
             // lead time sequences, so costs are directly comparable. TickCount gives a different
             // sequence on each run.
-            if (decision.SimulationSeedType == InventoryOptimiserSimulationSeedEnum.SeedDefinedByDecision)
+            if (decision.SimulationSeedType == InventoryOptimiserSimulationSeedEnum.Locked)
             {
                 seed = InventoryOptimiserDefaultManager.EnterpriseDefaults.SimulationSeed;
             }
@@ -82,7 +82,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     // Create a new coarse search space
                     switch (StockPolicyType)
                     {
-                        case InventoryOptimiserStockOrderPolicyEnum.TargetModel:
+                        case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
                             for (int result1 = Result1CalculationStart; result1 < Result1CalculationStart + (Result1CalculationStepSize * numberOfNotations); result1 += Result1CalculationStepSize)
                             {
                                 // Grids overlap from one pass to the next, so points already
@@ -118,7 +118,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
                     // Extract the optimum
                     t = null;
-                    if (StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.TargetModel)
+                    if (StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                     {
                         // The final flag differs between the single-parameter target model and the
                         // two-parameter policies. GetOptimumEntry is given the service level
@@ -154,7 +154,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     else
                     {
                         // See if we've reached our unit Step Size
-                        if (currentSearchIteration == maxSearchIterations || Result1CalculationStepSize == 1 && (!(StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.TargetModel && !(StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.QuantityModel && PurchaseInMultiplesOf > 1 && Result2CalculationStepSize == PurchaseInMultiplesOf)) || Result2CalculationStepSize == 1))
+                        if (currentSearchIteration == maxSearchIterations || Result1CalculationStepSize == 1 && (!(StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle && !(StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel && PurchaseInMultiplesOf > 1 && Result2CalculationStepSize == PurchaseInMultiplesOf)) || Result2CalculationStepSize == 1))
                         {
                             isSearchComplete = true;
                             int stepSize = 1;
@@ -188,7 +188,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                                 finalStepSize2 = 2;
                             }
                             // We make an exception in the case where our policy is re-order quantity and our re-order quantity must be divisible exactly.
-                            if (StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.QuantityModel && PurchaseInMultiplesOf > 1)
+                            if (StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel && PurchaseInMultiplesOf > 1)
                             {
                                 if (finalStepSize2 % PurchaseInMultiplesOf != 0)
                                 {
@@ -211,7 +211,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                             bool isSecondAtBoundary = false;
 
                             // Re-adjust the search space and set our current step size size
-                            if (StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.TargetModel)
+                            if (StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                             {
                                 // An optimum on the first or last notation may lie outside the
                                 // grid, so that axis is doubled and recentred rather than refined.
@@ -269,7 +269,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             // Now add in the current and predicted values
             switch (StockPolicyType)
             {
-                case InventoryOptimiserStockOrderPolicyEnum.TargetModel:
+                case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
                     for (int result1 = Result1CalculationStart; result1 < Result1CalculationStart + (Result1CalculationStepSize * numberOfNotations); result1 += Result1CalculationStepSize)
                     {
                         if (!hasCurrentValuesBeenTested && result1 == CurrentReorderTarget)
@@ -292,7 +292,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     {
                         for (int result2 = Result2CalculationStart; result2 < Result2CalculationStart + (Result2CalculationStepSize * numberOfNotations); result2 += Result2CalculationStepSize)
                         {
-                            if (StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.QuantityModel)
+                            if (StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
                             {
                                 if (!hasCurrentValuesBeenTested && result1 == CurrentReorderLevel && result2 == CurrentReorderQuantity)
                                 {
@@ -330,7 +330,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 t = null;
                 switch (StockPolicyType)
                 {
-                    case InventoryOptimiserStockOrderPolicyEnum.QuantityModel:
+                    case InventoryOptimiserStockOrderPolicyEnum.ReorderLevel:
                         // Current settings are only simulated when both values are positive. A
                         // match with the predicted settings here avoids simulating the same point
                         // twice.
@@ -346,7 +346,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                             }
                         }
                         break;
-                    case InventoryOptimiserStockOrderPolicyEnum.TargetModel:
+                    case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
                         if (CurrentReorderTarget != null && CurrentReorderTarget > 0)
                         {
                             t = CalculateForNumberOfStock(persistable, decision.SimulationCyclesPerStrategy, seed, CurrentReorderTarget.Value, null, decision, mode, true, true);
@@ -356,7 +356,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                             }
                         }
                         break;
-                    case InventoryOptimiserStockOrderPolicyEnum.BaseStockModel:
+                    case InventoryOptimiserStockOrderPolicyEnum.MinMax:
                         if (CurrentReorderLevel != null && CurrentReorderTarget != null && CurrentReorderLevel > 0 && CurrentReorderTarget > 0)
                         {
                             t = CalculateForNumberOfStock(persistable, decision.SimulationCyclesPerStrategy, seed, CurrentReorderLevel.Value, CurrentReorderTarget.Value, decision, mode, true, true);
@@ -379,7 +379,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 t = null;
                 switch (StockPolicyType)
                 {
-                    case InventoryOptimiserStockOrderPolicyEnum.QuantityModel:
+                    case InventoryOptimiserStockOrderPolicyEnum.ReorderLevel:
                         // Unlike the current settings, predicted values are simulated whenever
                         // they are present, including zero.
                         if (PredictedReorderLevel != null && PredictedReorderQuantity != null)
@@ -387,13 +387,13 @@ namespace ALVERO.SALVO.InventoryOptimiser
                             t = CalculateForNumberOfStock(persistable, decision.SimulationCyclesPerStrategy, seed, PredictedReorderLevel.Value, PredictedReorderQuantity.Value, decision, mode, true, true);
                         }
                         break;
-                    case InventoryOptimiserStockOrderPolicyEnum.TargetModel:
+                    case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
                         if (PredictedReorderTarget != null)
                         {
                             t = CalculateForNumberOfStock(persistable, decision.SimulationCyclesPerStrategy, seed, PredictedReorderTarget.Value, null, decision, mode, true, true);
                         }
                         break;
-                    case InventoryOptimiserStockOrderPolicyEnum.BaseStockModel:
+                    case InventoryOptimiserStockOrderPolicyEnum.MinMax:
                         if (PredictedReorderLevel != null && PredictedReorderTarget != null)
                         {
                             t = CalculateForNumberOfStock(persistable, decision.SimulationCyclesPerStrategy, seed, PredictedReorderLevel.Value, PredictedReorderTarget.Value, decision, mode, true, true);
@@ -427,21 +427,21 @@ namespace ALVERO.SALVO.InventoryOptimiser
             inv.Resupply = resupply;
             switch (StockPolicyType)
             {
-                case InventoryOptimiserStockOrderPolicyEnum.TargetModel:
+                case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
                     inv.SetRecycleMode(numberOfStockResult1);
                     break;
-                case InventoryOptimiserStockOrderPolicyEnum.QuantityModel:
+                case InventoryOptimiserStockOrderPolicyEnum.ReorderLevel:
                     // Quantity and base-stock modes take the second parameter first. For these
                     // policies, numberOfStockResult2 must be non-null or the cast throws.
                     inv.SetQuantityMode((int)numberOfStockResult2, numberOfStockResult1);
                     break;
-                case InventoryOptimiserStockOrderPolicyEnum.BaseStockModel:
+                case InventoryOptimiserStockOrderPolicyEnum.MinMax:
                     inv.SetTargetMode((int)numberOfStockResult2, numberOfStockResult1);
                     break;
             }
             inv.PurchaseInMultiplesOf = PurchaseInMultiplesOf;
             inv.InventoryMonitoringContinuous = (decision.MonitoringPolicy == InventoryOptimiserMonitoringPolicyEnum.Continuous);
-            if (decision.MonitoringPolicy == InventoryOptimiserMonitoringPolicyEnum.Periodic)
+            if (decision.MonitoringPolicy == InventoryOptimiserMonitoringPolicyEnum.IntervalMonitored)
             {
                 inv.InventoryMonitoringInterval = Convert.ToInt32(decision.MonitorInterval);
             }
@@ -495,11 +495,11 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             switch (study.DemandType)
             {
-                case InventoryOptimiserDemandTypeEnum.SingleValue:
+                case InventoryOptimiserDemandTypeEnum.Fixed:
                     mass.Add(new DiscreteLookupTableGenerator.Mass(Convert.ToInt32(study.DemandRate.GetValue(mode)), 1.0));
                     demandGenerator.PopulateManual(mass);
                     break;
-                case InventoryOptimiserDemandTypeEnum.Poisson:
+                case InventoryOptimiserDemandTypeEnum.Average:
                     demandGenerator.PopulatePoisson(study.DemandRate.GetValue(mode));
                     break;
                 case InventoryOptimiserDemandTypeEnum.Manual:
@@ -551,7 +551,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             List<DiscreteLookupTableGenerator.Mass> mass = new List<DiscreteLookupTableGenerator.Mass>();
             switch (study.LeadTimeType)
             {
-                case InventoryOptimiserLeadtimeTypeEnum.SingleValue:
+                case InventoryOptimiserLeadtimeTypeEnum.Fixed:
                     mass.Add(new DiscreteLookupTableGenerator.Mass(Convert.ToInt32(study.LeadTimeValue.GetValue(mode)), 1.0));
                     leadtimeGenerator.PopulateManual(mass);
                     break;
@@ -563,7 +563,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     mass.Add(new DiscreteLookupTableGenerator.Mass(Convert.ToInt32(study.LeadTimeManual3.Rate.Expected), study.LeadTimeManual3.Condition.Expected / 100.0));
                     leadtimeGenerator.PopulateManual(mass);
                     break;
-                case InventoryOptimiserLeadtimeTypeEnum.Poisson:
+                case InventoryOptimiserLeadtimeTypeEnum.Average:
                     // Poisson lead time uses the Expected value directly, whereas the other
                     // branches use GetValue(mode), so the sample range mode does not affect it.
                     leadtimeGenerator.PopulatePoisson(study.LeadTimeValue.Expected);

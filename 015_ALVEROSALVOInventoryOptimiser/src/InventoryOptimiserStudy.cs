@@ -26,7 +26,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 // persisted ones.
                 if (!IsLoading)
                 {
-                    if (IsStock && value == InventoryOptimiserDemandTypeEnum.Calculate)
+                    if (IsStock && value == InventoryOptimiserDemandTypeEnum.Average)
                     {
                         DemandRate.IsRange = true;
                         // Calculate mode models demand as Poisson-like, with variance equal to the
@@ -95,7 +95,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 // raise PropertyChanged, which calls back into this method.
                 if (!IsLoading && !demandRateChanging)
                 {
-                    if (IsStock && DemandType == InventoryOptimiserDemandTypeEnum.UseDemand)
+                    if (IsStock && DemandType == InventoryOptimiserDemandTypeEnum.Fixed)
                     {
                         demandRateChanging = true;
 
@@ -135,7 +135,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 case "IsRange":
                     // In Calculate mode only a change to Expected re-derives Min and Max. Edits to
                     // Min, Max or IsRange are left as they are and are not cleansed.
-                    if (IsStock && DemandType == InventoryOptimiserDemandTypeEnum.Calculate)
+                    if (IsStock && DemandType == InventoryOptimiserDemandTypeEnum.Average)
                     {
                         if (e.PropertyName == "Expected")
                         {
@@ -401,7 +401,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         {
             // A limited life needs all three of these: spares mode, a reason, and a positive
             // number of years.
-            get => IsSpares && LimitedLifeReason != InventoryOptimiserLimitedLifeReasonEnum.None && LimitedLifeYears > 0;
+            get => IsSpares && LimitedLifeReason != InventoryOptimiserLimitedLifeReasonEnum.NotApplicable && LimitedLifeYears > 0;
         }
 
         public int PurchaseInMultiplesOf
@@ -548,10 +548,10 @@ namespace ALVERO.SALVO.InventoryOptimiser
                             }
                             RecalculateManualLeadtime();
                             break;
-                        case InventoryOptimiserLeadtimeTypeEnum.Calculate:
+                        case InventoryOptimiserLeadtimeTypeEnum.Average:
                             SetLeadtimeAverageMinMaxToCalculatedValues();
                             break;
-                        case InventoryOptimiserLeadtimeTypeEnum.UseAverage:
+                        case InventoryOptimiserLeadtimeTypeEnum.Fixed:
                             if (IsStock)
                             {
                                 // Both branches drop the range. Only stock studies also round lead
@@ -610,7 +610,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 if (!IsLoading && !leadTimeRateChanging)
                 {
-                    if (IsStock && LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.UseAverage)
+                    if (IsStock && LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Fixed)
                     {
                         leadTimeRateChanging = true;
 
@@ -649,7 +649,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                         // The re-derivation runs only when the event reports that the value really
                         // changed, so a repeated assignment of the same value does not rebuild the
                         // range.
-                        if (LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Calculate && e.PropertyName == "Expected" && (e is ALVEROPropertyChangedEventArgs) && ((ALVEROPropertyChangedEventArgs)e).HasChangedValue)
+                        if (LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Average && e.PropertyName == "Expected" && (e is ALVEROPropertyChangedEventArgs) && ((ALVEROPropertyChangedEventArgs)e).HasChangedValue)
                         {
                             // As we are over-riding the calculated leadtime we should keep 
                             // the distribution shape consistant when user changes the value

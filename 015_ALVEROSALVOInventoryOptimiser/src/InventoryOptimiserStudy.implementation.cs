@@ -241,7 +241,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 						// two for MinQ and MinMax. Any other policy adds no stock observations.
 						switch (StockPolicyType)
 						{
-							case InventoryOptimiserStockOrderPolicyEnum.EOQ:
+							case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
 								// Q only
 								if (hasOptimum)
 								{
@@ -271,7 +271,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 								}
 						                          
 								break;
-							case InventoryOptimiserStockOrderPolicyEnum.MinQ:
+							case InventoryOptimiserStockOrderPolicyEnum.ReorderLevel:
 								if (hasOptimum)
 								{
 									observations.Add(TranslationManager.GetTranslation("InventoryOptimiser.Autostatement.ScenarioStock.OptimumLevelQuantity", optimumResult.NumberOfResult1, optimumResult.NumberOfResult2));

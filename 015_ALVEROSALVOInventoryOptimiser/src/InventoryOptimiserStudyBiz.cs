@@ -393,7 +393,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 						// For period-based spares lead times only the expected value must be
 						// positive; other spares lead types require every value of the range to be
 						// positive.
-						if (this.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Periods)
+						if (this.LeadTimeType == InventoryOptimiserLeadtimeTypeEnum.Fixed)
 						{
 							if (this.LeadTimeValue.Expected <= 0.0)
 							{
@@ -507,7 +507,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			{
 				AddErrorLocalised("StorageCubicMetresPerUnit", "InventoryOptimiser.Validation.Purchasing.StorageCubicMetresPerUnitGEZero");
 			}
-			if (LimitedLifeReason != InventoryOptimiserLimitedLifeReasonEnum.Never)
+			if (LimitedLifeReason != InventoryOptimiserLimitedLifeReasonEnum.NotApplicable)
 			{
 				if (this.LimitedLifeYears.Expected <= 0.0)
 				{
@@ -518,7 +518,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			{
 				AddErrorLocalised("LimitedLifeDepreciationPercentPerYear", "InventoryOptimiser.Validation.Purchasing.LimitedLifeDepreciationPercentPerYearRange");
 			}
-			else if (this.IsSpares && LimitedLifeReason == InventoryOptimiserLimitedLifeReasonEnum.ElapsedTime && LimitedLifeYears.Expected > 0)
+			else if (this.IsSpares && LimitedLifeReason == InventoryOptimiserLimitedLifeReasonEnum.LimitedShelfLife && LimitedLifeYears.Expected > 0)
 			{
 				double depreciationYears = 0.0;
 				if (LimitedLifeDepreciationPercentPerYear > 0)

@@ -153,11 +153,11 @@ namespace ALVERO.SALVO.Lifespan
 				// Get expected entries where RTF Expected 0 or less
 				if (rtfEntry != null)
 				{
-					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Standard || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.ResultsType == LifespanResultsTypeEnum.RTFExpected || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended || (r.Interval <= rtfEntry.Interval && r.ResultsType != LifespanResultsTypeEnum.RTFMax && r.ResultsType != LifespanResultsTypeEnum.RTFMin)).OrderBy(r => r.Interval);
+					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Basic || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.ResultsType == LifespanResultsTypeEnum.RTFExpected || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended || (r.Interval <= rtfEntry.Interval && r.ResultsType != LifespanResultsTypeEnum.RTFMax && r.ResultsType != LifespanResultsTypeEnum.RTFMin)).OrderBy(r => r.Interval);
 				}
 				else
 				{
-					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Standard || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval);
+					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Basic || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval);
 				}
 			}
         }
@@ -174,11 +174,11 @@ namespace ALVERO.SALVO.Lifespan
 				// Get minimum entries where RTF Expected 0 or less
 				if (rtfEntry != null)
 				{
-					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Standard || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.ResultsType == LifespanResultsTypeEnum.RTFMin || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended || (r.Interval <= rtfEntry.Interval && r.ResultsType != LifespanResultsTypeEnum.RTFMax && r.ResultsType != LifespanResultsTypeEnum.RTFExpected)).OrderBy(r => r.Interval);
+					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Basic || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.ResultsType == LifespanResultsTypeEnum.RTFMin || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended || (r.Interval <= rtfEntry.Interval && r.ResultsType != LifespanResultsTypeEnum.RTFMax && r.ResultsType != LifespanResultsTypeEnum.RTFExpected)).OrderBy(r => r.Interval);
 				}
 				else
 				{
-					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Standard || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval);
+					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Basic || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval);
 				}
 			}
 		}
@@ -195,11 +195,11 @@ namespace ALVERO.SALVO.Lifespan
 				// Get maximum entries where RTF Expected 0 or less
 				if (rtfEntry != null)
 				{
-					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Standard || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.ResultsType == LifespanResultsTypeEnum.RTFMax || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended || (r.Interval <= rtfEntry.Interval && r.ResultsType != LifespanResultsTypeEnum.RTFExpected && r.ResultsType != LifespanResultsTypeEnum.RTFMin)).OrderBy(r => r.Interval); ;
+					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Basic || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.ResultsType == LifespanResultsTypeEnum.RTFMax || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended || (r.Interval <= rtfEntry.Interval && r.ResultsType != LifespanResultsTypeEnum.RTFExpected && r.ResultsType != LifespanResultsTypeEnum.RTFMin)).OrderBy(r => r.Interval); ;
 				}
 				else
 				{
-					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Standard || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval);
+					return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Basic || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval);
 				}
 			}
 		}
@@ -209,7 +209,7 @@ namespace ALVERO.SALVO.Lifespan
 		{
 			// Only regular rows and the flagged named points can be picked. RTF rows are offered
 			// only if one of those flags is set.
-			get { return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Standard || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval); }
+			get { return this.Results.Where(r => r.ResultsType == LifespanResultsTypeEnum.Basic || r.ResultsType == LifespanResultsTypeEnum.ExtraOportunityAndMultiple || r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended).OrderBy(r => r.Interval); }
 		}
 
         [NonPersistent]

@@ -3,9 +3,7 @@ namespace ALVERO.SALVO.Lifespan
     /// <summary>
     /// Item types of the lifespan storyboard. The values are the ItemType ints that
     /// LifespanStoryboardDefinition gives its pages (the same int is shared by the CA, RA and NA
-    /// copies of a page; the Discriminator tells them apart). The scenario editor
-    /// (LifespanStoryboardAdaptor) uses the Lifespan* names, the batch editor
-    /// (BatchLifespanStoryboardAdaptor) the short names, which are aliases of the same values.
+    /// copies of a page; the Discriminator tells them apart).
     /// Members from 100 up match no page of the definition: they are the batch editor's generated
     /// pattern items and the page kinds it drops that the definition does not have.
     /// </summary>
@@ -34,32 +32,12 @@ namespace ALVERO.SALVO.Lifespan
         LifespanEndOfLifeDepreciation = 22,
         LifespanCACompliance = 23,
 
-        // batch editor names
-        CurrentAssetDetails = LifespanPreCyclicAsset,
-        RefurbishedCurrentAssetDetails = LifespanRefurbPreyclicAsset,
-        NewAssetDetails = LifespanCyclicAsset,
-        Reliabilitys = LifespanReliability,
-        AssetPerformance = LifespanFallingPerformance,
-        SmoothCashflows = LifespanSmoothCashflows,
-        LumpyCashflows = LifespanLumpyCashflows,
-        RefurbishmentCashflows = LifespanRAOperatingCostsItemType,
-        UnplannedReplace = LifespanUnplannedReplaceItemType,
-        PatchContinue = LifespanPatchContinueItemType,
-        NewAssetCompliance = LifespanNACompliance,
-        Summary = LifespanScenarioResultsItemType,
-        NewAssetResults = LifespanScenarioResultsNewAssetItemType,
-        CurrentAssetResults = LifespanScenarioResultsCurrentAssetItemType,
-        Comparison = LifespanScenarioResultsConclusionsItemType,
-        NewAssetCosts = LifespanNewAssetCost,
-        EndOfLife = LifespanEndOfLifeDepreciation,
-        CurrentAssetCompliance = LifespanCACompliance,
-
         Root = 100,
         Charts = 101,
         RefurbishedCurrentAssetResults = 102,
-        /// <summary>One generated smooth cashflow pattern (batch editor), under SmoothCashflows.</summary>
+        /// <summary>One generated smooth cashflow pattern (batch editor), under LifespanSmoothCashflows.</summary>
         SmoothCashflow = 103,
-        /// <summary>One generated lumpy cashflow pattern (batch editor), under LumpyCashflows.</summary>
+        /// <summary>One generated lumpy cashflow pattern (batch editor), under LifespanLumpyCashflows.</summary>
         LumpyCashflow = 104
     }
 }

@@ -14,9 +14,7 @@ namespace ALVERO.SALVO.Maintenance
 		OnFailureMaintenancePolicyMax,
 		ExtraOportunityAndMultiple,
 		ExtraOportunityFractions,
-		OtherExtra,
-		Repair = Basic,
-		UnsafeFailureMaintenancePolicy = Basic
+		OtherExtra
 	}
 
 	/// <summary>
@@ -144,12 +142,7 @@ namespace ALVERO.SALVO.Maintenance
 		ScenarioResults,
 		ScenarioSensitivityResults = 17,
 		ScenarioConclusion,
-		Prolongation = 23,
-		FailureModes = RiskAndReliability,
-		FallingPerformance = AssetPerformance,
-		ComplianceAndShine = Compliance,
-		ScenarioSensitivities = ScenarioSensitivityResults,
-		ScenarioConclusions = ScenarioConclusion
+		Prolongation = 23
 	}
 
 	public enum FailureProbLimitAchievedEnum

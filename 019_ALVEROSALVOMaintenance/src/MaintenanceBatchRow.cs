@@ -111,9 +111,9 @@ namespace ALVERO.SALVO.Maintenance
             {
                 // Recommended, Approved and Superseded decisions are locked. Every other status,
                 // including any added to the enum later, counts as editable.
-                bool editable = !(DecisionVersion.DecisionStatus == DecisionStatusEnum.Recommended
-                    || DecisionVersion.DecisionStatus == DecisionStatusEnum.Approved
-                    || DecisionVersion.DecisionStatus == DecisionStatusEnum.Superseded);
+                bool editable = !(DecisionVersion.DecisionStatus == DecisionStatusEnum.CompletePendingAuthorisation
+                    || DecisionVersion.DecisionStatus == DecisionStatusEnum.Authorised
+                    || DecisionVersion.DecisionStatus == DecisionStatusEnum.Archived);
 
                 return editable;
             }
@@ -495,11 +495,11 @@ namespace ALVERO.SALVO.Maintenance
         {
             get
             {
-                return MaintenanceStudy.PatchContinues[0].ContinueFailureType == ContinueFailuresType.ByExampleCost;
+                return MaintenanceStudy.PatchContinues[0].ContinueFailureType == ContinueFailuresType.ByExample;
             }
             set
             {
-                MaintenanceStudy.PatchContinues[0].ContinueFailureType = ContinueFailuresType.ByExampleCost;
+                MaintenanceStudy.PatchContinues[0].ContinueFailureType = ContinueFailuresType.ByExample;
                 OnPropertyChanged("PC1IsByExample");
             }
         }
@@ -521,11 +521,11 @@ namespace ALVERO.SALVO.Maintenance
         {
             get
             {
-                return MaintenanceStudy.PatchContinues[1].ContinueFailureType == ContinueFailuresType.ByExampleCost;
+                return MaintenanceStudy.PatchContinues[1].ContinueFailureType == ContinueFailuresType.ByExample;
             }
             set
             {
-                MaintenanceStudy.PatchContinues[1].ContinueFailureType = ContinueFailuresType.ByExampleCost;
+                MaintenanceStudy.PatchContinues[1].ContinueFailureType = ContinueFailuresType.ByExample;
                 OnPropertyChanged("PC2IsByExample");
             }
         }
@@ -547,11 +547,11 @@ namespace ALVERO.SALVO.Maintenance
         {
             get
             {
-                return MaintenanceStudy.PatchContinues[2].ContinueFailureType == ContinueFailuresType.ByExampleCost;
+                return MaintenanceStudy.PatchContinues[2].ContinueFailureType == ContinueFailuresType.ByExample;
             }
             set
             {
-                MaintenanceStudy.PatchContinues[2].ContinueFailureType = ContinueFailuresType.ByExampleCost;
+                MaintenanceStudy.PatchContinues[2].ContinueFailureType = ContinueFailuresType.ByExample;
                 OnPropertyChanged("PC3IsByExample");
             }
         }

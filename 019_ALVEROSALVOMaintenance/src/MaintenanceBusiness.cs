@@ -186,12 +186,12 @@ namespace ALVERO.SALVO.Maintenance
             {
                 // Every branch adds scenarios without clearing existing ones, so each call adds
                 // another set.
-                case ALVERO.SALVO.Common.DecisionTypeEnum.OneTime:
+                case ALVERO.SALVO.Common.DecisionTypeEnum.M_Maintenance_OptimalPlanned:
                     {
                         AddMaintenanceScenarioToDecision(maintenanceDecision, TranslationManager.GetTranslation("Maintenance.Misc.Fragments.BaseCase"));
                         break;
                     }
-                case ALVERO.SALVO.Common.DecisionTypeEnum.PatchContinue:
+                case ALVERO.SALVO.Common.DecisionTypeEnum.M_Maintenance_Preventative:
                     {
                         // This case depends on the new study already holding an unplanned replace
                         // named "UnplannedMaintenance1"; if it is missing, FirstOrDefault returns
@@ -202,14 +202,14 @@ namespace ALVERO.SALVO.Maintenance
                         (s.Study as MaintenanceStudy).FailureModes.Add(new FailureMode(maintenanceDecision.Session, TranslationManager.GetTranslation("Maintenance.Generic.FailureModeSingular") + " 1", "", true, false, false, true) { FailureModePattern = (s.Study as MaintenanceStudy).UnplannedReplaces.FirstOrDefault(ur => ur.InternalName == "UnplannedMaintenance1") });
                         break;
                     }
-                case ALVERO.SALVO.Common.DecisionTypeEnum.ThroughputLoss:
+                case ALVERO.SALVO.Common.DecisionTypeEnum.M_Maintenance_PlannedPerformanceRecovery:
                     {
                         Scenario s = AddMaintenanceScenarioToDecision(maintenanceDecision, TranslationManager.GetTranslation("Maintenance.Misc.Fragments.BaseCase"));
                         (s.Study as MaintenanceStudy).HasOperatingCosts = true;
                         (s.Study as MaintenanceStudy).HasFallingPerformanceCashflows = true;
                         break;
                     }
-                case ALVERO.SALVO.Common.DecisionTypeEnum.Prolongation:
+                case ALVERO.SALVO.Common.DecisionTypeEnum.M_Maintenance_LifeExtension:
                     {
                         Scenario s = AddMaintenanceScenarioToDecision(maintenanceDecision, TranslationManager.GetTranslation("Maintenance.Misc.Fragments.BaseCase"));
                         (s.Study as MaintenanceStudy).HasProlongation = true;
@@ -217,13 +217,13 @@ namespace ALVERO.SALVO.Maintenance
                     }
                 // The only type that starts with two scenarios. The first one becomes the selected
                 // scenario.
-                case ALVERO.SALVO.Common.DecisionTypeEnum.OptionNScenario:
+                case ALVERO.SALVO.Common.DecisionTypeEnum.M_Maintenance_Impact:
                     {
                         AddMaintenanceScenarioToDecision(maintenanceDecision, TranslationManager.GetTranslation("Maintenance.Misc.Fragments.OptionNScenario") + " 1");
                         AddMaintenanceScenarioToDecision(maintenanceDecision, TranslationManager.GetTranslation("Maintenance.Misc.Fragments.OptionNScenario") + " 2");
                         break;
                     }
-                case ALVERO.SALVO.Common.DecisionTypeEnum.ConditionMonitoring:
+                case ALVERO.SALVO.Common.DecisionTypeEnum.M_Maintenance_OnlineConditionMonitoring:
                     {
                         // Both scenarios rely on UnplannedMaintenance1, and the second also on
                         // UnplannedMaintenance2, being present in a new study.

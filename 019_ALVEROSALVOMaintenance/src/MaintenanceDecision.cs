@@ -58,8 +58,8 @@ namespace ALVERO.SALVO.Maintenance
 		{
 			// The module and sensitivity types are set after the base constructor, so they
 			// override any value it or a template supplied.
-			ModuleType = ModuleTypeEnum.MaintenanceOptimiser;
-			SensitivityType = SensitivityTypeEnum.ConstrainedOptimisation;
+			ModuleType = ModuleTypeEnum.Maintenance;
+			SensitivityType = SensitivityTypeEnum.MinMax;
 		}
 
 		/// <summary>
@@ -70,8 +70,8 @@ namespace ALVERO.SALVO.Maintenance
 		public MaintenanceDecision(Session session, DecisionVersion templateDecision)
 			: base(session, templateDecision)
 		{
-			ModuleType = ModuleTypeEnum.MaintenanceOptimiser;
-			SensitivityType = SensitivityTypeEnum.ConstrainedOptimisation;
+			ModuleType = ModuleTypeEnum.Maintenance;
+			SensitivityType = SensitivityTypeEnum.MinMax;
 		}
 
 		/// <summary>

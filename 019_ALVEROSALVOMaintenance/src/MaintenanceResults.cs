@@ -177,7 +177,7 @@ namespace ALVERO.SALVO.Maintenance
                 IEnumerable<MaintenanceResultsEntry> ret;
                 if (rtfEntry != null)
                 {
-                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.UnsafeFailureMaintenancePolicy ||
+                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.Basic ||
                         r.ResultsType == MaintenanceResultsTypeEnum.ExtraOportunityAndMultiple ||
                         r.ResultsType == MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyExpected ||
                         r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended) &&
@@ -187,7 +187,7 @@ namespace ALVERO.SALVO.Maintenance
                 }
                 else
                 {
-                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.UnsafeFailureMaintenancePolicy ||
+                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.Basic ||
                         r.ResultsType == MaintenanceResultsTypeEnum.ExtraOportunityAndMultiple ||
                         r.ResultsType == MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyExpected ||
                         r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended) &&
@@ -209,7 +209,7 @@ namespace ALVERO.SALVO.Maintenance
                 IEnumerable<MaintenanceResultsEntry> ret;
                 if (rtfEntry != null)
                 {
-                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.UnsafeFailureMaintenancePolicy ||
+                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.Basic ||
                         r.ResultsType == MaintenanceResultsTypeEnum.ExtraOportunityAndMultiple ||
                         r.ResultsType == MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyMin ||
                         r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended) &&
@@ -219,7 +219,7 @@ namespace ALVERO.SALVO.Maintenance
                 }
                 else
                 {
-                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.UnsafeFailureMaintenancePolicy ||
+                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.Basic ||
                         r.ResultsType == MaintenanceResultsTypeEnum.ExtraOportunityAndMultiple ||
                         r.ResultsType == MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyMin ||
                         r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended) &&
@@ -240,7 +240,7 @@ namespace ALVERO.SALVO.Maintenance
                 IEnumerable<MaintenanceResultsEntry> ret;
                 if (rtfEntry != null)
                 {
-                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.UnsafeFailureMaintenancePolicy ||
+                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.Basic ||
                         r.ResultsType == MaintenanceResultsTypeEnum.ExtraOportunityAndMultiple ||
                         r.ResultsType == MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyMax ||
                         r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended) &&
@@ -250,7 +250,7 @@ namespace ALVERO.SALVO.Maintenance
                 }
                 else
                 {
-                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.UnsafeFailureMaintenancePolicy ||
+                    ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.Basic ||
                         r.ResultsType == MaintenanceResultsTypeEnum.ExtraOportunityAndMultiple ||
                         r.ResultsType == MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyMax ||
                         r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended) &&
@@ -268,7 +268,7 @@ namespace ALVERO.SALVO.Maintenance
             get
             {
                 // The run-to-failure policies are never candidates for the recommended interval.
-                IEnumerable<MaintenanceResultsEntry> ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.UnsafeFailureMaintenancePolicy ||
+                IEnumerable<MaintenanceResultsEntry> ret = Results.Where(r => (r.ResultsType == MaintenanceResultsTypeEnum.Basic ||
                         r.ResultsType == MaintenanceResultsTypeEnum.ExtraOportunityAndMultiple ||
                         r.IsConstrainedOptimum || r.IsOptimum || r.IsRecommended)).OrderBy(r => r.Interval);
                 return ret;
@@ -822,7 +822,7 @@ namespace ALVERO.SALVO.Maintenance
 
             if (Results.Any())
             {
-                maxEntryTotal = ResultCollection2<MaintenanceResultsEntry>.GetMaxImpact(ResultsForGraph, SampleRangeValueType.ExpectedValue).Total.Expected;
+                maxEntryTotal = ResultCollection2<MaintenanceResultsEntry>.GetMaxImpact(ResultsForGraph, SampleRangeValueType.Expected).Total.Expected;
                 // The higher of the max-series and min-series peaks is taken because a custom
                 // impact can place the min sample above the max sample.
                 maxEntryTotalMax = Math.Max(ResultCollection2<MaintenanceResultsEntry>.GetMaxImpact(ResultsForGraph, SampleRangeValueType.Max).Total.Max, ResultCollection2<MaintenanceResultsEntry>.GetMaxImpact(ResultsForGraph, SampleRangeValueType.Min).Total.Min);// Max impact can be above max (Custom)
@@ -954,7 +954,7 @@ namespace ALVERO.SALVO.Maintenance
                 }
 
                 // Optimums
-                NamedResultsExpected.Add(MaintenanceNamedResultEntryEnum.Optimum, ResultCollection2<MaintenanceResultsEntry>.GetOptimumEntry(ResultsForTableExpected, SampleRangeValueType.ExpectedValue) ?? ResultsForTableExpected.FirstOrDefault());
+                NamedResultsExpected.Add(MaintenanceNamedResultEntryEnum.Optimum, ResultCollection2<MaintenanceResultsEntry>.GetOptimumEntry(ResultsForTableExpected, SampleRangeValueType.Expected) ?? ResultsForTableExpected.FirstOrDefault());
                 NamedResultsMin.Add(MaintenanceNamedResultEntryEnum.Optimum, ResultCollection2<MaintenanceResultsEntry>.GetOptimumEntry(ResultsForTableMin, SampleRangeValueType.Min) ?? ResultsForTableMin.FirstOrDefault());
                 NamedResultsMax.Add(MaintenanceNamedResultEntryEnum.Optimum, ResultCollection2<MaintenanceResultsEntry>.GetOptimumEntry(ResultsForTableMax, SampleRangeValueType.Max) ?? ResultsForTableMax.FirstOrDefault());
 
@@ -963,7 +963,7 @@ namespace ALVERO.SALVO.Maintenance
                 // always exists.
                 if (hasConstraints && minConstraint < maxConstraint)
                 {
-                    NamedResultsExpected.Add(MaintenanceNamedResultEntryEnum.Constrained, ResultCollection2<MaintenanceResultsEntry>.GetOptimumEntry(ResultsForTableExpected, minConstraint, maxConstraint, SampleRangeValueType.ExpectedValue) ?? ResultsForTableExpected.FirstOrDefault());
+                    NamedResultsExpected.Add(MaintenanceNamedResultEntryEnum.Constrained, ResultCollection2<MaintenanceResultsEntry>.GetOptimumEntry(ResultsForTableExpected, minConstraint, maxConstraint, SampleRangeValueType.Expected) ?? ResultsForTableExpected.FirstOrDefault());
                     NamedResultsMin.Add(MaintenanceNamedResultEntryEnum.Constrained, ResultCollection2<MaintenanceResultsEntry>.GetOptimumEntry(ResultsForTableMin, minConstraint, maxConstraint, SampleRangeValueType.Min) ?? ResultsForTableMin.FirstOrDefault());
                     NamedResultsMax.Add(MaintenanceNamedResultEntryEnum.Constrained, ResultCollection2<MaintenanceResultsEntry>.GetOptimumEntry(ResultsForTableMax, minConstraint, maxConstraint, SampleRangeValueType.Max) ?? ResultsForTableMax.FirstOrDefault());
                 }
@@ -1014,7 +1014,7 @@ namespace ALVERO.SALVO.Maintenance
                 else if (predictedIsRTF)
                 {
                     // Find RTF entry (predicted) - also flag all RTF entries as predicted
-                    foreach (MaintenanceResultsEntry forcedRtf in this.Results.Where(r => r.IsRTF(SampleRangeValueType.Min) || r.IsRTF(SampleRangeValueType.ExpectedValue) || r.IsRTF(SampleRangeValueType.Max)))
+                    foreach (MaintenanceResultsEntry forcedRtf in this.Results.Where(r => r.IsRTF(SampleRangeValueType.Min) || r.IsRTF(SampleRangeValueType.Expected) || r.IsRTF(SampleRangeValueType.Max)))
                     {
                         forcedRtf.IsPredicted = true;
 

@@ -569,7 +569,7 @@ namespace ALVERO.SALVO.Maintenance
                     lowCostInterval = MaintenanceResults.Results.GetOptimumEntry(0, (double)MaxInterval)?.CloneAndConvertToSingle(0);
                     if (MaintenanceResults.HasNamedResult(MaintenanceNamedResultEntryEnum.Constrained))
                     {
-                        midCost = MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Constrained].CloneAndConvertToSingle(SampleRangeValueType.Expectation);
+                        midCost = MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Constrained].CloneAndConvertToSingle(SampleRangeValueType.Expected);
                     }
                     highCost = MaintenanceResults.Results.GetOptimumEntry(0, (double)MaxInterval, SampleRangeValueType.Max)?.CloneAndConvertToSingle(SampleRangeValueType.Max);
                     overallLow = lowCostInterval == null;
@@ -597,11 +597,11 @@ namespace ALVERO.SALVO.Maintenance
             // default, Expectation and Max values respectively, so whichever source was picked,
             // each row shows one number.
             lowCostInterval = lowCostInterval?.CloneAndConvertToSingle();
-            midCost = midCost?.CloneAndConvertToSingle(SampleRangeValueType.Expectation);
+            midCost = midCost?.CloneAndConvertToSingle(SampleRangeValueType.Expected);
             highCost = highCost?.CloneAndConvertToSingle(SampleRangeValueType.Max);
             switch (SensitivityType)
             {
-                case SensitivityTypeEnum.SensitiveIntervalsWithLLMHLHIntervals:
+                case SensitivityTypeEnum.ShortLong:
                     if (lowCostInterval != null)
                     {
                         lowCostInterval.ResultName = TranslationManager.GetTranslation("Maintenance.Results.Intervals.Shortest");

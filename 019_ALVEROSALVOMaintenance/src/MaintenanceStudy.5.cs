@@ -315,8 +315,8 @@ namespace ALVERO.SALVO.Maintenance
             // Risk type. A downtime cost counts only when it does not use the default rate.
             if (!HasOperatingCosts && (!HasReliabilityCashflows || (!HasPatchContinues && !HasUnplannedReplaces)) && !HasFallingPerformanceCashflows && !HasProlongation)
             {
-                if (DirectCosts.CostType != CostsTypeEnum.Risk && PenaltyCosts.CostType != CostsTypeEnum.Risk
-                    && (DowntimePenaltyCosts.UseDefaultRate || DowntimePenaltyCosts.Rate.CostType != CostsTypeEnum.Risk))
+                if (DirectCosts.CostType != CostsTypeEnum.Increasing && PenaltyCosts.CostType != CostsTypeEnum.Increasing
+                    && (DowntimePenaltyCosts.UseDefaultRate || DowntimePenaltyCosts.Rate.CostType != CostsTypeEnum.Increasing))
                 {
                     AddErrorLocalised(nameof(MaintenanceStudy), "Maintenance.Validation.Study.NoFactorsIncreasingCosts");
                 }

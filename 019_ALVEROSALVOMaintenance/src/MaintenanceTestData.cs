@@ -23,16 +23,16 @@ namespace ALVERO.SALVO.Maintenance
             {
                 CommonTestData.AddNFsToDV(session, commonDataGroupLevel);
             }
-            commonDataGroupLevel.ModuleType = ModuleTypeEnum.Jobs;
+            commonDataGroupLevel.ModuleType = ModuleTypeEnum.Maintenance;
             commonDataGroupLevel.DecisionName = "Test6";
             commonDataGroupLevel.Description = "Test6";
             commonDataGroupLevel.VersionRef = "v1";
             commonDataGroupLevel.DefaultCurrencySymbol = "£";
             commonDataGroupLevel.DefaultCustomTimeUnitName = "Year";
             commonDataGroupLevel.DefaultCustomTimeUnitsPerYear = 1;
-            commonDataGroupLevel.SensitivityType = SensitivityTypeEnum.Base;
+            commonDataGroupLevel.SensitivityType = SensitivityTypeEnum.None;
             commonDataGroupLevel.PlanningHorizon = 15;
-            commonDataGroupLevel.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hours;
+            commonDataGroupLevel.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hour;
             commonDataGroupLevel.DefaultDowntimeRatesPlanned.SingleRate.Reset(100);
             commonDataGroupLevel.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
 
@@ -63,16 +63,16 @@ namespace ALVERO.SALVO.Maintenance
             {
                 CommonTestData.AddNFsToDV(session, commonDataGroupLevel);
             }
-            commonDataGroupLevel.ModuleType = ModuleTypeEnum.Jobs;
+            commonDataGroupLevel.ModuleType = ModuleTypeEnum.Maintenance;
             commonDataGroupLevel.DecisionName = "Heat exchanger cleaning";
             commonDataGroupLevel.Description = "Heat exchanger cleaning";
             commonDataGroupLevel.VersionRef = "v1";
             commonDataGroupLevel.DefaultCurrencySymbol = "£";
             commonDataGroupLevel.DefaultCustomTimeUnitName = "Month";
 
-            commonDataGroupLevel.SensitivityType = SensitivityTypeEnum.Base;
+            commonDataGroupLevel.SensitivityType = SensitivityTypeEnum.None;
             commonDataGroupLevel.PlanningHorizon = 15;
-            commonDataGroupLevel.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hours;
+            commonDataGroupLevel.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hour;
             commonDataGroupLevel.DefaultDowntimeRatesPlanned.SingleRate.Reset(100);
             commonDataGroupLevel.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
 
@@ -109,15 +109,15 @@ namespace ALVERO.SALVO.Maintenance
             {
                 CommonTestData.AddNFsToDV(session, commonDataGroupLevel);
             }
-            commonDataGroupLevel.ModuleType = ModuleTypeEnum.Jobs;
+            commonDataGroupLevel.ModuleType = ModuleTypeEnum.Maintenance;
             commonDataGroupLevel.DecisionName = "Hydraulic Roller Assy O/haul";
             commonDataGroupLevel.Description = "Hydraulic Roller Assy O/haul";
             commonDataGroupLevel.VersionRef = "v1";
             commonDataGroupLevel.DefaultCurrencySymbol = "£";
             commonDataGroupLevel.DefaultCustomTimeUnitName = "Hour";
-            commonDataGroupLevel.SensitivityType = SensitivityTypeEnum.Base;
+            commonDataGroupLevel.SensitivityType = SensitivityTypeEnum.None;
             commonDataGroupLevel.PlanningHorizon = 15;
-            commonDataGroupLevel.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hours;
+            commonDataGroupLevel.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hour;
             commonDataGroupLevel.DefaultDowntimeRatesPlanned.SingleRate.Reset(100);
             commonDataGroupLevel.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
 
@@ -161,9 +161,9 @@ namespace ALVERO.SALVO.Maintenance
             commonDataGroupLevel.VersionRef = "v1";
             commonDataGroupLevel.DefaultCurrencySymbol = "£";
             commonDataGroupLevel.DefaultCustomTimeUnitName = "Hour";
-            commonDataGroupLevel.SensitivityType = SensitivityTypeEnum.Base;
+            commonDataGroupLevel.SensitivityType = SensitivityTypeEnum.None;
             commonDataGroupLevel.PlanningHorizon = 15;
-            commonDataGroupLevel.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hours;
+            commonDataGroupLevel.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hour;
             commonDataGroupLevel.CustomImpactInUse = false;
             commonDataGroupLevel.DefaultCustomImpactTracking = "Carbon cost";
             commonDataGroupLevel.DefaultCustomImpactUnits = "tonnes";
@@ -191,7 +191,7 @@ namespace ALVERO.SALVO.Maintenance
                 RefCondition = "Maintained",
                 CustomTimeUnitName = "Month",
                 OpportunityInterval = 0,
-                DirectCosts = { CostType = CostsTypeEnum.LifeCycle }
+                DirectCosts = { CostType = CostsTypeEnum.LumpSum }
             };
 
             m.DirectCosts.Cost.Reset(2500);
@@ -230,7 +230,7 @@ namespace ALVERO.SALVO.Maintenance
                 CustomTimeUnitName = "Hour",
                 OpportunityInterval = 8000,
                 CustomTimeUnitsPerYear = 8760,
-                DirectCosts = { CostType = CostsTypeEnum.LifeCycle}
+                DirectCosts = { CostType = CostsTypeEnum.LumpSum}
             };
             // 167 * 1000 = 167000 per overhaul. The penalty is 100000.
             m.DirectCosts.Cost.Reset(167*1000); 
@@ -299,7 +299,7 @@ namespace ALVERO.SALVO.Maintenance
                 CustomTimeUnitName = "Month",
                 OpportunityInterval = 0,
                 CustomTimeUnitsPerYear = 12,
-                DirectCosts = { CostType = CostsTypeEnum.LifeCycle }
+                DirectCosts = { CostType = CostsTypeEnum.LumpSum }
             };
             
             m.DirectCosts.Cost.Reset(10);
@@ -314,7 +314,7 @@ namespace ALVERO.SALVO.Maintenance
             unplanned.FailureModes.Add(fMode);
             unplanned.BurnInPerenctage.Reset(1);
             unplanned.BurnInTime = 2;
-            unplanned.UnplannedRiskType = BasicUnplannedReplace.RiskType.Probability;
+            unplanned.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             unplanned.PercentFailBeforeDeteriorationStart.Reset(3);
             unplanned.AgeRelatedDeteriorationStartPeriod.Reset(4);
             unplanned.AgeRelatedDeteriorationPercentFail.Reset(5);
@@ -326,10 +326,10 @@ namespace ALVERO.SALVO.Maintenance
             FailureMode fModePatchable = new FailureMode(session, "P", "p", false);
             MaintenancePatchContinue patch = m.PatchContinues[0];
             patch.FailureModes.Add(fModePatchable);
-            patch.ContinueFailureType = ContinueFailuresType.ByFailurePeriods;
+            patch.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             // The later assignment is the value kept, so the base runs by example.
             // GetCalcTest5bPatchContinueByPeriods switches it to ByFailurePeriods.
-            patch.ContinueFailureType = ContinueFailuresType.ByPatchContinueExample;
+            patch.ContinueFailureType = ContinueFailuresType.ByExample;
             patch.InitialReplacementNumberPerOccasion.Reset(1);
             patch.InitialReplacementPeriod.Reset(2);
             patch.TimeRate1.Reset(2, 1);
@@ -488,7 +488,7 @@ namespace ALVERO.SALVO.Maintenance
             m.HasReliabilityCashflows = true;
             m.HasOperatingCosts = false;
             m.UnplannedReplaces[0].FailureModes.Clear();
-            m.PatchContinues[0].ContinueFailureType = ContinueFailuresType.ByFailurePeriods;
+            m.PatchContinues[0].ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
             // The by-periods mode starts from zero initial replacements, unlike the base example
             // of one every 2 periods.
             m.PatchContinues[0].InitialReplacementNumberPerOccasion.Reset(0);
@@ -528,7 +528,7 @@ namespace ALVERO.SALVO.Maintenance
                 TaskName = "Maintenance",
                 RefCondition = "Maintained",
                 OpportunityInterval = 0,
-                DirectCosts = { CostType = CostsTypeEnum.LifeCycle }
+                DirectCosts = { CostType = CostsTypeEnum.LumpSum }
             };
             
             m.DirectCosts.Cost.Reset(1000);
@@ -546,14 +546,14 @@ namespace ALVERO.SALVO.Maintenance
             m.UnplannedReplaces.Add(unplanned1);
             unplanned1.BurnInPerenctage.Reset(5);
             unplanned1.BurnInTime = 10;
-            unplanned1.UnplannedRiskType = BasicUnplannedReplace.RiskType.Probability;
+            unplanned1.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
             unplanned1.PercentFailBeforeDeteriorationStart.Reset(10);
             unplanned1.AgeRelatedDeteriorationStartPeriod.Reset(11);
             unplanned1.AgeRelatedDeteriorationPercentFail.Reset(12);
             unplanned1.AgeRelatedDeteriorationByPeriod.Reset(20);
-            unplanned1.DirectCosts.CostType = CostsTypeEnum.LifeCycle;
+            unplanned1.DirectCosts.CostType = CostsTypeEnum.LumpSum;
             unplanned1.DirectCosts.Reset(1111);
-            unplanned1.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LifeCycle;
+            unplanned1.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             unplanned1.PerOccasionPenaltyCosts.Reset(2222);
             unplanned1.FailureModes.Add(fMode1);
 

@@ -167,6 +167,24 @@ namespace ALVERO.SALVO.Schedule
 
         public override string ToString() => DisplayNameFull;
 
+        private DecisionStatusEnum decisionStatus;
+        private int? selectedUserDefinedStatus;
+
+        public DecisionStatusEnum DecisionStatus
+        {
+            get { return decisionStatus; }
+            set { decisionStatus = value; DecisionPropertyChanged(nameof(DecisionStatus), false); }
+        }
+
+        /// <summary>
+        /// The user-defined status chosen when DecisionStatus is the user-defined one.
+        /// </summary>
+        public int? SelectedUserDefinedStatus
+        {
+            get { return selectedUserDefinedStatus; }
+            set { selectedUserDefinedStatus = value; DecisionPropertyChanged(nameof(SelectedUserDefinedStatus), false); }
+        }
+
         /// <summary>
         /// A Step 6 plan (cost, risk and resourcing of a combination of activities) rather than an
         /// optimised schedule.

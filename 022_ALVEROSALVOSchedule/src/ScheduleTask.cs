@@ -2185,7 +2185,7 @@ namespace ALVERO.SALVO.Schedule
 					Dictionary<int, double> directCostValues = new Dictionary<int, double>();
 					foreach (MaintenanceResultsEntry result in msr.Results)
 					{
-						if (result.ResultsType == MaintenanceResultsTypeEnum.Repair)
+						if (result.ResultsType == MaintenanceResultsTypeEnum.Basic)
 						{
 							int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
 							// Only the first row at each converted interval is kept. Feeder
@@ -2204,7 +2204,7 @@ namespace ALVERO.SALVO.Schedule
 					results.IsLoaded = true;
 					foreach (MaintenanceResultsEntry result in results.Results)
 					{
-						if (result.ResultsType == MaintenanceResultsTypeEnum.Repair)
+						if (result.ResultsType == MaintenanceResultsTypeEnum.Basic)
 						{
 							int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
 							ScheduleTaskFeederResultEntry taskResult = new ScheduleTaskFeederResultEntry(Session);

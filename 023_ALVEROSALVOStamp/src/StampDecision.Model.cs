@@ -76,6 +76,16 @@ namespace ALVERO.SALVO.Stamp
 
         public DecisionStatusEnum DecisionStatus { get => decisionStatus; set { decisionStatus = value; OnPropertyChanged(nameof(DecisionStatus), true, false); } }
 
+        private int? selectedUserDefinedStatus;
+        private DateTime? nextReviewDate;
+
+        /// <summary>
+        /// The user-defined status chosen when DecisionStatus is the user-defined one.
+        /// </summary>
+        public int? SelectedUserDefinedStatus { get => selectedUserDefinedStatus; set { selectedUserDefinedStatus = value; OnPropertyChanged(nameof(SelectedUserDefinedStatus), true, false); } }
+
+        public DateTime? NextReviewDate { get => nextReviewDate; set { nextReviewDate = value; OnPropertyChanged(nameof(NextReviewDate), true, false); } }
+
         [Size(SizeAttribute.Unlimited)]
         public string FeederStampMapsJSON { get => feederStampMapsJSON; set { feederStampMapsJSON = value; OnPropertyChanged(nameof(FeederStampMapsJSON), true, false); } }
         #endregion

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using Xceed.Wpf.Toolkit;
-using ALVERO.SALVO.APT.UI.Core.Reports;
 using System.Windows.Markup;
 
 

@@ -26,7 +26,7 @@ namespace ALVERO.SALVO.APT.UI.Core
 
         public static readonly DependencyProperty MultiselectProperty = DependencyProperty
             .Register("Multiselect", typeof(bool), typeof(BrowseFolderDialogCommand),
-                new FrameworkPropertyMetadata(null));
+                new FrameworkPropertyMetadata(false));
 
         public string Title
         {

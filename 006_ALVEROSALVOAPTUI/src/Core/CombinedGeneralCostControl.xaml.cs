@@ -466,10 +466,10 @@ namespace ALVERO.SALVO.APT.UI.Core
                 // The mode is picked per item from that item's own IsRange flag, never from a
                 // shared flag.
                 SampleRangeValueType t = Costs1.IsRange ? mode : SampleRangeValueType.Expected;
-                // A cost set to Cashflow is taken only from its schedule, and its own GetCost
+                // A cost set to Periodic is taken only from its schedule, and its own GetCost
                 // value is ignored. If the schedule is still null the item adds nothing, and
                 // nothing fails.
-                if (Costs1.CostType == CostsTypeEnum.Cashflow)
+                if (Costs1.CostType == CostsTypeEnum.Periodic)
                 {
                     if (CashflowSchedule1 != null)
                     {
@@ -485,7 +485,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             if (Costs2 != null)
             {
                 SampleRangeValueType t = Costs2.IsRange ? mode : SampleRangeValueType.Expected;
-                if (Costs2.CostType == CostsTypeEnum.Cashflow)
+                if (Costs2.CostType == CostsTypeEnum.Periodic)
                 {
                     if (CashflowSchedule2 != null)
                     {
@@ -501,7 +501,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             if (Costs3 != null)
             {
                 SampleRangeValueType t = Costs3.IsRange ? mode : SampleRangeValueType.Expected;
-                if (Costs3.CostType == CostsTypeEnum.Cashflow)
+                if (Costs3.CostType == CostsTypeEnum.Periodic)
                 {
                     if (CashflowSchedule3 != null)
                     {
@@ -520,7 +520,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                 // Min can therefore pair a minimum duration with an expected rate.
                 SampleRangeValueType tRate = DowntimePenaltyCost.Rate.Cost.IsRange ? mode : SampleRangeValueType.Expected;
                 SampleRangeValueType tDuration = DowntimePenaltyCost.Duration.Cost.IsRange ? mode : SampleRangeValueType.Expected;
-                if (DowntimePenaltyCost.Duration.CostType == CostsTypeEnum.Cashflow)
+                if (DowntimePenaltyCost.Duration.CostType == CostsTypeEnum.Periodic)
                 {
                     if (DowntimeDurationSchedule != null)
                     {

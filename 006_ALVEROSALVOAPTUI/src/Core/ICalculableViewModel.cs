@@ -1,4 +1,3 @@
-using ALVERO.SALVO.Utils.WPF.AsynchCommand;
 
 namespace ALVERO.SALVO.APT.UI.Core
 {

@@ -35,11 +35,11 @@ namespace ALVERO.SALVO.APT.UI.Core
 
                 // Absent keys leave entries null; min and max must be present since their
                 // intervals are read unchecked.
-                study.InspectionResults.NamedResultsMin.TryGetValue(InspectionNamedResultEntryEnum.MinimumLifecycleCost, out minResults);
-                study.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.MinimumLifecycleCost, out expectedResults);
-                study.InspectionResults.NamedResultsMax.TryGetValue(InspectionNamedResultEntryEnum.MinimumLifecycleCost, out maxResults);
-                study.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.ExpectedPenalty, out expectedConstrained);
-                study.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.ExpectedUnroundedTotal, out unRounded);
+                study.InspectionResults.NamedResultsMin.TryGetValue(InspectionNamedResultEntryEnum.Optimum, out minResults);
+                study.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.Optimum, out expectedResults);
+                study.InspectionResults.NamedResultsMax.TryGetValue(InspectionNamedResultEntryEnum.Optimum, out maxResults);
+                study.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.Constrained, out expectedConstrained);
+                study.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.Selected, out unRounded);
 
                 // Intervals are swapped when needed so MinInterval never exceeds MaxInterval;
                 // there is no RTF handling for inspection.

@@ -1,12 +1,7 @@
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.UI.Core.Converters;
-using ALVERO.SALVO.APT.UI.Core.Custom_Controls;
-using ALVERO.SALVO.APT.UI.Core.Nodes;
-using ALVERO.SALVO.APT.UI.Core.RecentFiles;
-using ALVERO.SALVO.APT.UI.Core.ViewModels;
-using ALVERO.SALVO.APT.UI.Core.VisualHelpers;
 using ALVERO.SALVO.Common;
+using Asset = ALVERO.SALVO.Common.AssetEntity;
 using ALVERO.SALVO.Schedule;
 using ALVERO.SALVO.Stamp;
 using System;
@@ -83,7 +78,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             }
             // This condition must list every filter handled inside this block. A filter added
             // below but not here would never run.
-            if (!string.IsNullOrWhiteSpace(this.AuthorFilter) || !string.IsNullOrWhiteSpace(this.DecisionNameFilter) || (this.ModuleTypeFilter.HasValue && this.ModuleTypeFilter != ModuleTypeEnum.All) || this.ModuleSubTypeFilter.HasValue || (this.EnableDateFilter && this.DateFilterType == DateFilterTypeEnum.NextReviewDate) || this.DecisionStatusFilter.HasValue || (this.DecisionStatusesFilter?.Any() ?? false) || (this.InvestmentDriversFilter?.Any() ?? false))
+            if (!string.IsNullOrWhiteSpace(this.AuthorFilter) || !string.IsNullOrWhiteSpace(this.DecisionNameFilter) || (this.ModuleTypeFilter.HasValue && this.ModuleTypeFilter != ModuleTypeEnum.Undefined) || this.ModuleSubTypeFilter.HasValue || (this.EnableDateFilter && this.DateFilterType == DateFilterTypeEnum.ReviewDueDate) || this.DecisionStatusFilter.HasValue || (this.DecisionStatusesFilter?.Any() ?? false) || (this.InvestmentDriversFilter?.Any() ?? false))
             {
                 var decJoins = @"
 	                left join Decision d on d.OID = {0}.OID
@@ -113,13 +108,13 @@ namespace ALVERO.SALVO.APT.UI.Core
                     )"
                     );
                 }
-                // TBMFramework is not stored as a ModuleType value. It is matched as "the row is a
+                // Stamp is not stored as a version's ModuleType value. It is matched as "the row is a
                 // stamp decision", meaning the StampDecision join found a row.
-                if (this.ModuleTypeFilter.HasValue && this.ModuleTypeFilter != ModuleTypeEnum.All && this.ModuleTypeFilter != ModuleTypeEnum.TBMFramework)
+                if (this.ModuleTypeFilter.HasValue && this.ModuleTypeFilter != ModuleTypeEnum.Undefined && this.ModuleTypeFilter != ModuleTypeEnum.Stamp)
                 {
                     decFilters.Add($@"dv.ModuleType = {(int)this.ModuleTypeFilter.Value}");
                 }
-                else if (this.ModuleTypeFilter.HasValue && this.ModuleTypeFilter != ModuleTypeEnum.All)
+                else if (this.ModuleTypeFilter.HasValue && this.ModuleTypeFilter != ModuleTypeEnum.Undefined)
                 {
                     decFilters.Add($@"std.Oid IS NOT NULL");
                 }
@@ -245,7 +240,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                     status.Append(")");
                     decFilters.Add(status.ToString());
                 }
-                if (this.EnableDateFilter && this.DateFilterType == DateFilterTypeEnum.NextReviewDate)
+                if (this.EnableDateFilter && this.DateFilterType == DateFilterTypeEnum.ReviewDueDate)
                 {
                     // The end date is moved to midnight of the next day because the stored values
                     // carry a time of day. An end day D becomes D+1 00:00:00, so rows late on day
@@ -282,19 +277,19 @@ namespace ALVERO.SALVO.APT.UI.Core
                 }
             }
             // NextReviewDate is excluded here because the decision block above already handles it.
-            if (this.EnableDateFilter && this.DateFilterType.HasValue && this.DateFilterType != DateFilterTypeEnum.NextReviewDate)
+            if (this.EnableDateFilter && this.DateFilterType.HasValue && this.DateFilterType != DateFilterTypeEnum.ReviewDueDate)
             {
                 // No joins are needed because CreatedDate and LastModifiedDate are read from the
                 // base row that buildQuery selects.
                 string joins = "";
                 List<string> filters = new();
-                if (this.DateFilterType == DateFilterTypeEnum.CreatedDate)
+                if (this.DateFilterType == DateFilterTypeEnum.Created)
                 {
                     // This uses the same end-of-range rule as the review date: the end day runs up
                     // to midnight of the following day.
                     filters.Add($"CreatedDate between '{this.DateStartFilter.Date.ToString("yyyy-MM-dd HH:mm:ss")}' and '{this.DateEndFilter.AddDays(1).Date.ToString("yyyy-MM-dd HH:mm:ss")}'");
                 }
-                else if (this.DateFilterType == DateFilterTypeEnum.ModifiedDate)
+                else if (this.DateFilterType == DateFilterTypeEnum.LastEdited)
                 {
                     filters.Add($"LastModifiedDate between '{this.DateStartFilter.Date.ToString("yyyy-MM-dd HH:mm:ss")}' and '{this.DateEndFilter.AddDays(1).Date.ToString("yyyy-MM-dd HH:mm:ss")}'");
                 }
@@ -325,12 +320,12 @@ namespace ALVERO.SALVO.APT.UI.Core
             // The bulk query runs when permissions are off, when the user is an administrator, or
             // when there are more than 20 known roots. Otherwise each known root is fetched one at
             // a time.
-            if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator || this.AllObjects.Count(o => o.ParentId == -1) > 20)
+            if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin || this.AllObjects.Count(o => o.ParentId == -1) > 20)
             {
                 var permissionQuery = GetQuery(false);
                 var outsideperms = this.loadRootObjectsQuery;
 
-                if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)
+                if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                 {
 
                     // Administrators skip the permission columns: Explicit and Implicit are fixed
@@ -352,7 +347,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                 // defines.
                 permissionQuery += outsideperms;
                 CreateObjects(permissionQuery);
-                if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)
+                if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                 {
                     // Roots are taken from AllObjects after CreateObjects has filled it. Only
                     // parentless organisational units become tree roots.
@@ -398,7 +393,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             var list = new List<BasicOrganisationalObject>();
             var permissionQuery = GetQuery(useSecondary);
             var outsideperms = loadRootObjectsQueryMinimal;
-            if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)
+            if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
             {
                 outsideperms = @"select distinct OrganisationalObject.OID, OrganisationalObject.UniqueId, OrganisationalObject.CreatedDate, OrganisationalObject.LastModifiedDate, OrganisationalObject.Parent, OrganisationalObject.Owner, OrganisationalObject.MarkedAsDeleted, OrganisationalObject.ObjectType, -1 as Explicit, -1 as Implicit, xpot.TypeName, xpot.AssemblyName, soo.Name as DisplayName, '' as AssetGroupId, '' as ModuleType, OrganisationalObject.SyncStatus as SyncStatus from OrganisationalObject
             inner join XPObjectType xpot on xpot.OID = OrganisationalObject.ObjectType
@@ -546,7 +541,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             var outsideperms = this.loadChildObjectsQuery;
             // Administrators and permission-free runs use the no-permission child query. It is
             // written in SQLite form, so it is converted for other servers.
-            if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)
+            if (!Permissions.Enabled || Permissions.LoggedInUserStatic is not null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
             {
                 var obase = this.loadChildObjectsQueryNoPermissions;
                 if (SALVODbUtilities.DataLayer.ConnectionProvider.ToString() != "DevExpress.Xpo.DB.SQLiteConnectionProvider")
@@ -560,7 +555,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             // Asset children are never loaded on this path.
             if (objectType != null && Permissions.Enabled)
             {
-                if (Permissions.LoggedInUserStatic is null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.Administrator)
+                if (Permissions.LoggedInUserStatic is null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin)
                 {
                     if (objectType == typeof(Asset))
                     {

@@ -2,6 +2,7 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.Common;
+using Asset = ALVERO.SALVO.Common.AssetEntity;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Lifespan;
@@ -32,7 +33,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 			// Returns early once everything is loaded, or for a restricted user when no non-asset
 			// object is still unloaded. Administrators and runs with permissions off always go on
 			// to load.
-			if (Permissions.Enabled && (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.Administrator) && !AllObjects.Any(o => !o.IsLoaded && o.ObjectType != typeof(Asset)) || allLoaded) {
+			if (Permissions.Enabled && (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin) && !AllObjects.Any(o => !o.IsLoaded && o.ObjectType != typeof(Asset)) || allLoaded) {
 				return;
 			}
 
@@ -57,7 +58,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 			}
 			// Administrators and runs with permissions off get the unfiltered query instead, which
 			// replaces whatever was built above.
-			if (Permissions.Enabled == false || (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)) {
+			if (Permissions.Enabled == false || (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)) {
 				query = loadObjectsNoPermissionsQuery;
 			}
 
@@ -90,7 +91,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 
 				if (!initialRootOnly && CommonUtilities.OptimiseForRemoteDb) {
 					FetchAllPermittedItems();
-					if (Permissions.Enabled == false || (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)) {
+					if (Permissions.Enabled == false || (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)) {
 						FetchRootObjects();
 					}
 				} else {
@@ -175,7 +176,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 			// Restricted users walk the loaded Parent links; decision versions there point past
 			// their decision, as set up in PreloadObjects.
 			if (Permissions.Enabled) {
-				if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.Administrator) {
+				if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin) {
 					var parent = AllObjects.FirstOrDefault(o => o.Oid == oid);
 					while (parent != null) {
 						parents.Add(parent.Oid);
@@ -211,7 +212,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 			var children = new List<int>();
 
 			if (Permissions.Enabled) {
-				if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.Administrator) {
+				if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin) {
 					if (boo.ObjectType == typeof(Decision)) {
 						foreach (var item in AllObjects.Where(o => o.ParentId == boo.Oid)) {
 							children.Add(item.Oid);
@@ -261,7 +262,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 								var boo = AllObjects.FirstOrDefault(o => o.Oid == oid);
 								rowResults.Add(oid);
 								if (Permissions.Enabled) {
-									if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.Administrator) {
+									if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin) {
 										if (record.Values[4] != null) {
 											var ancestors = GetAllParents(Convert.ToInt32(record.Values[4].ToString()));
 											foreach (var res in ancestors) {
@@ -385,7 +386,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 
 
 				if (Permissions.Enabled) {
-					if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.Administrator) {
+					if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin) {
 						query += string.Format(preloadQuery, string.Empty, string.Empty);
 					} else {
 						query += preloadQueryNoPermissions;
@@ -405,7 +406,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 				// Administrators and runs with permissions off keep only the raw rows for
 				// GetAllParents and create no objects here, so the linking and roots below are
 				// skipped.
-				if (Permissions.Enabled == false || (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)) {
+				if (Permissions.Enabled == false || (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)) {
 					PreloadResult = queryResult.ResultSet.FirstOrDefault();
 					return;
 				} else {
@@ -443,7 +444,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 							string assemblyName = (string)row.Values[11];
 
 							bool explicitPermission = false;
-							if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator) {
+							if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin) {
 								explicitPermission = true;
 							} else {
 								if (row.Values[8] != null) {
@@ -455,7 +456,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 							}
 
 							bool inheritPermission = false;
-							if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator) {
+							if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin) {
 								inheritPermission = true;
 							} else {
 								if (row.Values[9] != null) {

@@ -1,5 +1,4 @@
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.UI.Core.Cadd;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.InventoryOptimiser;
@@ -166,7 +165,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         bool hasWritePermission = false;
                         // Administrators get write access whatever the row says. Otherwise 1
                         // grants, -1 means no entry, and any other number denies.
-                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)
+                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                         {
                             hasWritePermission = true;
                         }
@@ -189,7 +188,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         bool hasReadPermission = false;
                         // Read access follows the same rule as write access, using column 9.
-                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)
+                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                         {
                             hasReadPermission = true;
                         }
@@ -211,8 +210,8 @@ namespace ALVERO.SALVO.APT.UI.Core
                             }
                         }
                         string displayName = (String)row.Values[12];
-                        ModuleTypeEnum mtt = ModuleTypeEnum.None;
-                        SyncStatusEnum ss = SyncStatusEnum.None;
+                        ModuleTypeEnum mtt = ModuleTypeEnum.Undefined;
+                        SyncStatusEnum ss = SyncStatusEnum.Undefined;
                         bool ism6 = false;
                         // The step-6 flag may arrive as int, Int64 or bool. A value of -1, or a
                         // missing column, leaves it false.
@@ -286,7 +285,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         else if (decisionType == typeof(ChangeEvaluatorDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.CAPEX;
+                            mtt = ModuleTypeEnum.Project;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
@@ -491,7 +490,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         string decisionType = (string)row.Values[10];
                         string assemblyName = (string)row.Values[11];
                         bool hasWritePermission = false;
-                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)
+                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                         {
                             hasWritePermission = true;
                         }
@@ -513,7 +512,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             }
                         }
                         bool hasReadPermission = false;
-                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.Administrator)
+                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                         {
                             hasReadPermission = true;
                         }
@@ -535,7 +534,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             }
                         }
                         string displayName = (string)row.Values[12];
-                        ModuleTypeEnum mtt = ModuleTypeEnum.None;
+                        ModuleTypeEnum mtt = ModuleTypeEnum.Undefined;
                         bool ism6 = false;
                         if (row.Values.Length > 16 && row.Values[16] != null)
                         {
@@ -598,7 +597,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         else if (decisionType == typeof(ChangeEvaluatorDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.CAPEX;
+                            mtt = ModuleTypeEnum.Project;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
@@ -698,7 +697,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         {
                             if (obj.Parent != null)
                             {
-                                if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.Administrator)
+                                if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin)
                                 {
                                     obj.Parent = AllObjects.Where(ao => ao.Oid == obj.Parent.ParentId).FirstOrDefault();
                                 }

@@ -1,17 +1,10 @@
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.Shell;
-using ALVERO.SALVO.APT.UI.Core.Windows;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.DataLayer.Business;
-using ALVERO.SALVO.DataLayer.SalvoException;
-using ALVERO.SALVO.DataLayer.SalvoObject;
-using ALVERO.SALVO.Hubs.Business;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Project;
 using ALVERO.SALVO.Schedule;
 using ALVERO.SALVO.Stamp;
-using ALVERO.SALVO.UI.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -115,17 +108,16 @@ namespace ALVERO.SALVO.APT.UI.Core
         }
 
         /// <summary>
-        /// A null default on a DateTime property is rejected by WPF when the property is
-        /// registered.
+        /// Unset, the start and end are DateTime's default.
         /// </summary>
-        public static readonly DependencyProperty DateStartFilterDependencyProperty = DependencyProperty.Register("DateStartFilter", typeof(DateTime), typeof(LibraryControl), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty DateStartFilterDependencyProperty = DependencyProperty.Register("DateStartFilter", typeof(DateTime), typeof(LibraryControl), new UIPropertyMetadata(default(DateTime)));
         public DateTime DateStartFilter
         {
             get { return (DateTime)GetValue(DateStartFilterDependencyProperty); }
             set { SetValue(DateStartFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DateEndFilterDependencyProperty = DependencyProperty.Register("DateEndFilter", typeof(DateTime), typeof(LibraryControl), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty DateEndFilterDependencyProperty = DependencyProperty.Register("DateEndFilter", typeof(DateTime), typeof(LibraryControl), new UIPropertyMetadata(default(DateTime)));
         public DateTime DateEndFilter
         {
             get { return (DateTime)GetValue(DateEndFilterDependencyProperty); }
@@ -495,9 +487,9 @@ namespace ALVERO.SALVO.APT.UI.Core
                 {
                     return false;
                 }
-                // Remote (UnAssigned) and clash (InConflict) versions each need their own display
+                // Remote and clash versions each need their own display
                 // flag. Other sync states are unaffected here.
-                if ((boo.SyncStatus == SyncStatusEnum.InConflict && !DisplayClashResolveDecisions) || (boo.SyncStatus == SyncStatusEnum.UnAssigned && !DisplayRemoteDecisions))
+                if ((boo.SyncStatus == SyncStatusEnum.Clash && !DisplayClashResolveDecisions) || (boo.SyncStatus == SyncStatusEnum.Remote && !DisplayRemoteDecisions))
                 {
                     return false;
                 }
@@ -536,14 +528,14 @@ namespace ALVERO.SALVO.APT.UI.Core
 
             // Inventory optimiser versions are governed by DisplayInventoryOptimiser and not by
             // DisplayBatch.
-            if (!DisplayInventoryOptimiser && boo.ObjectType == typeof(DecisionVersion) && boo.ModuleType == ModuleTypeEnum.IOPT)
+            if (!DisplayInventoryOptimiser && boo.ObjectType == typeof(DecisionVersion) && boo.ModuleType == ModuleTypeEnum.InventoryOptimiser)
             {
                 return false;
             }
 
             if (boo.ObjectType == typeof(ScheduleDecision))
             {
-                if (!DisplaySchedule || !Permissions.UserHasModule(ModuleTypeEnum.SCHED))
+                if (!DisplaySchedule || !Permissions.UserHasModule(ModuleTypeEnum.Schedule))
                 {
                     return false;
                 }
@@ -555,7 +547,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             }
             else if (boo.ObjectType == typeof(StampDecision))
             {
-                if (!DisplayStamp || !Permissions.UserHasModule(ModuleTypeEnum.STAMP))
+                if (!DisplayStamp || !Permissions.UserHasModule(ModuleTypeEnum.Stamp))
                 {
                     return false;
                 }
@@ -587,7 +579,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             }
             if (boo.ObjectType == typeof(InventoryOptimiserBatch))
             {
-                if (!SALVOBusiness.BatchModuleIsLicensed(ModuleTypeEnum.IOPT))
+                if (!SALVOBusiness.BatchModuleIsLicensed(ModuleTypeEnum.InventoryOptimiser))
                 {
                     return false;
                 }
@@ -596,7 +588,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             // already hides step 6 schedule decisions.
             if (boo.ObjectType == typeof(ScheduleDecision))
             {
-                if (!SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.SCHED))
+                if (!SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.Schedule))
                 {
                     return false;
                 }
@@ -607,7 +599,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             }
             if (boo.ObjectType == typeof(StampDecision))
             {
-                if (!SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.STAMP))
+                if (!SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.Stamp))
                 {
                     return false;
                 }
@@ -662,7 +654,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             if (boo.ObjectType == typeof(DecisionVersion))
             {
                 //Always display clashes, they shouldn't be considered the latest
-                if (boo.SyncStatus == SyncStatusEnum.InConflict)
+                if (boo.SyncStatus == SyncStatusEnum.Clash)
                 {
                     return true;
                 }
@@ -670,10 +662,10 @@ namespace ALVERO.SALVO.APT.UI.Core
                 //Remove all but the last child of the current parent
                 if (Common.Permissions.Enabled)
                 {
-                    // For non power users with permissions enabled, the latest version is judged
+                    // For users other than the enterprise admin, with permissions enabled, the latest version is judged
                     // per parent decision. A version whose parent is missing from AllObjects, or
                     // whose parent is not a Decision, is hidden outright.
-                    if (Common.Permissions.LoggedInUserStatic == null || Common.Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.PowerUser)
+                    if (Common.Permissions.LoggedInUserStatic == null || Common.Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin)
                     {
                         BasicOrganisationalObject parentboo = AllObjects.Where(o => o.Oid == boo.ParentId).FirstOrDefault();
                         if (((object)parentboo) == null || parentboo.ObjectType != typeof(Decision))
@@ -684,16 +676,16 @@ namespace ALVERO.SALVO.APT.UI.Core
                         // newest passes. Last() throws if every child of the parent is in conflict
                         // or if none match, so this step relies on the version itself, which is
                         // not in conflict here, being a child of that parent in AllObjects.
-                        BasicOrganisationalObject lastChild = AllObjects.Where(o => o.ParentId == parentboo.Oid && o.SyncStatus != SyncStatusEnum.InConflict).OrderBy(o => o.CreatedDate).Last();
+                        BasicOrganisationalObject lastChild = AllObjects.Where(o => o.ParentId == parentboo.Oid && o.SyncStatus != SyncStatusEnum.Clash).OrderBy(o => o.CreatedDate).Last();
 
                         return boo.Oid == lastChild.Oid;
                     }
                 }
-                // Power users, and all users when permissions are off, get the latest version per
+                // The enterprise admin, and all users when permissions are off, get the latest version per
                 // DecisionOid instead of per parent. Example: versions created on days 1, 3 and 2
                 // with the same DecisionOid leave only the day 3 one visible. Last() throws if no
                 // non-clash object shares the DecisionOid.
-                BasicOrganisationalObject lastOfAll = AllObjects.Where(o => o.DecisionOid == boo.DecisionOid && o.SyncStatus != SyncStatusEnum.InConflict).OrderBy(o => o.CreatedDate).Last();
+                BasicOrganisationalObject lastOfAll = AllObjects.Where(o => o.DecisionOid == boo.DecisionOid && o.SyncStatus != SyncStatusEnum.Clash).OrderBy(o => o.CreatedDate).Last();
 
                 return boo.Oid == lastOfAll.Oid;
             }

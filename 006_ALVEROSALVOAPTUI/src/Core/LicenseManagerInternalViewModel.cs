@@ -25,7 +25,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         {
             get
             {
-                return LicenseManagerInternalView.isLM;
+                return LicenseManagerLimitedView.isLM;
             }
         }
         #endregion

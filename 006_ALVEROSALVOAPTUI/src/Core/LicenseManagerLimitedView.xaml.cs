@@ -307,22 +307,22 @@ namespace ALVERO.SALVO.APT.UI.Core
             // share these instances, so form edits reach the licence that gets built.
             this.KeyManager = new ProductKey();
 
-            this.ScheduleModule = new ClientLicense(ModulesEnum.SCHEDULE);
-            this.StAMPModule = new ClientLicense(ModulesEnum.STAMP);
-            this.InvOptModule = new ClientLicense(ModulesEnum.INVENTORY_OPTIMISER);
-            this.LifespanModule = new ClientLicense(ModulesEnum.LIFESPAN);
-            this.MaintenanceModule = new ClientLicense(ModulesEnum.MAINTENANCE);
-            this.InspectionModule = new ClientLicense(ModulesEnum.INSPECTION);
-            this.ProjectModule = new ClientLicense(ModulesEnum.PROJECT);
+            this.ScheduleModule = new ClientLicense(ModulesEnum.Schedule);
+            this.StAMPModule = new ClientLicense(ModulesEnum.StAMP);
+            this.InvOptModule = new ClientLicense(ModulesEnum.InventoryOptimiser);
+            this.LifespanModule = new ClientLicense(ModulesEnum.Lifespan);
+            this.MaintenanceModule = new ClientLicense(ModulesEnum.Maintenance);
+            this.InspectionModule = new ClientLicense(ModulesEnum.Inspection);
+            this.ProjectModule = new ClientLicense(ModulesEnum.Project);
 
             // The batch licences sit in the same container, and the date setters below keep them
             // on their module's dates.
-            this.InvOptBatch = new ClientLicense(ModulesEnum.INVENTORY_OPTIMISER_BATCH);
-            this.LifespanBatch = new ClientLicense(ModulesEnum.LIFESPAN_BATCH);
-            this.MaintenanceBatch = new ClientLicense(ModulesEnum.MAINTENANCE_BATCH);
-            this.InspectionBatch = new ClientLicense(ModulesEnum.INSPECTION_BATCH);
-            this.ProjectBatch = new ClientLicense(ModulesEnum.PROJECT_BATCH);
-            this.CreateLicenses = new ClientLicense(ModulesEnum.CREATE_LICENSES);
+            this.InvOptBatch = new ClientLicense(ModulesEnum.InventoryOptimiserBatch);
+            this.LifespanBatch = new ClientLicense(ModulesEnum.LifespanBatch);
+            this.MaintenanceBatch = new ClientLicense(ModulesEnum.MaintenanceBatch);
+            this.InspectionBatch = new ClientLicense(ModulesEnum.InspectionBatch);
+            this.ProjectBatch = new ClientLicense(ModulesEnum.ProjectBatch);
+            this.CreateLicenses = new ClientLicense(ModulesEnum.CreateLicenses);
 
             this.LicenseContainer = new MachineLicenseContainer();
             this.LicenseContainer.Licenses.Add(ScheduleModule);
@@ -342,20 +342,20 @@ namespace ALVERO.SALVO.APT.UI.Core
             // CreateLicense never see it.
             this.LicenseContainer.CreateLicensesLicense = CreateLicenses;
 
-            this.ScheduleModuleOpened = new ClientLicense(ModulesEnum.SCHEDULE);
-            this.StAMPModuleOpened = new ClientLicense(ModulesEnum.STAMP);
-            this.InvOptModuleOpened = new ClientLicense(ModulesEnum.INVENTORY_OPTIMISER);
-            this.LifespanModuleOpened = new ClientLicense(ModulesEnum.LIFESPAN);
-            this.MaintenanceModuleOpened = new ClientLicense(ModulesEnum.MAINTENANCE);
-            this.InspectionModuleOpened = new ClientLicense(ModulesEnum.INSPECTION);
-            this.ProjectModuleOpened = new ClientLicense(ModulesEnum.PROJECT);
+            this.ScheduleModuleOpened = new ClientLicense(ModulesEnum.Schedule);
+            this.StAMPModuleOpened = new ClientLicense(ModulesEnum.StAMP);
+            this.InvOptModuleOpened = new ClientLicense(ModulesEnum.InventoryOptimiser);
+            this.LifespanModuleOpened = new ClientLicense(ModulesEnum.Lifespan);
+            this.MaintenanceModuleOpened = new ClientLicense(ModulesEnum.Maintenance);
+            this.InspectionModuleOpened = new ClientLicense(ModulesEnum.Inspection);
+            this.ProjectModuleOpened = new ClientLicense(ModulesEnum.Project);
 
-            this.InvOptBatchOpened = new ClientLicense(ModulesEnum.INVENTORY_OPTIMISER_BATCH);
-            this.LifespanBatchOpened = new ClientLicense(ModulesEnum.LIFESPAN_BATCH);
-            this.MaintenanceBatchOpened = new ClientLicense(ModulesEnum.MAINTENANCE_BATCH);
-            this.InspectionBatchOpened = new ClientLicense(ModulesEnum.INSPECTION_BATCH);
-            this.ProjectBatchOpened = new ClientLicense(ModulesEnum.PROJECT_BATCH);
-            this.CreateLicensesOpened = new ClientLicense(ModulesEnum.CREATE_LICENSES);
+            this.InvOptBatchOpened = new ClientLicense(ModulesEnum.InventoryOptimiserBatch);
+            this.LifespanBatchOpened = new ClientLicense(ModulesEnum.LifespanBatch);
+            this.MaintenanceBatchOpened = new ClientLicense(ModulesEnum.MaintenanceBatch);
+            this.InspectionBatchOpened = new ClientLicense(ModulesEnum.InspectionBatch);
+            this.ProjectBatchOpened = new ClientLicense(ModulesEnum.ProjectBatch);
+            this.CreateLicensesOpened = new ClientLicense(ModulesEnum.CreateLicenses);
 
             this.OpenedLicenseContainer = new MachineLicenseContainer();
             this.OpenedLicenseContainer.Licenses.Add(ScheduleModuleOpened);
@@ -435,48 +435,48 @@ namespace ALVERO.SALVO.APT.UI.Core
                 // Flags change only while the issuer is licensed and not locked. Otherwise they
                 // keep their previous values, which are false until a grant has been read once. A
                 // module reported by HasModule is assumed to have a GrantStatuses entry.
-                this.canCreateInspection = LimitedLicenseState.HasModule(ModulesEnum.INSPECTION);
-                this.canCreateMaintenance = LimitedLicenseState.HasModule(ModulesEnum.MAINTENANCE);
-                this.canCreateLifespan = LimitedLicenseState.HasModule(ModulesEnum.LIFESPAN);
-                this.canCreateProject = LimitedLicenseState.HasModule(ModulesEnum.PROJECT);
-                this.canCreateSchedule = LimitedLicenseState.HasModule(ModulesEnum.SCHEDULE);
-                this.canCreateStamp = LimitedLicenseState.HasModule(ModulesEnum.STAMP);
-                this.canCreateInvOpt = LimitedLicenseState.HasModule(ModulesEnum.INVENTORY_OPTIMISER);
+                this.canCreateInspection = LimitedLicenseState.HasModule(ModulesEnum.Inspection);
+                this.canCreateMaintenance = LimitedLicenseState.HasModule(ModulesEnum.Maintenance);
+                this.canCreateLifespan = LimitedLicenseState.HasModule(ModulesEnum.Lifespan);
+                this.canCreateProject = LimitedLicenseState.HasModule(ModulesEnum.Project);
+                this.canCreateSchedule = LimitedLicenseState.HasModule(ModulesEnum.Schedule);
+                this.canCreateStamp = LimitedLicenseState.HasModule(ModulesEnum.StAMP);
+                this.canCreateInvOpt = LimitedLicenseState.HasModule(ModulesEnum.InventoryOptimiser);
 
                 if (this.CanCreateInspection)
                 {
                     // Each permitted module starts with the grant's own expiry as its end date.
-                    InspectionDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.INSPECTION].LimitedGrant.ExpiryDate;
+                    InspectionDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.Inspection].LimitedGrant.ExpiryDate;
                 }
 
                 if (this.CanCreateMaintenance)
                 {
-                    MaintenanceDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.MAINTENANCE].LimitedGrant.ExpiryDate;
+                    MaintenanceDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.Maintenance].LimitedGrant.ExpiryDate;
                 }
 
                 if (this.CanCreateLifespan)
                 {
-                    LifespanDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.LIFESPAN].LimitedGrant.ExpiryDate;
+                    LifespanDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.Lifespan].LimitedGrant.ExpiryDate;
                 }
 
                 if (this.CanCreateProject)
                 {
-                    ProjectDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.PROJECT].LimitedGrant.ExpiryDate;
+                    ProjectDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.Project].LimitedGrant.ExpiryDate;
                 }
 
                 if (this.CanCreateSchedule)
                 {
-                    ScheduleModule.ExpiryDate = LimitedLicenseState.GrantStatuses[ModulesEnum.SCHEDULE].LimitedGrant.ExpiryDate;
+                    ScheduleModule.ExpiryDate = LimitedLicenseState.GrantStatuses[ModulesEnum.Schedule].LimitedGrant.ExpiryDate;
                 }
 
                 if (this.CanCreateStamp)
                 {
-                    StAMPModule.ExpiryDate = LimitedLicenseState.GrantStatuses[ModulesEnum.STAMP].LimitedGrant.ExpiryDate;
+                    StAMPModule.ExpiryDate = LimitedLicenseState.GrantStatuses[ModulesEnum.StAMP].LimitedGrant.ExpiryDate;
                 }
 
                 if (this.CanCreateInvOpt)
                 {
-                    InvOptDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.INVENTORY_OPTIMISER].LimitedGrant.ExpiryDate;
+                    InvOptDateTo = LimitedLicenseState.GrantStatuses[ModulesEnum.InventoryOptimiser].LimitedGrant.ExpiryDate;
                 }
             }
 
@@ -529,14 +529,14 @@ namespace ALVERO.SALVO.APT.UI.Core
                 LimitedGrantStatus = "";
 
                 //Update module statuses if can still issue new licenses.
-                LimitedLifespanStatus = LimitedLicenseState.GetStatus(ModulesEnum.LIFESPAN, IsDetailedStatus, true);
+                LimitedLifespanStatus = LimitedLicenseState.GetStatus(ModulesEnum.Lifespan, IsDetailedStatus, true);
                 // Module statuses are filled in only when new licences can be issued.
-                LimitedMaintenanceStatus = LimitedLicenseState.GetStatus(ModulesEnum.MAINTENANCE, IsDetailedStatus, true);
-                LimitedProjectStatus = LimitedLicenseState.GetStatus(ModulesEnum.PROJECT, IsDetailedStatus, true);
-                LimitedInspectionStatus = LimitedLicenseState.GetStatus(ModulesEnum.INSPECTION, IsDetailedStatus, true);
-                LimitedScheduleStatus = LimitedLicenseState.GetStatus(ModulesEnum.SCHEDULE, IsDetailedStatus, true);
-                LimitedStampStatus = LimitedLicenseState.GetStatus(ModulesEnum.STAMP, IsDetailedStatus, true);
-                LimitedInvOptStatus = LimitedLicenseState.GetStatus(ModulesEnum.INVENTORY_OPTIMISER, IsDetailedStatus, true);
+                LimitedMaintenanceStatus = LimitedLicenseState.GetStatus(ModulesEnum.Maintenance, IsDetailedStatus, true);
+                LimitedProjectStatus = LimitedLicenseState.GetStatus(ModulesEnum.Project, IsDetailedStatus, true);
+                LimitedInspectionStatus = LimitedLicenseState.GetStatus(ModulesEnum.Inspection, IsDetailedStatus, true);
+                LimitedScheduleStatus = LimitedLicenseState.GetStatus(ModulesEnum.Schedule, IsDetailedStatus, true);
+                LimitedStampStatus = LimitedLicenseState.GetStatus(ModulesEnum.StAMP, IsDetailedStatus, true);
+                LimitedInvOptStatus = LimitedLicenseState.GetStatus(ModulesEnum.InventoryOptimiser, IsDetailedStatus, true);
             }
             OnPropertyChanged(nameof(HasGrant));
             OnPropertyChanged(nameof(LimitedGrantStatus));
@@ -915,7 +915,7 @@ namespace ALVERO.SALVO.APT.UI.Core
 
                 if (IsDBConcurrencyMode)
                 {
-                    ok = LimitedLicenseManager.CanCreateDBConcurrencyLicense((DBConcurrentLicenseContainer)licenseContainer, ref reason);
+                    ok = LimitedLicenseManager.CanCreateDBConcurrencyLicense((DBConcurrentLicenseContainer)licenseContainer, out reason);
                 }
                 else if (SetRevokeUserLicense)
                 {
@@ -924,7 +924,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                 }
                 else
                 {
-                    ok = LimitedLicenseManager.CanCreateUserLicense(SICode, (MachineLicenseContainer)licenseContainer, ref reason);
+                    ok = LimitedLicenseManager.CanCreateUserLicense(SICode, (MachineLicenseContainer)licenseContainer, out reason);
                 }
 
                 return ok;
@@ -989,37 +989,37 @@ namespace ALVERO.SALVO.APT.UI.Core
                     {
                         switch (cl.Module)
                         {
-                            case ModulesEnum.INSPECTION:
+                            case ModulesEnum.Inspection:
                                 if (this.CanCreateInspection)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.MAINTENANCE:
+                            case ModulesEnum.Maintenance:
                                 if (this.CanCreateMaintenance)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.LIFESPAN:
+                            case ModulesEnum.Lifespan:
                                 if (this.CanCreateLifespan)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.PROJECT:
+                            case ModulesEnum.Project:
                                 if (this.CanCreateProject)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.SCHEDULE:
+                            case ModulesEnum.Schedule:
                                 if (this.CanCreateSchedule)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.STAMP:
+                            case ModulesEnum.StAMP:
                                 if (this.CanCreateStamp)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.INVENTORY_OPTIMISER:
+                            case ModulesEnum.InventoryOptimiser:
                                 if (this.CanCreateInvOpt)
                                     addLicense = true;
                                 break;
@@ -1085,37 +1085,37 @@ namespace ALVERO.SALVO.APT.UI.Core
                         // try and work out which module
                         switch (cl.Module)
                         {
-                            case ModulesEnum.INSPECTION:
+                            case ModulesEnum.Inspection:
                                 if (this.CanCreateInspection)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.MAINTENANCE:
+                            case ModulesEnum.Maintenance:
                                 if (this.CanCreateMaintenance)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.LIFESPAN:
+                            case ModulesEnum.Lifespan:
                                 if (this.CanCreateLifespan)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.PROJECT:
+                            case ModulesEnum.Project:
                                 if (this.CanCreateProject)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.SCHEDULE:
+                            case ModulesEnum.Schedule:
                                 if (this.CanCreateSchedule)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.STAMP:
+                            case ModulesEnum.StAMP:
                                 if (this.CanCreateStamp)
                                     addLicense = true;
                                 break;
 
-                            case ModulesEnum.INVENTORY_OPTIMISER:
+                            case ModulesEnum.InventoryOptimiser:
                                 if (this.CanCreateInvOpt)
                                     addLicense = true;
                                 break;
@@ -1529,7 +1529,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                     // failReason is set only by this call. An exception from an earlier step
                     // reaches the catch with failReason still null, and the message then ends
                     // after its first line.
-                    if (!limitedLicenseManager.CanCreateUserLicenses(licenseContainers, ref failReason))
+                    if (!limitedLicenseManager.CanCreateUserLicenses(licenseContainers, out failReason))
                     {
                         throw new ApplicationException("Can't create licenses: " + failReason);
                     }
@@ -1676,38 +1676,38 @@ namespace ALVERO.SALVO.APT.UI.Core
             // produce a container with no licences.
             if (CanCreateProject && row.Project)
             {
-                licenses.Add(new ClientLicense { Module = ModulesEnum.PROJECT, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
-                licensedModules.Add(ModulesEnum.PROJECT);
+                licenses.Add(new ClientLicense { Module = ModulesEnum.Project, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
+                licensedModules.Add(ModulesEnum.Project);
             }
             if (CanCreateMaintenance && row.Maintenance)
             {
-                licenses.Add(new ClientLicense { Module = ModulesEnum.MAINTENANCE, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
-                licensedModules.Add(ModulesEnum.MAINTENANCE);
+                licenses.Add(new ClientLicense { Module = ModulesEnum.Maintenance, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
+                licensedModules.Add(ModulesEnum.Maintenance);
             }
             if (CanCreateInspection && row.Inspection)
             {
-                licenses.Add(new ClientLicense { Module = ModulesEnum.INSPECTION, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
-                licensedModules.Add(ModulesEnum.INSPECTION);
+                licenses.Add(new ClientLicense { Module = ModulesEnum.Inspection, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
+                licensedModules.Add(ModulesEnum.Inspection);
             }
             if (CanCreateInvOpt && row.InventoryOptimiser)
             {
-                licenses.Add(new ClientLicense { Module = ModulesEnum.INVENTORY_OPTIMISER, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
-                licensedModules.Add(ModulesEnum.INVENTORY_OPTIMISER);
+                licenses.Add(new ClientLicense { Module = ModulesEnum.InventoryOptimiser, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
+                licensedModules.Add(ModulesEnum.InventoryOptimiser);
             }
             if (CanCreateLifespan && row.Lifespan)
             {
-                licenses.Add(new ClientLicense { Module = ModulesEnum.LIFESPAN, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
-                licensedModules.Add(ModulesEnum.LIFESPAN);
+                licenses.Add(new ClientLicense { Module = ModulesEnum.Lifespan, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
+                licensedModules.Add(ModulesEnum.Lifespan);
             }
             if (CanCreateSchedule && row.Schedule)
             {
-                licenses.Add(new ClientLicense { Module = ModulesEnum.SCHEDULE, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
-                licensedModules.Add(ModulesEnum.SCHEDULE);
+                licenses.Add(new ClientLicense { Module = ModulesEnum.Schedule, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
+                licensedModules.Add(ModulesEnum.Schedule);
             }
             if (CanCreateStamp && row.StAMP)
             {
-                licenses.Add(new ClientLicense { Module = ModulesEnum.STAMP, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
-                licensedModules.Add(ModulesEnum.STAMP);
+                licenses.Add(new ClientLicense { Module = ModulesEnum.StAMP, ActivationDate = row.IssueDate, ExpiryDate = row.EndDate, Revoked = false });
+                licensedModules.Add(ModulesEnum.StAMP);
             }
 
             return licenses;
@@ -2252,68 +2252,68 @@ namespace ALVERO.SALVO.APT.UI.Core
                 switch (module.Module)
                 {
                     // Set non concurrency licenses text
-                    case ModulesEnum.PROJECT:
+                    case ModulesEnum.Project:
                         this.ProjectModuleOpened = module;
                         this.ProjectExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.MAINTENANCE:
+                    case ModulesEnum.Maintenance:
                         this.MaintenanceModuleOpened = module;
                         this.MaintenanceExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.INSPECTION:
+                    case ModulesEnum.Inspection:
                         this.InspectionModuleOpened = module;
                         this.InspectionExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.INVENTORY_OPTIMISER:
+                    case ModulesEnum.InventoryOptimiser:
                         this.InvOptModuleOpened = module;
                         this.InvOptExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.LIFESPAN:
+                    case ModulesEnum.Lifespan:
                         this.LifespanModuleOpened = module;
                         this.LifespanExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.SCHEDULE:
+                    case ModulesEnum.Schedule:
                         this.ScheduleModuleOpened = module;
                         this.ScheduleExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.STAMP:
+                    case ModulesEnum.StAMP:
                         this.StAMPModuleOpened = module;
                         this.StAMPExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
                     // Set batch licenses text
-                    case ModulesEnum.PROJECT_BATCH:
+                    case ModulesEnum.ProjectBatch:
                         this.ProjectBatchOpened = module;
                         this.ProjectBatchExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.MAINTENANCE_BATCH:
+                    case ModulesEnum.MaintenanceBatch:
                         this.MaintenanceBatchOpened = module;
                         this.MaintenanceBatchExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.INSPECTION_BATCH:
+                    case ModulesEnum.InspectionBatch:
                         this.InspectionBatchOpened = module;
                         this.InspectionBatchExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.INVENTORY_OPTIMISER_BATCH:
+                    case ModulesEnum.InventoryOptimiserBatch:
                         this.InvOptBatchOpened = module;
                         this.InvOptBatchExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.LIFESPAN_BATCH:
+                    case ModulesEnum.LifespanBatch:
                         this.LifespanBatchOpened = module;
                         this.LifespanBatchExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;
 
-                    case ModulesEnum.CREATE_LICENSES:
+                    case ModulesEnum.CreateLicenses:
                         this.CreateLicensesOpened = module;
                         this.CreateLicensesExpText = module.ActivationDate.ToShortDateString() + " - " + module.ExpiryDate.ToShortDateString();
                         break;

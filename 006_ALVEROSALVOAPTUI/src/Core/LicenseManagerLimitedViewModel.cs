@@ -36,7 +36,18 @@ namespace ALVERO.SALVO.APT.UI.Core
         {
             get
             {
-                return LicenseManagerInternalView.isLM;
+                return LicenseManagerLimitedView.isLM;
+            }
+        }
+        /// <summary>
+        /// Whether a grant is stored on this machine; raised after each import so the view reads
+        /// the grant again.
+        /// </summary>
+        public bool HasGrant
+        {
+            get
+            {
+                return LimitedLicenseManager.FetchLimitedGrantLicense() != null;
             }
         }
         public string DebugInfo

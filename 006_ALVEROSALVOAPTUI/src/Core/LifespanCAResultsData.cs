@@ -42,11 +42,11 @@ namespace ALVERO.SALVO.APT.UI.Core
 
                 // Missing keys leave entries null; min and max are dereferenced unchecked in the
                 // ordering step.
-                study.CurrentAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.MinimumTotalCost, out minCyclicResults);
-                study.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.MinimumTotalCost, out expectedCyclicResults);
-                study.CurrentAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.MinimumTotalCost, out maxCyclicResults);
-                study.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.ExpectedPenalty, out expectedConstrained);
-                study.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.ExpectedUnroundedTotal, out unRounded);
+                study.CurrentAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.Optimum, out minCyclicResults);
+                study.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Optimum, out expectedCyclicResults);
+                study.CurrentAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.Optimum, out maxCyclicResults);
+                study.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Constrained, out expectedConstrained);
+                study.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Selected, out unRounded);
 
                 // Replacement periods are ordered so the range always reads low to high, e.g. 20
                 // and 15 display as 15 - 20, keeping each end's RTF flag with its value.
@@ -54,15 +54,15 @@ namespace ALVERO.SALVO.APT.UI.Core
                 {
                     data.MinInterval = (maxCyclicResults.ReplacementPeriod);
                     data.MaxInterval = (minCyclicResults.ReplacementPeriod);
-                    data.MinIntervalIsRTF = maxCyclicResults.IsRTF(SampleRangeValueType.Replacement);
-                    data.MaxIntervalIsRTF = minCyclicResults.IsRTF(SampleRangeValueType.Replacement);
+                    data.MinIntervalIsRTF = maxCyclicResults.IsRTF(SampleRangeValueType.Max);
+                    data.MaxIntervalIsRTF = minCyclicResults.IsRTF(SampleRangeValueType.Min);
                 }
                 else
                 {
                     data.MinInterval = (minCyclicResults.ReplacementPeriod);
                     data.MaxInterval = (maxCyclicResults.ReplacementPeriod);
-                    data.MinIntervalIsRTF = minCyclicResults.IsRTF(SampleRangeValueType.Replacement);
-                    data.MaxIntervalIsRTF = maxCyclicResults.IsRTF(SampleRangeValueType.Replacement);
+                    data.MinIntervalIsRTF = minCyclicResults.IsRTF(SampleRangeValueType.Min);
+                    data.MaxIntervalIsRTF = maxCyclicResults.IsRTF(SampleRangeValueType.Max);
                 }
 
                 data.CurrentAssetMinOptimum = minCyclicResults;

@@ -44,11 +44,11 @@ namespace ALVERO.SALVO.APT.UI.Core
                 // TryGetValue leaves an entry null when its key is absent; min and max are
                 // dereferenced below without a check, so both must exist once the study is
                 // calculated.
-                study.NewAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.MinimumTotalCost, out minCyclicResults);
-                study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.MinimumTotalCost, out expectedCyclicResults);
-                study.NewAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.MinimumTotalCost, out maxCyclicResults);
-                study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.ExpectedPenalty, out expectedConstrained);
-                study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.ExpectedUnroundedTotal, out unRounded);
+                study.NewAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.Optimum, out minCyclicResults);
+                study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Optimum, out expectedCyclicResults);
+                study.NewAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.Optimum, out maxCyclicResults);
+                study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Constrained, out expectedConstrained);
+                study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Selected, out unRounded);
 
                 // The min and max samples need not give ordered intervals, so they are swapped to
                 // keep MinInterval <= MaxInterval, e.g. 12 and 8 become the range 8 - 12; the RTF
@@ -57,15 +57,15 @@ namespace ALVERO.SALVO.APT.UI.Core
                 {
                     data.MinInterval = (maxCyclicResults.Interval);
                     data.MaxInterval = (minCyclicResults.Interval);
-                    data.MinIntervalIsRTF = maxCyclicResults.IsRTF(SampleRangeValueType.Replacement);
-                    data.MaxIntervalIsRTF = minCyclicResults.IsRTF(SampleRangeValueType.Replacement);
+                    data.MinIntervalIsRTF = maxCyclicResults.IsRTF(SampleRangeValueType.Max);
+                    data.MaxIntervalIsRTF = minCyclicResults.IsRTF(SampleRangeValueType.Min);
                 }
                 else
                 {
                     data.MinInterval = (minCyclicResults.Interval);
                     data.MaxInterval = (maxCyclicResults.Interval);
-                    data.MinIntervalIsRTF = minCyclicResults.IsRTF(SampleRangeValueType.Replacement);
-                    data.MaxIntervalIsRTF = maxCyclicResults.IsRTF(SampleRangeValueType.Replacement);
+                    data.MinIntervalIsRTF = minCyclicResults.IsRTF(SampleRangeValueType.Min);
+                    data.MaxIntervalIsRTF = maxCyclicResults.IsRTF(SampleRangeValueType.Max);
                 }
 
                 data.LifespanAssetMinOptimum = minCyclicResults;

@@ -33,11 +33,11 @@ namespace ALVERO.SALVO.APT.UI.Core
                 MaintenanceResultsEntry minResults, expectedResults, maxResults, expectedConstrained, unRounded;
 
                 // Entries not found stay null; min and max are used unchecked just below.
-                study.MaintenanceResults.NamedResultsMin.TryGetValue(MaintenanceNamedResultEntryEnum.MinimumLifecycleCost, out minResults);
-                study.MaintenanceResults.NamedResultsExpected.TryGetValue(MaintenanceNamedResultEntryEnum.MinimumLifecycleCost, out expectedResults);
-                study.MaintenanceResults.NamedResultsMax.TryGetValue(MaintenanceNamedResultEntryEnum.MinimumLifecycleCost, out maxResults);
-                study.MaintenanceResults.NamedResultsExpected.TryGetValue(MaintenanceNamedResultEntryEnum.ExpectedPenalty, out expectedConstrained);
-                study.MaintenanceResults.NamedResultsExpected.TryGetValue(MaintenanceNamedResultEntryEnum.ExpectedUnroundedTotal, out unRounded);
+                study.MaintenanceResults.NamedResultsMin.TryGetValue(MaintenanceNamedResultEntryEnum.Optimum, out minResults);
+                study.MaintenanceResults.NamedResultsExpected.TryGetValue(MaintenanceNamedResultEntryEnum.Optimum, out expectedResults);
+                study.MaintenanceResults.NamedResultsMax.TryGetValue(MaintenanceNamedResultEntryEnum.Optimum, out maxResults);
+                study.MaintenanceResults.NamedResultsExpected.TryGetValue(MaintenanceNamedResultEntryEnum.Constrained, out expectedConstrained);
+                study.MaintenanceResults.NamedResultsExpected.TryGetValue(MaintenanceNamedResultEntryEnum.Selected, out unRounded);
 
                 // Keeps the range ordered low to high by swapping reversed min and max intervals.
                 if (minResults.Interval > maxResults.Interval)

@@ -6,7 +6,6 @@ using System.Windows.Data;
 using System.Windows;
 using ALVERO.SALVO.Common;
 using System.Collections;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.Xpo;
 
 namespace ALVERO.SALVO.APT.UI.Core

@@ -11,7 +11,6 @@ using System.Windows.Input;
 using System.ComponentModel;
 using System.Collections.Specialized;
 using ALVERO.SALVO.Licensing.Models;
-using static ALVERO.SALVO.APT.UI.Core.WelcomeViewModel;
 
 namespace ALVERO.SALVO.APT.UI.Core
 {

@@ -28,7 +28,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             // Fixed to years, so the year branch below is the one that runs and the x axis is
             // labelled in years.
-            var graphTimeUnit = ProjectCashflowGraphTimeUnitEnum.Years;
+            var graphTimeUnit = ProjectCashflowGraphTimeUnitEnum.Year;
             var xAxisTimeLabelText = graphTimeUnit.GetDescriptionLocalised();
 
             chartVM.Reset(parentVM,
@@ -39,7 +39,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             // The x axis is pinned at 0 so every scenario line starts from period zero.
             chartVM.ChartSettings.XAxisMinAutoScale = false;
 
-            if (graphTimeUnit == ProjectCashflowGraphTimeUnitEnum.Months)
+            if (graphTimeUnit == ProjectCashflowGraphTimeUnitEnum.Month)
             {
                 xAxisTimeLabelText = TranslationManager.GetTranslation("General.Misc.Time.MonthPlural");
                 chartVM.ChartSettings.XAxisMinVal = 0.0;
@@ -60,10 +60,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // Each scenario's cumulative NPV is computed with the decision's discount
                         // rate and planning horizon. Lines from different scenarios are therefore
                         // directly comparable.
-                        ChangeEvaluatorCashflowResultCollection results = rd.ResultStudy.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.NPV,
+                        ChangeEvaluatorCashflowResultCollection results = rd.ResultStudy.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.Discounted,
                             changeEvaluatorDecision.DiscountRatePercentPerYear,
                             graphTimeUnit,
-                            changeEvaluatorDecision.PlanningHorizon);
+                            changeEvaluatorDecision.PlanningHorizon, null);
 
                         chartVM.AddSeries(
                             rd.ResultScenario.Name,
@@ -104,41 +104,41 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             // autoscale because they can be negative.
             switch (changeEvaluatorDecision.ApprovalType)
             {
-                case ChangeEvaluatorApprovalTypeEnum.IRR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                     chartVM.ChartSettings.YAxisTitle = TranslationManager.GetTranslation("ChangeEvaluator.Graphs.DecisionResultsComparison.YaxisIRR");
                     barColour = Colors.BlueViolet;
                     chartVM.ChartSettings.YAxisMinVal = 0.0;
                     chartVM.ChartSettings.YAxisMinAutoScale = false;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.DiscountedPaybackPeriod:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                     chartVM.ChartSettings.YAxisTitle = TranslationManager.GetTranslation("ChangeEvaluator.Graphs.DecisionResultsComparison.YaxisDiscountedPayback");
                     barColour = Colors.Blue;
                     chartVM.ChartSettings.YAxisMinVal = 0.0;
                     chartVM.ChartSettings.YAxisMinAutoScale = false;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                     chartVM.ChartSettings.YAxisTitle = TranslationManager.GetTranslation("ChangeEvaluator.Graphs.DecisionResultsComparison.YaxisProfitability");
                     barColour = Colors.Aquamarine;
                     chartVM.ChartSettings.YAxisMinVal = 0.0;
                     chartVM.ChartSettings.YAxisMinAutoScale = false;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.FYRR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                     chartVM.ChartSettings.YAxisTitle = TranslationManager.GetTranslation("ChangeEvaluator.Graphs.DecisionResultsComparison.YaxisFYRR");
                     barColour = Colors.Aquamarine;
                     chartVM.ChartSettings.YAxisMinVal = 0.0;
                     chartVM.ChartSettings.YAxisMinAutoScale = false;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.NPV:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                     chartVM.ChartSettings.YAxisTitle = string.Format("{0} ({1})", TranslationManager.GetTranslation("ChangeEvaluator.Graphs.DecisionResultsComparison.YaxisNPV"), defaults.CurrencySymbol);
                     barColour = Colors.Aquamarine;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.BCR:
-                case ChangeEvaluatorApprovalTypeEnum.SchedulingBCR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                     chartVM.ChartSettings.YAxisTitle = ChangeEvaluatorDefaultManager.EnterpriseDefaults.BCRDescription;
                     barColour = Colors.Aquamarine;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.BCR2:
-                case ChangeEvaluatorApprovalTypeEnum.SchedulingBCR2:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                     chartVM.ChartSettings.YAxisTitle = ChangeEvaluatorDefaultManager.EnterpriseDefaults.BCR2Description;
                     barColour = Colors.Aquamarine;
                     chartVM.ChartSettings.YAxisMinVal = 0.0;
@@ -203,10 +203,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             object[] values = new object[3];
                             switch (changeEvaluatorDecision.ApprovalType)
                             {
-                                case ChangeEvaluatorApprovalTypeEnum.IRR:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                                     values[0] = ces.ChangeEvaluatorResults.IRR.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.DiscountedPaybackPeriod:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                                     values[0] = ces.ChangeEvaluatorResults.DiscountedPaybackPeriod.Expected;
                                     // Payback periods above 10000 are clipped to 10000 so a
                                     // non-paying scenario does not flatten every other bar. Only
@@ -216,17 +216,17 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                         values[0] = 10000.0;
                                     }
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                                     values[0] = ces.ChangeEvaluatorResults.ProfitabilityIndex.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.FYRR:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                                     values[0] = ces.ChangeEvaluatorResults.FYRR.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.NPV:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                                     values[0] = ces.ChangeEvaluatorResults.NPV.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.BCR:
-                                case ChangeEvaluatorApprovalTypeEnum.SchedulingBCR:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                                     values[0] = ces.ChangeEvaluatorResults.BCR.Expected;
 
                                     // BCR is clipped to the range -10000 to 10000 for the same
@@ -240,8 +240,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                         values[0] = -10000.0;
                                     }
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.BCR2:
-                                case ChangeEvaluatorApprovalTypeEnum.SchedulingBCR2:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                                     values[0] = ces.ChangeEvaluatorResults.BCR2.Expected;
 
                                     // BCR2 is clipped to the same range as BCR.
@@ -369,7 +369,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
             chartVM.ChartSettings.XAxisMinAutoScale = false;
 
-            if (graphTimeUnit == ProjectCashflowGraphTimeUnitEnum.Months)
+            if (graphTimeUnit == ProjectCashflowGraphTimeUnitEnum.Month)
             {
                 xAxisTimeLabelText = TranslationManager.GetTranslation("General.Misc.Time.MonthPlural");
                 chartVM.ChartSettings.XAxisMinVal = 0.0;
@@ -691,47 +691,41 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             SampleRangeCalc src = null;
             switch (SelectedApprovalType)
             {
-                case (int)ChangeEvaluatorApprovalTypeEnum.DiscountedPaybackPeriod:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                     inc = false;
                     src = selectedResultSet.DiscountedPaybackPeriod.ForCalc();
                     // Payback is labelled in months here, while the bar chart uses its own axis
                     // title.
                     criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.DiscountedPaybackPeriod") + " (" + TranslationManager.GetTranslation("General.Misc.Time.MonthPlural") + ")";
                     break;
-                case (int)ChangeEvaluatorApprovalTypeEnum.NPV:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                     inc = true;
                     src = selectedResultSet.NPV.ForCalc();
                     criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.NPV") + " (" + defaults.CurrencySymbol + ")";
                     break;
-                case (int)ChangeEvaluatorApprovalTypeEnum.IRR:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                     inc = true;
                     src = selectedResultSet.IRR.ForCalc();
                     criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.IRR") + " (" + TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol") + ")";
                     break;
-                case (int)ChangeEvaluatorApprovalTypeEnum.FYRR:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                     inc = true;
                     src = selectedResultSet.FYRR.ForCalc();
                     criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.FYRR") + " (" + TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol") + ")";
                     break;
-                case (int)ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                     inc = true;
                     src = selectedResultSet.ProfitabilityIndex.ForCalc();
                     criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.PI") + " (" + TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.Ratio") + ")";
                     break;
-                // EAC can be charted here even though the bar chart has no EAC case.
-                case (int)ChangeEvaluatorApprovalTypeEnum.EAC:
-                    inc = true;
-                    src = selectedResultSet.EAC.ForCalc();
-                    criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.EAC") + " (" + defaults.CurrencySymbol + ")";
-                    break;
-                case (int)ChangeEvaluatorApprovalTypeEnum.BCR:
-                case (int)ChangeEvaluatorApprovalTypeEnum.SchedulingBCR:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                     inc = true;
                     src = selectedResultSet.BCR.ForCalc();
                     criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.BCR") + " (" + TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.Ratio") + ")";
                     break;
-                case (int)ChangeEvaluatorApprovalTypeEnum.BCR2:
-                case (int)ChangeEvaluatorApprovalTypeEnum.SchedulingBCR2:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                case (int)ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                     inc = true;
                     src = selectedResultSet.BCR2.ForCalc();
                     criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.BCR2") + " (" + TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.Ratio") + ")";

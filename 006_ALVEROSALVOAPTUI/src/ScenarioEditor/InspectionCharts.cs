@@ -141,11 +141,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     InspectionStudy study = resultData.ResultScenario.Study as InspectionStudy;
 
                     // Store composition of component costs of this Failure Finding Interval in the results table
-                    if ((study.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.SelectedFailureFinding)) && (study.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.SelectedFailureFinding] != null))
+                    if ((study.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Selected)) && (study.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Selected] != null))
                     {
                         object[] values = new object[4];
 
-                        var result = study.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.SelectedFailureFinding];
+                        var result = study.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Selected];
 
                         var timeUnitFactor = 1d;
                         if (!inspectionDecision.ScenariosHaveCommonUnits)
@@ -431,15 +431,14 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     if (inspectionStudy.MaxInterval.Value > 0)
                     {
-                        // The constrained line is drawn only when the max and most-compliant
+                        // The constrained line is drawn only when the constrained and optimum
                         // intervals differ. If they are equal, the line would duplicate a point
                         // that is already shown.
-                        if (results.HasNamedResult(InspectionNamedResultEntryEnum.MaxFailureFinding) &&
-                            results.HasNamedResult(InspectionNamedResultEntryEnum.MostCompliantFailureFinding) &&
-                            (results.NamedResultsExpected[InspectionNamedResultEntryEnum.MaxFailureFinding].Interval !=
-                            results.NamedResultsExpected[InspectionNamedResultEntryEnum.MostCompliantFailureFinding].Interval))
+                        if (results.HasNamedResult(InspectionNamedResultEntryEnum.Constrained) &&
+                            results.HasNamedResult(InspectionNamedResultEntryEnum.Optimum) &&
+                            (results.NamedResultsExpected[InspectionNamedResultEntryEnum.Constrained].Interval !=
+                            results.NamedResultsExpected[InspectionNamedResultEntryEnum.Optimum].Interval))
                         {
-                            //it is possible for entry MostCompliantFailureFinding to have a greater interval than Max Failure Finding, when there are no compliant results found
                             chartVM.AddSeries(TranslationManager.GetTranslation("Inspection.Graphs.PrimaryResult.Constrained"), results.ConstrainedSeries, false, "Key", "Value", ChartTypeEnum.Line, Colors.Yellow, false);
                         }
                     }
@@ -448,18 +447,18 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 #endregion
             }
 
-            // The recommended line is added only if its interval differs from the most compliant
-            // one. When a max entry exists, its interval must also differ from the lowest-cost
+            // The recommended line is added only if its interval differs from the optimum
+            // one. When a constrained entry exists, its interval must also differ from the recommended
             // one. This avoids drawing a line on top of one that is already plotted.
-            if (results.HasNamedResult(InspectionNamedResultEntryEnum.LowestCostFailureFinding) &&
-                results.HasNamedResult(InspectionNamedResultEntryEnum.MostCompliantFailureFinding) &&
-                results.NamedResultsExpected[InspectionNamedResultEntryEnum.LowestCostFailureFinding].Interval !=
-                results.NamedResultsExpected[InspectionNamedResultEntryEnum.MostCompliantFailureFinding].Interval)
+            if (results.HasNamedResult(InspectionNamedResultEntryEnum.Recommended) &&
+                results.HasNamedResult(InspectionNamedResultEntryEnum.Optimum) &&
+                results.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended].Interval !=
+                results.NamedResultsExpected[InspectionNamedResultEntryEnum.Optimum].Interval)
             {
-                if ((results.HasNamedResult(InspectionNamedResultEntryEnum.MaxFailureFinding) &&
-                    results.NamedResultsExpected[InspectionNamedResultEntryEnum.MaxFailureFinding].Interval !=
-                    results.NamedResultsExpected[InspectionNamedResultEntryEnum.LowestCostFailureFinding].Interval) ||
-                    !results.HasNamedResult(InspectionNamedResultEntryEnum.MaxFailureFinding))
+                if ((results.HasNamedResult(InspectionNamedResultEntryEnum.Constrained) &&
+                    results.NamedResultsExpected[InspectionNamedResultEntryEnum.Constrained].Interval !=
+                    results.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended].Interval) ||
+                    !results.HasNamedResult(InspectionNamedResultEntryEnum.Constrained))
                 {
                     chartVM.AddSeries(TranslationManager.GetTranslation("Inspection.Graphs.SensitivityResults.Recommended"), results.RecommendedSeriesExpected, false, "Key", "Value", ChartTypeEnum.Line, Colors.ForestGreen, false);
                 }
@@ -570,18 +569,18 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 // never null.
                 foreach (var item in resultSetOrderedByBusinessImpact.OrderBy(y => y.Value.TotalBusinessImpact.Expected))
                 {
-                    // The result without shine is shown only when shine is in use and a preferred
+                    // The preferred result is shown only when shine is in use and a preferred
                     // interval for it has been set.
-                    if (item.Key == InspectionNamedResultEntryEnum.LeastCostFailureFindingWithoutShine)
+                    if (item.Key == InspectionNamedResultEntryEnum.Preferred)
                     {
                         if (!inspectionStudy.HasShine || !inspectionStudy.PreferredIntervalForShine.HasValue)
                         {
                             continue;
                         }
                     }
-                    else if (item.Key == InspectionNamedResultEntryEnum.MaxFailureFinding)
+                    else if (item.Key == InspectionNamedResultEntryEnum.Constrained)
                     {
-                        // The max failure-finding result is meaningful only under constraints, so
+                        // The constrained result is meaningful only under constraints, so
                         // it is hidden otherwise.
                         if (!inspectionStudy.HasConstraints)
                         {
@@ -591,9 +590,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
                     if (item.Value.TotalBusinessImpact != null)
                     {
-                        if (item.Key == InspectionNamedResultEntryEnum.PredictedScenarioEntry)
+                        if (item.Key == InspectionNamedResultEntryEnum.Predicted)
                         {
-                            // The predicted scenario entry is shown only on the scenario that the
+                            // The predicted entry is shown only on the scenario that the
                             // decision version names as its predicted one. When PredictedScenario
                             // is null, the names never match and the entry is skipped.
                             if (inspectionStudy.Scenario.Name != inspectionStudy.Scenario.DecisionVersion.PredictedScenario?.Name)
@@ -677,7 +676,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     // The range-cost plot labels the min total as shortest and the max total as
                     // longest, with swapped colours. The other sensitivity types label them as
                     // lowest and highest.
-                    case SensitivityTypeEnum.SensitivityPlotRangeCosts:
+                    case SensitivityTypeEnum.ShortLong:
                         #region Inspection 14
 
                         chartVM.AddSeries(TranslationManager.GetTranslation("Inspection.SensitivityResults.Summary.Shortest"), inspectionStudy.InspectionResults.ResultsForGraph, false, "Interval", "Total.Min", ChartTypeEnum.Line, Colors.Red, false);

@@ -247,11 +247,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 		{
 			// The title and X axis depend on the policy. For any other policy the chart is not
 			// reset here.
-			if (invOptDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.QS)
+			if (invOptDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
 			{
 				chartVM.Reset(parentVM, $"{TranslationManager.GetTranslation("General.Graphs.ScenarioResultsPrefix")} {TranslationManager.GetTranslation("InventoryOptimiser.Graphs.Stock2DResult.ChartTitleLevel")}", TranslationManager.GetTranslation("InventoryOptimiser.Graphs.Stock2DResult.Yaxis", defaults.CurrencySymbol, TranslationManager.GetTranslation("General.Misc.Time.YearSingular")), TranslationManager.GetTranslation("InventoryOptimiser.Graphs.Stock2DResult.XaxisLevel"));
 			}
-			else if (invOptDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.SS)
+			else if (invOptDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
 			{
 				chartVM.Reset(parentVM, $"{TranslationManager.GetTranslation("General.Graphs.ScenarioResultsPrefix")} {TranslationManager.GetTranslation("InventoryOptimiser.Graphs.Stock2DResult.ChartTitleMinMax")}", TranslationManager.GetTranslation("InventoryOptimiser.Graphs.Stock2DResult.Yaxis", defaults.CurrencySymbol, TranslationManager.GetTranslation("General.Misc.Time.YearSingular")), TranslationManager.GetTranslation("InventoryOptimiser.Graphs.Stock2DResult.XaxisMinMax"));
 			}
@@ -263,9 +263,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 				{
 					if (result.Value != null)
 					{
-						if (result.Key == InventoryOptimiserStockNamedResultEntryEnum.Optimal)
+						if (result.Key == InventoryOptimiserStockNamedResultEntryEnum.Predicted)
 						{
-							// The Optimal entry is shown only when this scenario is the decision's
+							// The Predicted entry is shown only when this scenario is the decision's
 							// predicted scenario. Comparing names with null-propagation means that
 							// when both names are null they count as equal.
 							if (invOptStudy.Scenario?.Name != invOptStudy.Scenario?.DecisionVersion?.PredictedScenario?.Name)
@@ -274,14 +274,14 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 							}
 						}
 
-						if (invOptDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.QS)
+						if (invOptDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
 						{
 							// The label contains both policy numbers so that entries with the same
 							// description stay apart. If two labels still matched, Add would
 							// throw.
 							specialResults.Add($"{result.Key.GetDescriptionLocalised()} ({TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.level")} {result.Value.NumberOfResult1}/{TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.quantity")} {result.Value.NumberOfResult2})", result.Value);
 						}
-						else if (invOptDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.SS)
+						else if (invOptDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
 						{
 							specialResults.Add($"{result.Key.GetDescriptionLocalised()} ({TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.min")} {result.Value.NumberOfResult1}/{TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.max")} {result.Value.NumberOfResult2})", result.Value);
 						}
@@ -339,9 +339,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 						// The result of the cast is used without a null check, so every study here
 						// must be an inventory optimiser study.
 						InventoryOptimiserStudy invStudy = results.ResultScenario.Study as InventoryOptimiserStudy;
-						if (invStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Optimal))
+						if (invStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected))
 						{
-							InventoryOptimiserSparesResultEntry optimalResult = invStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Optimal];
+							InventoryOptimiserSparesResultEntry optimalResult = invStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected];
 							// The array positions match the Value[0] to Value[5] bindings below;
 							// the order must stay the same in both places.
 							object[] data = new object[6];
@@ -393,15 +393,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 							// For any other policy the label stays empty; each further one gets a
 							// numbered suffix through the loop below.
 							string resultingName = "";
-							if (invStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.SSOne)
+							if (invStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
 							{
 								resultingName = $"{results.ResultScenario.Name} ({invStudy.SelectedNumberOfStockResult1} {TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.units")})";
 							}
-							else if (invStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.QS)
+							else if (invStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
 							{
 								resultingName = $"{results.ResultScenario.Name} ({TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.level")} {invStudy.SelectedNumberOfStockResult1}/{TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.quantity")} {invStudy.SelectedNumberOfStockResult2})";
 							}
-							else if (invStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.SS)
+							else if (invStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
 							{
 								resultingName = $"{results.ResultScenario.Name} ({TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.min")} {invStudy.SelectedNumberOfStockResult1}/{TranslationManager.GetTranslation("InventoryOptimiser.Graphs.General.max")} {invStudy.SelectedNumberOfStockResult2})";
 							}

@@ -42,9 +42,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     SelectedResult1 = study.SelectedNumberOfSpares;
                     SelectedResult2 = null;
 
-                    if (study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.ExpectedEntry))
+                    if (study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected))
                     {
-                        InventoryOptimiserSparesResultEntry entry = study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.ExpectedEntry];
+                        InventoryOptimiserSparesResultEntry entry = study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected];
                         NonFinancialImpact = entry.CustomCost;
                         TotalImpact = entry.TotalImpact;
                         ServiceLevelPercent = entry.ServiceLevelPercent;
@@ -64,9 +64,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
                     // Without an expected entry the cost figures stay null and roundResult passes
                     // them through unchanged.
-                    if (study.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.ExpectedEntry))
+                    if (study.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Selected))
                     {
-                        InventoryOptimiserStockResultEntry entry = study.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.ExpectedEntry];
+                        InventoryOptimiserStockResultEntry entry = study.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Selected];
                         NonFinancialImpact = entry.CustomCost;
                         TotalImpact = entry.TotalImpact;
                         ServiceLevelPercent = entry.ServiceLevelPercent;

@@ -121,11 +121,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
             // All five series bind to the same dictionary and share the "Stack" group, so each key
             // becomes one bar made of five stacked cost segments.
-            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.Planned"), dictionaryValues, false, "Key", "Value[0]", ChartTypeEnum.StackedBarSeries, Colors.Blue, 1, "Stack");
-            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.RiskReliability"), dictionaryValues, false, "Key", "Value[1]", ChartTypeEnum.StackedBarSeries, Colors.Red, 1, "Stack");
-            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.OperatingCosts"), dictionaryValues, false, "Key", "Value[2]", ChartTypeEnum.StackedBarSeries, Colors.Orange, 1, "Stack");
-            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.Performance"), dictionaryValues, false, "Key", "Value[3]", ChartTypeEnum.StackedBarSeries, Colors.Purple, 1, "Stack");
-            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.Prolongation"), dictionaryValues, false, "Key", "Value[4]", ChartTypeEnum.StackedBarSeries, Colors.Brown, 1, "Stack");
+            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.Planned"), dictionaryValues, false, "Key", "Value[0]", ChartTypeEnum.StackedBarSeries, Colors.Blue, 1, "Stack", true);
+            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.RiskReliability"), dictionaryValues, false, "Key", "Value[1]", ChartTypeEnum.StackedBarSeries, Colors.Red, 1, "Stack", true);
+            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.OperatingCosts"), dictionaryValues, false, "Key", "Value[2]", ChartTypeEnum.StackedBarSeries, Colors.Orange, 1, "Stack", true);
+            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.Performance"), dictionaryValues, false, "Key", "Value[3]", ChartTypeEnum.StackedBarSeries, Colors.Purple, 1, "Stack", true);
+            chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.DecisionResultsComparisonBar.Prolongation"), dictionaryValues, false, "Key", "Value[4]", ChartTypeEnum.StackedBarSeries, Colors.Brown, 1, "Stack", true);
             chartVM.HasData = true;
         }
 
@@ -433,14 +433,14 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 // autoscaling has been turned off.
                 switch (patchContinue.ContinueFailureType)
                 {
-                    case ContinueFailuresType.Time:
+                    case ContinueFailuresType.ByExample:
                         chartVM.ChartSettings.XAxisMinVal = 0;
                         // In the straight-line case the span is extended by one further step past
                         // the second point, then by a further 25%. For example, points at 2 and 6
                         // give (12-2)×1.25 = 12.5.
                         chartVM.ChartSettings.XAxisMaxVal = patchContinue.StraightLine ? ((patchContinue.TimeRate2.TimePoint * 2 - patchContinue.TimeRate1.TimePoint) * 1.25) : patchContinue.TimeRate3.TimePoint * 1.25;
                         break;
-                    case ContinueFailuresType.TimeRange:
+                    case ContinueFailuresType.ByFailuresInPeriods:
                         chartVM.ChartSettings.XAxisMinVal = 0;
                         // This is the same extrapolation as the Time case, using the period ends
                         // instead. For example, a range from 1 with a second range ending at 5
@@ -496,12 +496,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         if (Convert.ToDouble(maintenanceStudy.MaxInterval) > 0)
                             chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.SensitivityResults.SeriesNotCompliant"), maintenanceStudy.MaintenanceResults.ConstrainedRightSeriesSensitivity, false, "Key", "Value", ChartTypeEnum.ScatterSeries, Colors.SandyBrown, false);
 
-                // In AllVariables mode the minimum total is labelled Shortest and shown in red; in
+                // In ShortLong mode the minimum total is labelled Shortest and shown in red; in
                 // other modes the minimum total is labelled Lowest and shown in the minimum
                 // colour.
                 switch (maintenanceStudy.SensitivityType)
                 {
-                    case SensitivityTypeEnum.AllVariables:
+                    case SensitivityTypeEnum.ShortLong:
                         chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.SensitivityResults.Summary.Shortest"), maintenanceStudy.MaintenanceResults.ResultsForGraph, false, "Interval", "Total.Min", ChartTypeEnum.SplineSeries, Colors.Red, false);
                         chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.SensitivityResults.Summary.Longest"), maintenanceStudy.MaintenanceResults.ResultsForGraph, false, "Interval", "Total.Max", ChartTypeEnum.SplineSeries, Colors.GreenYellow, false);
                         chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.SensitivityResults.Summary.MostLikely"), maintenanceStudy.MaintenanceResults.ResultsForGraph, false, "Interval", "Total.Expected", ChartTypeEnum.SplineSeries, Colors.Black, false);
@@ -574,14 +574,14 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     // The constrained marker is drawn only when the constrained interval differs
                     // from the most economic interval, so that two lines are not drawn on top of
                     // each other.
-                    if (Convert.ToDouble(maintenanceStudy.MaxInterval) > 0 && results.HasNamedResult(MaintenanceNamedResultEntryEnum.Constrained) && results.HasNamedResult(MaintenanceNamedResultEntryEnum.MostEconomic) && results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Constrained].Interval != results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.MostEconomic].Interval)
+                    if (Convert.ToDouble(maintenanceStudy.MaxInterval) > 0 && results.HasNamedResult(MaintenanceNamedResultEntryEnum.Constrained) && results.HasNamedResult(MaintenanceNamedResultEntryEnum.Optimum) && results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Constrained].Interval != results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Optimum].Interval)
                         chartVM.AddSeries(TranslationManager.GetTranslation("Maintenance.Graphs.PrimaryResult.Constrained"), results.ConstrainedSeries, false, "Key", "Value", ChartTypeEnum.SplineSeries, Colors.Yellow, false);
                 }
             }
 
-            if (results.HasNamedResult(MaintenanceNamedResultEntryEnum.Recommended) && results.HasNamedResult(MaintenanceNamedResultEntryEnum.MostEconomic))
+            if (results.HasNamedResult(MaintenanceNamedResultEntryEnum.Recommended) && results.HasNamedResult(MaintenanceNamedResultEntryEnum.Optimum))
             {
-                if (results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Recommended].Interval != results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.MostEconomic].Interval)
+                if (results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Recommended].Interval != results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Optimum].Interval)
                 {
                     // The recommended line is skipped when it would coincide with either the most
                     // economic line or the constrained line.

@@ -102,7 +102,7 @@ namespace SALVO.Tests.InventoryOptimiser
 
         [Theory]
         [InlineData(InventoryOptimiserReorderPolicyEnum.ReorderLevel, InventoryOptimiserReorderQuantityEnum.Fixed, InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)]
-        [InlineData(InventoryOptimiserReorderPolicyEnum.ReorderLevel, InventoryOptimiserReorderQuantityEnum.UpToTarget, InventoryOptimiserStockOrderPolicyEnum.MinMax)]
+        [InlineData(InventoryOptimiserReorderPolicyEnum.ReorderLevel, InventoryOptimiserReorderQuantityEnum.Shortfall, InventoryOptimiserStockOrderPolicyEnum.MinMax)]
         public void StockPoliciesWithALevelSearchTwoSettings(InventoryOptimiserReorderPolicyEnum reorderPolicy, InventoryOptimiserReorderQuantityEnum quantity, InventoryOptimiserStockOrderPolicyEnum policy)
         {
             var decision = Seeded(InvOptTestData.GetSampleInvOptDecisionAPTStockReOrderCycle(new UnitOfWork()), 200);

@@ -1,0 +1,52 @@
+namespace ALVERO.SALVO.Common
+{
+    /// <summary>
+    /// The program's user permissions. Enabled is taken from the enterprise defaults when the
+    /// database is opened (SALVODbUtilities.InitXPODatabase).
+    /// </summary>
+    public static class Permissions
+    {
+        public static bool Enabled { get; set; }
+
+        /// <summary>
+        /// The user signed in to the program; null until one signs in.
+        /// </summary>
+        public static LogOnUser LoggedInUserStatic { get; set; }
+
+        /// <summary>
+        /// Whether the signed-in user may use the module. With permissions off every module is
+        /// allowed; with them on and nobody signed in, none.
+        /// </summary>
+        public static bool UserHasModule(ModuleTypeEnum module)
+        {
+            if (!Enabled)
+            {
+                return true;
+            }
+            LogOnUser user = LoggedInUserStatic;
+            if (user == null)
+            {
+                return false;
+            }
+            switch (module)
+            {
+                case ModuleTypeEnum.Lifespan:
+                    return user.HasPermissionLifespan;
+                case ModuleTypeEnum.Maintenance:
+                    return user.HasPermissionMaintenance;
+                case ModuleTypeEnum.Inspection:
+                    return user.HasPermissionInspection;
+                case ModuleTypeEnum.Project:
+                    return user.HasPermissionProject;
+                case ModuleTypeEnum.InventoryOptimiser:
+                    return user.HasPermissionInventoryOptimiser;
+                case ModuleTypeEnum.Schedule:
+                    return user.HasPermissionSchedule;
+                case ModuleTypeEnum.Stamp:
+                    return user.HasPermissionStAMP;
+                default:
+                    return false;
+            }
+        }
+    }
+}
