@@ -1,34 +1,32 @@
-using System;
 using System.IO;
 using System.Windows;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.DBase.Properties;
-using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 
 namespace ALVERO.SALVO.APT.UI.CoreShell
 {
     /// <summary>
-    /// The program's start: opens the database, then the main window.
+    /// The program's start: creates the main view model, which opens the database, then the main
+    /// window with its docking shell.
     /// </summary>
     public partial class App : Application
     {
         /// <summary>
-        /// Opens the database file named by the DBase settings before the main window (StartupUri)
-        /// shows the library. A file not there yet is created with its schema and seeded (deployed).
+        /// Opens the database file named by the DBase settings before the main window shows. A
+        /// file not there yet is created with its schema and seeded (deployed). The docking host
+        /// then loads its tool panes (the synchronisation log) and the main window shows it.
         /// </summary>
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
 
-            string databaseFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Settings.Default.DatabaseFile);
-            bool deployDb = !File.Exists(databaseFile);
-            SALVODbUtilities.InitXPODatabase(new SQLiteConnectionHelper(databaseFile), AutoCreateOption.DatabaseAndSchema, deployDb);
-            using (UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork())
-            {
-                SALVODbUtilities.InitDBDataIfMissing(uow);
-                SALVODbUtilities.InitialiseLibrary(uow);
-            }
+            var mainVM = new MainViewModel();
+            bool deployDb = !File.Exists(MainViewModel.DatabasePath(Settings.Default.DatabaseFile));
+            mainVM.InitDatabase(deployDb, null);
+            mainVM.DockingHost.LoadPanes();
+
+            MainWindow = new MainWindow { DataContext = mainVM };
+            MainWindow.Show();
         }
 
         protected override void OnExit(ExitEventArgs e)

@@ -1,0 +1,116 @@
+namespace ALVERO.SALVO.APT.UI.CoreShell
+{
+    using System.Linq;
+    using System.Windows.Input;
+
+    using ALVERO.SALVO.APT.UI.Core;
+    using ALVERO.SALVO.Common;
+
+    /// <summary>
+    /// The main window's docking host: the editors open in it as documents; its tool panes are
+    /// the synchronisation log and a chart pane for the active document when that document
+    /// provides charts. The visibility flags add and remove the panes.
+    /// </summary>
+    public class MainDockingHostViewModel : DockingHostViewModel
+    {
+        #region Fields
+
+        private readonly IMainViewModel mainVm;
+        private SynchronisationLogViewModel synchronisationLogPane;
+        private ChartPaneViewPaneModel chartPane;
+        protected DelegateCommand<DocumentPaneViewModel> closeDocumentCommand;
+
+        #endregion
+
+        #region Constructors
+
+        public MainDockingHostViewModel(IMainViewModel mainVm)
+        {
+            this.mainVm = mainVm;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Creates the synchronisation log pane and shows it and the chart pane.
+        /// </summary>
+        public override void LoadPanes()
+        {
+            synchronisationLogPane = new SynchronisationLogViewModel(this, mainVm);
+            IsSyncLogPaneVisible = true;
+            IsChartPaneVisible = true;
+        }
+
+        /// <summary>
+        /// Closes the document: it leaves the host and its editor is disposed.
+        /// </summary>
+        public ICommand CloseDocumentCommand
+        {
+            get
+            {
+                if (this.closeDocumentCommand == null)
+                    this.closeDocumentCommand = new DelegateCommand<DocumentPaneViewModel>(this.CloseDocument);
+                return this.closeDocumentCommand;
+            }
+        }
+
+        private void CloseDocument(DocumentPaneViewModel document)
+        {
+            if (document == null || !DocumentPanes.Remove(document))
+                return;
+            if (ActiveDocument == document)
+                ActiveDocument = DocumentPanes.LastOrDefault();
+            document.Dispose();
+        }
+
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+            switch (propertyName)
+            {
+                case nameof(ActiveDocument):
+                    mainVm.SelectedContent = ActiveDocument?.Content;
+                    ShowChartPane();
+                    break;
+                case nameof(IsChartPaneVisible):
+                    ShowChartPane();
+                    break;
+                case nameof(IsSyncLogPaneVisible):
+                    ShowSynchronisationLogPane();
+                    break;
+            }
+        }
+
+        private void ShowSynchronisationLogPane()
+        {
+            if (synchronisationLogPane == null)
+                return;
+            if (IsSyncLogPaneVisible && !DockablePanes.Contains(synchronisationLogPane))
+                AddPane(synchronisationLogPane, TranslationManager.NeedsTranslation("Synchronisation Log"));
+            else if (!IsSyncLogPaneVisible)
+                DockablePanes.Remove(synchronisationLogPane);
+        }
+
+        /// <summary>
+        /// The chart pane shows the charts of the active document. Its provider is given once, so
+        /// another document gets a new pane.
+        /// </summary>
+        private void ShowChartPane()
+        {
+            IChartProvider provider = IsChartPaneVisible ? ActiveDocument?.Content as IChartProvider : null;
+            if (chartPane?.ChartProvider == provider)
+                return;
+            if (chartPane != null)
+            {
+                DockablePanes.Remove(chartPane);
+                chartPane = null;
+            }
+            if (provider != null)
+            {
+                chartPane = new ChartPaneViewPaneModel(this, provider);
+                AddPane(chartPane, TranslationManager.NeedsTranslation("Chart"));
+                ActivePane = chartPane;
+            }
+        }
+    }
+}
