@@ -13,6 +13,7 @@ using LANTENO.Utils.ChartBase;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;
 using ALVERO.SALVO.Schedule;
+using PeriodDisplayTypeEnum = ALVERO.SALVO.Schedule.PeriodDisplayTypeEnum;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.Licensing;
@@ -305,8 +306,8 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
         private void RecreateTotals()
         {
-            this.TotalsDataMatrix1 = ScheduleResultHelper.RecreateTotalsMatrix(this.SelectedScheduleDecision, this.selectedScheduleResult1, PeriodDisplayTypeEnum.Aggregated, true, this.TotalsDiscounting);
-            this.TotalsDataMatrix2 = ScheduleResultHelper.RecreateTotalsMatrix(this.SelectedScheduleDecision, this.selectedScheduleResult2, PeriodDisplayTypeEnum.Aggregated, true, this.TotalsDiscounting);
+            this.TotalsDataMatrix1 = ScheduleResultHelper.RecreateTotalsMatrix(this.SelectedScheduleDecision, this.selectedScheduleResult1, PeriodDisplayTypeEnum.TimeUnitNumber, true, this.TotalsDiscounting);
+            this.TotalsDataMatrix2 = ScheduleResultHelper.RecreateTotalsMatrix(this.SelectedScheduleDecision, this.selectedScheduleResult2, PeriodDisplayTypeEnum.TimeUnitNumber, true, this.TotalsDiscounting);
         }
 
         public string NPVLabel1
@@ -344,10 +345,10 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                 {
                     var mode = SelectedScheduleResult1.CalcMode;
                     // This check relies on the declared order of ObjectiveModeEnum. Every mode
-                    // from CostObjective to COROAObjective_AcrossTotalScheduleNPV, inclusive, is
+                    // from WindowDiscount to LeftEdge, inclusive, is
                     // labelled as a scheduler value, so reordering the enum changes which results
                     // get this label.
-                    if (mode >= ObjectiveModeEnum.CostObjective && mode <= ObjectiveModeEnum.COROAObjective_AcrossTotalScheduleNPV)
+                    if (mode >= ObjectiveModeEnum.WindowDiscount && mode <= ObjectiveModeEnum.LeftEdge)
                         return "Scheduler value " + CurrencySymbol;
                 }
                 return "Total EAC " + CurrencySymbol;
@@ -363,7 +364,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                 if (SelectedScheduleResult2 != null)
                 {
                     var mode = SelectedScheduleResult2.CalcMode;
-                    if (mode >= ObjectiveModeEnum.CostObjective && mode <= ObjectiveModeEnum.COROAObjective_AcrossTotalScheduleNPV)
+                    if (mode >= ObjectiveModeEnum.WindowDiscount && mode <= ObjectiveModeEnum.LeftEdge)
                         return "Scheduler value " + CurrencySymbol;
                 }
                 return "Total EAC " + CurrencySymbol;
@@ -377,7 +378,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                 if (SelectedScheduleResult1 != null)
                 {
                     var mode = SelectedScheduleResult1.CalcMode;
-                    if (mode >= ObjectiveModeEnum.CostObjective && mode <= ObjectiveModeEnum.COROAObjective_AcrossTotalScheduleNPV)
+                    if (mode >= ObjectiveModeEnum.WindowDiscount && mode <= ObjectiveModeEnum.LeftEdge)
                         return " ";
                 }
                 // The text matches the "Total EAC" label, which is shown per year.
@@ -392,7 +393,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                 if (SelectedScheduleResult2 != null)
                 {
                     var mode = SelectedScheduleResult2.CalcMode;
-                    if (mode >= ObjectiveModeEnum.CostObjective && mode <= ObjectiveModeEnum.COROAObjective_AcrossTotalScheduleNPV)
+                    if (mode >= ObjectiveModeEnum.WindowDiscount && mode <= ObjectiveModeEnum.LeftEdge)
                         return " ";
                 }
                 return "/Year ";
@@ -411,10 +412,10 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
                     List<ScheduledResultRow> scheduleResultsRows = null;
 
-                    this.BlobDataMatrix1 = ScheduleResultHelper.RecreateBlobMatrix(ref scheduleResultsRows, SelectedScheduleDecision, selectedScheduleResult1, false, PeriodDisplayTypeEnum.Aggregated, TotalsDiscounting, BlobDisplayTypeEnum.NetUsageSupply, false, true);
+                    this.BlobDataMatrix1 = ScheduleResultHelper.RecreateBlobMatrix(ref scheduleResultsRows, SelectedScheduleDecision, selectedScheduleResult1, false, PeriodDisplayTypeEnum.TimeUnitNumber, TotalsDiscounting, BlobDisplayTypeEnum.None, false, true);
 
-                    this.TotalsDataMatrix1 = ScheduleResultHelper.RecreateTotalsMatrix(SelectedScheduleDecision, this.selectedScheduleResult1, PeriodDisplayTypeEnum.Aggregated, true, TotalsDiscounting);
-                    this.ResourcesDataMatrix1 = ScheduleResultHelper.RecreateResourcesDataMatrix(SelectedScheduleDecision, this.selectedScheduleResult1, PeriodDisplayTypeEnum.Aggregated, true);
+                    this.TotalsDataMatrix1 = ScheduleResultHelper.RecreateTotalsMatrix(SelectedScheduleDecision, this.selectedScheduleResult1, PeriodDisplayTypeEnum.TimeUnitNumber, true, TotalsDiscounting);
+                    this.ResourcesDataMatrix1 = ScheduleResultHelper.RecreateResourcesDataMatrix(SelectedScheduleDecision, this.selectedScheduleResult1, PeriodDisplayTypeEnum.TimeUnitNumber, true);
 
                     // The label properties depend on this result's CalcMode, so their bindings are
                     // refreshed as well.
@@ -436,10 +437,10 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
                 List<ScheduledResultRow> scheduleResultsRows = null;
 
-                this.BlobDataMatrix2 = ScheduleResultHelper.RecreateBlobMatrix(ref scheduleResultsRows, SelectedScheduleDecision, selectedScheduleResult2, false, PeriodDisplayTypeEnum.Aggregated, TotalsDiscounting, BlobDisplayTypeEnum.NetUsageSupply, false, true);
+                this.BlobDataMatrix2 = ScheduleResultHelper.RecreateBlobMatrix(ref scheduleResultsRows, SelectedScheduleDecision, selectedScheduleResult2, false, PeriodDisplayTypeEnum.TimeUnitNumber, TotalsDiscounting, BlobDisplayTypeEnum.None, false, true);
 
-                this.TotalsDataMatrix2 = ScheduleResultHelper.RecreateTotalsMatrix(SelectedScheduleDecision, this.selectedScheduleResult2, PeriodDisplayTypeEnum.Aggregated, true, TotalsDiscounting);
-                this.ResourcesDataMatrix2 = ScheduleResultHelper.RecreateResourcesDataMatrix(SelectedScheduleDecision, this.selectedScheduleResult2, PeriodDisplayTypeEnum.Aggregated, true);
+                this.TotalsDataMatrix2 = ScheduleResultHelper.RecreateTotalsMatrix(SelectedScheduleDecision, this.selectedScheduleResult2, PeriodDisplayTypeEnum.TimeUnitNumber, true, TotalsDiscounting);
+                this.ResourcesDataMatrix2 = ScheduleResultHelper.RecreateResourcesDataMatrix(SelectedScheduleDecision, this.selectedScheduleResult2, PeriodDisplayTypeEnum.TimeUnitNumber, true);
 
                 OnPropertyChanged("SelectedScheduleResult2");
                 OnPropertyChanged("TotalLabel2");
@@ -724,7 +725,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                 // This assumes at most one result-type child page per result, matched by UniqueID;
                 // FirstOrDefault takes the first match.
                 var child = (from spi in this.PageInstance.ChildPages
-                             where spi.StoryboardItem.ItemType == StoryboardItemTypeEnum.Result &&
+                             where spi.StoryboardItem.ItemType == (int)ScheduleStoryboardItemTypeEnum.Result &&
                                    spi.AssociatedSubID == result.UniqueID
                              select spi).FirstOrDefault();
 

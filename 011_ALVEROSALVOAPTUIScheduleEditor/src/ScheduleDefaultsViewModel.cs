@@ -91,7 +91,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             // and it reports against this view model.
             this.bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(
                 this, SelectedScheduleDecision, this.SelectedScheduleDecision.ValidateDefaults,
-                validatePropertyExceptions: propertyExceptions)
+                propertyExceptions)
             );
 
             this.bindingGroup.Items.Add(new BindingGroupItem(SelectedScheduleDecision));

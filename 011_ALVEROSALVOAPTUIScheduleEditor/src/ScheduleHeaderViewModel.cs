@@ -73,9 +73,9 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     else
                     {
                         if (SelectedScheduleDecision.DecisionType == ScheduleDecisionTypeEnum.Step6)
-                            SelectedScheduleDecision.DecisionType = ScheduleDecisionTypeEnum.Optimiser;
-                        enumList.Add(ScheduleDecisionTypeEnum.Optimiser);
-                        enumList.Add(ScheduleDecisionTypeEnum.SmartStrategy);
+                            SelectedScheduleDecision.DecisionType = ScheduleDecisionTypeEnum.Step53a;
+                        enumList.Add(ScheduleDecisionTypeEnum.Step53a);
+                        enumList.Add(ScheduleDecisionTypeEnum.Step53b);
                     }
                   
                     // Values are display descriptions keyed by enum, ready to bind as a combo box

@@ -58,11 +58,11 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
       int columnWidth = 60;
 
       matrix.Columns.Add(new MatrixColumn { Name = "Task Name", DisplayMemberPath = "Task.DisplayNameMatrix", RowID = "0", Width = 180, BindingMode = BindingMode.OneWay });
-      if (periodDisplayType == PeriodDisplayTypeEnum.Date)
+      if (periodDisplayType == PeriodDisplayTypeEnum.Detailed)
       {
         columnWidth = 85;
       }
-      else if (periodDisplayType == PeriodDisplayTypeEnum.Week)
+      else if (periodDisplayType == PeriodDisplayTypeEnum.Short)
       {
         columnWidth = 40;
       }
@@ -108,7 +108,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
       AddResourcesFromScheduleToList(scheduleDecision, selectedScheduleResult, resultRows);
       if (scheduleDecision.IsStep6)
       {
-        foreach (ScheduleTask scheduleTask in scheduleDecision.Tasks.Where(t => t.TaskType == ScheduleTaskType.Maint6))
+        foreach (ScheduleTask scheduleTask in scheduleDecision.Tasks.Where(t => t.TaskType == ScheduleTaskType.Schedule))
         {
           // Each Maint6 task adds the rows of its feeder schedule, using that feeder's own
           // selected result.
@@ -199,11 +199,11 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
       int numberPeriods = resultRows.FirstOrDefault().PeriodResources.Count();
       int columnWidth = 60;
 
-      if (periodDisplayType == PeriodDisplayTypeEnum.Date)
+      if (periodDisplayType == PeriodDisplayTypeEnum.Detailed)
       {
         columnWidth = 85;
       }
-      else if (periodDisplayType == PeriodDisplayTypeEnum.Week)
+      else if (periodDisplayType == PeriodDisplayTypeEnum.Short)
       {
         columnWidth = 40;
       }
@@ -346,7 +346,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
         {
 
 
-          if (scheduleTask.TaskType == ScheduleTaskType.Maint6)
+          if (scheduleTask.TaskType == ScheduleTaskType.Schedule)
           {
             Objective feederObjectiveFunction = scheduleTask.FeederScheduleDecision.GetObjectiveFunctionResult(selectedScheduleResult);
 
@@ -436,11 +436,11 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
       int numberPeriods = resultRows.FirstOrDefault().PeriodTotals.Count();
       int columnWidth = 60;
 
-      if (periodDisplayType == PeriodDisplayTypeEnum.Date)
+      if (periodDisplayType == PeriodDisplayTypeEnum.Detailed)
       {
         columnWidth = 85;
       }
-      else if (periodDisplayType == PeriodDisplayTypeEnum.Week)
+      else if (periodDisplayType == PeriodDisplayTypeEnum.Short)
       {
         columnWidth = 40;
       }
@@ -498,45 +498,45 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
         rows[2] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "Planned downtime impact");
         rows[3] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "Planned downtime");
         rows[4] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "Risk exposures");
-        if (selectedTask.TaskType == ScheduleTaskType.Maint)
+        if (selectedTask.TaskType == ScheduleTaskType.Maintenance)
         {
           rows[5] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "unplanned maintenance");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.Repl)
+        if (selectedTask.TaskType == ScheduleTaskType.Lifespan)
         {
           rows[6] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "unplanned replacements");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.Maint || selectedTask.TaskType == ScheduleTaskType.Repl)
+        if (selectedTask.TaskType == ScheduleTaskType.Maintenance || selectedTask.TaskType == ScheduleTaskType.Lifespan)
         {
           rows[7] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "p&c repairs");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.ShortageMaint6)
+        if (selectedTask.TaskType == ScheduleTaskType.Inspection)
         {
           rows[8] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "operational failures (inspection to predict)");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.ShortageMaint6)
+        if (selectedTask.TaskType == ScheduleTaskType.Inspection)
         {
           rows[9] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "passing permissible limit (inspectionto predict)");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.ShortageMaint6)
+        if (selectedTask.TaskType == ScheduleTaskType.Inspection)
         {
           rows[10] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "operational failures (inspection to detect)");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.ShortageMaint6)
+        if (selectedTask.TaskType == ScheduleTaskType.Inspection)
         {
           rows[11] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "probability of finding failed");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.Maint || selectedTask.TaskType == ScheduleTaskType.Repl || selectedTask.TaskType == ScheduleTaskType.ShortageMaint6)
+        if (selectedTask.TaskType == ScheduleTaskType.Maintenance || selectedTask.TaskType == ScheduleTaskType.Lifespan || selectedTask.TaskType == ScheduleTaskType.Inspection)
         {
           rows[12] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "total failure rate");
           rows[13] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "MTBF");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.LossMaint6 || selectedTask.TaskType == ScheduleTaskType.Maint || selectedTask.TaskType == ScheduleTaskType.Repl || selectedTask.TaskType == ScheduleTaskType.Project || selectedTask.TaskType == ScheduleTaskType.Inspection)
+        if (selectedTask.TaskType == ScheduleTaskType.Schedule || selectedTask.TaskType == ScheduleTaskType.Maintenance || selectedTask.TaskType == ScheduleTaskType.Lifespan || selectedTask.TaskType == ScheduleTaskType.ChangeEvaluator || selectedTask.TaskType == ScheduleTaskType.Inspection)
         {
           rows[14] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "Performance losses");
           rows[15] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "performance losses (%)");
         }
-        if (selectedTask.TaskType == ScheduleTaskType.Maint)
+        if (selectedTask.TaskType == ScheduleTaskType.Maintenance)
         {
           rows[16] = new ScheduledResultTotalRow(scheduleDecision.PlanningHorizon, "Other amortised costs");
         }
@@ -556,7 +556,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
         rows[3] = new ScheduledResultTotalRow(Math.Min(scheduleDecision.PlanningHorizon, 256), "Planned downtime impact");
         rows[4] = new ScheduledResultTotalRow(Math.Min(scheduleDecision.PlanningHorizon, 256), "Risk exposures");
         rows[5] = new ScheduledResultTotalRow(Math.Min(scheduleDecision.PlanningHorizon, 256), "Asset Performance losses");
-        if (selectedTask.TaskType == ScheduleTaskType.Maint)
+        if (selectedTask.TaskType == ScheduleTaskType.Maintenance)
         {
           rows[6] = new ScheduledResultTotalRow(Math.Min(scheduleDecision.PlanningHorizon, 256), "Other amortised costs");
         }

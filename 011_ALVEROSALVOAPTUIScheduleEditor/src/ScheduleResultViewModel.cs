@@ -5,6 +5,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
     using ALVERO.SALVO.APT.UI.Core;
     using ALVERO.SALVO.Common;
     using ALVERO.SALVO.Schedule;
+    using PeriodDisplayTypeEnum = ALVERO.SALVO.Schedule.PeriodDisplayTypeEnum;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
@@ -20,8 +21,8 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
         private List<ScheduledResultRow> resultRows;
         
         private bool totalsDiscounting = true;
-        private PeriodDisplayTypeEnum periodDisplayType = PeriodDisplayTypeEnum.PerTimeUnit;
-        private BlobDisplayTypeEnum blobDisplayType = BlobDisplayTypeEnum.TimeUnit;
+        private PeriodDisplayTypeEnum periodDisplayType = PeriodDisplayTypeEnum.TimeUnitNumber;
+        private BlobDisplayTypeEnum blobDisplayType = BlobDisplayTypeEnum.DowntimeDuration;
         private bool showTaskDetails;
 
         private Core.DataMatrix blobDataMatrix;
@@ -185,7 +186,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
                 // Only the funding-need blob displays depend on discounting, so the blob matrix is
                 // rebuilt just for those two types.
-                if (this.BlobDisplayType == BlobDisplayTypeEnum.FundingNeedUndiscounted || this.BlobDisplayType == BlobDisplayTypeEnum.FundingNeedDiscounted){
+                if (this.BlobDisplayType == BlobDisplayTypeEnum.PlannedCost || this.BlobDisplayType == BlobDisplayTypeEnum.NetPlannedCost){
                     this.BlobDataMatrix = ScheduleResultHelper.RecreateBlobMatrix(ref resultRows, this.SelectedScheduleDecision, this.SelectedScheduleResult, this.MoveAllFollowing, this.PeriodDisplayType, this.TotalsDiscounting, this.BlobDisplayType);
                 }
 
@@ -244,8 +245,8 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             {
                 switch (this.BlobDisplayType)
                 {
-                    case BlobDisplayTypeEnum.FundingNeedDiscounted:
-                    case BlobDisplayTypeEnum.FundingNeedUndiscounted:
+                    case BlobDisplayTypeEnum.NetPlannedCost:
+                    case BlobDisplayTypeEnum.PlannedCost:
                         // Funding-need values are money, so the currency symbol goes on the left.
                         // This needs a decision to be set.
                         return this.SelectedScheduleDecision.DefaultCurrencySymbol;
@@ -262,9 +263,9 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             {
                 switch (this.BlobDisplayType)
                 {
-                    case BlobDisplayTypeEnum.TimeUnit:
+                    case BlobDisplayTypeEnum.DowntimeDuration:
                         return selectedScheduleDecision.DowntimeUnitPluralLabel;                        
-                    case BlobDisplayTypeEnum.ContinuousIntervalForAllTime:
+                    case BlobDisplayTypeEnum.Timings:
                         return selectedScheduleDecision.TimeUnitPluralLabel; ;
                     default:
                         return string.Empty;
@@ -681,12 +682,14 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     ObjectiveModeEnum calcMode = this.SelectedScheduleResult.CalcMode;
                     switch (calcMode)
                     {
-                        case ObjectiveModeEnum.Preventive:
-                        case ObjectiveModeEnum.Reliability:
-                        case ObjectiveModeEnum.IrregularMaintenance:
-                        case ObjectiveModeEnum.LCC:
-                        case ObjectiveModeEnum.PeakMinimisation:
-                        case ObjectiveModeEnum.TimeWindows:
+                        case ObjectiveModeEnum.WindowDiscount:
+                        case ObjectiveModeEnum.WindowDiscountLeftEdge:
+                        case ObjectiveModeEnum.WindowDiscountLeftEdge2:
+                        case ObjectiveModeEnum.WindowDiscountLastDone:
+                        case ObjectiveModeEnum.LinearLeftEdge:
+                        case ObjectiveModeEnum.LinearLeftEdgeEarliest:
+                        case ObjectiveModeEnum.WindowDiscountLastDoneEarliest:
+                        case ObjectiveModeEnum.LeftEdge:
                             return "Scheduler value";
                         default:
                             return "Total EAC";
@@ -710,12 +713,14 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                 ObjectiveModeEnum calcMode = this.SelectedScheduleResult.CalcMode;
                 switch (calcMode)
                 {
-                    case ObjectiveModeEnum.Preventive:
-                    case ObjectiveModeEnum.Reliability:
-                    case ObjectiveModeEnum.IrregularMaintenance:
-                    case ObjectiveModeEnum.LCC:
-                    case ObjectiveModeEnum.PeakMinimisation:
-                    case ObjectiveModeEnum.TimeWindows:
+                    case ObjectiveModeEnum.WindowDiscount:
+                    case ObjectiveModeEnum.WindowDiscountLeftEdge:
+                    case ObjectiveModeEnum.WindowDiscountLeftEdge2:
+                    case ObjectiveModeEnum.WindowDiscountLastDone:
+                    case ObjectiveModeEnum.LinearLeftEdge:
+                    case ObjectiveModeEnum.LinearLeftEdgeEarliest:
+                    case ObjectiveModeEnum.WindowDiscountLastDoneEarliest:
+                    case ObjectiveModeEnum.LeftEdge:
                         return " ";                        
                     default:
                         return "/Year ";

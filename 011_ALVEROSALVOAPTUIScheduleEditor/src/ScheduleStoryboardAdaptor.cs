@@ -95,7 +95,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
         protected override void RefreshPageInstances(StoryboardDefinitionItem sdi, List<StoryboardPageInstance> pageList)
         {
 
-            if (sdi.ItemType != (int)ScheduleStoryboardItemTypeEnum.ScheduleResult)
+            if (sdi.ItemType != (int)ScheduleStoryboardItemTypeEnum.Result)
             {
                 StoryboardPageInstance si = null;
                 StoryBoardViewModel vm = null;
@@ -106,32 +106,32 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                 {
                     switch ((ScheduleStoryboardItemTypeEnum)sdi.ItemType)
                     {
-                        case ScheduleStoryboardItemTypeEnum.AccordionSubsection:
+                        case ScheduleStoryboardItemTypeEnum.DefinitionSection:
                             vm = new AccordionSubsectionViewModel(this.Defaults, Uow, si, this);
                             break;
 
-                        case ScheduleStoryboardItemTypeEnum.ScheduleHeader:
+                        case ScheduleStoryboardItemTypeEnum.AnalysisDefinition:
                             vm = new ScheduleHeaderViewModel(this.Defaults, Uow, si, SelectedScheduleDecision, ScheduleEditorViewModel);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleParticipantsAndConstraints:
+                        case ScheduleStoryboardItemTypeEnum.Participants:
                             vm = new ScheduleParticipantsViewModel(Defaults, Uow, si, SelectedScheduleDecision);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleControlDefaults:
+                        case ScheduleStoryboardItemTypeEnum.ScheduleDefaults:
                             vm = new ScheduleDefaultsViewModel(Defaults, Uow, si, SelectedScheduleDecision);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleConstraints:
+                        case ScheduleStoryboardItemTypeEnum.Constraints:
                             vm = new ScheduleConstraintsViewModel(Defaults, Uow, si, SelectedScheduleDecision);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleOptControls:
+                        case ScheduleStoryboardItemTypeEnum.OptimiserControls:
                             vm = new ScheduleOptimiserControlsViewModel(Defaults, Uow, si, SelectedScheduleDecision);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleParentTasks:
+                        case ScheduleStoryboardItemTypeEnum.TasksSection:
                             vm = new AccordionSubsectionViewModel(this.Defaults, Uow, si, this);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleTasksGrid:
+                        case ScheduleStoryboardItemTypeEnum.TasksGrid:
                             vm = new ScheduleTasksGridViewModel(Defaults, Uow, si, SelectedScheduleDecision);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleResultsList:
+                        case ScheduleStoryboardItemTypeEnum.ResultsSection:
                             // This page is kept so that result pages added or removed later can be
                             // attached to it or detached from it.
                             ResultsSectionPage = si;
@@ -141,16 +141,16 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                             SelectedScheduleDecision.ScheduleResults.CollectionChanged += ScheduleResults_CollectionChanged;
 
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleResultHeader:
+                        case ScheduleStoryboardItemTypeEnum.ResultsHeader:
                             vm = new ScheduleResultHeaderViewModel(Defaults, Uow, si, SelectedScheduleDecision, ScheduleEditorViewModel);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleChecklist:
+                        case ScheduleStoryboardItemTypeEnum.DecisionMakingSection:
                             vm = new AccordionSubsectionViewModel(this.Defaults, Uow, si, this);
                             break;
                         case ScheduleStoryboardItemTypeEnum.ScheduleConclusion:
                             vm = new ScheduleConclusionViewModel(Defaults, Uow, si, SelectedScheduleDecision, ScheduleEditorViewModel);
                             break;
-                        case ScheduleStoryboardItemTypeEnum.ScheduleStatusAndAuditing:
+                        case ScheduleStoryboardItemTypeEnum.StatusAndAuthorisation:
                             vm = new ScheduleStatusAuditingViewModel(Defaults, Uow, si, SelectedScheduleDecision, ScheduleEditorViewModel);
                             break;
 
@@ -163,7 +163,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                 si.ContentViewModel = vm;
                 pageList.Add(si);
             }
-            else if (sdi.ItemType == (int)ScheduleStoryboardItemTypeEnum.ScheduleResult)
+            else if (sdi.ItemType == (int)ScheduleStoryboardItemTypeEnum.Result)
             {
                 StoryboardPageInstance fpi = null;
 
@@ -262,7 +262,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     {
                         // This takes the first ScheduleResult definition. If there is none, sddi
                         // is null and the calls below throw.
-                        StoryboardDefinitionItem sddi = StoryboardInstanceDict.Keys.Where(sdd => sdd.ItemType == (int)ScheduleStoryboardItemTypeEnum.ScheduleResult).FirstOrDefault();
+                        StoryboardDefinitionItem sddi = StoryboardInstanceDict.Keys.Where(sdd => sdd.ItemType == (int)ScheduleStoryboardItemTypeEnum.Result).FirstOrDefault();
 
                         StoryboardPageInstance pi = GetPageInstance(sddi, res.UniqueID);
                         pi.HeaderCaption = res.ResultName;
@@ -295,7 +295,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     ScheduleResult res = (ScheduleResult)oldItem;
                     if (res != null)
                     {
-                        StoryboardDefinitionItem sddi = StoryboardInstanceDict.Keys.Where(sdd => sdd.ItemType == (int)ScheduleStoryboardItemTypeEnum.ScheduleResult).FirstOrDefault();
+                        StoryboardDefinitionItem sddi = StoryboardInstanceDict.Keys.Where(sdd => sdd.ItemType == (int)ScheduleStoryboardItemTypeEnum.Result).FirstOrDefault();
                         // This finds the page by its definition key and result ID. A result that
                         // never had a page gives null, and then nothing is removed.
                         StoryboardPageInstance pi = StoryboardInstance.StoryboardPageInstances.Where(spi => spi.StoryboardItemKey == sddi.Key && spi.AssociatedSubID == res.UniqueID).FirstOrDefault();

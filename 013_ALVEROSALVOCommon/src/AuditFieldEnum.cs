@@ -21,6 +21,8 @@ namespace ALVERO.SALVO.Common
         [Description("Stamp.WorkBank.DecisionVersion")]
         DecisionVersion,
         [Description("Stamp.WorkBank.DecisionReference")]
-        DecisionRef
+        DecisionRef,
+        [Description("General.DecisionHeader.KeyDates.Created")]
+        Created
     }
 }

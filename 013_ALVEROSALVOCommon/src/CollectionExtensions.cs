@@ -11,6 +11,15 @@ namespace ALVERO.SALVO.Common
     public static class LinqUtils
     {
         /// <summary>
+        /// Counts one more of key in counts.
+        /// </summary>
+        public static void MergeCount<T>(this IDictionary<T, int> counts, T key)
+        {
+            counts.TryGetValue(key, out int count);
+            counts[key] = count + 1;
+        }
+
+        /// <summary>
         /// The items of source that match at least one item of other.
         /// </summary>
         public static List<T> GetWhereIn<T, TOther>(this IEnumerable<T> source, IEnumerable<TOther> other, Func<T, Func<TOther, bool>> match)

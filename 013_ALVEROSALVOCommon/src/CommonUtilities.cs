@@ -195,6 +195,26 @@ namespace ALVERO.SALVO.Common
         }
 
         /// <summary>
+        /// A name not among existingNames: baseName itself when free, else baseName with the
+        /// lowest free number from 2 appended ("Scenario", "Scenario 2", ...). ignoreName, when
+        /// given, does not count as taken (the item's own current name).
+        /// </summary>
+        public static string NextFreeName(IList<string> existingNames, string baseName, string ignoreName = null)
+        {
+            var taken = new HashSet<string>(existingNames.Where(n => n != null && n != ignoreName));
+            if (!taken.Contains(baseName))
+            {
+                return baseName;
+            }
+            int number = 2;
+            while (taken.Contains(baseName + " " + number))
+            {
+                number++;
+            }
+            return baseName + " " + number;
+        }
+
+        /// <summary>
         /// The text cut to at most maxLength characters, with "..." at the end when cut and
         /// addEllipsis.
         /// </summary>

@@ -48,6 +48,14 @@ namespace ALVERO.SALVO.Common
         /// True for a definition of the enterprise defaults.
         /// </summary>
         public bool IsEnterprise { get => isEnterprise; set { isEnterprise = value; OnPropertyChanged(nameof(IsEnterprise), true, false); } }
+
+        private bool isActive = true;
+
+        /// <summary>
+        /// True while the definition is offered to decisions (a retired one is kept for the
+        /// decisions that use it).
+        /// </summary>
+        public bool IsActive { get => isActive; set { isActive = value; OnPropertyChanged(nameof(IsActive), true, false); } }
         public DateTime? CreatedDate { get => createdDate; set { createdDate = value; OnPropertyChanged(nameof(CreatedDate), true, false); } }
 
         /// <summary>
@@ -149,6 +157,11 @@ namespace ALVERO.SALVO.Common
 
         [NonPersistent, XmlIgnore]
         public string NameWithUnit => string.IsNullOrEmpty(Unit) ? Name : $"{Name} ({Unit})";
+
+        /// <summary>
+        /// True when the definition is a resource rather than an impact measure.
+        /// </summary>
+        public bool IsResource => NonFinancialDefinition?.IsResource ?? false;
 
         /// <summary>
         /// True when no definition is chosen.

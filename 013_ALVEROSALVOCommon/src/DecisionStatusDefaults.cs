@@ -59,5 +59,10 @@ namespace ALVERO.SALVO.Common
                 return result;
             }
         }
+
+        /// <summary>
+        /// The statuses a list can be filtered by: each status's ID and label.
+        /// </summary>
+        public Dictionary<int, string> AllAvailableStatusesForFilter => AllDecisionStatuses.ToDictionary(s => s.ID, s => s.Name);
     }
 }

@@ -436,6 +436,12 @@ namespace ALVERO.SALVO.Common
         }
 
         /// <summary>
+        /// The selected scenario as stored, also when it has been deleted (to restore it).
+        /// </summary>
+        [NonPersistent]
+        public Scenario SelectedScenarioAllowDeleted => selectedScenario;
+
+        /// <summary>
         /// The context of the decision: what it is about.
         /// </summary>
         [Size(SizeAttribute.Unlimited)]
@@ -603,6 +609,13 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         [NonPersistent, XmlIgnore]
         public XPCollection<DecisionNonFinancial> AvailableNonFinancials => NonFinancials;
+
+        /// <summary>
+        /// The financial default (DecisionNonFinancial.DefaultDecisionNonFinancial) followed by the
+        /// available non-financials: the measures a cost schedule can be given in.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public List<IDecisionNonFinancial> AvailableNonFinancialsWithCurrencyDefault => new List<IDecisionNonFinancial> { DecisionNonFinancial.DefaultDecisionNonFinancial }.Concat(AvailableNonFinancials).ToList();
 
         [Association]
         public XPCollection<DecisionAudit> AuditHistory => auditHistory ?? (auditHistory = GetCollection<DecisionAudit>(nameof(AuditHistory)));

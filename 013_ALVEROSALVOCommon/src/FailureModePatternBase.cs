@@ -148,6 +148,22 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         [NonPersistent, XmlIgnore]
         public bool InUse => FailureModes.Count > 0;
+
+        /// <summary>
+        /// The failure modes of the pattern whose risk falls (introduced risks), is flat (random
+        /// risks) or rises (deterioration risks) with age; the frame titles list them.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public IEnumerable<FailureMode> FailureModesProbabilityDown => FailureModes.Where(fm => fm.ProbabilityDown).ToList();
+
+        [NonPersistent, XmlIgnore]
+        public IEnumerable<FailureMode> FailureModesProbabilityMid => FailureModes.Where(fm => fm.ProbabilityMid).ToList();
+
+        [NonPersistent, XmlIgnore]
+        public IEnumerable<FailureMode> FailureModesProbabilityRight => FailureModes.Where(fm => fm.ProbabilityRight).ToList();
+
+        [NonPersistent, XmlIgnore]
+        public IEnumerable<FailureMode> FailureModesProbabilityMidOrRight => FailureModes.Where(fm => fm.ProbabilityMid || fm.ProbabilityRight).ToList();
         #endregion
 
         #region Costs
@@ -217,6 +233,15 @@ namespace ALVERO.SALVO.Common
                 };
             }
             return FailureModeDetailedCosts.GetDetailCost(nf);
+        }
+
+        /// <summary>
+        /// The costs for the available non-financial of the given name; null when none has it.
+        /// </summary>
+        public IDetailedCostBase GetDetailedCostByName(IEnumerable<DecisionNonFinancial> availableNonFinancials, string nfName)
+        {
+            var nf = availableNonFinancials?.FirstOrDefault(n => n.Name == nfName);
+            return nf == null ? null : GetDetailedCost(nf);
         }
 
         /// <summary>
@@ -379,6 +404,9 @@ namespace ALVERO.SALVO.Common
         private string name;
         private string remedy;
         private bool isHidden;
+        private bool probabilityDown;
+        private bool probabilityMid;
+        private bool probabilityRight;
         private FailureModePatternBase failureModePattern;
         [NonSerialized]
         private bool incUnplannedReplacement;
@@ -399,6 +427,9 @@ namespace ALVERO.SALVO.Common
             remedy = reader.ReadString();
             isHidden = reader.ReadBoolean();
             incUnplannedReplacement = reader.ReadBoolean();
+            probabilityDown = reader.ReadBoolean();
+            probabilityMid = reader.ReadBoolean();
+            probabilityRight = reader.ReadBoolean();
             IsLoaded = true;
         }
 
@@ -409,6 +440,9 @@ namespace ALVERO.SALVO.Common
             writer.Write(remedy);
             writer.Write(isHidden);
             writer.Write(incUnplannedReplacement);
+            writer.Write(probabilityDown);
+            writer.Write(probabilityMid);
+            writer.Write(probabilityRight);
             writer.AddToInfo(info);
         }
 
@@ -469,6 +503,33 @@ namespace ALVERO.SALVO.Common
             get { return isHidden; }
             set { isHidden = value; OnPropertyChanged(nameof(IsHidden)); }
         }
+
+        /// <summary>
+        /// The shape of the mode's risk with age: falling (introduced, e.g. by a bad repair), flat
+        /// (random) or rising (deterioration). A mode can have more than one.
+        /// </summary>
+        public bool ProbabilityDown
+        {
+            get { return probabilityDown; }
+            set { probabilityDown = value; OnPropertyChanged(nameof(ProbabilityDown)); }
+        }
+
+        public bool ProbabilityMid
+        {
+            get { return probabilityMid; }
+            set { probabilityMid = value; OnPropertyChanged(nameof(ProbabilityMid)); }
+        }
+
+        public bool ProbabilityRight
+        {
+            get { return probabilityRight; }
+            set { probabilityRight = value; OnPropertyChanged(nameof(ProbabilityRight)); }
+        }
+
+        /// <summary>
+        /// The mode's name, as lists and frame titles show it.
+        /// </summary>
+        public override string ToString() => Name;
 
         [Association("FailureModePatternFailureModes")]
         public FailureModePatternBase FailureModePattern

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
 
@@ -12,6 +13,15 @@ namespace ALVERO.SALVO.Common
         public MTXPAssociationList(Session session, object theOwner, XPMemberInfo refProperty)
             : base(session, theOwner, refProperty)
         {
+        }
+
+        /// <summary>
+        /// Tells of each item added or removed, and of a reload, as a list change.
+        /// </summary>
+        public new event NotifyCollectionChangedEventHandler CollectionChanged
+        {
+            add { ((INotifyCollectionChanged)this).CollectionChanged += value; }
+            remove { ((INotifyCollectionChanged)this).CollectionChanged -= value; }
         }
     }
 

@@ -14,6 +14,58 @@ namespace ALVERO.SALVO.Common
         public static LogOnUser LoggedInUserStatic { get; set; }
 
         /// <summary>
+        /// Whether the signed-in user may take the action. With permissions off every action is
+        /// allowed; with them on and nobody signed in, none. Enterprise administrators may do
+        /// everything; guests may only read; managing users and enterprise defaults is for
+        /// enterprise administrators.
+        /// </summary>
+        public static bool UserHasPermission(PermissionActionEnum action)
+        {
+            return UserHasPermission(null, action);
+        }
+
+        /// <summary>
+        /// As UserHasPermission(action), on the given library object: a user who may not access
+        /// all assets needs a permission on the object or on one of its parents.
+        /// </summary>
+        public static bool UserHasPermission(OrganisationalObject obj, PermissionActionEnum action)
+        {
+            if (!Enabled)
+            {
+                return true;
+            }
+            LogOnUser user = LoggedInUserStatic;
+            if (user == null)
+            {
+                return false;
+            }
+            if (user.Role == PermissionRoleEnum.EnterpriseAdmin)
+            {
+                return true;
+            }
+            if (user.Role == PermissionRoleEnum.Guest && action != PermissionActionEnum.Read)
+            {
+                return false;
+            }
+            if (action == PermissionActionEnum.ManageUsers || action == PermissionActionEnum.ManageEnterpriseDefaults)
+            {
+                return false;
+            }
+            if (obj != null && !user.CanAccessAllAssets)
+            {
+                for (OrganisationalObject o = obj; o != null; o = o.Parent)
+                {
+                    if (user.OrganisationalObjectPermissions.Contains(o))
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Whether the signed-in user may use the module. With permissions off every module is
         /// allowed; with them on and nobody signed in, none.
         /// </summary>

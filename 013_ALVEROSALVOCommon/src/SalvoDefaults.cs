@@ -105,6 +105,12 @@ namespace ALVERO.SALVO.Common
             get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.Enterprise, nameof(ConditionGradeEnabled)) && DefaultManager.GetDefaultSetting(DefaultTypeEnum.Enterprise, nameof(ConditionGradeEnabled)).GetValue<bool>();
             set { DefaultManager.SetDefaultSetting(DefaultTypeEnum.Enterprise, nameof(ConditionGradeEnabled), value); OnPropertyChanged(nameof(ConditionGradeEnabled)); }
         }
+
+        /// <summary>
+        /// The enterprise's name for a condition grade, shown in the frame titles; "Condition grade"
+        /// unless set.
+        /// </summary>
+        public string ConditionGradeTermLabel => DefaultManager.HasDefaultSetting(DefaultTypeEnum.Enterprise, nameof(ConditionGradeTermLabel)) ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.Enterprise, nameof(ConditionGradeTermLabel)).GetValue<string>() : "Condition grade";
     }
 
     /// <summary>

@@ -170,6 +170,23 @@ namespace ALVERO.SALVO.Common
         OnPropertyChanged(nameof(Calculated), true);
       }
     }
+
+    private bool isSelected;
+
+    /// <summary>
+    /// The scenario the decision's scenario list shows as chosen (not saved).
+    /// </summary>
+    [NonPersistent]
+    [XmlIgnore]
+    public bool IsSelected
+    {
+      get => isSelected;
+      set
+      {
+        isSelected = value;
+        OnPropertyChanged(nameof(IsSelected), false, false, false);
+      }
+    }
     #endregion
 
     #endregion

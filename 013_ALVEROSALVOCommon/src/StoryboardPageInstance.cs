@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace ALVERO.SALVO.Common
@@ -43,6 +45,12 @@ namespace ALVERO.SALVO.Common
 
         [NonPersistent]
         public ObservableCollection<StoryboardPageInstance> ChildPages { get; } = new ObservableCollection<StoryboardPageInstance>();
+
+        /// <summary>
+        /// The child pages, their child pages and so on, depth first.
+        /// </summary>
+        [NonPersistent]
+        public IEnumerable<StoryboardPageInstance> DescendantPages => ChildPages.SelectMany(p => new[] { p }.Concat(p.DescendantPages));
 
         [NonPersistent]
         public StoryboardPageInstance SelectedPage
@@ -118,6 +126,19 @@ namespace ALVERO.SALVO.Common
         public bool IsNavigable { get; set; } = true;
 
         /// <summary>
+        /// Whether the page may be chosen at all (its definition item's setting), whether its view
+        /// model is shown, and whether its view model is enabled so that it may be chosen now.
+        /// </summary>
+        [NonPersistent]
+        public bool IsSelectable => StoryboardItem?.IsSelectable ?? true;
+
+        [NonPersistent]
+        public bool IsVisible => ContentViewModel == null || ContentViewModel.IsVisible;
+
+        [NonPersistent]
+        public bool IsSelectionEnabled => ContentViewModel == null || ContentViewModel.IsEnabled;
+
+        /// <summary>
         /// The view model the page shows, and its view once made.
         /// </summary>
         [NonPersistent]
@@ -128,6 +149,46 @@ namespace ALVERO.SALVO.Common
 
         [NonPersistent]
         public string HeaderCaption { get; set; }
+
+        /// <summary>
+        /// The kind of asset (or "ScenarioDefinition", "Results") the page is for; handed on to its
+        /// view model.
+        /// </summary>
+        [NonPersistent]
+        public string AssetTypeString { get; set; }
+
+        /// <summary>
+        /// Whether the page's inputs apply (e.g. a study option is on).
+        /// </summary>
+        [NonPersistent]
+        public bool IsEnabled { get; set; } = true;
+
+        /// <summary>
+        /// The guidance subsection the page's notes and help are keyed under.
+        /// </summary>
+        [NonPersistent]
+        public string GuidanceSubsection { get; set; }
+
+        private string note;
+
+        /// <summary>
+        /// The user's note on the page.
+        /// </summary>
+        public string Note
+        {
+            get { return note; }
+            set { note = value; OnPropertyChanged(nameof(Note), true, false); }
+        }
+
+        /// <summary>
+        /// Takes the page's shown state from its view model after the study's flags changed: a
+        /// page whose view model is hidden cannot be navigated to.
+        /// </summary>
+        public void RefreshStoryboardProperties()
+        {
+            IsNavigable = ContentViewModel == null || ContentViewModel.IsVisible;
+            OnPropertyChanged(nameof(IsNavigable), false, false, false);
+        }
 
         /// <summary>
         /// Drops the selections and the child pages.
@@ -200,6 +261,12 @@ namespace ALVERO.SALVO.Common
         }
 
         /// <summary>
+        /// The sub-object of the page the frame is on.
+        /// </summary>
+        [NonPersistent]
+        public Guid? PageAssociatedSubID => StoryboardPageInstance?.AssociatedSubID;
+
+        /// <summary>
         /// The key of the definition frame, and its internal frame name.
         /// </summary>
         public string StoryboardFrameKey
@@ -212,6 +279,30 @@ namespace ALVERO.SALVO.Common
         {
             get { return storyboardPageFrameKey; }
             set { storyboardPageFrameKey = value; OnPropertyChanged(nameof(StoryboardPageFrameKey), true, false); }
+        }
+
+        /// <summary>
+        /// The definition frame the frame shows (the page's definition item's frame of the same
+        /// key), the key of its texts and whether it takes a note.
+        /// </summary>
+        [NonPersistent]
+        public StoryboardDefinitionItemFrame DefinitionFrame => StoryboardPageInstance?.StoryboardItem?.ChildFrames.FirstOrDefault(f => f.Key == StoryboardFrameKey);
+
+        [NonPersistent]
+        public string LanguageStringKey => DefinitionFrame?.LanguageStringKey ?? StoryboardFrameKey;
+
+        [NonPersistent]
+        public bool ShowNote => DefinitionFrame?.ShowNote ?? false;
+
+        private string note;
+
+        /// <summary>
+        /// The user's note on the frame.
+        /// </summary>
+        public string Note
+        {
+            get { return note; }
+            set { note = value; OnPropertyChanged(nameof(Note), true, false); }
         }
     }
 }

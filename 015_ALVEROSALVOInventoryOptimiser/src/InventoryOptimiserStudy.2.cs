@@ -326,9 +326,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
 		public List<InventoryOptimiserSparesResultEntryBase> CalculateSparesResultList(bool persistable,
 			InventoryOptimiserDecision decision, SampleRangeValueType mode, bool batchMode = false)
 		{
-			// The defaults turn off sensitivity offsets. batchMode is passed on as false, not as
-			// the caller's value.
-			return this.CalculateSparesResultList(persistable, decision, mode, false, InventoryOptimiserSensitivitiesFieldEnum.None, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 0, false, false);
+			// The defaults turn off sensitivity offsets; batchMode is passed on.
+			return this.CalculateSparesResultList(persistable, decision, mode, false, InventoryOptimiserSensitivitiesFieldEnum.None, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 0, batchMode, false);
 		}
 
 		/// <summary>
@@ -536,9 +535,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
 		internal InventoryOptimiserSparesResultEntryBase CalculateForNumberOfSpares(bool persistable, int numberOfEvents,
 			int numberOfSpares, InventoryOptimiserDecision decision, SampleRangeValueType mode, bool batchMode = false)
 		{
-			// batchMode is passed on as false, not as the caller's value.
 			return this.CalculateForNumberOfSpares(persistable, numberOfEvents, numberOfSpares, decision, mode, false, 
-				InventoryOptimiserSensitivitiesFieldEnum.None, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 0, false);
+				InventoryOptimiserSensitivitiesFieldEnum.None, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 0, batchMode);
 		}
 
 		/// <summary>

@@ -307,7 +307,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// A change of the study's own value: outside a calculation and once loaded, a change that
         /// invalidates the calculation clears IsCalculated.
         /// </summary>
-        internal void InventoryOptimiserPropertyChanged([CallerMemberName] string propertyName = null, bool invalidatesCalculation = true, bool isPersistent = true)
+        public void InventoryOptimiserPropertyChanged([CallerMemberName] string propertyName = null, bool invalidatesCalculation = true, bool isPersistent = true)
         {
             StudyPropertyChanged(propertyName, invalidatesCalculation && !calculating, isPersistent);
         }
@@ -743,8 +743,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
         #region Validation
 
         /// <summary>
-        /// Checks the refurbishment, consequence, purchasing and holding cost inputs, and each
-        /// cluster.
+        /// Checks the refurbishment, consequence, purchasing, holding cost, population, demand and
+        /// calculation inputs, and each cluster.
         /// </summary>
         public override void Validate()
         {
@@ -753,6 +753,16 @@ namespace ALVERO.SALVO.InventoryOptimiser
             ValidateConsequences();
             ValidatePurchasing();
             ValidateHoldingCosts();
+            ValidatePopulation();
+            if (ClustersHaveIndividualDemand)
+            {
+                ValidatePlannedMaintenanceDemand();
+            }
+            else
+            {
+                ValidateDemand();
+            }
+            ValidateCalculationParameters();
             foreach (AssetCluster cluster in Clusters)
             {
                 Validate(cluster, nameof(Clusters), cluster.ClusterName);

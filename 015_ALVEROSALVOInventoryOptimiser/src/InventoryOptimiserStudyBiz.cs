@@ -474,6 +474,144 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			}
 		}
 		/// <summary>
+		/// Validates the population inputs of a spares study: the robbing inputs when spares can
+		/// be taken from another cluster, and, without clusters, the study's own units and
+		/// operating hours (each cluster checks its own).
+		/// </summary>
+		public void ValidatePopulation()
+		{
+			this.ClearErrors("RobbingPercentOfOccasions");
+			this.ClearErrors("RobbingRelocationLeadtime");
+			this.ClearErrors("OperatingHoursPerYear");
+			this.ClearErrors("NumberOfInstalledUnits");
+			this.ClearErrors("NumberOfRequiredUnits");
+			if (this.IsSpares)
+			{
+				if (this.HasMultipleClusters && this.RobbingOption != InventoryOptimiserRobbingOptionEnum.Never)
+				{
+					if (this.RobbingOption == InventoryOptimiserRobbingOptionEnum.Possible && (this.RobbingPercentOfOccasions < 0.0 || this.RobbingPercentOfOccasions > 100.0))
+					{
+						AddErrorLocalised("RobbingPercentOfOccasions", "InventoryOptimiser.Validation.Population.RobbingPercentOfOccasionsRange");
+					}
+					this.RobbingRelocationLeadtime.Validate();
+					this.RobbingRelocationLeadtime.ValidateInRange(0.0, 999999.0);
+					AddErrorRangeLocalised(this.RobbingRelocationLeadtime.ValidationErrors, "RobbingRelocationLeadtime", "InventoryOptimiser.Field.Population.RobbingRelocationLeadtime");
+				}
+				if (!this.HasClusters)
+				{
+					if (this.NumberOfInstalledUnits <= 0)
+					{
+						AddErrorLocalised("NumberOfInstalledUnits", "InventoryOptimiser.Validation.Population.InstalledGZero");
+					}
+					// Required units must lie within 1..installed, as for a cluster.
+					if (this.NumberOfRequiredUnits <= 0 || this.NumberOfRequiredUnits > this.NumberOfInstalledUnits)
+					{
+						AddErrorLocalised("NumberOfRequiredUnits", "InventoryOptimiser.Validation.Population.RequiredRange");
+					}
+					this.OperatingHoursPerYear.Validate();
+					this.OperatingHoursPerYear.ValidateInRange(1, 8760);
+					AddErrorRangeLocalised(this.OperatingHoursPerYear.ValidationErrors, "OperatingHoursPerYear", "InventoryOptimiser.Field.Population.OperatingHoursPerYear");
+				}
+			}
+		}
+
+		/// <summary>
+		/// Validates the study's single demand (used when the clusters do not carry their own):
+		/// a spares demand rate within 0.000001..20 as for a cluster, a stock demand that is not
+		/// negative, or a manual pattern with periods and no negative demand; a growth factor above
+		/// -100%. The planned maintenance demand is checked too.
+		/// </summary>
+		public void ValidateDemand()
+		{
+			this.ClearErrors("DemandRate");
+			this.ClearErrors("ManualDemandPattern");
+			this.ClearErrors("DemandGrowthFactorPercent");
+			if (this.IsSpares)
+			{
+				this.DemandRate.Validate();
+				this.DemandRate.ValidateInRange(0.000001, 20);
+				AddErrorRangeLocalised(this.DemandRate.ValidationErrors, "DemandRate", "InventoryOptimiser.Field.Demand.DemandRate");
+			}
+			else if (this.DemandType == InventoryOptimiserDemandTypeEnum.Manual)
+			{
+				if (!this.ManualDemandPattern.Any() || this.ManualDemandPattern.Sum(p => p.Condition.Expected) <= 0.0)
+				{
+					AddErrorLocalised("ManualDemandPattern", "InventoryOptimiser.Validation.Demand.ManualDemandPatternPeriodsGZero");
+				}
+				if (this.ManualDemandPattern.Any(p => p.Condition.Expected < 0.0 || p.Rate.Expected < 0.0))
+				{
+					AddErrorLocalised("ManualDemandPattern", "InventoryOptimiser.Validation.Demand.ManualDemandPatternGEZero");
+				}
+				if (this.DemandGrowthFactorPercent.HasValue && this.DemandGrowthFactorPercent.Value <= -100.0)
+				{
+					AddErrorLocalised("DemandGrowthFactorPercent", "InventoryOptimiser.Validation.Demand.DemandGrowthFactorPercentGTMinus100");
+				}
+			}
+			else
+			{
+				this.DemandRate.Validate();
+				this.DemandRate.ValidateInRange(0.0, 99999.0);
+				AddErrorRangeLocalised(this.DemandRate.ValidationErrors, "DemandRate", "InventoryOptimiser.Field.Demand.DemandRate");
+			}
+			ValidatePlannedMaintenanceDemand();
+		}
+
+		/// <summary>
+		/// Validates the spares planned maintenance demand: a frequency that is not negative and,
+		/// when maintenance is done, at least one spare taken each time.
+		/// </summary>
+		public void ValidatePlannedMaintenanceDemand()
+		{
+			this.ClearErrors("PlannedMaintenanceFrequency");
+			this.ClearErrors("PlannedMaintenanceNumberOfSpares");
+			if (this.IsSpares && this.PlannedMaintenanceAllowed)
+			{
+				if (this.PlannedMaintenanceFrequency < 0.0)
+				{
+					AddErrorLocalised("PlannedMaintenanceFrequency", "InventoryOptimiser.Validation.PlannedMaintenance.PlannedMaintenanceFrequencyGEZero");
+				}
+				if (this.PlannedMaintenanceFrequency > 0.0 && this.PlannedMaintenanceNumberOfSpares <= 0)
+				{
+					AddErrorLocalised("PlannedMaintenanceNumberOfSpares", "InventoryOptimiser.Validation.PlannedMaintenance.PlannedMaintenanceNumberOfSparesGZero");
+				}
+			}
+		}
+
+		/// <summary>
+		/// Validates the stock search space set by hand: starts that are not negative and steps of
+		/// at least one; the second result is searched only for the two-value policies.
+		/// </summary>
+		public void ValidateCalculationParameters()
+		{
+			this.ClearErrors("Result1CalculationStart");
+			this.ClearErrors("Result1CalculationStepSize");
+			this.ClearErrors("Result2CalculationStart");
+			this.ClearErrors("Result2CalculationStepSize");
+			if (this.IsStock && !this.ResultParamsAuto)
+			{
+				if (this.Result1CalculationStart < 0)
+				{
+					AddErrorLocalised("Result1CalculationStart", "InventoryOptimiser.Validation.Results.CalculationStartGEZero");
+				}
+				if (this.Result1CalculationStepSize < 1)
+				{
+					AddErrorLocalised("Result1CalculationStepSize", "InventoryOptimiser.Validation.Results.CalculationStepSizeGZero");
+				}
+				if (this.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
+				{
+					if (this.Result2CalculationStart < 0)
+					{
+						AddErrorLocalised("Result2CalculationStart", "InventoryOptimiser.Validation.Results.CalculationStartGEZero");
+					}
+					if (this.Result2CalculationStepSize < 1)
+					{
+						AddErrorLocalised("Result2CalculationStepSize", "InventoryOptimiser.Validation.Results.CalculationStepSizeGZero");
+					}
+				}
+			}
+		}
+
+		/// <summary>
 		/// Validates holding-cost inputs: percentages within 0 to 100, storage at most 500 when
 		/// given as a percent of capital, and non-negative volume.
 		/// </summary>

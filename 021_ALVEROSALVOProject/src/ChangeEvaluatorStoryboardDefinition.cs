@@ -20,7 +20,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myScenarioRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
                  "SCENARIODEFINITION",
                  "ChangeEvaluatorStoryboard.SCENARIODEFINITION",
-                 (int)UI.Common.EnumEditModule.ProjectSecenarioDefinition, 1,
+                 (int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioHeader, 1,
                  "",
                  "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/photo_landscape2.ico", 1);
             // The scenario definition page carries only a header frame and has no parent, so it is
@@ -30,7 +30,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myPlanningDetailsRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
                     "PlanningDetails",
                     "ChangeEvaluatorStoryboard.PlanningDetails",
-                    (int)UI.Common.EnumEditModule.ProjectPlanningDetails, 1,
+                    (int)ChangeEvaluatorStoryboardItemTypeEnum.PlanningDetails, 1,
                     "",
                     "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear.png", 2);
             // The planning details page lets the user rename its title, unlike the section roots
@@ -42,7 +42,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myCurrentRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
                     "CurrentSituation",
                     "ChangeEvaluatorStoryboard.CurrentSituation",
-                    (int)UI.Common.EnumEditModule.ProjectCurrentSituation, 1,
+                    (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituation, 1,
                     "",
                     "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_bathtub_line.png", 3);
             // The current situation root only groups its child pages; it cannot be selected, and
@@ -55,21 +55,21 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myCurrentOperatingCosts = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRoot,
                       "CurrentOperatingCosts",
                       "ChangeEvaluatorStoryboard.CurrentOperatingCosts",
-                      (int)UI.Common.EnumEditModule.ProjectCurrentOperatingCosts, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 4);
 
             Common.StoryboardDefinitionItem myCurrentOperatingIncomes = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRoot,
                         "CurrentOperatingIncomes",
                         "ChangeEvaluatorStoryboard.CurrentOperatingIncomes",
-                        (int)UI.Common.EnumEditModule.ProjectCurrentOperatingIncomes, 1,
+                        (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingIncomes, 1,
                         "",
                         "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 5);
 
             Common.StoryboardDefinitionItem myCurrentRisks = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRoot,
                         "CurrentRisks",
                         "ChangeEvaluatorStoryboard.CurrentRisks",
-                        (int)UI.Common.EnumEditModule.ProjectCurrentRisked, 1,
+                        (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisks, 1,
                         "",
                         "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 6);
 
@@ -79,7 +79,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myCurrentRisk1 = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRisks,
                       "CurrentRisk1",
                       "ChangeEvaluatorStoryboard.CurrentRisk1",
-                      (int)UI.Common.EnumEditModule.ProjectCurrentRiskedEvent1, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk1, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 7);
             // Risk event titles are user defined so each event can carry its own name in the
@@ -89,7 +89,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myCurrentRisk2 = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRisks,
                       "CurrentRisk2",
                       "ChangeEvaluatorStoryboard.CurrentRisk2",
-                      (int)UI.Common.EnumEditModule.ProjectCurrentRiskedEvent2, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk2, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 8);
             myCurrentRisk2.IsUserDefinedTitle = true;
@@ -97,7 +97,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myCurrentRisk3 = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRisks,
                       "CurrentRisk3",
                       "ChangeEvaluatorStoryboard.CurrentRisk3",
-                      (int)UI.Common.EnumEditModule.ProjectCurrentRiskedEvent3, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk3, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 9);
             myCurrentRisk3.IsUserDefinedTitle = true;
@@ -107,35 +107,35 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myAfterRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
                   "AfterSituation",
                   "ChangeEvaluatorStoryboard.AfterSituation",
-                  (int)UI.Common.EnumEditModule.ProjectAfterSituation, 1,
+                  (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterSituation, 1,
                   "",
                   "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_bathtub_line.png", 11);
 
             Common.StoryboardDefinitionItem myAfterOperatingCosts = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRoot,
                       "AfterOperatingCosts",
                       "ChangeEvaluatorStoryboard.AfterOperatingCosts",
-                      (int)UI.Common.EnumEditModule.ProjectAfterOperatingCosts, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 12);
 
             Common.StoryboardDefinitionItem myAfterOperatingIncomes = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRoot,
                         "AfterOperatingIncomes",
                         "ChangeEvaluatorStoryboard.AfterOperatingIncomes",
-                        (int)UI.Common.EnumEditModule.ProjectAfterOperatingIncomes, 1,
+                        (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes, 1,
                         "",
                         "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 13);
 
             Common.StoryboardDefinitionItem myAfterRisks = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRoot,
                         "AfterRisks",
                         "ChangeEvaluatorStoryboard.AfterRisks",
-                        (int)UI.Common.EnumEditModule.ProjectAfterRiskedEvents, 1,
+                        (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks, 1,
                         "",
                         "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 14);
 
             Common.StoryboardDefinitionItem myAfterRisk1 = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRisks,
                       "AfterRisk1",
                       "ChangeEvaluatorStoryboard.AfterRisk1",
-                      (int)UI.Common.EnumEditModule.ProjectAfterRiskedEvent1, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk1, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 15);
             myAfterRisk1.IsUserDefinedTitle = true;
@@ -143,7 +143,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myAfterRisk2 = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRisks,
                       "AfterRisk2",
                       "ChangeEvaluatorStoryboard.AfterRisk2",
-                      (int)UI.Common.EnumEditModule.ProjectAfterRiskedEvent2, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk2, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 16);
             myAfterRisk2.IsUserDefinedTitle = true;
@@ -151,7 +151,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myAfterRisk3 = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRisks,
                       "AfterRisk3",
                       "ChangeEvaluatorStoryboard.AfterRisk3",
-                      (int)UI.Common.EnumEditModule.ProjectAfterRiskedEvent3, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk3, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 17);
             myAfterRisk3.IsUserDefinedTitle = true;
@@ -161,7 +161,7 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myCompliance = new Common.StoryboardDefinitionItem(mySotryBoard,
                         "Compliance",
                         "ChangeEvaluatorStoryboard.Compliance",
-                        (int)UI.Common.EnumEditModule.ProjectCompliance, 1,
+                        (int)ChangeEvaluatorStoryboardItemTypeEnum.Compliance, 1,
                         "",
                         "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Tunnel.png", 19);
 
@@ -237,20 +237,20 @@ namespace ALVERO.SALVO.Project
             Common.StoryboardDefinitionItem myScenarioResultsRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
                       "SCENARIORESULTS",
                       "ChangeEvaluatorStoryboard.SCENARIORESULTS",
-                      (int)UI.Common.EnumEditModule.ProjectSecenarioResults, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioResults, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 30);
             // The variable name says TrueCosts, but this page is the cashflow results page.
             Common.StoryboardDefinitionItem myScenarioResultsTrueCosts = new Common.StoryboardDefinitionItem(mySotryBoard, myScenarioResultsRoot,
                       "CashflowResults",
                       "ChangeEvaluatorStoryboard.CashflowResults",
-                      (int)UI.Common.EnumEditModule.ProjectCashflowResults, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.CashflowResults, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 32);
             Common.StoryboardDefinitionItem myScenarioResultsConclusions = new Common.StoryboardDefinitionItem(mySotryBoard, myScenarioResultsRoot,
                       "Conclusion",
                       "ChangeEvaluatorStoryboard.Conclusion",
-                      (int)UI.Common.EnumEditModule.ProjectConlclusion, 1,
+                      (int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioConclusion, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 33);
             // Results pages hang under SCENARIORESULTS, which is the third and last top level

@@ -222,8 +222,7 @@ namespace ALVERO.SALVO.Project
                     rmaxb = SampleRangeValueType.Min;
                 }
 
-                // The recomputed slots use removeRiskCost, removeBenefits, not the false, true of
-                // the first BCR pass, so a reordered slot carries the main flags.
+                // The recomputed slots keep the false, true of the first BCR pass.
                 if (rminb != SampleRangeValueType.Min)
                 {
                     cecminb = GetCalcStructure(this,
@@ -231,7 +230,7 @@ namespace ALVERO.SALVO.Project
                                                         rminb,
                                                         approvalType,
                                                         approvalThreshold, rcfRange.GetValue(rminb),
-                                                        removeRiskCost, removeBenefits,
+                                                        false, true,
                                                         nf, discountRate).Calculate();
                 }
 
@@ -242,7 +241,7 @@ namespace ALVERO.SALVO.Project
                                                         rmaxb,
                                                         approvalType,
                                                         approvalThreshold, rcfRange.GetValue(rmaxb),
-                                                        removeRiskCost, removeBenefits,
+                                                        false, true,
                                                         nf, discountRate).Calculate();
                 }
 
@@ -302,11 +301,9 @@ namespace ALVERO.SALVO.Project
                 else
                     results.BCR2.Expected = double.NegativeInfinity;
 
-                // The condition checks CostOfChangeNPV.Max while the division uses
-                // CostOfChangeNPV.Min.
                 if (cecmaxb.NPV + results.TotalBenefitNPV.Max == 0)
                     results.BCR2.Min = 0;
-                else if (results.CostOfChangeNPV.Max < 0)
+                else if (results.CostOfChangeNPV.Min < 0)
                     results.BCR2.Min = (cecmaxb.NPV + results.TotalBenefitNPV.Max) / -results.CostOfChangeNPV.Min;
                 else if (cecmaxb.NPV + results.TotalBenefitNPV.Max > 0)
                     results.BCR2.Min = double.PositiveInfinity;

@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Licensing;
@@ -17,7 +20,7 @@ namespace ALVERO.SALVO.Schedule
     /// (ScheduleDecisionL): made without a session, it runs the licence check.
     /// </summary>
     [LicenseProvider(typeof(MachineLicenseProvider))]
-    public class ScheduleDecision : OrganisationalObject, ILicence
+    public class ScheduleDecision : OrganisationalObject, ILicence, IXmlSerializable
     {
         private string scheduleName;
         private string versionRef;
@@ -452,7 +455,19 @@ namespace ALVERO.SALVO.Schedule
         public XPCollection<ScheduleResource> Resources => GetCollection<ScheduleResource>(nameof(Resources));
 
         [Association, Aggregated]
-        public XPCollection<ScheduleResult> ScheduleResults => GetCollection<ScheduleResult>(nameof(ScheduleResults));
+        public MTXPAssociationList<ScheduleResult> ScheduleResults
+        {
+            get
+            {
+                if (scheduleResults == null)
+                {
+                    scheduleResults = new MTXPAssociationList<ScheduleResult>(Session, this, ClassInfo.GetMember(nameof(ScheduleResults)));
+                }
+                return scheduleResults;
+            }
+        }
+
+        private MTXPAssociationList<ScheduleResult> scheduleResults;
 
         /// <summary>
         /// The shutdown penalty rates by shutdown length, when the rate varies.
@@ -933,6 +948,40 @@ namespace ALVERO.SALVO.Schedule
             {
                 AddErrorLocalised(propertyName, "Schedule.Validation.ScheduleDecision.OptimiserControlRange", false, min, max);
             }
+        }
+        #endregion
+
+        #region IXmlSerializable
+        /// <summary>
+        /// The schedule's own values, written with its notes (ScheduleDecisionNotesCollation).
+        /// </summary>
+        public XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        public void ReadXml(XmlReader reader)
+        {
+            if (reader.MoveToContent() == XmlNodeType.Element)
+            {
+                ScheduleName = reader.ReadString("ScheduleName", "");
+                VersionRef = reader.ReadString("VersionRef", "");
+                ScheduleDescription = reader.ReadString("ScheduleDescription", "");
+                // Set only on a change, which drops the schedules made as the other kind.
+                bool step6 = reader.ReadBoolean("IsStep6");
+                if (step6 != IsStep6)
+                    IsStep6 = step6;
+                DecisionType = (ScheduleDecisionTypeEnum)reader.ReadInt32("DecisionType");
+            }
+        }
+
+        public void WriteXml(XmlWriter writer)
+        {
+            writer.Write("ScheduleName", ScheduleName);
+            writer.Write("VersionRef", VersionRef);
+            writer.Write("ScheduleDescription", ScheduleDescription);
+            writer.Write("IsStep6", IsStep6);
+            writer.Write("DecisionType", (int)DecisionType);
         }
         #endregion
     }

@@ -189,7 +189,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// settings, which ShowChart selects. Runs on the UI dispatcher because the combo list and
         /// settings are bound to the view.
         /// </summary>
-        public void Reset(IChartViewModelProvider parentVM,string chartTitle, string yAxisTitle, string xAxisTitle)
+        public void Reset(IChartViewModelProvider parentVM,string chartTitle, string yAxisTitle = "", string xAxisTitle = "")
         {
             ParentVM = parentVM;
             UIDispatcher.Invoke(() =>

@@ -5,7 +5,7 @@ namespace ALVERO.SALVO.APT.UI.Core
     /// </summary>
     public class DataGridHeaderObject
     {
-        public DataGridHeaderObject(string header, string unit)
+        public DataGridHeaderObject(string header = "", string unit = "")
         {
             Header = header;
             Unit = unit;

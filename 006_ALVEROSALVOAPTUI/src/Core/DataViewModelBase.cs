@@ -93,6 +93,11 @@ namespace ALVERO.SALVO.APT.UI.Core
         }
 
         /// <summary>
+        /// The file-dialog filter offered when this view model's data is exported; none by default.
+        /// </summary>
+        public virtual string ExportExtension => string.Empty;
+
+        /// <summary>
         /// This dereferences Uow, so it throws once Dispose has set Uow to null. SaveIcon checks
         /// Uow before reaching here.
         /// </summary>

@@ -194,6 +194,11 @@ namespace ALVERO.SALVO.APT.UI.Core
 
         public bool ValidateOnChange { get; }
 
+        /// <summary>
+        /// The fields named so far (SetFieldNameValidated adds to them).
+        /// </summary>
+        public ICollection<string> FieldNamesValidated => validatedFields;
+
         public void SetFieldNameValidated(string fieldName)
         {
             validatedFields.Add(fieldName);

@@ -60,8 +60,14 @@ namespace ALVERO.SALVO.APT.UI.Core
             }
         }
 
+        /// <summary>
+        /// Set once Dispose has run; the views test it on unloading to release their controls.
+        /// </summary>
+        public bool isDisposed;
+
         public override void Dispose()
         {
+            isDisposed = true;
             // Setting Defaults to null removes this view model's handler from the defaults, so the
             // defaults object no longer references it.
             this.Defaults = null;

@@ -213,7 +213,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// <param name="sdi">the storyboard definition item</param>
         /// <param name="subID">a sub id to tie the page instance to</param>
         /// <returns># the page instance</returns>
-        protected virtual StoryboardPageInstance GetPageInstance(StoryboardDefinitionItem sdi, Guid? subID)
+        protected virtual StoryboardPageInstance GetPageInstance(StoryboardDefinitionItem sdi, Guid? subID = null)
         {
             // Instances are reused by definition key and sub ID, so each pair has at most one page
             // instance.
@@ -335,7 +335,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// <param name="spi">the page instance</param>
         /// <param name="subID">a sub id to tie the frame to</param>
         /// <returns>the frame instance</returns>
-        protected virtual StoryboardPageFrameInstance GetFrameInstance(StoryboardDefinitionItemFrame sdif, StoryboardPageInstance spi, Guid? subID)
+        protected virtual StoryboardPageFrameInstance GetFrameInstance(StoryboardDefinitionItemFrame sdif, StoryboardPageInstance spi, Guid? subID = null)
         {
             StoryboardPageFrameInstance spfi = spi.ChildFrames.FirstOrDefault(spfi => spfi.StoryboardFrameKey == sdif.Key && spfi.AssociatedSubID == subID);
             if (spfi == null)

@@ -71,6 +71,11 @@ namespace ALVERO.SALVO.APT.UI.Core
             OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
         }
 
+        protected void OnPropertyChanged<T>(Expression<Func<T>> property)
+        {
+            RaisePropertyChanged(property);
+        }
+
         public virtual void Dispose()
         {
         }

@@ -83,6 +83,18 @@ namespace ALVERO.SALVO.APT.UI.Core
             set { customImpactInUse = value; Changed(nameof(CustomImpactInUse)); }
         }
 
+        private bool fieldsEnabled = true;
+
+        /// <summary>
+        /// Whether the inputs may be edited (the owner clears it while its decision's status locks
+        /// edits).
+        /// </summary>
+        public bool FieldsEnabled
+        {
+            get { return fieldsEnabled; }
+            set { fieldsEnabled = value; Changed(nameof(FieldsEnabled)); }
+        }
+
         /// <summary>
         /// e.g. '/ day'.
         /// </summary>

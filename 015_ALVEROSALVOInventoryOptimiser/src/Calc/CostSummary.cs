@@ -274,11 +274,11 @@ namespace ALVERO.SALVO.InventoryOptimiser.Calc
                     double residualStoragePeriod = 0.0;
                     if (inventoryCostsObject.HasWriteOff)
                     {
-                        // Whole write-off periods each depreciate the full book value. Example: 25
+                        // Whole write-off periods each write off the full book value. Example: 25
                         // time units stored with a write-off time of 10 gives 2 write-offs and 5
                         // left over.
                         double assetWriteOffs = Math.Truncate(assetStoragePeriod / inventoryCostsObject.WriteOffT);
-                        depreciation += assetWriteOffs * assetBookValue;
+                        writeOff += assetWriteOffs * assetBookValue;
                         if (assetWriteOffs > 1.0E-10)
                         {
                             writeOffs++;

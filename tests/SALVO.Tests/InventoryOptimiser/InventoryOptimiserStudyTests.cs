@@ -155,6 +155,38 @@ namespace SALVO.Tests.InventoryOptimiser
         }
 
         [Fact]
+        public void ShelfLifeWriteOffsAreReportedAsShelfLifeCost()
+        {
+            var decision = Pump();
+            var study = decision.SelectedInventoryOptimiserStudy;
+            study.LimitedLifeReason = InventoryOptimiserLimitedLifeReasonEnum.LimitedShelfLife;
+            study.LimitedLifeYears.Reset(0.5);
+            study.Calculate(decision);
+
+            // Spares held past their shelf life are written off: that cost is the shelf-life cost.
+            var results = study.SparesResults.ResultsForTableExpected;
+            Assert.Equal(0, results[0].ShelfLifeCost);
+            Assert.All(results.Skip(1), r => Assert.True(r.ShelfLifeCost > 0));
+        }
+
+        [Fact]
+        public void BatchRunSimulatesOnlyTheFirstClusterDefinition()
+        {
+            double RiskWithoutSpares(bool batchMode)
+            {
+                var decision = Pump();
+                var study = decision.SelectedInventoryOptimiserStudy;
+                study.Clusters.Add(new AssetCluster(study.Session, true, "A"));
+                study.Clusters.Add(new AssetCluster(study.Session, true, "B"));
+                study.Calculate(decision, false, batchMode);
+                return study.SparesResults.ResultsForTableExpected[0].RiskCost;
+            }
+
+            // Each cluster takes the study's demand; the batch run keeps the first cluster only.
+            Assert.True(RiskWithoutSpares(true) < 0.75 * RiskWithoutSpares(false));
+        }
+
+        [Fact]
         public void LicenceCheckRefusesWithoutALicence()
         {
             var study = Pump().SelectedInventoryOptimiserStudy;

@@ -183,6 +183,39 @@ namespace SALVO.Tests.Project
             }
         }
 
+        /// <summary>
+        /// With BCR on, the BCR pass counts the BCR items only, also when its scenarios are
+        /// reordered (the journey time benefit is highest in the low case), and a cost of change
+        /// running down to 0 gives no negative ratio.
+        /// </summary>
+        [Fact]
+        public void BcrPassCountsTheBcrItemsWhateverTheOrderOfItsScenarios()
+        {
+            var defaults = ChangeEvaluatorDefaultManager.EnterpriseDefaults;
+            var bcrEnabled = defaults.BCREnabled;
+            try
+            {
+                defaults.BCREnabled = true;
+                var study = ChangeEvaluatorTestData.GetQuanoVanExampleStudyWithLumpy(session);
+                study.CurrentLumpyCosts.Objects[5].Cashflows.First(c => c.TimePoint == 2).Rate.Reset(60, 40, 20);
+                study.Cost1Lumpy.Cashflows.First(c => c.TimePoint == 0).Rate.Reset(0, 50, 100);
+                study.Cost1Lumpy.Cashflows.First(c => c.TimePoint == 1).Rate.Reset(0);
+                study.Calculate(DowntimeUnitEnum.Hour, ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod, 24, true);
+
+                double BcrItemsNPV(SampleRangeValueType mode) => ChangeEvaluatorStudy.GetCalcStructure(study, mode, mode,
+                    ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod, 24, 0, false, true).Calculate().NPV;
+                var expected = new[] { SampleRangeValueType.Min, SampleRangeValueType.Expected, SampleRangeValueType.Max }.Select(BcrItemsNPV).OrderBy(v => v);
+                var bcrNPV = study.ChangeEvaluatorResults.TotalBenefitBCRNPV;
+                Assert.Equal(expected, new[] { bcrNPV.Min, bcrNPV.Expected, bcrNPV.Max }.OrderBy(v => v));
+                var bcr2 = study.ChangeEvaluatorResults.BCR2;
+                Assert.All(new[] { bcr2.Min, bcr2.Expected, bcr2.Max }, v => Assert.True(v > 0));
+            }
+            finally
+            {
+                defaults.BCREnabled = bcrEnabled;
+            }
+        }
+
         [Fact]
         public void BatchOptionsReadBackAsWritten()
         {
