@@ -1,7 +1,5 @@
-using LANTENO.Utils.ChartBase.PlotSeries;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.Utilities;
 using ALVERO.SALVO.APT.UI.ScenarioEditor.Validation;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
@@ -142,8 +140,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         private LifespanAsset selectedAsset;
         private LifespanStudy lifespanStudy;
 
-        private KeyValuePair<object, string> selectedDirectCostsContextualType = new KeyValuePair<object, string>(CostsTypeEnum.CostsTypeProfile, "Static");
-        private KeyValuePair<object, string> selectedPenaltyCostsContextualType = new KeyValuePair<object, string>(CostsTypeEnum.CostsTypeProfile, "Static");
+        private KeyValuePair<object, string> selectedDirectCostsContextualType = new KeyValuePair<object, string>(CostsTypeEnum.LumpSum, "Static");
+        private KeyValuePair<object, string> selectedPenaltyCostsContextualType = new KeyValuePair<object, string>(CostsTypeEnum.LumpSum, "Static");
 
         #endregion
 

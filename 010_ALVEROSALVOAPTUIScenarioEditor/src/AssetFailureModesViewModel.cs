@@ -52,7 +52,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
     {
       get
       {
-        if (LifespanAssetType == LifespanAssetTypeEnum.TargetAsset)
+        if (LifespanAssetType == LifespanAssetTypeEnum.Current)
           return true;
         return false;
       }

@@ -29,8 +29,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
     public AssetFallingPerformanceViewModel(ViewModelDefaults defaults, UnitOfWork uow, StoryboardPageInstance pageInstance, LifespanAssetTypeEnum lifespanAssetType, LifespanAsset asset, LifespanStudy study, LifespanDecision decision)
       : base(defaults, uow, pageInstance, asset, lifespanAssetType, study, decision)
     {
-      // Only the target asset may edit the first pattern.
-      IsFirstPatternEnabled = lifespanAssetType == LifespanAssetTypeEnum.TargetAsset;
+      // Only the current asset may edit the first pattern.
+      IsFirstPatternEnabled = lifespanAssetType == LifespanAssetTypeEnum.Current;
       // The chart must exist before SelectedAsset is assigned, because the
       // FallingPerformancePattern setter calls ShowChart on it.
       SelectedChart = new ChartViewModel(""

@@ -4,12 +4,8 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.DBase.CalcEngine;
-using ALVERO.SALVO.APT.DBase.Infrastructure;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.WPF.Enums;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Helpers;
 using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.Licensing;
 using ALVERO.SALVO.Maintenance;
@@ -358,7 +354,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
       {
         // Any type other than ByExampleRates reads as false. Setting false always chooses
         // ChangeAfterDefinedPeriods.
-        if (PatchContinue.ContinueFailureType == ContinueFailuresType.ByExampleRates)
+        if (PatchContinue.ContinueFailureType == ContinueFailuresType.ByExample)
         {
           return true;
         }
@@ -371,11 +367,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
       {
         if (value)
         {
-          PatchContinue.ContinueFailureType = ContinueFailuresType.ByExampleRates;
+          PatchContinue.ContinueFailureType = ContinueFailuresType.ByExample;
         }
         else
         {
-          PatchContinue.ContinueFailureType = ContinueFailuresType.ChangeAfterDefinedPeriods;
+          PatchContinue.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
         }
 
         OnPropertyChanged("ByExampleRates");

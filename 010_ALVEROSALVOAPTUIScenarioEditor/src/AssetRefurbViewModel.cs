@@ -31,8 +31,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             // Maps each validated property to its binding path on this view model. For the cost,
             // that is the Expected value of RefurbishCostAtTimePoint on SelectedAsset.
             Dictionary<string, string> lookups = new Dictionary<string, string>();
-            lookups.Add(nameof(SelectedAsset.CurrentAsset.RefurbishCostAtTimePoint), $"{nameof(SelectedAsset)}.{nameof(SelectedAsset.CurrentAsset.RefurbishCostAtTimePoint)}.{nameof(SelectedAsset.CurrentAsset.RefurbishCostAtTimePoint.Expected)}");
-            lookups.Add(nameof(SelectedAsset.CurrentAsset.RefurbishTimePoint), $"{nameof(SelectedAsset)}.{nameof(SelectedAsset.CurrentAsset.RefurbishTimePoint)}");
+            lookups.Add(nameof(SelectedAsset.RefurbishCostAtTimePoint), $"{nameof(SelectedAsset)}.{nameof(SelectedAsset.RefurbishCostAtTimePoint)}.{nameof(SelectedAsset.RefurbishCostAtTimePoint.Expected)}");
+            lookups.Add(nameof(SelectedAsset.RefurbishTimePoint), $"{nameof(SelectedAsset)}.{nameof(SelectedAsset.RefurbishTimePoint)}");
 
             // Only the refurbishment parameters of the study's current asset are validated, not
             // the whole object.

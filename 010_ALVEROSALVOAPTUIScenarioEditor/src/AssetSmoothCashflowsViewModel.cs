@@ -9,8 +9,6 @@ using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.APT.UI.ScenarioEditor.Validation;
 using System.Linq;
 using System.ComponentModel;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.Charts;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.Edit_Controls;
 
 namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 {
@@ -165,7 +163,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 case nameof(LifespanAsset.HasSmoothOperatingCashflows):
                     IsEnabled = SelectedAsset.HasSmoothOperatingCashflows;
                     break;
-                case nameof(LifespanAsset.CurrentAge):
+                case nameof(LifespanPreCyclicAsset.CurrentAge):
                     // The current age matters to validation only for the current asset.
                     if (!this.IsForCurrentAsset)
                     {
@@ -273,8 +271,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 OnPropertyChanged(nameof(SelectedSmoothCashflowSchedule));
                 OnPropertyChanged(nameof(CurrencySymbol));
                 OnPropertyChanged(nameof(HasSelectedSmoothCashflowSchedule));
-                OnPropertyChanged(nameof(SelectedNote));
-                OnPropertyChanged(nameof(GuidanceNotes));
+                OnPropertyChanged("SelectedNote");
+                OnPropertyChanged("GuidanceNotes");
             }
         }
 
@@ -454,13 +452,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                // Position in the storyboard: 3 for the asset, 21 for the replacement asset and 31
+                // Position in the storyboard: 3 for the current asset, 21 for the refurbished asset and 31
                 // for any other asset type.
                 switch (this.LifespanAssetType)
                 {
-                    case LifespanAssetTypeEnum.Asset:
+                    case LifespanAssetTypeEnum.Current:
                         return 3;
-                    case LifespanAssetTypeEnum.ReplacementAsset:
+                    case LifespanAssetTypeEnum.RefurbishedCurrent:
                         return 21;
                     default:
                         return 31;

@@ -111,7 +111,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             {
                 if (e.PropertyName.StartsWith("Cost1"))
                 {
-                    if (changeEvaluatorStudy.Cost1.CostType == CostsTypeEnum.LumpyCashflow)
+                    if (changeEvaluatorStudy.Cost1.CostType == CostsTypeEnum.Periodic)
                     {
                         // The schedule is created only when missing, so switching a cost back and
                         // forth keeps its earlier yearly values.
@@ -122,7 +122,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 }
                 if (e.PropertyName.StartsWith("Cost2"))
                 {
-                    if (changeEvaluatorStudy.Cost2.CostType == CostsTypeEnum.LumpyCashflow)
+                    if (changeEvaluatorStudy.Cost2.CostType == CostsTypeEnum.Periodic)
                     {
                         if (changeEvaluatorStudy.Cost2Lumpy == null)
                             changeEvaluatorStudy.Cost2Lumpy = new ChangeEvaluatorLumpyCashflowSchedule(this.Uow);
@@ -131,7 +131,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 }
                 if (e.PropertyName.StartsWith("Cost3"))
                 {
-                    if (changeEvaluatorStudy.Cost3.CostType == CostsTypeEnum.LumpyCashflow)
+                    if (changeEvaluatorStudy.Cost3.CostType == CostsTypeEnum.Periodic)
                     {
                         if (changeEvaluatorStudy.Cost3Lumpy == null)
                             changeEvaluatorStudy.Cost3Lumpy = new ChangeEvaluatorLumpyCashflowSchedule(this.Uow);
@@ -141,7 +141,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 if (e.PropertyName.StartsWith("DowntimeCost"))
                 {
                     // For downtime the type is read from Duration, not from DowntimeCost itself.
-                    if (changeEvaluatorStudy.DowntimeCost.Duration.CostType == CostsTypeEnum.LumpyCashflow)
+                    if (changeEvaluatorStudy.DowntimeCost.Duration.CostType == CostsTypeEnum.Periodic)
                     {
                         if (changeEvaluatorStudy.DowntimeLumpy == null)
                             changeEvaluatorStudy.DowntimeLumpy = new ChangeEvaluatorLumpyCashflowSchedule(this.Uow);

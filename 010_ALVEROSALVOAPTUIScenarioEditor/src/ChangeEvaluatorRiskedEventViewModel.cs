@@ -140,15 +140,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         private double GetRiskedTotal(SampleRangeValueType type)
         {
             double total = 0.0;
-            if (RiskedEvent.Cost1.CostType != CostsTypeEnum.LumpyCashflow)
+            if (RiskedEvent.Cost1.CostType != CostsTypeEnum.Periodic)
                 total += RiskedEvent.Cost1.GetCurve(type).YValue(0);
-            if (RiskedEvent.Cost2.CostType != CostsTypeEnum.LumpyCashflow)
+            if (RiskedEvent.Cost2.CostType != CostsTypeEnum.Periodic)
                 total += RiskedEvent.Cost2.GetCurve(type).YValue(0);
-            if (RiskedEvent.Cost3.CostType != CostsTypeEnum.LumpyCashflow)
+            if (RiskedEvent.Cost3.CostType != CostsTypeEnum.Periodic)
                 total += RiskedEvent.Cost3.GetCurve(type).YValue(0);
             // The check reads Duration's type, but the amount added comes from DowntimeCost's own
             // curve.
-            if (RiskedEvent.DowntimeCost.Duration.CostType != CostsTypeEnum.LumpyCashflow)
+            if (RiskedEvent.DowntimeCost.Duration.CostType != CostsTypeEnum.Periodic)
                 total += RiskedEvent.DowntimeCost.GetCurve(type).YValue(0);
             total *= RiskedEvent.Frequency.GetValue(type);
             return total;
@@ -161,7 +161,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             // Only the first detailed cost for the given non-financial is used; with no match the
             // total is 0.
             DetailedCostBase r = RiskedEvent.RiskedCosts.FirstOrDefault(rc => rc.NonFinancial == nf);
-            if (r != null && r.DirectCosts1.CostType != CostsTypeEnum.LumpyCashflow)
+            if (r != null && r.DirectCosts1.CostType != CostsTypeEnum.Periodic)
                 total += r.DirectCosts1.GetCurve(type).YValue(0) * RiskedEvent.Frequency.GetValue(type);
             return total;
         }

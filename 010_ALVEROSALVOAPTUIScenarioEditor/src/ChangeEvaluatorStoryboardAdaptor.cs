@@ -5,12 +5,8 @@ using System.Windows;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Core.Behaviors;
-using ALVERO.SALVO.APT.UI.Core.WindowServices;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Helper;
 using ALVERO.SALVO.Project;
-using ALVERO.SALVO.Project.Helper;
 
 namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 {
@@ -123,31 +119,31 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // The plain and discrete variants both feed
                         // IsStudyChangesOperatingCostsAny, so either flag toggles both the set
                         // page and the details page.
-                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.OpSet);
-                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.OpDetails);
+                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts);
+                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts);
                         SetupStoryboardInstance(false);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.OpSet);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.OpDetails);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts);
                         break;
                     case nameof(ChangeEvaluatorStudy.IsStudyChangesOperatingIncomes):
                     case nameof(ChangeEvaluatorStudy.IsStudyChangesOperatingIncomesDiscrete):
-                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.IpSet);
-                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.IpDetails);
+                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingIncomes);
+                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes);
                         SetupStoryboardInstance(false);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.IpSet);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.IpDetails);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingIncomes);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes);
                         break;
                     case nameof(ChangeEvaluatorStudy.IsStudyChangesPerformance):
                         SetupStoryboardInstance(false);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.PerfOnly);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.Perf);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentPerformance);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance);
                         break;
                     case nameof(ChangeEvaluatorStudy.IsStudyChangesRisk):
                         // The master risk flag toggles all eight risk pages. RCR and RAR follow
                         // IsStudyChangesRisk directly, while each numbered risk page still follows
                         // its own flag in ToggleVMEnabled.
-                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.RCR);
-                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.RAR);
+                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisks);
+                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks);
                         ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk1);
                         ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk2);
                         ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk3);
@@ -155,11 +151,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk2);
                         ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk3);
                         SetupStoryboardInstance(false);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.RCR);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisks);
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk1);
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk2);
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk3);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.RAR);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks);
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk1);
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk2);
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk3);
@@ -212,10 +208,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     // Results pages have no enable flag, so they are refreshed without toggling
                     // and without rebuilding the storyboard instance.
                     case nameof(ChangeEvaluatorStudy.ChangeEvaluatorResults):
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.Results);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.ResultsCostBenefit);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.ResultsCashflow);
-                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.ResultsConclusions);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioResults);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CostBenefitResults);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CashflowResults);
+                        RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioConclusion);
                         break;
                     default:
                         break;
@@ -238,18 +234,18 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     switch (storyboardEnum)
                     {
-                        case ChangeEvaluatorStoryboardItemTypeEnum.OpSet:
-                        case ChangeEvaluatorStoryboardItemTypeEnum.OpDetails:
+                        case ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts:
+                        case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts:
                             // Both the set page and the details page share one flag, so they are
                             // always enabled or disabled together.
                             vm.IsEnabled = this.ChangeEvaluatorStudy.IsStudyChangesOperatingCostsAny;
                             break;
-                        case ChangeEvaluatorStoryboardItemTypeEnum.IpSet:
-                        case ChangeEvaluatorStoryboardItemTypeEnum.IpDetails:
+                        case ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingIncomes:
+                        case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes:
                             vm.IsEnabled = this.ChangeEvaluatorStudy.IsStudyChangesOperatingIncomesAny;
                             break;
-                        case ChangeEvaluatorStoryboardItemTypeEnum.RCR:
-                        case ChangeEvaluatorStoryboardItemTypeEnum.RAR:
+                        case ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisks:
+                        case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks:
                             vm.IsEnabled = this.ChangeEvaluatorStudy.IsStudyChangesRisk;
                             break;
                         case ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk1:
@@ -298,13 +294,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 bool isEnabled = true;
                 switch ((ChangeEvaluatorStoryboardItemTypeEnum)sdi.ItemType)
                 {
-                    case ChangeEvaluatorStoryboardItemTypeEnum.ScenarioConstraints:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituation:
                         include = true;
                         // Built without a content view model. The page is still marked enabled
                         // further down, so it can open.
                         isEnabled = false;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.RCR:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisks:
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesRisk;
                         break;
@@ -320,23 +316,23 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesCurrentRisk3;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.OpSet:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts:
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesOperatingCostsAny;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.IpSet:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingIncomes:
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesOperatingIncomesAny;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.PerfOnly:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.CurrentPerformance:
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesPerformance;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.Shine:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.AfterSituation:
                         include = true;
                         isEnabled = true;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.RAR:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks:
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesRisk;
                         break;
@@ -352,15 +348,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesAfterRisk3;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.OpDetails:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts:
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesOperatingCostsAny;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.IpDetails:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes:
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesOperatingIncomesAny;
                         break;
-                    case ChangeEvaluatorStoryboardItemTypeEnum.Perf:
+                    case ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance:
                         include = true;
                         isEnabled = ChangeEvaluatorStudy.IsStudyChangesPerformance;
                         break;
@@ -391,21 +387,21 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             case ChangeEvaluatorStoryboardItemTypeEnum.Compliance:
                                 spi.AssetTypeString = "OpportunitiesConstraintsShine";
                                 break;
-                            case ChangeEvaluatorStoryboardItemTypeEnum.Shine:
-                            case ChangeEvaluatorStoryboardItemTypeEnum.OpDetails:
-                            case ChangeEvaluatorStoryboardItemTypeEnum.IpDetails:
-                            case ChangeEvaluatorStoryboardItemTypeEnum.Perf:
-                            case ChangeEvaluatorStoryboardItemTypeEnum.RAR:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.AfterSituation:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks:
                             case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk1:
                             case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk2:
                             case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk3:
                                 spi.AssetTypeString = "ChangeEvaluatorAfter";
                                 break;
                             case ChangeEvaluatorStoryboardItemTypeEnum.PlanningDetails:
-                            case ChangeEvaluatorStoryboardItemTypeEnum.Results:
-                            case ChangeEvaluatorStoryboardItemTypeEnum.ResultsCostBenefit:
-                            case ChangeEvaluatorStoryboardItemTypeEnum.ResultsCashflow:
-                            case ChangeEvaluatorStoryboardItemTypeEnum.ResultsConclusions:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.ScenarioResults:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.CostBenefitResults:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.CashflowResults:
+                            case ChangeEvaluatorStoryboardItemTypeEnum.ScenarioConclusion:
                                 spi.AssetTypeString = "Results";
                                 break;
                             default:
@@ -424,8 +420,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     }
 
                     //Allow to open without blue bar
-                    if (sdi.ItemType == (int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioConstraints || 
-                        sdi.ItemType == (int)ChangeEvaluatorStoryboardItemTypeEnum.Shine)
+                    if (sdi.ItemType == (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituation || 
+                        sdi.ItemType == (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterSituation)
                     {
                         spi.IsEnabled = true;
                     }
@@ -477,7 +473,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 case ChangeEvaluatorStoryboardItemTypeEnum.PlanningDetails:
                                     contentViewModel = new ChangeEvaluatorPlanningDetailsViewModel(this.Defaults, this.Uow, spi, this.Scenario);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.RCR:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisks:
                                     // The current-risks summary page is given CurrentRisk1 as its
                                     // starting risk.
                                     contentViewModel = new ChangeEvaluatorCurrentRisksViewModel(this.Defaults, this.Uow, spi, this.ChangeEvaluatorStudy, this.ChangeEvaluatorStudy.CurrentRisk1);
@@ -493,25 +489,25 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 case ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk3:
                                     contentViewModel = new ChangeEvaluatorRiskedEventViewModel(this.Defaults, this.Uow, spi, this.ChangeEvaluatorStudy, this.ChangeEvaluatorStudy.CurrentRisk3, "CR3");
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.OpSet:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts:
                                     // In the operating-cost view models, the first flag selects
                                     // the set page (true) or the details page (false). The second
                                     // flag selects costs (true) or incomes (false). This call is
                                     // the costs set page.
                                     contentViewModel = new ChangeEvaluatorOperatingCostsViewModel(Defaults, this.Uow, spi, ChangeEvaluatorStudy, true, true, Decision);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.IpSet:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingIncomes:
                                     contentViewModel = new ChangeEvaluatorOperatingCostsViewModel(Defaults, this.Uow, spi, ChangeEvaluatorStudy, true, false, Decision);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.PerfOnly:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.CurrentPerformance:
                                     // true marks the performance-only page; Perf below passes
                                     // false.
                                     contentViewModel = new ChangeEvaluatorPerformanceViewModel(Defaults, this.Uow, spi, ChangeEvaluatorStudy, true);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.Shine:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.AfterSituation:
                                     contentViewModel = new ChangeEvaluatorAfterSituationViewModel(this.Defaults, this.Uow, spi, this.ChangeEvaluatorStudy);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.RAR:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks:
                                     contentViewModel = new ChangeEvaluatorAfterRisksViewModel(this.Defaults, this.Uow, spi, this.ChangeEvaluatorStudy, this.ChangeEvaluatorStudy.AfterRisk1);
                                     break;
                                 case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk1:
@@ -523,31 +519,31 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk3:
                                     contentViewModel = new ChangeEvaluatorRiskedEventViewModel(this.Defaults, this.Uow, spi, this.ChangeEvaluatorStudy, this.ChangeEvaluatorStudy.AfterRisk3, "AR3");
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.OpDetails:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts:
                                     contentViewModel = new ChangeEvaluatorOperatingCostsViewModel(Defaults, this.Uow, spi, ChangeEvaluatorStudy, false, true, Decision);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.IpDetails:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes:
                                     contentViewModel = new ChangeEvaluatorOperatingCostsViewModel(Defaults, this.Uow, spi, ChangeEvaluatorStudy, false, false, Decision);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.Perf:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance:
                                     contentViewModel = new ChangeEvaluatorPerformanceViewModel(Defaults, this.Uow, spi, ChangeEvaluatorStudy, false);
                                     break;
                                 case ChangeEvaluatorStoryboardItemTypeEnum.Compliance:
                                     contentViewModel = new ChangeEvaluatorComplianceViewModel(Defaults, this.Uow, spi, ChangeEvaluatorStudy);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.Results:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.ScenarioResults:
                                     contentViewModel = new ChangeEvaluatorScenarioResultsViewModel(Defaults, this.Uow, spi, Scenario);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.ResultsCostBenefit:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.CostBenefitResults:
                                     contentViewModel = new ChangeEvaluatorScenarioResultsCostBenefitViewModel(Defaults, this.Uow, spi, Scenario);
                                     break;
-                                case ChangeEvaluatorStoryboardItemTypeEnum.ResultsCashflow:
+                                case ChangeEvaluatorStoryboardItemTypeEnum.CashflowResults:
                                     contentViewModel = new ChangeEvaluatorScenarioResultsCashflowViewModel(Defaults, this.Uow, spi, Scenario);
                                     // The cash-flow page becomes the study's default chart
                                     // provider when its view model is created.
                                     this.DefaultStudyChartProvider = spi;
                                     break;
-                                    case ChangeEvaluatorStoryboardItemTypeEnum.ResultsConclusions:
+                                    case ChangeEvaluatorStoryboardItemTypeEnum.ScenarioConclusion:
                                     contentViewModel = new ChangeEvaluatorScenarioResultsConclusionsViewModel(Defaults, this.Uow, spi, Scenario);
                                     break;
                                 default:

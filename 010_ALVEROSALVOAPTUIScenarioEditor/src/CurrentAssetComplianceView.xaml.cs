@@ -13,6 +13,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
     /// </summary>
     public class CurrentAssetComplianceViewModel : StoryBoardViewModel
     {
+        public CurrentAssetComplianceViewModel(ViewModelDefaults defaults, DevExpress.Xpo.UnitOfWork uow, ALVERO.SALVO.Common.StoryboardPageInstance pageInstance, LifespanStudy study)
+            : base(defaults, uow, pageInstance)
+        {
+            LifespanStudy = study;
+        }
 
 
         LifespanStudy lifespanStudy = null;

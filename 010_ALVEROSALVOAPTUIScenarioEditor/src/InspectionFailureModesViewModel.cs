@@ -92,13 +92,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor {
 
             availableFailureModes.Clear();
             var flist = new List<InspectionFailureModeTypeEnum>();
-            // Hidden is allowed by HasFindingHiddenFailures, and Visible by
+            // Hidden is allowed by HasFindingHiddenFailures, and Evident by
             // HasMonitoringToPredictFailure.
             if (SelectedStudy.HasFindingHiddenFailures) {
                 flist.Add(InspectionFailureModeTypeEnum.Hidden);
             }
             if (SelectedStudy.HasMonitoringToPredictFailure) {
-                flist.Add(InspectionFailureModeTypeEnum.Visible);
+                flist.Add(InspectionFailureModeTypeEnum.Evident);
             }
             foreach (InspectionFailureModeTypeEnum f in flist) {
                 availableFailureModes.Add(f, TranslationManager.GetTranslation(EnumUtils.GetDescription(f)));
@@ -119,7 +119,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor {
             // not allowed are hidden but not removed.
             var mode = o as InspectionFailureMode;
             return (SelectedStudy.HasFindingHiddenFailures && mode.FailureModeType == InspectionFailureModeTypeEnum.Hidden)
-                || (SelectedStudy.HasMonitoringToPredictFailure && mode.FailureModeType == InspectionFailureModeTypeEnum.Visible);
+                || (SelectedStudy.HasMonitoringToPredictFailure && mode.FailureModeType == InspectionFailureModeTypeEnum.Evident);
         }
 
 

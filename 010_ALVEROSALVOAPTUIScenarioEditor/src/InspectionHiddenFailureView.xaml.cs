@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ALVERO.SALVO.Common.Common;
 
 namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 {

@@ -240,12 +240,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
         public string IntroducedRisksFailureModes
         {
-            get { return Study.GetFailureModesString(InspectionFailureModeTypeEnum.none, true, false, false, false); }
+            get { return Study.GetFailureModesString(InspectionFailureModeTypeEnum.Hidden, true, false, false, false); }
         }
 
         public string NonIntroducedRisksFailureModes
         {
-            get { return Study.GetFailureModesString(InspectionFailureModeTypeEnum.none, false, true, true, false); }
+            get { return Study.GetFailureModesString(InspectionFailureModeTypeEnum.Hidden, false, true, true, false); }
         }
         #endregion
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ALVERO.SALVO.APT.UserInterface;
 
 namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 {

@@ -39,7 +39,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             // This handler is attached to both the study and its results object, so these names
             // can arrive from either sender.
-            if (e.PropertyName == nameof(InspectionStudy.InspectionResults) || e.PropertyName == nameof(InspectionStudy.ResultsForSummary) || e.PropertyName == nameof(InspectionStudy.SelectedResultSummary))
+            if (e.PropertyName == nameof(InspectionStudy.InspectionResults) || e.PropertyName == nameof(InspectionResults.ResultsForSummary) || e.PropertyName == nameof(InspectionResults.SelectedResultSummary))
             {
                 BuildSummaryTable();
                 // This test can never pass inside this branch, because SelectedInterval is not one
@@ -100,12 +100,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     // Any of the three expected results may be absent; each then stays null and
                     // the forecast row is built without it.
                     var expectedResults = InspectionStudy.InspectionResults.NamedResultsExpected;
-                    if (expectedResults.ContainsKey(InspectionNamedResultEntryEnum.ExpectedCost))
-                        expectedCost = expectedResults[InspectionNamedResultEntryEnum.ExpectedCost];
-                    if (expectedResults.ContainsKey(InspectionNamedResultEntryEnum.Penalty))
-                        expectedPenalty = expectedResults[InspectionNamedResultEntryEnum.Penalty];
-                    if (expectedResults.ContainsKey(InspectionNamedResultEntryEnum.Throughput))
-                        expectedSafety = expectedResults[InspectionNamedResultEntryEnum.Throughput];
+                    if (expectedResults.ContainsKey(InspectionNamedResultEntryEnum.Optimum))
+                        expectedCost = expectedResults[InspectionNamedResultEntryEnum.Optimum];
+                    if (expectedResults.ContainsKey(InspectionNamedResultEntryEnum.Current))
+                        expectedPenalty = expectedResults[InspectionNamedResultEntryEnum.Current];
+                    if (expectedResults.ContainsKey(InspectionNamedResultEntryEnum.Selected))
+                        expectedSafety = expectedResults[InspectionNamedResultEntryEnum.Selected];
                     //If we have a predicted version as the current, don't show it as a row, we already have the current version being calculated with the interval back into the form, so original values will not be correct. Will show the note if we remove it, so why bother
                     if (InspectionStudy.PredictedInterval.HasValue && SelectedScenario.Name == SelectedScenario.DecisionVersion.PredictedScenario?.Name)
                     {
@@ -116,9 +116,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         var forecastScenarioStudy = SelectedScenario?.DecisionVersion?.PredictedScenario?.Study as InspectionStudy;
                         if (forecastScenarioStudy != null)
                         {
-                            if (forecastScenarioStudy.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Forecast))
+                            if (forecastScenarioStudy.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Predicted))
                             {
-                                var forecastResults = forecastScenarioStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Forecast];
+                                var forecastResults = forecastScenarioStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Predicted];
                                 // The forecast row is recognised later only by the name
                                 // "Forecast", so this literal must match the test in the
                                 // conversion loop.
@@ -141,7 +141,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 // The dictionary is indexed directly here. That works only because
                                 // the row exists, and the row exists only when the key was found
                                 // above.
-                                var forecastResults = forecastScenarioStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Forecast];
+                                var forecastResults = forecastScenarioStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Predicted];
                                 if (ShowTimeUnitColumn)
                                 {
                                     // A calculator left un-reset stays at its default value when

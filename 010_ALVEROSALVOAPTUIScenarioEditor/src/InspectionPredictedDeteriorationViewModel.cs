@@ -355,7 +355,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor {
             foreach (int b in bucketCounts.Keys) {
                 // The labels are dictionary keys, so two buckets that round to the same label text
                 // would throw on Add.
-                formattedLabelValPairs.Add(string.Format("{0}-{1}", (b * interval).HybridRound(4, 3), (b * interval + interval).HybridRound(4, 3)), bucketCounts[b]);
+                formattedLabelValPairs.Add(string.Format("{0}-{1}", MathTools.HybridRound(b * interval, 4, 3), MathTools.HybridRound(b * interval + interval, 4, 3)), bucketCounts[b]);
             }
 
             // The histogram is created and added to Charts only once. Later runs reset it in
@@ -369,7 +369,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor {
             HardDataHistogram.Reset(this, "Hard data", "Occurrences", string.Format("Rate per {0}",  TimeUnitSingularLabel));
             HardDataHistogram.ChartSettings.YAxisMinVal = 0;
             HardDataHistogram.ChartSettings.YAxisMinAutoScale = false;
-            HardDataHistogram.AddSeries("Rates", formattedLabelValPairs, false, "Key", "Value", ChartTypeEnum.Bar100, System.Windows.Media.Colors.Green, true);
+            HardDataHistogram.AddSeries("Rates", formattedLabelValPairs, false, "Key", "Value", ChartTypeEnum.Bar, System.Windows.Media.Colors.Green, true);
             HardDataHistogram.HasData = true;
             HardDataHistogram.ShowChart();
             SelectedChart = HardDataHistogram;

@@ -6,10 +6,10 @@ using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.UI.Core;
-using Utils = ALVERO.SALVO.Common.Utils;
 
 namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 {
+    using Utils = ALVERO.SALVO.Common.Utils;
     public class InspectionPredictedMeasurementViewModel : StoryBoardViewModel
     {
         InspectionStudy study;
@@ -121,9 +121,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                // Lists only INHERENT failure modes; reads Study without a null check, so Study
+                // Lists only Evident failure modes; reads Study without a null check, so Study
                 // must be set.
-                return Study.GetFailureModesString(InspectionFailureModeTypeEnum.INHERENT, true, true, true, true);
+                return Study.GetFailureModesString(InspectionFailureModeTypeEnum.Evident, true, true, true, true);
             }
         }
 

@@ -74,14 +74,14 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 			InspectionCharts.UpdateSensitivityResultsChart(null, this.InspectionStudy, this.SelectedChart, Defaults);
 			
 			// Reliability sensitivity labels the ends by interval length using the study's results
-			// title; any other type, including Time, uses lowest/highest result wording.
+			// title; any other type, including ShortLong, uses lowest/highest result wording.
 			switch (this.InspectionStudy.SensitivityType)
 			{
 				case SensitivityTypeEnum.Reliability:
 					MinLabel = TranslationManager.GetTranslation("Inspection.Results.Intervals.Shortest", this.InspectionStudy.ResultsTitle);
 					MaxLabel = TranslationManager.GetTranslation("Inspection.Results.Intervals.Longest", this.InspectionStudy.ResultsTitle);
 					break;
-				case SensitivityTypeEnum.Time:
+				case SensitivityTypeEnum.ShortLong:
 				default:
 					MinLabel = TranslationManager.GetTranslation("Inspection.SensitivityResults.Results.Lowest");
 					MaxLabel = TranslationManager.GetTranslation("Inspection.SensitivityResults.Results.Highest");
@@ -148,9 +148,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 			{
 				// Returns 0 until the study is calculated and has a recommended-timing entry, so
 				// the view shows zero instead of failing on a missing key.
-				if (this.InspectionStudy.IsCalculated && this.InspectionStudy.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.RecommendedTiming))
+				if (this.InspectionStudy.IsCalculated && this.InspectionStudy.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Recommended))
 				{
-					return this.InspectionStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.RecommendedTiming].Interval;
+					return this.InspectionStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended].Interval;
 				}
 				else
 				{

@@ -71,29 +71,29 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     // either flag is true.
                     case "HasShine":
                     case "HasConstraints":
-                        this.ToggleVMEnabled(InspectionStoryboardItemTypeEnum.ConstraintsShine);
+                        this.ToggleVMEnabled(InspectionStoryboardItemTypeEnum.Compliance);
                         this.SetupStoryboardInstance(false);
-                        RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.ConstraintsShine);
+                        RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.Compliance);
                         break;
                     case "TaskName":
-                        this.RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.InspectionDetails);
+                        this.RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.PlanningDetails);
                         break;
                     case "HasFindingHiddenFailures":
-                        this.ToggleVMEnabled(InspectionStoryboardItemTypeEnum.ConsequencesHiddenFailures);
+                        this.ToggleVMEnabled(InspectionStoryboardItemTypeEnum.HiddenFailureRisks);
                         this.SetupStoryboardInstance(false);
-                        RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.ConsequencesHiddenFailures);
+                        RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.HiddenFailureRisks);
                         break;
-                    // ConsequencesCOF is refreshed too, because its page enablement follows this
+                    // PredictedFailureRisks is refreshed too, because its page enablement follows this
                     // same flag inside RefreshPageInstances.
                     case "HasMonitoringToPredictFailure":
-                        this.ToggleVMEnabled(InspectionStoryboardItemTypeEnum.PredictedPoF);
+                        this.ToggleVMEnabled(InspectionStoryboardItemTypeEnum.PredictedFailure);
                         this.ToggleVMEnabled(InspectionStoryboardItemTypeEnum.PredictedDeterioration);
                         this.ToggleVMEnabled(InspectionStoryboardItemTypeEnum.PredictedMeasurement);
                         this.SetupStoryboardInstance(false);
-                        RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.ConsequencesCOF);
+                        RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.PredictedFailureRisks);
                         RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.PredictedMeasurement);
                         RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.PredictedDeterioration);
-                        RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.PredictedPoF);
+                        RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.PredictedFailure);
                         break;
                     // Only the shared defaults are updated here. Pages pick up the new labels
                     // whenever they next read the defaults.
@@ -105,9 +105,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     // Results pages are refreshed but not set up again. Their view models already
                     // exist and are reused, because ContentViewModel is not null.
                     case "InspectionResults":
-                        this.RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.Scenario);
-                        this.RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.Sensitivity);
-                        this.RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.ResultsConclusion);
+                        this.RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.ScenarioResults);
+                        this.RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.ScenarioSensitivityResults);
+                        this.RefreshPageByDefinition((int)InspectionStoryboardItemTypeEnum.ScenarioConclusion);
                         break;
                     default:
                         return;
@@ -135,15 +135,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     {
                         switch (storyboardEnum)
                         {
-                            case InspectionStoryboardItemTypeEnum.ConsequencesHiddenFailures:
+                            case InspectionStoryboardItemTypeEnum.HiddenFailureRisks:
                                 sbvm.IsEnabled = this.InspectionStudy.HasFindingHiddenFailures;
                                 break;
                             case InspectionStoryboardItemTypeEnum.PredictedMeasurement:
                             case InspectionStoryboardItemTypeEnum.PredictedDeterioration:
-                            case InspectionStoryboardItemTypeEnum.PredictedPoF:
+                            case InspectionStoryboardItemTypeEnum.PredictedFailure:
                                 sbvm.IsEnabled = this.InspectionStudy.HasMonitoringToPredictFailure;
                                 break;
-                            case InspectionStoryboardItemTypeEnum.ConstraintsShine:
+                            case InspectionStoryboardItemTypeEnum.Compliance:
                                 sbvm.IsEnabled = this.InspectionStudy.HasConstraints || this.InspectionStudy.HasShine;
                                 break;
                         }
@@ -166,7 +166,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
         /// <summary>
         /// Every inspection page is always shown. The study flags only decide whether a page
-        /// receives a view model, and for ConsequencesCOF whether the page itself is enabled.
+        /// receives a view model, and for PredictedFailureRisks whether the page itself is enabled.
         /// </summary>
         protected override void RefreshPageInstances(StoryboardDefinitionItem sdi, List<StoryboardPageInstance> pageList)
         {
@@ -182,27 +182,27 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
                 switch ((InspectionStoryboardItemTypeEnum)sdi.ItemType)
                 {
-                    case InspectionStoryboardItemTypeEnum.PlanningDetails:
+                    case InspectionStoryboardItemTypeEnum.FailureModes:
                         {
                             //must be always shown - no need for regenerate etc.
                             shouldPageBeShown = true;
                         }
                         break;
-                    case InspectionStoryboardItemTypeEnum.ConsequencesHiddenFailures:
+                    case InspectionStoryboardItemTypeEnum.HiddenFailureRisks:
                         {
                             shouldPageBeShown = true;
                             shouldViewModelBeShown = this.InspectionStudy.HasFindingHiddenFailures;
                         }
                         break;
-                    case InspectionStoryboardItemTypeEnum.ConsequencesCOF:
+                    case InspectionStoryboardItemTypeEnum.PredictedFailureRisks:
                         {
                             shouldPageBeShown = true;
-                            // ConsequencesCOF never gets a view model of its own. Its page
+                            // PredictedFailureRisks never gets a view model of its own. Its page
                             // enablement is set further down instead.
                             shouldViewModelBeShown = false;
                         }
                         break;
-                    case InspectionStoryboardItemTypeEnum.ConstraintsShine:
+                    case InspectionStoryboardItemTypeEnum.Compliance:
                         {
                             //page must be always shown
                             shouldPageBeShown = true;
@@ -224,21 +224,21 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             shouldViewModelBeShown = this.InspectionStudy.HasMonitoringToPredictFailure;
                         }
                         break;
-                    case InspectionStoryboardItemTypeEnum.PredictedPoF:
+                    case InspectionStoryboardItemTypeEnum.PredictedFailure:
                         {
                             shouldPageBeShown = true;
                             shouldViewModelBeShown = this.InspectionStudy.HasMonitoringToPredictFailure;
                         }
                         break;
-                    case InspectionStoryboardItemTypeEnum.Header:
+                    case InspectionStoryboardItemTypeEnum.ScenarioHeader:
                         break;
-                    case InspectionStoryboardItemTypeEnum.InspectionDetails:
+                    case InspectionStoryboardItemTypeEnum.PlanningDetails:
                         break;
-                    case InspectionStoryboardItemTypeEnum.Scenario:
+                    case InspectionStoryboardItemTypeEnum.ScenarioResults:
                         break;
-                    case InspectionStoryboardItemTypeEnum.Sensitivity:
+                    case InspectionStoryboardItemTypeEnum.ScenarioSensitivityResults:
                         break;
-                    case InspectionStoryboardItemTypeEnum.ResultsConclusion:
+                    case InspectionStoryboardItemTypeEnum.ScenarioConclusion:
                         break;
                 }
 
@@ -253,15 +253,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
                         switch ((InspectionStoryboardItemTypeEnum)sdi.ItemType)
                         {
-                            case InspectionStoryboardItemTypeEnum.Header:
+                            case InspectionStoryboardItemTypeEnum.ScenarioHeader:
                                 pageInstance.AssetTypeString = "ScenarioDefinition";
                                 break;
-                            case InspectionStoryboardItemTypeEnum.InspectionDetails:
+                            case InspectionStoryboardItemTypeEnum.PlanningDetails:
                                 pageInstance.AssetTypeString = "InspectionAsset";
                                 break;
-                            case InspectionStoryboardItemTypeEnum.Scenario:
-                            case InspectionStoryboardItemTypeEnum.Sensitivity:
-                            case InspectionStoryboardItemTypeEnum.ResultsConclusion:
+                            case InspectionStoryboardItemTypeEnum.ScenarioResults:
+                            case InspectionStoryboardItemTypeEnum.ScenarioSensitivityResults:
+                            case InspectionStoryboardItemTypeEnum.ScenarioConclusion:
                                 //only should update on opening the page
                                 pageInstance.AssetTypeString = "Results";
                                 break;
@@ -277,7 +277,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     }
 
                     //now expand enabled property of the individual pages
-                    if (sdi.ItemType == (int)InspectionStoryboardItemTypeEnum.ConsequencesCOF)
+                    if (sdi.ItemType == (int)InspectionStoryboardItemTypeEnum.PredictedFailureRisks)
                     {
                         // This runs on every refresh, so the page follows
                         // HasMonitoringToPredictFailure when that flag changes.
@@ -285,7 +285,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     }
 
                     //this one gets from the inspection interval...
-                    if (sdi.ItemType == (int)InspectionStoryboardItemTypeEnum.InspectionDetails)
+                    if (sdi.ItemType == (int)InspectionStoryboardItemTypeEnum.PlanningDetails)
                         pageInstance.HeaderCaption = TranslationManager.GetTranslation("InspectionStoryboard.PlanningDetailsDynamic.Title", this.InspectionStudy.TaskName);
 
                     //now define the viewModel associated with that page instance
@@ -297,16 +297,16 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         {
                             switch ((InspectionStoryboardItemTypeEnum)sdi.ItemType)
                             {
-                                case InspectionStoryboardItemTypeEnum.Header: //no underlying inspection object
+                                case InspectionStoryboardItemTypeEnum.ScenarioHeader: //no underlying inspection object
                                     storyboardViewModel = new ScenarioHeaderViewModel(Defaults, Uow, pageInstance, Scenario);
                                     break;
-                                case InspectionStoryboardItemTypeEnum.InspectionDetails: //no underlying inspection object
+                                case InspectionStoryboardItemTypeEnum.PlanningDetails: //no underlying inspection object
                                     storyboardViewModel = new InspectionPlanningDetailsViewModel(Defaults, Uow, pageInstance, Scenario);
                                     break;
-                                case InspectionStoryboardItemTypeEnum.PlanningDetails:
+                                case InspectionStoryboardItemTypeEnum.FailureModes:
                                     storyboardViewModel = new InspectionFailureModesViewModel(Defaults, Uow, pageInstance, this.InspectionStudy);
                                     break;
-                                case InspectionStoryboardItemTypeEnum.ConsequencesHiddenFailures:
+                                case InspectionStoryboardItemTypeEnum.HiddenFailureRisks:
                                     storyboardViewModel = new InspectionHiddenFailureViewModel(Defaults, Uow, pageInstance, this.InspectionStudy);
                                     break;
                                 case InspectionStoryboardItemTypeEnum.PredictedMeasurement: //uses the inspection object which is already on the Inspection object
@@ -315,19 +315,19 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 case InspectionStoryboardItemTypeEnum.PredictedDeterioration: //uses the inspection object which is already on the Inspection object
                                     storyboardViewModel = new InspectionPredictedDeteriorationViewModel(Defaults, Uow, pageInstance, InspectionStudy);
                                     break;
-                                case InspectionStoryboardItemTypeEnum.PredictedPoF: //uses the inspection object which is already on the Inspection object
+                                case InspectionStoryboardItemTypeEnum.PredictedFailure: //uses the inspection object which is already on the Inspection object
                                     storyboardViewModel = new InspectionPredictedFailureViewModel(Defaults, Uow, pageInstance, InspectionStudy);
                                     break;
-                                case InspectionStoryboardItemTypeEnum.ConstraintsShine:
+                                case InspectionStoryboardItemTypeEnum.Compliance:
                                     storyboardViewModel = new InspectionComplianceViewModel(Defaults, Uow, pageInstance, InspectionStudy);
                                     break;
-                                case InspectionStoryboardItemTypeEnum.Scenario: //no underlying inspection object
+                                case InspectionStoryboardItemTypeEnum.ScenarioResults: //no underlying inspection object
                                     storyboardViewModel = new InspectionScenarioResultsViewModel(Defaults, Uow, pageInstance, Scenario);
                                     break;
-                                case InspectionStoryboardItemTypeEnum.Sensitivity: //no underlying inspection object
+                                case InspectionStoryboardItemTypeEnum.ScenarioSensitivityResults: //no underlying inspection object
                                     storyboardViewModel = new InspectionScenarioResultsSensitivityViewModel(Defaults, Uow, pageInstance, Scenario);
                                     break;
-                                case InspectionStoryboardItemTypeEnum.ResultsConclusion: //no underlying inspection object
+                                case InspectionStoryboardItemTypeEnum.ScenarioConclusion: //no underlying inspection object
                                     storyboardViewModel = new InspectionScenarioResultsConclusionsViewModel(Defaults, Uow, pageInstance, Scenario);
                                     break;
                                 default:

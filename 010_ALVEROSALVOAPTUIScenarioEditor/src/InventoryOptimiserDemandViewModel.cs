@@ -2,7 +2,6 @@ using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
-using ALVERO.SALVO.Maths.BootstrappingRefactor;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -221,7 +220,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     break;
                 // A change to the demand value affects only the plotted data, so only the chart is
                 // refreshed.
-                case nameof(InventoryOptimiserStudy.DemandValue):
+                case nameof(InventoryOptimiserStudy.DemandRate):
                     RefreshChartData(SelectedChart);
                     break;
                 // Other property changes do not affect this page's derived state, so they are
@@ -243,7 +242,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 // manually as a pattern.
                 if (InventoryOptimiserStudy.IsSpares)
                     return !InventoryOptimiserStudy.ClustersHaveIndividualDemand;
-                return InventoryOptimiserStudy.DemandType != InventoryOptimiserDemandTypeEnum.StockAndManual;
+                return InventoryOptimiserStudy.DemandType != InventoryOptimiserDemandTypeEnum.Manual;
             }
         }
 
@@ -357,7 +356,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 // it depends on whether the clusters carry individual demand.
                 if (!InventoryOptimiserStudy.IsSpares)
                 {
-                    if (InventoryOptimiserStudy.DemandType == InventoryOptimiserDemandTypeEnum.StockConstantDemand)
+                    if (InventoryOptimiserStudy.DemandType == InventoryOptimiserDemandTypeEnum.Fixed)
                     {
                         return TranslationManager.GetTranslation("InventoryOptimiser.Demand.Demand.TotalConstant");
                     }
@@ -380,7 +379,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             {
                 // This is true only for stock studies using manual demand. Spares studies always
                 // give false, whatever their demand type.
-                return (!InventoryOptimiserStudy.IsSpares) && InventoryOptimiserStudy.DemandType == InventoryOptimiserDemandTypeEnum.StockAndManual;
+                return (!InventoryOptimiserStudy.IsSpares) && InventoryOptimiserStudy.DemandType == InventoryOptimiserDemandTypeEnum.Manual;
             }
         }
 
@@ -567,7 +566,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         /// <summary>
         /// Property which determines whether this page has a chart, used for designer functionality only, to determine whether the chart does appear. Only for stock studies without constant demand
         /// </summary>
-        public bool HasChart { get { return InventoryOptimiserStudy.IsStock && InventoryOptimiserStudy.DemandType != InventoryOptimiserDemandTypeEnum.StockConstantDemand; } }
+        public bool HasChart { get { return InventoryOptimiserStudy.IsStock && InventoryOptimiserStudy.DemandType != InventoryOptimiserDemandTypeEnum.Fixed; } }
 
         /// <summary>
         /// The currently selected chart

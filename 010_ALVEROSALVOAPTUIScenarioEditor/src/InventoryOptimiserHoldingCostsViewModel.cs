@@ -70,9 +70,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         /// </summary>
         public bool EnableCompoundDepreciation
         {
-            // Only true for spares whose limited life reason is LimitedUsefulLife; both parts must
+            // Only true for spares whose limited life reason is LimitedShelfLife; both parts must
             // hold.
-            get { return ((InventoryOptimiserStudy.IsSpares) && (InventoryOptimiserStudy.LimitedLifeReason == InventoryOptimiserLimitedLifeReasonEnum.LimitedUsefulLife)); }
+            get { return ((InventoryOptimiserStudy.IsSpares) && (InventoryOptimiserStudy.LimitedLifeReason == InventoryOptimiserLimitedLifeReasonEnum.LimitedShelfLife)); }
         }
 
         /// <summary>

@@ -87,21 +87,21 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             // built later then receive null for that comparison.
                             currentEntry = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Current];
                         }
-                        // OptimumUnconstrained takes precedence over Optimum as the reference
+                        // Constrained takes precedence over Optimum as the reference
                         // "optimum" that every row is compared against. So when both results
-                        // exist, the row labelled Optimum at 114 still carries the unconstrained
+                        // exist, the row labelled Optimum at 114 still carries the constrained
                         // result.
-                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.OptimumUnconstrained))
+                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Constrained))
                         {
-                            studyOptimumResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.OptimumUnconstrained];
+                            studyOptimumResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Constrained];
                         }
                         else if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Optimum))
                         {
                             studyOptimumResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Optimum];
                         }
-                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Forecast))
+                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Predicted))
                         {
-                            studyForecast = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Forecast];
+                            studyForecast = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Predicted];
                             hasForecast = true;
                         }
                         else
@@ -112,9 +112,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             // that is found but has no spares results throws here. The lookup also
                             // uses ContainsKey directly rather than HasNamedResult, which the
                             // current study's checks use.
-                            if (predictedStudy != null && predictedStudy.SparesResults.NamedResultsExpected.ContainsKey(InventoryOptimiserSparesNamedResultEntryEnum.Forecast))
+                            if (predictedStudy != null && predictedStudy.SparesResults.NamedResultsExpected.ContainsKey(InventoryOptimiserSparesNamedResultEntryEnum.Predicted))
                             {
-                                studyForecast = predictedStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Forecast];
+                                studyForecast = predictedStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Predicted];
                                 hasForecast = true;
                                 // The suffix goes only on the Forecast row, so the user can tell
                                 // the forecast came from the predicted scenario. It falls back to
@@ -123,12 +123,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 suffix = "(" + (predictedStudy.Scenario?.Name ?? predictedStudy.Name) + ")";
                             }
                         }
-                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Pipeline))
+                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected))
                         {
-                            // The Pipeline result is kept as the last comparison argument of every
+                            // The Selected result is kept as the last comparison argument of every
                             // row, and it is also shown as the Selected row at 136. Rows built
                             // before it exist get null for that argument.
-                            studyResultNotConstrained = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Pipeline];
+                            studyResultNotConstrained = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected];
                         }
 
                         if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Current))
@@ -144,13 +144,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             summary.Add(item);
                         }
 
-                        // The OptimumUnconstrained result is shown under the Constrained label
+                        // The Constrained result is shown under the Constrained label
                         // while the Optimum row shows studyOptimumResult. The labels are tied to
                         // the result keys exactly as written, so changing either side changes what
                         // the user sees under each heading.
-                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.OptimumUnconstrained))
+                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Constrained))
                         {
-                            studyResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.OptimumUnconstrained];
+                            studyResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Constrained];
                             item = new InventoryOptimiserResultSummaryEntry(3, TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetails.Constrained"),
                                 studyResult, studyOptimumResult, currentEntry, "", studyForecast, studyResultNotConstrained);
                             summary.Add(item);
@@ -164,9 +164,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 studyResult, studyOptimumResult, currentEntry, "", studyForecast, studyResultNotConstrained);
                             summary.Add(item);
                         }
-                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Pipeline))
+                        if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected))
                         {
-                            studyResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Pipeline];
+                            studyResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected];
                             // The Selected row is added after the others but uses the first
                             // argument 0. Any ordering or grouping that relies on this value will
                             // not follow the order in which rows are added.
@@ -208,29 +208,29 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         {
                             currentEntry = InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Current];
                         }
-                        // Stock studies have no plain Optimum key: the Unconstrained result serves
+                        // The Optimum result serves
                         // as the optimum reference for every row and for the row labelled Optimum.
-                        if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Unconstrained))
+                        if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Optimum))
                         {
-                            studyOptimumResult = InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Unconstrained];
+                            studyOptimumResult = InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Optimum];
                         }
-                        if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Forecast))
+                        if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Predicted))
                         {
-                            studyForecast = InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Forecast];
+                            studyForecast = InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Predicted];
                             hasForecast = true;
                         }
                         else
                         {
                             // If no forecast result from the current study, check if there is one in the predicted study
                             InventoryOptimiserStudy predictedStudy = InventoryOptimiserStudy?.Scenario?.DecisionVersion?.PredictedScenario?.Study as InventoryOptimiserStudy;
-                            if (predictedStudy != null && predictedStudy.StockResults.NamedResultsExpected.ContainsKey(InventoryOptimiserStockNamedResultEntryEnum.Forecast))
+                            if (predictedStudy != null && predictedStudy.StockResults.NamedResultsExpected.ContainsKey(InventoryOptimiserStockNamedResultEntryEnum.Predicted))
                             {
-                                studyForecast = predictedStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Forecast];
+                                studyForecast = predictedStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Predicted];
                                 hasForecast = true;
                                 suffix = "(" + (predictedStudy.Scenario?.Name ?? predictedStudy.Name) + ")";
                             }
                         }
-                        // For stock studies, the Predicted result fills the role that Pipeline
+                        // For stock studies, the Predicted result fills the role that Selected
                         // fills for spares. It is the final comparison argument and is also shown
                         // as the Selected row.
                         if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Predicted))
@@ -244,7 +244,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 currentEntry, studyOptimumResult, currentEntry, "", studyForecast, studyResultPredicted);
                             summary.Add(item);
                         }
-                        if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Unconstrained))
+                        if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Optimum))
                         {
                             item = new InventoryOptimiserResultSummaryEntry(2, TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetails.Optimum"),
                                 studyOptimumResult, studyOptimumResult, currentEntry, "", studyForecast, studyResultPredicted);
@@ -284,7 +284,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         }
 
         /// <summary>
-        /// The column header depends on the stock ordering policy. EconomicOrderQuantity labels the
+        /// The column header depends on the stock ordering policy. ReorderCycle labels the
         /// first column as the reorder target, while both other policies label it as the reorder
         /// level. An unknown policy gives an empty header.
         /// </summary>
@@ -298,15 +298,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.NumberOfSpares");
                 }
-                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.EconomicOrderQuantity)
+                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderTarget");
                 }
-                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.SOutOfS)
+                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderLevel");
                 }
-                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.SSoverLeadTimeDemand)
+                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderLevel");
                 }
@@ -316,7 +316,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
         /// <summary>
         /// A second result column is shown only for stock policies other than
-        /// EconomicOrderQuantity; ShowResult2 applies the same rule. If one of these changes, the
+        /// ReorderCycle; ShowResult2 applies the same rule. If one of these changes, the
         /// other must change with it, or an empty header or a hidden column will result.
         /// </summary>
         public string Result2Header
@@ -327,15 +327,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     return "";
                 }
-                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.EconomicOrderQuantity)
+                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     return "";
                 }
-                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.SOutOfS)
+                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderQuantity");
                 }
-                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.SSoverLeadTimeDemand)
+                else if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderTarget");
                 }
@@ -371,10 +371,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                // This is true only for stock studies whose policy is not EconomicOrderQuantity.
+                // This is true only for stock studies whose policy is not ReorderCycle.
                 // It matches the cases where Result2Header returns text, except that a policy
                 // value outside the three known ones returns true here but gives an empty header.
-                return InventoryOptimiserStudy != null && (InventoryOptimiserStudy.IsStock && InventoryOptimiserStudy.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.EconomicOrderQuantity);
+                return InventoryOptimiserStudy != null && (InventoryOptimiserStudy.IsStock && InventoryOptimiserStudy.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle);
             }
         }
     }

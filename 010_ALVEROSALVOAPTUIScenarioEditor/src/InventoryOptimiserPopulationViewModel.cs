@@ -37,7 +37,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
 			errMap = new Dictionary<string, string>();
 			errMap.Add("RobbingPercentOfOccasions", "InventoryOptimiserStudy.RobbingPercentOfOccasions");
-			errMap.Add("RobbingRelocationLeadTime", "InventoryOptimiserStudy.RobbingRelocationLeadTime");
+			errMap.Add("RobbingRelocationLeadtime", "InventoryOptimiserStudy.RobbingRelocationLeadtime");
 			errMap.Add("OperatingHoursPerYear", "InventoryOptimiserStudy.OperatingHoursPerYear");
             errMap.Add("NumberOfInstalledUnits", "InventoryOptimiserStudy.NumberOfInstalledUnits");
             errMap.Add("NumberOfRequiredUnits", "InventoryOptimiserStudy.NumberOfRequiredUnits");
@@ -48,7 +48,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 			bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, inventoryOptimiserStudy, inventoryOptimiserStudy.ValidatePopulation, errMap));
 			BindingGroupItem i1 = new BindingGroupItem(inventoryOptimiserStudy);
 			i1.SetFieldNameValidated("RobbingPercentOfOccasions");
-			i1.SetFieldNameValidated("RobbingRelocationLeadTime");
+			i1.SetFieldNameValidated("RobbingRelocationLeadtime");
 			i1.SetFieldNameValidated("OperatingHoursPerYear");
 			i1.SetFieldNameValidated("NumberOfInstalledUnits");
             i1.SetFieldNameValidated("NumberOfRequiredUnits");
@@ -109,7 +109,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 			bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, InventoryOptimiserStudy, InventoryOptimiserStudy.ValidatePopulation, errMap));
 			BindingGroupItem i = new BindingGroupItem(InventoryOptimiserStudy);
 			i.SetFieldNameValidated("RobbingPercentOfOccasions");
-			i.SetFieldNameValidated("RobbingRelocationLeadTime");
+			i.SetFieldNameValidated("RobbingRelocationLeadtime");
 			i.SetFieldNameValidated("OperatingHoursPerYear");
 			i.SetFieldNameValidated("NumberOfInstalledUnits");
             i.SetFieldNameValidated("NumberOfRequiredUnits");

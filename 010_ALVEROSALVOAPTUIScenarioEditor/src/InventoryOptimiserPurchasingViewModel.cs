@@ -266,21 +266,21 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                // Spares always use the EquippedUnit price type, whatever value is stored on the
+                // Spares always use the PerUnit price type, whatever value is stored on the
                 // study.
                 if(InventoryOptimiserStudy.IsSpares)
                 {
-                    return InventoryOptimiserDeliveryPriceTypeEnum.EquippedUnit;
+                    return InventoryOptimiserDeliveryPriceTypeEnum.PerUnit;
                 }
                 return InventoryOptimiserStudy.EmergencyDeliveryPriceType;
             }
             set
             {
-                // For spares every input is turned into EquippedUnit, so the stored value stays in
+                // For spares every input is turned into PerUnit, so the stored value stays in
                 // line with what the getter shows.
                 if(InventoryOptimiserStudy.IsSpares)
                 {
-                    value = InventoryOptimiserDeliveryPriceTypeEnum.EquippedUnit;
+                    value = InventoryOptimiserDeliveryPriceTypeEnum.PerUnit;
                 }
                 InventoryOptimiserStudy.EmergencyDeliveryPriceType = value;
                 OnPropertyChanged("EmergencyDeliveryPriceType");
@@ -294,11 +294,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                // Spares always use the EquippedUnit price type, whatever value is stored on the
+                // Spares always use the PerUnit price type, whatever value is stored on the
                 // study.
                 if(InventoryOptimiserStudy.IsSpares)
                 {
-                    return InventoryOptimiserDeliveryPriceTypeEnum.EquippedUnit;
+                    return InventoryOptimiserDeliveryPriceTypeEnum.PerUnit;
                 }
                 return InventoryOptimiserStudy.NormalDeliveryPriceType;
             }
@@ -306,7 +306,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             {
                 if(InventoryOptimiserStudy.IsSpares)
                 {
-                    value = InventoryOptimiserDeliveryPriceTypeEnum.EquippedUnit;
+                    value = InventoryOptimiserDeliveryPriceTypeEnum.PerUnit;
                 }
                 InventoryOptimiserStudy.NormalDeliveryPriceType = value;
                 OnPropertyChanged("NormalDeliveryPriceType");

@@ -315,9 +315,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 if (InventoryOptimiserStudy.MaxOptimumSpares != null)
                     maxOptimum = InventoryOptimiserStudy.SparesResultsMax.GetResultAt(Convert.ToInt32(InventoryOptimiserStudy.MaxOptimumSpares.Value));
 
-                if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Expected))
+                if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Optimum))
                 {
-                    expectedOptimum = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Expected];
+                    expectedOptimum = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Optimum];
                     // This sets ResultName on the shared Expected entry held by the study's
                     // SparesResults, not on a copy, so the name stays on that entry after this
                     // screen.
@@ -433,7 +433,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         /// </summary>
         public bool CalculateSensitivityCommandCanExecute()
         {
-            return InventoryOptimiserStudy.IsCalculated && InventoryOptimiserStudy.SparesResults != null && InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Expected);
+            return InventoryOptimiserStudy.IsCalculated && InventoryOptimiserStudy.SparesResults != null && InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Optimum);
         }
 
         /// <summary>

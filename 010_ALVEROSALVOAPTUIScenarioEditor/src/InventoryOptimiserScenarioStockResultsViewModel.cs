@@ -95,7 +95,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Reorder)
+                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
                 {
                     int IntervalEnd = InventoryOptimiserStudy.Result2CalculationStart + (InventoryOptimiserStudy.Result2CalculationStepSize * 8);
 
@@ -279,11 +279,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     switch (InventoryOptimiserDecision.StockPolicyType)
                     {
-                        case InventoryOptimiserStockOrderPolicyEnum.Reorder:
-                        case InventoryOptimiserStockOrderPolicyEnum.Target:
+                        case InventoryOptimiserStockOrderPolicyEnum.ReorderLevel:
+                        case InventoryOptimiserStockOrderPolicyEnum.MinMax:
                             return !((InventoryOptimiserStudy.SelectedNumberOfStockResult1 == InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Optimum].NumberOfResult1) && (InventoryOptimiserStudy.SelectedNumberOfStockResult2 == InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Optimum].NumberOfResult2));
 
-                        case InventoryOptimiserStockOrderPolicyEnum.Fixed:
+                        case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
                         default:
                             return !(InventoryOptimiserStudy.SelectedNumberOfStockResult1 == InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Optimum].NumberOfResult1);
 
@@ -318,7 +318,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                return HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.TargetService);
+                return HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.TargetServiceLevel);
             }
         }
 
@@ -521,7 +521,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                return InventoryOptimiserStudy.IsCalculated && (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Fixed);
+                return InventoryOptimiserStudy.IsCalculated && (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle);
             }
         }
 
@@ -529,7 +529,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                return InventoryOptimiserStudy.IsCalculated && (InventoryOptimiserStudy.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.Fixed);
+                return InventoryOptimiserStudy.IsCalculated && (InventoryOptimiserStudy.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle);
             }
         }
 
@@ -537,7 +537,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                return InventoryOptimiserStudy.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.Fixed;
+                return InventoryOptimiserStudy.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle;
             }
         }
 
@@ -659,7 +659,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Fixed)
+                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     return $"{TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderTarget")}";
                 }
@@ -674,7 +674,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Fixed)
+                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderTarget");
                 }
@@ -689,7 +689,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Target)
+                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderTarget");
                 }
@@ -704,7 +704,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Target)
+                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.ReorderTarget");
                 }
@@ -719,7 +719,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Fixed)
+                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.SelectedReorderTarget");
                 }
@@ -734,7 +734,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Target)
+                if (InventoryOptimiserStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
                 {
                     return TranslationManager.GetTranslation("InventoryOptimiser.Results.Stock.SelectedReorderTarget");
                 }
@@ -771,9 +771,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             {
                 switch (GridDisplayField)
                 {
-                    case InventoryOptimiserStockResultFieldDisplayEnum.Impact:
-                    case InventoryOptimiserStockResultFieldDisplayEnum.Directs:
-                    case InventoryOptimiserStockResultFieldDisplayEnum.StockoutRisk:
+                    case InventoryOptimiserStockResultFieldDisplayEnum.TotalImpact:
+                    case InventoryOptimiserStockResultFieldDisplayEnum.DirectCost:
+                    case InventoryOptimiserStockResultFieldDisplayEnum.StockoutRiskCost:
                         {
                             return $"{CurrencySymbol}/{TranslationManager.GetTranslation("General.Misc.Time.YearSingular")}";
                         }
@@ -809,7 +809,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
             switch (displayField)
             {
-                case InventoryOptimiserStockResultFieldDisplayEnum.Impact:
+                case InventoryOptimiserStockResultFieldDisplayEnum.TotalImpact:
                     fieldName = "TotalImpact";
                     break;
 
@@ -817,11 +817,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     fieldName = "ServiceLevelPercent";
                     break;
 
-                case InventoryOptimiserStockResultFieldDisplayEnum.Directs:
+                case InventoryOptimiserStockResultFieldDisplayEnum.DirectCost:
                     fieldName = "DirectCost";
                     break;
 
-                case InventoryOptimiserStockResultFieldDisplayEnum.StockoutRisk:
+                case InventoryOptimiserStockResultFieldDisplayEnum.StockoutRiskCost:
                     fieldName = "StockoutRiskCost";
                     break;
 

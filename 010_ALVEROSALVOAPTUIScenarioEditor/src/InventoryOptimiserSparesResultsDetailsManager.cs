@@ -165,7 +165,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 				// study uses, so the row count changes with its settings.
 				ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.SparesHeld"),
 						"", "",
-						InventoryOptimiserSparesResultEntryComponentEnum.SparesToPurchase));
+						InventoryOptimiserSparesResultEntryComponentEnum.NumberOfSpares));
 
 				// The change from current and the investment rows only make sense when a current
 				// spares count was entered.
@@ -175,11 +175,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 					// example 3 shows as +3, -2 as -2 and 0 as 0.
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ChangeFromCurrent"),
 						"", "",
-						InventoryOptimiserSparesResultEntryComponentEnum.SpareChangeFromPrior,
+						InventoryOptimiserSparesResultEntryComponentEnum.ChangeToCurrentNumberOfSpares,
 						"{0:+##;-##;0}"));	//this grotesque format string gives us the good old (+N, 0, -N) that we want
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.InvestmentNeeded"),
 						Defaults.CurrencySymbol, "",
-						InventoryOptimiserSparesResultEntryComponentEnum.PurchaseCost));
+						InventoryOptimiserSparesResultEntryComponentEnum.InvestmentNeeded));
 				}
 
 				// A header row has only a name and no values; the indented rows after it belong to
@@ -188,20 +188,20 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ServiceLevel"),
 						"",
 						TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"),
-						InventoryOptimiserSparesResultEntryComponentEnum.ServiceLevel));
+						InventoryOptimiserSparesResultEntryComponentEnum.ServiceLevelPercent));
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.SparesUnavailabilityDowntime"),
 						"", TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"),
-						InventoryOptimiserSparesResultEntryComponentEnum.UnavailabilityDowntime));
+						InventoryOptimiserSparesResultEntryComponentEnum.UnavailableDowntimePercent));
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.SparesUnavailabilityRisk"),
 						Defaults.CurrencySymbol,
 						TranslationManager.GetTranslation("InventoryOptimiser.Results.PerYear"),
-						InventoryOptimiserSparesResultEntryComponentEnum.UnavailabilityRisk));
+						InventoryOptimiserSparesResultEntryComponentEnum.RiskCost));
 					// Average system downtime is only shown when the study has clusters.
 					if (InventoryOptimiserStudy.HasClusters)
 						ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.AverageSystemDowntime"),
 							Defaults.DowntimeUnitPluralLabel,
 							TranslationManager.GetTranslation("InventoryOptimiser.Results.PerYear"),
-							InventoryOptimiserSparesResultEntryComponentEnum.AverageSystemDowntimeOverall));
+							InventoryOptimiserSparesResultEntryComponentEnum.AverageClusterDowntime));
 				ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.UsageCosts")));
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.DirectCostsIncurred"),
 						Defaults.CurrencySymbol,
@@ -216,7 +216,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.MoneyTiedUp"),
 						Defaults.CurrencySymbol,
 						TranslationManager.GetTranslation("InventoryOptimiser.Results.PerYear"),
-						InventoryOptimiserSparesResultEntryComponentEnum.MoneyTiedUp));
+						InventoryOptimiserSparesResultEntryComponentEnum.MoneyTiedUpCost));
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.StorageAndMaint"),
 							Defaults.CurrencySymbol,
 							TranslationManager.GetTranslation("InventoryOptimiser.Results.PerYear"),
@@ -248,25 +248,25 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 						ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.DowntimeSaved"),
 							Defaults.DowntimeUnitPluralLabel,
 							TranslationManager.GetTranslation("InventoryOptimiser.Results.PerYear"),
-							InventoryOptimiserSparesResultEntryComponentEnum.DowntimeSaving));
+							InventoryOptimiserSparesResultEntryComponentEnum.PMAvailabilityBenefit));
 						ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.PMUsageBenefits"),
 							Defaults.CurrencySymbol,
 							TranslationManager.GetTranslation("InventoryOptimiser.Results.PerYear"),
-							InventoryOptimiserSparesResultEntryComponentEnum.PMUsageBenefit));
+							InventoryOptimiserSparesResultEntryComponentEnum.PMAvailabilityBenefitCost));
 				}
 
 				// Robbing rows need more than one cluster and a robbing option other than none.
-				if (InventoryOptimiserStudy.HasMultipleClusters && InventoryOptimiserStudy.RobbingOption != InventoryOptimiserRobbingOptionEnum.NoRobbing)
+				if (InventoryOptimiserStudy.HasMultipleClusters && InventoryOptimiserStudy.RobbingOption != InventoryOptimiserRobbingOptionEnum.Never)
 				{
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.EffectsOfRobbing")));
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.PercentOfFailuresWhereRobbing"),
 						"",
 						TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"),
-						InventoryOptimiserSparesResultEntryComponentEnum.ProportionOfFailuresRobbed));
+						InventoryOptimiserSparesResultEntryComponentEnum.RobbingUsedPercent));
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.CostsOfRobbing"),
 						Defaults.CurrencySymbol,
 						TranslationManager.GetTranslation("InventoryOptimiser.Results.PerYear"),
-						InventoryOptimiserSparesResultEntryComponentEnum.Robbingover));
+						InventoryOptimiserSparesResultEntryComponentEnum.RobbingCost));
 				}
 
 				// The non-financial row uses the user's own impact label and unit rather than a
@@ -276,7 +276,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 					ret.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.NonFinancialImpact")));
 					ret.Add(GetDetailRow(Defaults.CustomImpactLabel,
 						Defaults.CustomImpactUnitLabel, TranslationManager.GetTranslation("InventoryOptimiser.Results.PerYear"),
-						InventoryOptimiserSparesResultEntryComponentEnum.ResourceConsumed));
+						InventoryOptimiserSparesResultEntryComponentEnum.CustomCost));
 				}
 			}
 

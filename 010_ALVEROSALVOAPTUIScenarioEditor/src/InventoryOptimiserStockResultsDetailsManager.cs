@@ -171,55 +171,55 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 // false.
                 switch (this.InventoryOptimiserStudy.StockPolicyType)
                 {
-                    case InventoryOptimiserStockOrderPolicyEnum.EOQModel:
-                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderLevel"), "", "", InventoryOptimiserStockResultEntryComponentEnum.ReorderLevel));
-                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderQuantity"), "", "", InventoryOptimiserStockResultEntryComponentEnum.ReorderQuantity));
+                    case InventoryOptimiserStockOrderPolicyEnum.ReorderLevel:
+                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderLevel"), "", "", InventoryOptimiserStockResultEntryComponentEnum.NumberOfResult1));
+                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderQuantity"), "", "", InventoryOptimiserStockResultEntryComponentEnum.NumberOfResult2));
                         // EOQ needs both a current reorder level and quantity, and the quantity
                         // must be above zero. A quantity of 0 counts as no current policy.
                         hasContraints = (this.InventoryOptimiserStudy.CurrentReorderLevel.HasValue && this.InventoryOptimiserStudy.CurrentReorderQuantity.HasValue) ? this.InventoryOptimiserStudy.CurrentReorderQuantity.Value > 0 : false;
                         break;
-                    case InventoryOptimiserStockOrderPolicyEnum.OptionalReviewModel:
-                        // This model shows its reorder target from the ReorderLevel component.
-                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderTarget"), "", "", InventoryOptimiserStockResultEntryComponentEnum.ReorderLevel));
+                    case InventoryOptimiserStockOrderPolicyEnum.ReorderCycle:
+                        // This model shows its reorder target from the NumberOfResult1 component.
+                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderTarget"), "", "", InventoryOptimiserStockResultEntryComponentEnum.NumberOfResult1));
                         hasContraints = this.InventoryOptimiserStudy.CurrentReorderTarget.HasValue;
                         // The signed change row only makes sense when a current target exists to
                         // compare against.
                         if (hasContraints)
-                            resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ChangeFromCurrent"), "", "", InventoryOptimiserStockResultEntryComponentEnum.TargetChangeFromCurrent, "{0:+##;-##;0}"));
+                            resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ChangeFromCurrent"), "", "", InventoryOptimiserStockResultEntryComponentEnum.ChangeToCurrentNumberOfResult1, "{0:+##;-##;0}"));
                         break;
-                    case InventoryOptimiserStockOrderPolicyEnum.PeriodicReviewModel:
-                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderLevel"), "", "", InventoryOptimiserStockResultEntryComponentEnum.ReorderLevel));
-                        // In this model the target is read from the ReorderQuantity component,
-                        // while the reorder level comes from ReorderLevel.
-                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderTarget"), "", "", InventoryOptimiserStockResultEntryComponentEnum.ReorderQuantity));
+                    case InventoryOptimiserStockOrderPolicyEnum.MinMax:
+                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderLevel"), "", "", InventoryOptimiserStockResultEntryComponentEnum.NumberOfResult1));
+                        // In this model the target is read from the NumberOfResult2 component,
+                        // while the reorder level comes from NumberOfResult1.
+                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ReorderTarget"), "", "", InventoryOptimiserStockResultEntryComponentEnum.NumberOfResult2));
                         // Both a current level and a current target are required; unlike EOQ, no
                         // value check is made.
                         hasContraints = (this.InventoryOptimiserStudy.CurrentReorderLevel.HasValue && this.InventoryOptimiserStudy.CurrentReorderTarget.HasValue);
                         break;
                 }
 
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.TotalImpact"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.ImpactTotal));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.TotalImpact"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.TotalImpact));
                 // Impact of change is only meaningful relative to a current policy, so it follows
                 // the same flag as the change-from-current row.
                 if (hasContraints)
-                    resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ImpactOfChange"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.ImpactDifferenceFromCurrent));
+                    resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ImpactOfChange"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.InvestmentNeeded));
                 // Header rows carry only a translated name and split the table into sections.
                 resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.Availabilities")));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ServiceLevel"), "", TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"), InventoryOptimiserStockResultEntryComponentEnum.ServiceLevel));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.AverageStockLevel"), "", "", InventoryOptimiserStockResultEntryComponentEnum.AverageStockLevel));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.AverageAnnualUsage"), TranslationManager.GetTranslation("General.Misc.Fragments.UnitsPlural"), perYear, InventoryOptimiserStockResultEntryComponentEnum.AverageAnnualUsage));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.StockTurnover"), "", perYear, InventoryOptimiserStockResultEntryComponentEnum.AverageStockTurnoverRatePerYear));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.ServiceLevel"), "", TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"), InventoryOptimiserStockResultEntryComponentEnum.ServiceLevelPercent));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.AverageStockLevel"), "", "", InventoryOptimiserStockResultEntryComponentEnum.AverageStock));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.AverageAnnualUsage"), TranslationManager.GetTranslation("General.Misc.Fragments.UnitsPlural"), perYear, InventoryOptimiserStockResultEntryComponentEnum.AnnualUsage));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.StockTurnover"), "", perYear, InventoryOptimiserStockResultEntryComponentEnum.StockTurnover));
                 resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.DirectCosts")));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.PurchasingCosts"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.PurchasingCostPerYear));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.CostPerUnit"), this.Defaults.CurrencySymbol, "/" + TranslationManager.GetTranslation("General.Misc.Fragments.Unit"), InventoryOptimiserStockResultEntryComponentEnum.CostPerUnit));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.PurchasingCosts"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.PurchasingCost));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.CostPerUnit"), this.Defaults.CurrencySymbol, "/" + TranslationManager.GetTranslation("General.Misc.Fragments.Unit"), InventoryOptimiserStockResultEntryComponentEnum.AverageCostPerUnit));
                 resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.StockoutRisks")));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.OccasionsPerYear"), "", perYear, InventoryOptimiserStockResultEntryComponentEnum.AverageNumberOfStockoutsPerYear));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.DirectCosts"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.StockOutDirectCostsPerYear));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.PenaltyCosts"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.StockOutPenaltyCostsPerYear));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.OccasionsPerYear"), "", perYear, InventoryOptimiserStockResultEntryComponentEnum.StockoutOccasionsPerYear));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.DirectCosts"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.StockoutDirectCost));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.PenaltyCosts"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.StockoutPenaltyCost));
                 resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.HoldingCosts")));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.MoneyTiedUp"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.InterestedCostPerYear));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.StorageAndMaint"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.StorageCostPerYear));
-                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.Depreciation"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.TotalDepreciationCostPerYear));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.MoneyTiedUp"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.MoneyTiedUpCost));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.StorageAndMaint"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.StorageAndMaintenanceCost));
+                resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.Depreciation"), this.Defaults.CurrencySymbol, perYear, InventoryOptimiserStockResultEntryComponentEnum.DepreciationCost));
 
                 // The storage section appears only if at least one storage input is positive. Each
                 // sub-pair is shown only for its own input, so a study with only cubic metres gets
@@ -229,14 +229,14 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.Storage")));
                     if (this.InventoryOptimiserStudy.StorageCubicMetresPerUnit > 0)
                     {
-                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.AverageStorageSpace"), "", TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.CubicMetres"), InventoryOptimiserStockResultEntryComponentEnum.AverageRequiredStorageSpace));
-                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.MaxStorageSpace"), "", TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.CubicMetres"), InventoryOptimiserStockResultEntryComponentEnum.MaximumRequiredStorageSpace));
+                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.AverageStorageSpace"), "", TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.CubicMetres"), InventoryOptimiserStockResultEntryComponentEnum.AverageStorageSpace));
+                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.MaxStorageSpace"), "", TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.CubicMetres"), InventoryOptimiserStockResultEntryComponentEnum.MaxStorageSpace));
                     }
                     if (this.InventoryOptimiserStudy.StorageNumberOfItemsPerContainer > 0)
                     {
                         // The container name doubles as the right-hand unit label.
                         resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.AverageContainers"), "", this.InventoryOptimiserStudy.StorageContainerName, InventoryOptimiserStockResultEntryComponentEnum.AverageStorageContainers));
-                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.MaxContainers"), "", this.InventoryOptimiserStudy.StorageContainerName, InventoryOptimiserStockResultEntryComponentEnum.MaximumStorageContainers));
+                        resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.MaxContainers"), "", this.InventoryOptimiserStudy.StorageContainerName, InventoryOptimiserStockResultEntryComponentEnum.MaxStorageContainers));
                     }
                 }
                 // The non-financial section uses labels from the defaults, so both the caption and
@@ -244,7 +244,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 if (this.Defaults.CustomImpactInUse)
                 {
                     resultMatrix.Add(GetDetailRow(TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetail.NonFinancialImpact")));
-                    resultMatrix.Add(GetDetailRow(this.Defaults.CustomImpactLabel, this.Defaults.CustomImpactUnitLabel, perYear, InventoryOptimiserStockResultEntryComponentEnum.CustomImpactPerYear));
+                    resultMatrix.Add(GetDetailRow(this.Defaults.CustomImpactLabel, this.Defaults.CustomImpactUnitLabel, perYear, InventoryOptimiserStockResultEntryComponentEnum.CustomCost));
                 }
             }
             return resultMatrix;

@@ -123,21 +123,21 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     case InventoryOptimiserStoryboardItemTypeEnum.Population: //inventory parameters
                         {
-                            // Population and refurbishment pages appear only when the decision has
-                            // no module subtype. Any other subtype hides both.
-                            shouldPageBeShown = this.Decision.ModuleSubType == ModuleSubTypeEnum.NONE;
+                            // Population and refurbishment pages appear only when the decision is
+                            // for spares. A stock decision hides both.
+                            shouldPageBeShown = this.Decision.ModuleSubType == ModuleSubTypeEnum.Spares;
                             shouldViewModelBeShown = shouldPageBeShown;
                             //No need for calculate or regenerate
                         }
                         break;
-                    case InventoryOptimiserStoryboardItemTypeEnum.ConstraintsRefurbishment: //Refurbishment
+                    case InventoryOptimiserStoryboardItemTypeEnum.Refurbishment: //Refurbishment
                         {
-                            shouldPageBeShown = this.Decision.ModuleSubType == ModuleSubTypeEnum.NONE;
+                            shouldPageBeShown = this.Decision.ModuleSubType == ModuleSubTypeEnum.Spares;
                             shouldViewModelBeShown = shouldPageBeShown;
                             //No need for calculate or regenerate
                         }
                         break;
-                    case InventoryOptimiserStoryboardItemTypeEnum.Scenario:
+                    case InventoryOptimiserStoryboardItemTypeEnum.ScenarioResults:
                         {
                             // Setting newScenario makes the results page re-enter view model
                             // creation on every refresh, not only when it has none.
@@ -147,7 +147,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             shouldViewModelBeShown = true;
                         }
                         break;
-                    case InventoryOptimiserStoryboardItemTypeEnum.Sensitivity:
+                    case InventoryOptimiserStoryboardItemTypeEnum.ScenarioSensitivityResults:
                         {
                             // Sensitivity and breakpoint analyses apply only to spares studies, so
                             // stock studies hide these pages.
@@ -155,15 +155,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             shouldViewModelBeShown = InventoryOptimiserStudy.IsSpares;
                         }
                         break;
-                    case InventoryOptimiserStoryboardItemTypeEnum.Breakpoint:
+                    case InventoryOptimiserStoryboardItemTypeEnum.ScenarioBreakpointResults:
                         {
                             shouldPageBeShown = InventoryOptimiserStudy.IsSpares;
                             shouldViewModelBeShown = InventoryOptimiserStudy.IsSpares;
                         }
                         break;
-                    case InventoryOptimiserStoryboardItemTypeEnum.Header:
+                    case InventoryOptimiserStoryboardItemTypeEnum.ScenarioHeader:
                         break;
-                    case InventoryOptimiserStoryboardItemTypeEnum.PlanningDetails:
+                    case InventoryOptimiserStoryboardItemTypeEnum.Demand:
                         break;
                 }
 
@@ -178,26 +178,26 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
                         switch ((InventoryOptimiserStoryboardItemTypeEnum)sdi.ItemType)
                         {
-                            case InventoryOptimiserStoryboardItemTypeEnum.Header:
+                            case InventoryOptimiserStoryboardItemTypeEnum.ScenarioHeader:
                                 pageInstance.AssetTypeString = "ScenarioDefinition";
                                 break;
                             case InventoryOptimiserStoryboardItemTypeEnum.Population:
                                 pageInstance.AssetTypeString = "InventoryOptimiserAsset";
                                 break;
-                            case InventoryOptimiserStoryboardItemTypeEnum.Scenario:
+                            case InventoryOptimiserStoryboardItemTypeEnum.ScenarioResults:
                                 //only should update on opening the page
                                 pageInstance.AssetTypeString = "Results";
                                 break;
-							case InventoryOptimiserStoryboardItemTypeEnum.ConstraintsRefurbishment:
+							case InventoryOptimiserStoryboardItemTypeEnum.Refurbishment:
 								pageInstance.AssetTypeString = "InventoryOptimiserAsset";
 								break;
-							case InventoryOptimiserStoryboardItemTypeEnum.Sensitivity:
+							case InventoryOptimiserStoryboardItemTypeEnum.ScenarioSensitivityResults:
 								pageInstance.AssetTypeString = "Results";
 								break;
-							case InventoryOptimiserStoryboardItemTypeEnum.ResultsConclusion:
+							case InventoryOptimiserStoryboardItemTypeEnum.ScenarioConclusion:
 								pageInstance.AssetTypeString = "Results";
 								break;
-							case InventoryOptimiserStoryboardItemTypeEnum.Breakpoint:
+							case InventoryOptimiserStoryboardItemTypeEnum.ScenarioBreakpointResults:
 								pageInstance.AssetTypeString = "Results";
 								break;
 							default:
@@ -232,31 +232,31 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         {
                             switch ((InventoryOptimiserStoryboardItemTypeEnum)sdi.ItemType)
                             {
-                                case InventoryOptimiserStoryboardItemTypeEnum.Header: //no underlying InventoryOptimiser object
+                                case InventoryOptimiserStoryboardItemTypeEnum.ScenarioHeader: //no underlying InventoryOptimiser object
                                     storyboardViewModel = new ScenarioHeaderViewModel(Defaults, Uow, pageInstance, Scenario);
                                     break;
                                 case InventoryOptimiserStoryboardItemTypeEnum.Population:
                                     storyboardViewModel = new InventoryOptimiserPopulationViewModel(Defaults, Uow, pageInstance, this.InventoryOptimiserStudy);
                                     break;
-                                case InventoryOptimiserStoryboardItemTypeEnum.PlanningDetails:
+                                case InventoryOptimiserStoryboardItemTypeEnum.Demand:
                                     storyboardViewModel = new InventoryOptimiserDemandViewModel(Defaults, Uow, pageInstance, this.Decision, InventoryOptimiserStudy);
                                     break;
-                                case InventoryOptimiserStoryboardItemTypeEnum.ConsequencesCOF:
+                                case InventoryOptimiserStoryboardItemTypeEnum.ConsequencesOfUnavailability:
                                     storyboardViewModel = new InventoryOptimiserConsequencesViewModel(Defaults, Uow, pageInstance, this.InventoryOptimiserStudy);
                                     break;
-                                case InventoryOptimiserStoryboardItemTypeEnum.PurchasingPolicy:
+                                case InventoryOptimiserStoryboardItemTypeEnum.PurchasingAndLeadtimes:
                                     storyboardViewModel = new InventoryOptimiserPurchasingViewModel(Defaults, Uow, pageInstance, this.Decision, this.InventoryOptimiserStudy);
                                     break;
-                                case InventoryOptimiserStoryboardItemTypeEnum.ConstraintsRefurbishment:
+                                case InventoryOptimiserStoryboardItemTypeEnum.Refurbishment:
                                     storyboardViewModel = new InventoryOptimiserRefurbishmentViewModel(Defaults, Uow, pageInstance, this.InventoryOptimiserStudy);
                                     break;
-                                case InventoryOptimiserStoryboardItemTypeEnum.ConstraintsHolding:
+                                case InventoryOptimiserStoryboardItemTypeEnum.HoldingCosts:
                                     storyboardViewModel = new InventoryOptimiserHoldingCostsViewModel(Defaults, Uow, pageInstance, InventoryOptimiserStudy);
                                     break;
                                 // On a rebuild the existing results view model is kept if it is
                                 // already the right kind. A new one is created only when switching
                                 // between spares and stock or when there is none.
-                                case InventoryOptimiserStoryboardItemTypeEnum.Scenario: //shouldViewModelBeShown determines whether to draw this page or not
+                                case InventoryOptimiserStoryboardItemTypeEnum.ScenarioResults: //shouldViewModelBeShown determines whether to draw this page or not
                                     //Spares or Stock results...
 
                                     if (this.InventoryOptimiserStudy.IsSpares)
@@ -288,13 +288,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                         storyboardViewModel = pageInstance.ContentViewModel as StoryBoardViewModel;
                                     }
                                     break;
-                                case InventoryOptimiserStoryboardItemTypeEnum.Sensitivity:
+                                case InventoryOptimiserStoryboardItemTypeEnum.ScenarioSensitivityResults:
                                     storyboardViewModel = new InventoryOptimiserScenarioSparesResultsSensitivityViewModel(Defaults, Uow, pageInstance, this.Decision, this.Scenario);
                                     break;
-                                case InventoryOptimiserStoryboardItemTypeEnum.Breakpoint:
+                                case InventoryOptimiserStoryboardItemTypeEnum.ScenarioBreakpointResults:
                                     storyboardViewModel = new InventoryOptimiserScenarioSparesResultsBreakpointViewModel(Defaults, Uow, pageInstance, this.Decision, this.InventoryOptimiserStudy);
                                     break;
-                                case InventoryOptimiserStoryboardItemTypeEnum.ResultsConclusion: //no underlying InventoryOptimiser object
+                                case InventoryOptimiserStoryboardItemTypeEnum.ScenarioConclusion: //no underlying InventoryOptimiser object
                                     storyboardViewModel = new InventoryOptimiserScenarioResultsConclusionsViewModel(Defaults, Uow, pageInstance, Scenario);
                                     break;
                                 default:

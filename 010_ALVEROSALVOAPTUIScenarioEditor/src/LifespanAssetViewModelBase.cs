@@ -1,6 +1,4 @@
 using DevExpress.Xpo;
-using ALVERO.SALVO.APT.UI.Common;
-using ALVERO.SALVO.Calculations.Core;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Lifespan;
@@ -146,10 +144,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             string nameFromPrefix = "NA";
             switch (this.LifespanAssetType)
             {
-                case LifespanAssetTypeEnum.CurrentAsset:
+                case LifespanAssetTypeEnum.Current:
                     nameFromPrefix = "CA";
                     break;
-                case LifespanAssetTypeEnum.Refurbished:
+                case LifespanAssetTypeEnum.RefurbishedCurrent:
                     nameFromPrefix = "RA";
                     break;
             }

@@ -1,19 +1,15 @@
-using DevExpress.Mvvm.UI;
 using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Repositories;
 using ALVERO.SALVO.Licensing;
 using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.Maintenance;
 using ALVERO.SALVO.Maths;
-using SALVO.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static ALVERO.SALVO.APT.UI.Core.WizardHelper;
 
 namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 {
@@ -355,20 +351,20 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         protected override void RefreshPageInstances(StoryboardDefinitionItem sdi, List<StoryboardPageInstance> pageList)
         {
             LifespanAsset asset = null;
-            var assetType = LifespanAssetTypeEnum.LifespanNewAsset;
+            var assetType = LifespanAssetTypeEnum.New;
             switch (sdi.Discriminator)
             {
                 case "CA":
                     asset = LifespanStudy.CurrentAsset;
-                    assetType = LifespanAssetTypeEnum.LifespanCurrentAsset;
+                    assetType = LifespanAssetTypeEnum.Current;
                     break;
                 case "RA":
                     asset = LifespanStudy.RefurbishedCurrentAsset;
-                    assetType = LifespanAssetTypeEnum.LifespanRefurbishedCurrentAsset;
+                    assetType = LifespanAssetTypeEnum.RefurbishedCurrent;
                     break;
                 default:
                     asset = LifespanStudy.NewAsset;
-                    assetType = LifespanAssetTypeEnum.LifespanNewAsset;
+                    assetType = LifespanAssetTypeEnum.New;
                     break;
             }
 
@@ -404,7 +400,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // The current asset's operating-cost page also shows whenever the study
                         // has a refurbished asset, even if the asset's own operating-cost flag is
                         // off.
-                        visiblity = asset != null && (asset.HasOperatingCosts || (assetType == LifespanAssetTypeEnum.LifespanCurrentAsset && LifespanStudy.HasRefurbishedCurrentAsset));
+                        visiblity = asset != null && (asset.HasOperatingCosts || (assetType == LifespanAssetTypeEnum.Current && LifespanStudy.HasRefurbishedCurrentAsset));
                         break;
                     case LifespanStoryboardItemTypeEnum.LifespanSmoothCashflows:
                         required = asset != null;
@@ -651,7 +647,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                     // The flag is true only for the current asset, so the
                                     // refurbished and new asset get the same view model with the
                                     // flag false.
-                                    var dvm = new AssetPatchContinueViewModel(Defaults, Uow, page, assetType, asset, pc, assetType == LifespanAssetTypeEnum.LifespanCurrentAsset, LifespanStudy, Decision);
+                                    var dvm = new AssetPatchContinueViewModel(Defaults, Uow, page, assetType, asset, pc, assetType == LifespanAssetTypeEnum.Current, LifespanStudy, Decision);
                                     page.ContentViewModel = dvm;
                                 }
                                 if (!pageList.Contains(page))

@@ -121,14 +121,14 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     MaintenanceResultsEntry currentResults = null;
                     if (namedResults.ContainsKey(MaintenanceNamedResultEntryEnum.Current)) { currentResults = namedResults[MaintenanceNamedResultEntryEnum.Current]; }
                     MaintenanceResultsEntry minimumResults = null;
-                    if (namedResults.ContainsKey(MaintenanceNamedResultEntryEnum.Minimum)) { minimumResults = namedResults[MaintenanceNamedResultEntryEnum.Minimum]; }
+                    if (namedResults.ContainsKey(MaintenanceNamedResultEntryEnum.Optimum)) { minimumResults = namedResults[MaintenanceNamedResultEntryEnum.Optimum]; }
                     MaintenanceResultsEntry comparatorResults = null;
-                    if (namedResults.ContainsKey(MaintenanceNamedResultEntryEnum.Compare)) { comparatorResults = namedResults[MaintenanceNamedResultEntryEnum.Compare]; }
+                    if (namedResults.ContainsKey(MaintenanceNamedResultEntryEnum.Selected)) { comparatorResults = namedResults[MaintenanceNamedResultEntryEnum.Selected]; }
 
 
 
                     // When this scenario is itself the predicted one, its own predicted summary is
-                    // used; otherwise the row is built from the other study's Forecast result.
+                    // used; otherwise the row is built from the other study's Predicted result.
                     if (MaintenanceStudy.PredictedInterval.HasValue && SelectedScenario.Name == SelectedScenario.DecisionVersion.PredictedScenario?.Name)
                     {
                         SelectedResultEntrySummaryCollection.Add(MaintenanceResults.PredictedResultSummary);
@@ -137,9 +137,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     {
                         var otherStudy = SelectedScenario?.DecisionVersion?.PredictedScenario?.Study as MaintenanceStudy;
 
-                        if (otherStudy != null && otherStudy.MaintenanceResults.HasNamedResult(MaintenanceNamedResultEntryEnum.Forecast))
+                        if (otherStudy != null && otherStudy.MaintenanceResults.HasNamedResult(MaintenanceNamedResultEntryEnum.Predicted))
                         {
-                            var otherResult = otherStudy.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Forecast];
+                            var otherResult = otherStudy.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Predicted];
                             var res = new MaintenanceResultSummaryEntry
                                 (10,
                                 "Forecast",
@@ -165,9 +165,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             if (otherStudy != null)
                             {
                                 // Indexed without a key check, so this relies on the forecast
-                                // study holding a Forecast result whenever a "Forecast" row
+                                // study holding a Predicted result whenever a "Forecast" row
                                 // exists.
-                                var otherResult = otherStudy.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Forecast];
+                                var otherResult = otherStudy.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Predicted];
                                 if (ShowTimeUnitColumn)
                                 {
                                     var current = new SampleRangeCalc();
@@ -193,7 +193,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                             item.Note,
                                             item.Total,
                                             comparator,
-                                            otherResult.IsRTF(SampleRangeValueType.Total)
+                                            otherResult.IsRTF(SampleRangeValueType.Expected)
                                             );
                                     // The forecast row carries the forecast study's unit label;
                                     // every other row uses this study's label.

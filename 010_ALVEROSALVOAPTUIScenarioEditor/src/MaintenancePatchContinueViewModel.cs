@@ -207,7 +207,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                return (PatchContinue != null) ? TranslationManager.GetTranslation("Maintenance.PatchContinues.InitialFailures.FrameTitle", String.Join(",", PatchContinue.FailureModesProbabilityDown.ToArray())) : String.Empty;
+                return (PatchContinue != null) ? TranslationManager.GetTranslation("Maintenance.PatchContinues.InitialFailures.FrameTitle", String.Join(",", PatchContinue.FailureModesProbabilityDown)) : String.Empty;
             }
         }
 
@@ -215,7 +215,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                return (PatchContinue != null) ? TranslationManager.GetTranslation("Maintenance.PatchContinues.ByExampleRates.FrameTitle", String.Join(",", PatchContinue.FailureModesProbabilityMidOrRight.ToArray())) : String.Empty;
+                return (PatchContinue != null) ? TranslationManager.GetTranslation("Maintenance.PatchContinues.ByExampleRates.FrameTitle", String.Join(",", PatchContinue.FailureModesProbabilityMidOrRight)) : String.Empty;
             }
         }
 
@@ -223,7 +223,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                return (PatchContinue != null) ? TranslationManager.GetTranslation("Maintenance.PatchContinues.ByPeriods.FrameTitle", String.Join(",", PatchContinue.FailureModesProbabilityMidOrRight.ToArray())) : String.Empty;
+                return (PatchContinue != null) ? TranslationManager.GetTranslation("Maintenance.PatchContinues.ByPeriods.FrameTitle", String.Join(",", PatchContinue.FailureModesProbabilityMidOrRight)) : String.Empty;
             }
         }
 
@@ -317,7 +317,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (this.PatchContinue.ContinueFailureType == ContinueFailuresType.ByExampleRates)
+                if (this.PatchContinue.ContinueFailureType == ContinueFailuresType.ByExample)
                 {
                     return true;
                 }
@@ -327,11 +327,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             {
                 if (value)
                 {
-                    this.PatchContinue.ContinueFailureType = ContinueFailuresType.ByExampleRates;
+                    this.PatchContinue.ContinueFailureType = ContinueFailuresType.ByExample;
                 }
                 else
                 {
-                    this.PatchContinue.ContinueFailureType = ContinueFailuresType.BySpecifiedPeriods;
+                    this.PatchContinue.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
                 }
 
                 OnPropertyChanged("ByExampleRates");

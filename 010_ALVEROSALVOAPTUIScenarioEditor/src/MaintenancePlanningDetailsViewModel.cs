@@ -60,7 +60,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
             // The study is a base item, so it is validated through these partial rules instead of
             // as a whole object.
-            bindingGroup.Items.Add(new BindingGroupItem(MaintenanceStudy, false, isBase: true));
+            bindingGroup.Items.Add(new BindingGroupItem(MaintenanceStudy, false, true));
 
             bindingGroup.Validate();
         }
@@ -245,7 +245,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
                 // A chart exists only while the cost type is increasing; any other type removes
                 // the chart.
-                if (basicCosts.CostType == CostsTypeEnum.IncreasingCosts)
+                if (basicCosts.CostType == CostsTypeEnum.Increasing)
                 {
                     if (chart == null)
                     {

@@ -66,19 +66,19 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             get => this.MaintenanceStudy.MaintenanceResults;
         }
 
-        public bool HasDetailsCurrent => this.HasNamedResult(MaintenanceNamedResultEntryEnum.CURRENT);
+        public bool HasDetailsCurrent => this.HasNamedResult(MaintenanceNamedResultEntryEnum.Current);
 
-        public bool HasDetailsOptimum => this.HasNamedResult(MaintenanceNamedResultEntryEnum.OPTIMUM);
+        public bool HasDetailsOptimum => this.HasNamedResult(MaintenanceNamedResultEntryEnum.Optimum);
 
-        public bool HasDetailsConstrained => this.HasNamedResult(MaintenanceNamedResultEntryEnum.CONSTRAINED);
+        public bool HasDetailsConstrained => this.HasNamedResult(MaintenanceNamedResultEntryEnum.Constrained);
 
-        public bool HasDetailsPreferred => this.HasNamedResult(MaintenanceNamedResultEntryEnum.PREFERRED);
+        public bool HasDetailsPreferred => this.HasNamedResult(MaintenanceNamedResultEntryEnum.Preferred);
 
-        public bool HasDetailsRecommended => this.HasNamedResult(MaintenanceNamedResultEntryEnum.RECOMMENDED);
+        public bool HasDetailsRecommended => this.HasNamedResult(MaintenanceNamedResultEntryEnum.Recommended);
 
-        public bool HasDetailsSelected => this.HasNamedResult(MaintenanceNamedResultEntryEnum.SELECTED);
+        public bool HasDetailsSelected => this.HasNamedResult(MaintenanceNamedResultEntryEnum.Selected);
 
-        public bool HasDetailsPredicted => this.HasNamedResult(MaintenanceNamedResultEntryEnum.PREDICTED);
+        public bool HasDetailsPredicted => this.HasNamedResult(MaintenanceNamedResultEntryEnum.Predicted);
 
         private bool HasNamedResult(MaintenanceNamedResultEntryEnum resultEntryEnum, MaintenanceResults results = null)
         {
@@ -145,39 +145,39 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 // The lookups test the results passed in, not the study's own results. The
                 // HasDetails properties still read the study's results, so the two can disagree if
                 // a different results object is supplied.
-                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.CURRENT, results))
+                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.Current, results))
                 {
-                    this.current = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.CURRENT];
+                    this.current = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Current];
                 }
 
-                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.OPTIMUM, results))
+                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.Optimum, results))
                 {
-                    this.optimum = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.OPTIMUM];
+                    this.optimum = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Optimum];
                 }
 
-                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.CONSTRAINED, results))
+                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.Constrained, results))
                 {
-                    this.constrained = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.CONSTRAINED];
+                    this.constrained = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Constrained];
                 }
 
-                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.PREFERRED, results))
+                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.Preferred, results))
                 {
-                    this.preferred = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.PREFERRED];
+                    this.preferred = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Preferred];
                 }
 
-                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.RECOMMENDED, results))
+                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.Recommended, results))
                 {
-                    this.recommended = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.RECOMMENDED];
+                    this.recommended = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Recommended];
                 }
 
-                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.SELECTED, results))
+                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.Selected, results))
                 {
-                    this.selected = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.SELECTED];
+                    this.selected = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Selected];
                 }
 
-                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.PREDICTED, results))
+                if (this.HasNamedResult(MaintenanceNamedResultEntryEnum.Predicted, results))
                 {
-                    this.predicted = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.PREDICTED];
+                    this.predicted = results.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Predicted];
                 }
 
                 // This row must stay after the entry assignments, because it reads the cached
@@ -186,45 +186,45 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 list.Add(this.GetDetailRowIntervalDisplay(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.Interval"), string.Empty, this.Defaults.TimeUnitPluralLabel));
 
                 list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.BusinessImpactHeader")));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.BusinessImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.ApplicationCostPerYear));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.DirectCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.DirectCostPerYear));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PenaltyCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PenaltyCostPerYear));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.DowntimeImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.DowntimeCostPerYear));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.BusinessImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.Total));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.DirectCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.TotalDirect));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PenaltyCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.TotalPenalty));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.DowntimeImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.TotalDowntimeCost));
 
                 list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PlannedMaintenanceHeader")));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PlannedDirectCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PlannedMaintenanceDirectCost));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PlannedPenaltyCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PlannedMaintenancePenaltyCost));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PlannedDowntimeImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PlannedMaintenanceDowntimeCost));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PlannedDirectCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PlannedDirect));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PlannedPenaltyCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PlannedPenalty));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PlannedDowntimeImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PlannedDowntimeCost));
 
                 list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.OperatingCostsHeader")));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.AverageOperatingCost"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.AverageOperatingCost));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.OperatingCostAtPlannedMaint"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.OperatingCostAtPlannedMaintenance));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.AverageOperatingCost"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.OperatingCost));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.OperatingCostAtPlannedMaint"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.OperatingCostsAtOverhaul));
                 list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.RiskReliabilityHeader")));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.UnplannedDirectCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.UnplannedMaintenanceDirectCost));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.UnplannedPenaltyCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.UnplannedMaintenancePenaltyCost));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.UnplannedDowntimeImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.UnplannedMaintenanceDowntimeCost));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.UnplannedDirectCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.UnplannedDirect));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.UnplannedPenaltyCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.UnplannedPenalty));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.UnplannedDowntimeImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.UnplannedDowntimeCost));
                 // Percentage rows take no left unit and use "%" on the right, unlike the money
                 // rows that carry uom on the left.
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PercentSurviving"), "", "%", MaintenanceResultEntryComponentEnum.PercentSurvivingTrueAge));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.MeanTimeBetweenClockResetting"), "", this.Defaults.TimeUnitPluralLabel, MaintenanceResultEntryComponentEnum.MTBClockReset));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.MeanTimeBetweenPatchReplace"), "", this.Defaults.TimeUnitPluralLabel, MaintenanceResultEntryComponentEnum.MTBPatchCurative));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.MeanTimeBetweenOverall"), "", this.Defaults.TimeUnitPluralLabel, MaintenanceResultEntryComponentEnum.MTBOverall));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PatchContinueDirectCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PatchDirectCost));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PatchContinuePenaltyCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PatchPenaltyCost));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PatchContinueDowntimeImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PatchDowntimeCost));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PercentSurviving"), "", "%", MaintenanceResultEntryComponentEnum.SurvivalPercent));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.MeanTimeBetweenClockResetting"), "", this.Defaults.TimeUnitPluralLabel, MaintenanceResultEntryComponentEnum.MeanTimeBetweenRestoreFailures));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.MeanTimeBetweenPatchReplace"), "", this.Defaults.TimeUnitPluralLabel, MaintenanceResultEntryComponentEnum.MeanTimeBetweenContinueFailures));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.MeanTimeBetweenOverall"), "", this.Defaults.TimeUnitPluralLabel, MaintenanceResultEntryComponentEnum.OverallMeanTimeBetweenFailures));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PatchContinueDirectCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PatchAndContinueDirect));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PatchContinuePenaltyCosts"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PatchAndContinuePenalty));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PatchContinueDowntimeImpact"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PatchAndContinueDowntimeCost));
                 list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.AsetPerformanceHeader")));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PerformanceLossAvgRate"), "", "%", MaintenanceResultEntryComponentEnum.PerformanceLossRate));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PerformanceLossAvgCost"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.AveragePerformanceLossCost));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PerformanceLossAtPlannedMaint"), "", "%", MaintenanceResultEntryComponentEnum.PerformanceLossRateAtPlannedMaintenance));
-                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PerformanceCostAtPlannedMaint"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.PerformanceLossCostAtPlannedMaintenance));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PerformanceLossAvgRate"), "", "%", MaintenanceResultEntryComponentEnum.FallingPerformanceEfficiencyPercent));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PerformanceLossAvgCost"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.FallingPerformanceCost));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PerformanceLossAtPlannedMaint"), "", "%", MaintenanceResultEntryComponentEnum.FallingPerformanceAtOverhaulEfficiencyPercent));
+                list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.PerformanceCostAtPlannedMaint"), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.FallingPerformanceCostAtOverhaul));
                 // The life-cycle rows exist only for studies with prolongation. Their labels are
                 // built with the affected asset label taken from the study, not from the results
                 // passed in.
                 if (this.MaintenanceStudy.HasProlongation)
                 {
                     list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.LifeCycleHeader", this.MaintenanceStudy.Prolongation.AffetcedAssetLabel)));
-                    list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.RenewalsExpenditures", this.MaintenanceStudy.Prolongation.AffetcedAssetLabel), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.RenewalsCostPerYear));
-                    list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.AchievedLifeCycle", this.MaintenanceStudy.Prolongation.AffetcedAssetLabel), "", this.Defaults.TimeUnitPluralLabel, MaintenanceResultEntryComponentEnum.AccomplishedLifecycle));
+                    list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.RenewalsExpenditures", this.MaintenanceStudy.Prolongation.AffetcedAssetLabel), uom, this.Defaults.PerTimeUnitLabel, MaintenanceResultEntryComponentEnum.ProlongationCost));
+                    list.Add(this.GetDetailRow(TranslationManager.GetTranslation("Maintenance.Results.ResultsDetails.AchievedLifeCycle", this.MaintenanceStudy.Prolongation.AffetcedAssetLabel), "", this.Defaults.TimeUnitPluralLabel, MaintenanceResultEntryComponentEnum.MeanAchievedLife));
                 }
             }
 

@@ -73,11 +73,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             MaintenanceCharts.UpdateSensitivityResultsChart(this, MaintenanceStudy, SelectedChart, Defaults, titleOnly);
 
-            // Expected sensitivity gets shortest/longest optimal labels; Cost and any other type
+            // ShortLong sensitivity gets shortest/longest optimal labels; Cost and any other type
             // share the lowest/highest labels.
             switch (MaintenanceStudy.SensitivityType)
             {
-                case SensitivityTypeEnum.Expected:
+                case SensitivityTypeEnum.ShortLong:
                     MinLabel = TranslationManager.GetTranslation("Maintenance.SensitivityResults.Summary.ShortestOptimal");
                     MaxLabel = TranslationManager.GetTranslation("Maintenance.SensitivityResults.Summary.LongestOptimal");
                     break;

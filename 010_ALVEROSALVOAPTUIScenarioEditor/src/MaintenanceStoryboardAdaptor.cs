@@ -76,9 +76,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.OperatingCosts);
                         break;
                     case nameof(MaintenanceStudy.HasReliabilityCashflows):
-                        ToggleVMEnabled(MaintenanceStoryboardItemTypeEnum.FailureModes);
+                        ToggleVMEnabled(MaintenanceStoryboardItemTypeEnum.RiskAndReliability);
                         SetupStoryboardInstance();
-                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.FailureModes);
+                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.RiskAndReliability);
                         // Turning reliability cashflows on or off also creates or skips the
                         // per-item pages, so those two page types are refreshed along with the
                         // failure-modes page.
@@ -86,17 +86,17 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.PatchContinue);
                         break;
                     case nameof(MaintenanceStudy.HasFallingPerformanceCashflows):
-                        ToggleVMEnabled(MaintenanceStoryboardItemTypeEnum.FallingPerformance);
+                        ToggleVMEnabled(MaintenanceStoryboardItemTypeEnum.AssetPerformance);
                         SetupStoryboardInstance();
-                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.FallingPerformance);
+                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.AssetPerformance);
                         break;
                     case nameof(MaintenanceStudy.HasConstraints):
                     // Both options drive the same page, which is enabled when either of them is
                     // set.
                     case nameof(MaintenanceStudy.HasShine):
-                        ToggleVMEnabled(MaintenanceStoryboardItemTypeEnum.ComplianceAndShine);
+                        ToggleVMEnabled(MaintenanceStoryboardItemTypeEnum.Compliance);
                         SetupStoryboardInstance();
-                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.ComplianceAndShine);
+                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.Compliance);
                         break;
                     case nameof(MaintenanceStudy.CustomTimeUnitName):
                         // The time-unit labels are copied into the shared defaults so that open
@@ -110,8 +110,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     // structure stays the same.
                     case nameof(MaintenanceStudy.MaintenanceResults):
                         RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.ScenarioResults);
-                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.ScenarioSensitivities);
-                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.ScenarioConclusions);
+                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.ScenarioSensitivityResults);
+                        RefreshPageByDefinition((int)MaintenanceStoryboardItemTypeEnum.ScenarioConclusion);
                         break;
 
                     default:
@@ -134,19 +134,19 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     {
                         switch (storyboardEnum)
                         {
-                            case MaintenanceStoryboardItemTypeEnum.FailureModes:
+                            case MaintenanceStoryboardItemTypeEnum.RiskAndReliability:
                                 vm.IsEnabled = MaintenanceStudy.HasReliabilityCashflows;
                                 break;
                             case MaintenanceStoryboardItemTypeEnum.OperatingCosts:
                                 vm.IsEnabled = MaintenanceStudy.HasOperatingCosts;
                                 break;
-                            case MaintenanceStoryboardItemTypeEnum.FallingPerformance:
+                            case MaintenanceStoryboardItemTypeEnum.AssetPerformance:
                                 vm.IsEnabled = MaintenanceStudy.HasFallingPerformanceCashflows;
                                 break;
                             case MaintenanceStoryboardItemTypeEnum.Prolongation:
                                 vm.IsEnabled = MaintenanceStudy.HasProlongation;
                                 break;
-                            case MaintenanceStoryboardItemTypeEnum.ComplianceAndShine:
+                            case MaintenanceStoryboardItemTypeEnum.Compliance:
                                 vm.IsEnabled = MaintenanceStudy.HasConstraints || MaintenanceStudy.HasShine;
                                 break;
                         }
@@ -261,11 +261,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     check = true;
                     enabled = MaintenanceStudy.HasOperatingCosts;
                     break;
-                case MaintenanceStoryboardItemTypeEnum.FailureModes:
+                case MaintenanceStoryboardItemTypeEnum.RiskAndReliability:
                     check = true;
                     enabled = MaintenanceStudy.HasReliabilityCashflows;
                     break;
-                case MaintenanceStoryboardItemTypeEnum.FallingPerformance:
+                case MaintenanceStoryboardItemTypeEnum.AssetPerformance:
                     check = true;
                     enabled = MaintenanceStudy.HasFallingPerformanceCashflows;
                     break;
@@ -273,7 +273,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     check = true;
                     enabled = MaintenanceStudy.HasProlongation;
                     break;
-                case MaintenanceStoryboardItemTypeEnum.ComplianceAndShine:
+                case MaintenanceStoryboardItemTypeEnum.Compliance:
                     check = true;
                     enabled = MaintenanceStudy.HasShine || MaintenanceStudy.HasConstraints;
                     break;
@@ -291,15 +291,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
                     switch ((MaintenanceStoryboardItemTypeEnum)sdi.ItemType)
                     {
-                        case MaintenanceStoryboardItemTypeEnum.ScenarioDefinition:
+                        case MaintenanceStoryboardItemTypeEnum.ScenarioHeader:
                             spi.AssetTypeString = "ScenarioDefinition";
                             break;
-                        case MaintenanceStoryboardItemTypeEnum.MaintenancePlanning:
+                        case MaintenanceStoryboardItemTypeEnum.PlanningDetails:
                             spi.AssetTypeString = "MaintenanceAsset";
                             break;
                         case MaintenanceStoryboardItemTypeEnum.ScenarioResults:
-                        case MaintenanceStoryboardItemTypeEnum.ScenarioSensitivities:
-                        case MaintenanceStoryboardItemTypeEnum.ScenarioConclusions:
+                        case MaintenanceStoryboardItemTypeEnum.ScenarioSensitivityResults:
+                        case MaintenanceStoryboardItemTypeEnum.ScenarioConclusion:
                             spi.AssetTypeString = "Results";
                             break;
 
@@ -320,13 +320,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     switch ((MaintenanceStoryboardItemTypeEnum)sdi.ItemType)
                     {
                         #region Header and Scenario Definition
-                        case MaintenanceStoryboardItemTypeEnum.ScenarioDefinition:
+                        case MaintenanceStoryboardItemTypeEnum.ScenarioHeader:
                             vm = new ScenarioHeaderViewModel(Defaults, Uow, spi, Scenario);
                             break;
                         #endregion
 
                         #region Maintenance Planning
-                        case MaintenanceStoryboardItemTypeEnum.MaintenancePlanning:
+                        case MaintenanceStoryboardItemTypeEnum.PlanningDetails:
                             vm = new MaintenancePlanningDetailsViewModel(Defaults, Uow, spi, Scenario);
                             break;
                         #endregion
@@ -343,13 +343,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         #endregion
 
                         #region Failure Modes
-                        case MaintenanceStoryboardItemTypeEnum.FailureModes:
+                        case MaintenanceStoryboardItemTypeEnum.RiskAndReliability:
                             vm = new MaintenanceFailureModesViewModel(Defaults, Uow, spi, MaintenanceStudy);
                             break;
                         #endregion
 
                         #region FP
-                        case MaintenanceStoryboardItemTypeEnum.FallingPerformance:
+                        case MaintenanceStoryboardItemTypeEnum.AssetPerformance:
                             vm = new MaintenanceFallingPerformanceViewModel(Defaults, Uow, spi, MaintenanceStudy);
                             break;
                         #endregion
@@ -361,7 +361,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         #endregion
 
                         #region Compliance & Shine
-                        case MaintenanceStoryboardItemTypeEnum.ComplianceAndShine:
+                        case MaintenanceStoryboardItemTypeEnum.Compliance:
                             vm = new MaintenanceComplianceViewModel(Defaults, Uow, spi, MaintenanceStudy);
                             break;
                         #endregion
@@ -373,13 +373,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         #endregion
 
                         #region Scenario Results Sensitivities
-                        case MaintenanceStoryboardItemTypeEnum.ScenarioSensitivities:
+                        case MaintenanceStoryboardItemTypeEnum.ScenarioSensitivityResults:
                             vm = new MaintenanceScenarioResultsSensitivityViewModel(Defaults, Uow, spi, Scenario);
                             break;
                         #endregion
 
                         #region Scenario Results Conclusions
-                        case MaintenanceStoryboardItemTypeEnum.ScenarioConclusions:
+                        case MaintenanceStoryboardItemTypeEnum.ScenarioConclusion:
                             vm = new MaintenanceScenarioResultsConclusionsViewModel(Defaults, Uow, spi, Scenario);
                             break;
                         #endregion

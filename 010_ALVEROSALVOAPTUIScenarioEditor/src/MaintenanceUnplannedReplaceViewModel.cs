@@ -225,13 +225,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                return UnplannedReplace.UnplannedRiskType == BasicUnplannedReplace.RiskType.CumulativeRisk;
+                return UnplannedReplace.UnplannedRiskType == BasicUnplannedReplace.RiskType.Cumulative;
             }
             set
             {
                 // Setting this to either true or false selects cumulative risk; the value passed
                 // in is ignored.
-                UnplannedReplace.UnplannedRiskType = BasicUnplannedReplace.RiskType.CumulativeRisk;
+                UnplannedReplace.UnplannedRiskType = BasicUnplannedReplace.RiskType.Cumulative;
                 OnPropertyChanged("IsCumulative");
             }
         }
@@ -688,7 +688,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     ChartViewModel costChart = this.Charts.FirstOrDefault(cvm => cvm.Identifier == internalID);
                     // Only costs of type OverPeriods have a rising profile to plot; any other cost
                     // type removes an existing chart for this key.
-                    if (basicCosts.CostType == CostsTypeEnum.OverPeriods)
+                    if (basicCosts.CostType == CostsTypeEnum.Increasing)
                     {
                         if (costChart == null)
                         {

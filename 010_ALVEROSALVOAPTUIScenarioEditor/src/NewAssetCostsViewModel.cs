@@ -1,10 +1,6 @@
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using ALVERO.SALVO.APT.UI.Common;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.Core;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.NewAsset;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.Selection;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Lifespan;
@@ -26,6 +22,21 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         #endregion
 
         #region Constructor
+        public NewAssetCostsViewModel(ViewModelDefaults defaults, UnitOfWork uow, StoryboardPageInstance pageInstance, LifespanAsset asset, Scenario scenario, LifespanStudy study, LifespanDecision decision)
+            : base(defaults, uow, pageInstance, LifespanAssetTypeEnum.New, asset, scenario, study, decision)
+        {
+            OneOffCosts.CollectionChanged += OneOffCosts_CollectionChanged;
+            // Run once by hand so the one-off costs already in the list get their listeners.
+            OneOffCosts_CollectionChanged(this, null);
+            SelectedAsset.DirectCosts.PropertyChanged += DirectCosts_PropertyChanged;
+            (scenario.DecisionVersion as SimpleModel).PropertyChanged += DecisionVersion_PropertyChanged;
+            if (PageInstance != null)
+            {
+                PageInstance.PropertyChanged += PageInstance_PropertyChanged;
+            }
+            bindingGroup.Items.Add(new BindingGroupItem(SelectedAsset));
+            bindingGroup.Validate();
+        }
         #endregion // Constructor
 
         #region Control Visibility
@@ -72,7 +83,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             {
                 if (e.PropertyName.StartsWith("DirectCosts"))
                 {
-                    if (Asset.DirectCosts.CostType == CostsTypeEnum.Lumpy)
+                    if (Asset.DirectCosts.CostType == CostsTypeEnum.Periodic)
                     {
                         if (this.Asset.DirectCostLumpy == null)
                         {
@@ -83,7 +94,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 }
                 if (e.PropertyName.StartsWith("PenaltyCosts"))
                 {
-                    if (Asset.PenaltyCosts.CostType == CostsTypeEnum.Lumpy)
+                    if (Asset.PenaltyCosts.CostType == CostsTypeEnum.Periodic)
                     {
                         if (this.Asset.PenaltyCostLumpy == null)
                         {
@@ -96,7 +107,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     // For downtime the cost type lives on the nested Duration costs, not on
                     // DowntimePenaltyCosts itself.
-                    if (Asset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Lumpy)
+                    if (Asset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Periodic)
                     {
                         if (this.Asset.DowntimeLumpy == null)
                         {

@@ -126,7 +126,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // other year gets a zero entry for planned direct and penalty costs.
                         if (period == replacementInterval + 1)
                         {
-                            if (LifespanStudy.NewAsset.DirectCosts.CostType == CostsTypeEnum.Annualised)
+                            if (LifespanStudy.NewAsset.DirectCosts.CostType == CostsTypeEnum.Periodic)
                             {
                                 results_planned_direct.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.directProBack) * this.DiscountAtTime(LS, (double)period));
                             }
@@ -139,7 +139,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             // checks. Downtime computes it only if the penalty check has not
                             // already done so.
                             double? opportunityFraction = null;
-                            if (LifespanStudy.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.Annualised)
+                            if (LifespanStudy.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.Periodic)
                             {
                                 if (opportunityAffectsPenalty)
                                 {
@@ -153,7 +153,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                     penaltyCosts = penaltyCosts + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.planningPenDirectCosts);
                                 }
                             }
-                            if (LifespanStudy.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.Annualised)
+                            if (LifespanStudy.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.Periodic)
                             {
                                 if (opportunityAffectsDowntime && !opportunityFraction.HasValue)
                                 {
@@ -218,11 +218,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         double? opportunityFraction = null;
                         // Annualised planned costs are spread over every year of the cycle, i +
                         // intervalIndex + 1, and are limited to the horizon.
-                        if (LS.NewAsset.DirectCosts.CostType == CostsTypeEnum.Annualised && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
+                        if (LS.NewAsset.DirectCosts.CostType == CostsTypeEnum.Periodic && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
                         {
                             results_planned_direct.Add((double)(i + intervalIndex + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.directProBack) * this.DiscountAtTime(LS, (double)(i + intervalIndex + 1)));
                         }
-                        if (LS.NewAsset.PenaltyCosts.CostType == CostsTypeEnum.Annualised && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
+                        if (LS.NewAsset.PenaltyCosts.CostType == CostsTypeEnum.Periodic && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
                         {
                             if (opportunityAffectsPenalty)
                             {
@@ -236,7 +236,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 results_planned_penalty.Add((double)(i + intervalIndex + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.planningPenDirectProBack) * this.DiscountAtTime(LS, (double)(i + intervalIndex + 1)));
                             }
                         }
-                        if (LS.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Annualised && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
+                        if (LS.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Periodic && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
                         {
                             if (opportunityAffectsDowntime && !opportunityFraction.HasValue)
                             {
@@ -257,12 +257,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             // are dated at the cycle's first year, i + 1.
                             if (intervalIndex == cyclicInterval - 1)
                             {
-                                if (LS.NewAsset.DirectCosts.CostType != CostsTypeEnum.Annualised)
+                                if (LS.NewAsset.DirectCosts.CostType != CostsTypeEnum.Periodic)
                                 {
                                     results_planned_direct.Add((double)(i + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.capitalProvision) * this.DiscountAtTime(LS, (double)(i + 1)));
                                 }
                                 double penaltyCosts = 0;
-                                if (LS.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.Annualised)
+                                if (LS.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.Periodic)
                                 {
                                     if (opportunityAffectsPenalty && !opportunityFraction.HasValue)
                                     {
@@ -273,7 +273,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                         penaltyCosts = penaltyCosts + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.planningPenDirectCosts);
                                     }
                                 }
-                                if (LS.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.Annualised)
+                                if (LS.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.Periodic)
                                 {
                                     if (opportunityAffectsDowntime && !opportunityFraction.HasValue)
                                     {

@@ -193,12 +193,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         { 
             get 
             {
-                if (LifespanStudy.IsCalculated && LifespanStudy.CurrentAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.RecommendedTimingForReplacement))
+                if (LifespanStudy.IsCalculated && LifespanStudy.CurrentAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.Recommended))
                 {
-                    if (LifespanStudy.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.RecommendedTimingForReplacement].IsRTF(SampleRangeValueType.Beyond))
+                    if (LifespanStudy.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.Recommended].IsRTF(SampleRangeValueType.Expected))
                         return LifespanStudy.RTFTerm;
                     else
-                        return TimeUnitSingularLabel + " " + LifespanStudy.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.RecommendedTimingForReplacement].DisplayInterval;
+                        return TimeUnitSingularLabel + " " + LifespanStudy.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.Recommended].DisplayInterval;
                 }
                  return ""; 
             } 
@@ -243,7 +243,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             LifespanCharts.UpdateCurrentAssetSensitivityResultsChart(this, LifespanStudy, SelectedChart, Defaults, titleOnly);
             switch (LifespanStudy.SensitivityType)
             {
-                case SensitivityTypeEnum.CurrentAssetReplacementIntervalAsTime:
+                case SensitivityTypeEnum.ShortLong:
                     MinLabel = TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Earliest");
                     MaxLabel = TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Latest");
                     break;
@@ -377,12 +377,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
-                if (LifespanStudy.IsCalculated && LifespanStudy.NewAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.RecommendedTimingForReplacement))
+                if (LifespanStudy.IsCalculated && LifespanStudy.NewAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.Recommended))
                 {
-                    if (LifespanStudy.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.RecommendedTimingForReplacement].IsRTF(SampleRangeValueType.Beyond))
+                    if (LifespanStudy.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.Recommended].IsRTF(SampleRangeValueType.Expected))
                         return LifespanStudy.RTFTerm;
                     else
-                        return LifespanStudy.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.RecommendedTimingForReplacement].DisplayInterval + " " + TimeUnitPluralLabel;
+                        return LifespanStudy.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.Recommended].DisplayInterval + " " + TimeUnitPluralLabel;
                 }
                 return "";
             }
@@ -422,7 +422,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             LifespanCharts.UpdateNewAssetSensitivityResultsChart(this, LifespanStudy, SelectedChart, Defaults, titleOnly);
             switch (LifespanStudy.SensitivityType)
             {
-                case SensitivityTypeEnum.CurrentAssetReplacementIntervalAsTime:
+                case SensitivityTypeEnum.ShortLong:
                     MinLabel = TranslationManager.GetTranslation("Lifespan.SensitivityResults.Summary.Shortest");
                     MaxLabel = TranslationManager.GetTranslation("Lifespan.SensitivityResults.Summary.Longest");
                     break;

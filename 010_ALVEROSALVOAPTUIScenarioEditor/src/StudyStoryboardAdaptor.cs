@@ -23,15 +23,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         /// </summary>
         public static StudyStoryboardAdaptor GetStudyStoryboardAdaptor(ViewModelDefaults defaults, UnitOfWork uow, DecisionVersion decision, Scenario scenario, Study study)
         {
-            if (decision.Decision.ModuleType == ModuleTypeEnum.LifespanModule)
+            if (decision.Decision.ModuleType == ModuleTypeEnum.Lifespan)
                 return new LifespanStoryboardAdaptor(defaults, uow, decision as LifespanDecision, scenario, study as LifespanStudy);
-            if (decision.Decision.ModuleType == ModuleTypeEnum.MaintenanceModule)
+            if (decision.Decision.ModuleType == ModuleTypeEnum.Maintenance)
                 return new MaintenanceStoryboardAdaptor(defaults, uow, decision as MaintenanceDecision, scenario, study as MaintenanceStudy);
-            if (decision.Decision.ModuleType == ModuleTypeEnum.InspectionModule)
+            if (decision.Decision.ModuleType == ModuleTypeEnum.Inspection)
                 return new InspectionStoryboardAdaptor(defaults, uow, decision as InspectionDecision, scenario, study as InspectionStudy);
-            if (decision.Decision.ModuleType == ModuleTypeEnum.ChangeEvaluatorModule)
+            if (decision.Decision.ModuleType == ModuleTypeEnum.Project)
                 return new ChangeEvaluatorStoryboardAdaptor(defaults, uow, decision as ChangeEvaluatorDecision, scenario, study as ChangeEvaluatorStudy);
-            if (decision.Decision.ModuleType == ModuleTypeEnum.InventoryOptimiserModule)
+            if (decision.Decision.ModuleType == ModuleTypeEnum.InventoryOptimiser)
                 return new InventoryOptimiserStoryboardAdaptor(defaults, uow, decision as InventoryOptimiserDecision, scenario, study as InventoryOptimiserStudy);
             return null;
         }

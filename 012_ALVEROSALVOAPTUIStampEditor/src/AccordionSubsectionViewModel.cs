@@ -1,15 +1,10 @@
 #region using statements
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.StampEditor.Controls.Helper;
 using ALVERO.SALVO.Common;
 using System.Windows;
 using ALVERO.SALVO.Utils;
 using ALVERO.SALVO.Stamp;
-using ALVERO.SALVO.Stamp.Helpers;
-using ALVERO.Salvo.PlanningReports;
-using ALVERO.SALVO.APT.UI.Excel;
-using ALVERO.SALVO.APT.Licensing;
 
 #endregion using statements
 

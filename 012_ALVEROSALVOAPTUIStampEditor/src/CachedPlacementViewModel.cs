@@ -110,7 +110,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 {
                     this.availableDecisionTypes = new ObservableCollection<KeyValuePair<StampDecisionTypeEnum, string>>();
                     List<StampDecisionTypeEnum> test = new List<StampDecisionTypeEnum>();
-                    test.Add(StampDecisionTypeEnum.Optimise);
+                    test.Add(StampDecisionTypeEnum.Step6);
                     foreach (StampDecisionTypeEnum stampDecisionType in test)
                     {
                         this.availableDecisionTypes.Add(new KeyValuePair<StampDecisionTypeEnum, string>(stampDecisionType, EnumUtils.GetDescriptionLocalised(stampDecisionType)));

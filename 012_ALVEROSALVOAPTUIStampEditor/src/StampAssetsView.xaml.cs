@@ -4,7 +4,6 @@ using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Editors;
 using System.Windows.Controls;
 using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Core.Native;
 
 namespace ALVERO.SALVO.APT.UI.StampEditor
 {

@@ -1,7 +1,5 @@
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.DBase.Performances;
-using ALVERO.SALVO.APT.DBase.Rules;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;

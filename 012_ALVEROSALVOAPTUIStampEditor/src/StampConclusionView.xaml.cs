@@ -1,9 +1,6 @@
 using DevExpress.Xpf.Charts;
 using DevExpress.Xpf.Grid;
-using ALVERO.SALVO.APT.UI.Core.DataGridCopy;
-using ALVERO.SALVO.APT.UI.Core.Services;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Reports;
 using ALVERO.SALVO.Maths;
 using ALVERO.SALVO.Stamp;
 using Microsoft.Win32;

@@ -246,7 +246,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         {
             get
             {
-                refreshCommand ??= new ALVERODelegateCommand(StampEditorVM.MainVM, RefreshExecute, RefreshCanExecute);
+                refreshCommand ??= new ALVERODelegateCommand(StampEditorVM.MainVM, true, RefreshExecute, RefreshCanExecute);
 
                 return refreshCommand;
             }
@@ -470,7 +470,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         // filter holds financial ids 3 and 5 plus metric 12, the columns become
                         // ScenarioCategoryValues[0], ScenarioCategoryValues[1] and
                         // ScenarioNFCategoryValues[0].
-                        if (group == StampCategoryTypeGroupEnum.NonFinancial_Items || group == StampCategoryTypeGroupEnum.NonFinancial_Tasks)
+                        if (group == StampCategoryTypeGroupEnum.NonFinancial)
                         {
                             foreach (int id in ResultFilter.Categories[group])
                             {
@@ -818,7 +818,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 
                 if (DefaultManager.StampDefaults.OtherExLabelInUse)
                 {
-                    row.OtherEx = (from r in source where r.PeriodNumber >= minPeriodNum && r.PeriodNumber <= maxPeriodNum && r.Category == StampCategoryEnum.OtherExpense && r.MetricId == 0 select r.AmountUndiscounted * discountFactors[r.PeriodNumber]).Sum();
+                    row.OtherEx = (from r in source where r.PeriodNumber >= minPeriodNum && r.PeriodNumber <= maxPeriodNum && r.Category == StampCategoryEnum.OtherEx && r.MetricId == 0 select r.AmountUndiscounted * discountFactors[r.PeriodNumber]).Sum();
                 }
                 
                 if (DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
@@ -903,7 +903,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
                 for (int n = 0; n < numNFs; n++)
                 {
-                    row.ScenarioNFCategoryValues[n] = GetCategoryValue(plan, useFiltered, StampCategoryEnum.NonFinancial, nfCategories[n], useDiscountedValues, minPeriodNum, maxPeriodNum);
+                    row.ScenarioNFCategoryValues[n] = GetCategoryValue(plan, useFiltered, StampCategoryEnum.TotalBusinessImpact, nfCategories[n], useDiscountedValues, minPeriodNum, maxPeriodNum);
                 }
 
                 // A row starts included in the chart only if its plan is calculated.
@@ -955,21 +955,21 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         {
             switch (group)
             {
-                case StampCategoryTypeGroupEnum.Budget:
+                case StampCategoryTypeGroupEnum.FinancialBudget:
                     return StampBusiness.GetBudgetLabel((StampCategoryFinancialBudgetEnum)id);
-                case StampCategoryTypeGroupEnum.Core:
+                case StampCategoryTypeGroupEnum.FinancialComponent:
                     return ((StampCategoryCoreEnum)id).GetDescriptionLocalised();
-                case StampCategoryTypeGroupEnum.DirectIndirect:
+                case StampCategoryTypeGroupEnum.FinancialDirectIndirect:
                     return ((StampCategoryDirectIndirectEnum)id).GetDescriptionLocalised();
-                case StampCategoryTypeGroupEnum.IntramuralExtramural:
+                case StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned:
                     return ((StampCategoryPlannedUnplannedEnum)id).GetDescriptionLocalised();
                 case StampCategoryTypeGroupEnum.NonFinancial:
-                    if (id == (int)StampCategoryEnum.NonFinancial)
+                    if (id == (int)StampCategoryEnum.TotalBusinessImpact)
                     {
-                        return StampCategoryEnum.NonFinancial.GetDescriptionLocalised();
+                        return StampCategoryEnum.TotalBusinessImpact.GetDescriptionLocalised();
                     }
                     break;
-                case StampCategoryTypeGroupEnum.User:
+                case StampCategoryTypeGroupEnum.Special:
                     return ((StampCategoryEnum)id).GetDescriptionLocalised();
             }
 

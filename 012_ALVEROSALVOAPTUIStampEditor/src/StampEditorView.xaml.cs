@@ -4,16 +4,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Effects;
 using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Core.Commands;
-using DevExpress.Mvvm.UI;
-using DevExpress.Mvvm;
-using DevExpress.Mvvm.POCO;
 using ALVERO.SALVO.Stamp;
-using ALVERO.SALVO.Stamp.ValueComponents;
-using ALVERO.SALVO.APT.UI.Views;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.UserModel.Stamps.ValueComponents;
-using ALVERO.SALVO.Utils.ChartCreation;
 using ALVERO.SALVO.Common;
 using Xceed.Wpf.Toolkit;
 

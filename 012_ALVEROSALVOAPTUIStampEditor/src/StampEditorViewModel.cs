@@ -13,6 +13,7 @@ using ALVERO.SALVO.APT.UI.Core;
 using System.Collections.ObjectModel;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.Stamp;
+using ALVERO.SALVO.APT.UI.StampEditor.Models;
 using ALVERO.SALVO.Utils;
 using System.Text;
 
@@ -86,7 +87,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         #endregion Diposal
 
         #region Constructor
-        private DecisionStatusEnum startStatus = DecisionStatusEnum.Proposed;
+        private DecisionStatusEnum startStatus = DecisionStatusEnum.Initial;
 
         /// <summary>
         /// Loads the decision by Oid. Single throws if none or more than one match. The decision
@@ -137,7 +138,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 // change does not lock or unlock fields.
                 Defaults.FieldsEnabled = !(SelectedStampDecision.DecisionStatusObj?.LocksEdits ?? false) &&
                     (startStatus != DecisionStatusEnum.Authorised) &&
-                    SelectedStampDecision.SyncStatus != SyncStatusEnum.ReadOnly;
+                    SelectedStampDecision.SyncStatus != SyncStatusEnum.Remote;
 
                 Defaults.CurrencySymbol = SelectedStampDecision.DefaultCurrencySymbol;
                 Defaults.DowntimeUnitPluralLabel = SelectedStampDecision.DowntimeUnitPluralLabel;
@@ -587,8 +588,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         public bool SaveAsDecisionDialogCanExecute()
         {
             if (!mainVM.IsDemoLicense &&
-                (Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.SaveAs) &&
-                (SelectedStampDecision?.SyncStatus != SyncStatusEnum.ReadOnly)))
+                (Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.CreateDecision) &&
+                (SelectedStampDecision?.SyncStatus != SyncStatusEnum.Remote)))
             {
                 return true;
             }
@@ -668,7 +669,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         /// </summary>
         public bool SaveDecisionCanExecute()
         {
-            if (Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.Save)
+            if (Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.EditDecision)
                 && Permissions.UserHasModule(ModuleTypeEnum.Stamp))
             {
                 //Validate save as
@@ -691,7 +692,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 }
 
                 //Check can be saved and edits allowed
-                if (SelectedStampDecision?.SyncStatus == SyncStatusEnum.ReadOnly)
+                if (SelectedStampDecision?.SyncStatus == SyncStatusEnum.Remote)
                 {
                     return false;
                 }
@@ -726,7 +727,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         newStampDecision.CreatedDate = CommonUtilities.GetCurrentStandardTime();
                         newStampDecision.StampName = SelectedStampName;
                         newStampDecision.VersionRef = SelectedVersionRef;
-                        newStampDecision.DecisionStatus = DecisionStatusEnum.Draft;
+                        newStampDecision.DecisionStatus = DecisionStatusEnum.Playpen;
                         if (SelectedParent != null)
                         {
                             newStampDecision.Parent = Uow.GetObjectByKey<OrganisationalObject>(SelectedParent.Oid);
@@ -775,7 +776,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         PageChanged();
                     }
                 }
-                else if (DBConcurrencyManager.GetLease(Licensing.Models.ModulesEnum.Stamp))
+                else if (DBConcurrencyManager.GetLease(Licensing.Models.ModulesEnum.StAMP))
                 {
                     //Normal save procedure
                     SelectedStampDecision.LastModifiedDate = CommonUtilities.GetCurrentStandardTime();
@@ -851,7 +852,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
         public override bool CanSaveDBChanges()
         {
-            if (SelectedStampDecision?.SyncStatus == SyncStatusEnum.ReadOnly)
+            if (SelectedStampDecision?.SyncStatus == SyncStatusEnum.Remote)
             {
                 return false;
             }
@@ -895,7 +896,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 SelectedStampDecision.ApprovedByRole = approverTemplate.Role;
                 SelectedStampDecision.ApprovedByOrganisation = approverTemplate.Organisation;
 
-                SelectedStampDecision.DecisionStatus = DecisionStatusEnum.Approved;
+                SelectedStampDecision.DecisionStatus = DecisionStatusEnum.Authorised;
                 SelectedStampDecision.ApprovalDate = date.HasValue ? date : CommonUtilities.GetCurrentStandardTime();
                 SelectedStampDecision.LastModifiedDate = CommonUtilities.GetCurrentStandardTime();
                 if (SaveDBChanges())
@@ -1249,7 +1250,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             return CanCalcPlan() &&
             !AssemblePlanCommandController.AsynchCommand.IsExecuting &&
             !CalcPlanCommandController.AsynchCommand.IsExecuting &&
-            SelectedStampDecision?.SyncStatus != SyncStatusEnum.ReadOnly;
+            SelectedStampDecision?.SyncStatus != SyncStatusEnum.Remote;
         }
         #endregion CanCalculate
         #region CanAssembleCommand
@@ -1527,12 +1528,12 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                             // Assembles from the earliest timings and then calculates the plan. If
                             // dependencies are not met, it reassembles with dependencies and
                             // recalculates.
-                            SelectedScenario.StampAssembledResult.Assemble(SchedulingSeedTimingEnum.Earliest, true, true, true);
+                            SelectedScenario.StampAssembledResult.Assemble(SchedulingSeedTimingEnum.Min, true, true, true);
                             SelectedScenario.StampAssembledResult.CalculateFullPlan(false, false, true, false, false);
                             if (!SelectedScenario.StampAssembledResult.MeetsDependencies)
                             {
                                 string msg = string.Empty;
-                                assembledOK = SelectedScenario.StampAssembledResult.AssembleWithDependencies(SchedulingSeedTimingEnum.Earliest, false, out msg);
+                                assembledOK = SelectedScenario.StampAssembledResult.AssembleWithDependencies(SchedulingSeedTimingEnum.Min, false, out msg);
                                 if (!assembledOK)
                                 {
                                     SelectedScenario.StampAssembledResult.IsAssembled = false;
@@ -1806,8 +1807,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         {
             // Import is offered only under the Workbank-plus or Finals root page, and only for the
             // specific child page types listed below.
-            if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.PFWorkbankPlus ||
-                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Finals)
+            if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Scenarios ||
+                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBank)
             {
                 StoryboardPageInstance currentPageInstance = StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.SelectedPage;
                 if (currentPageInstance == null)
@@ -1816,24 +1817,19 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 }
                 switch ((StampStoryboardItemTypeEnum)currentPageInstance.StoryboardItem.ItemType)
                 {
-                    case StampStoryboardItemTypeEnum.PFWorkbankHeader:
-                    case StampStoryboardItemTypeEnum.PFWorkbankFinancial:
-                    case StampStoryboardItemTypeEnum.PFWorkbankTiming:
-                    case StampStoryboardItemTypeEnum.PFWorkbankDependencies:
-                    case StampStoryboardItemTypeEnum.PFWorkbankMatrix:
-                    case StampStoryboardItemTypeEnum.PFWorkbankAdvanced:
+                    case StampStoryboardItemTypeEnum.WorkBankItemHeader:
+                    case StampStoryboardItemTypeEnum.WorkBankItemFinancialControls:
+                    case StampStoryboardItemTypeEnum.WorkBankItemTimings:
+                    case StampStoryboardItemTypeEnum.WorkBankDependencies:
+                    case StampStoryboardItemTypeEnum.WorkBankMatrix:
+                    case StampStoryboardItemTypeEnum.WorkBankItemSimpleDependencies:
 
 
-                    case StampStoryboardItemTypeEnum.TaskInformation:
-                    case StampStoryboardItemTypeEnum.TaskFinancials:
-                    case StampStoryboardItemTypeEnum.TaskResponses:
-                    case StampStoryboardItemTypeEnum.TaskDependencies:
-                    case StampStoryboardItemTypeEnum.TaskAdvanced:
 
                         return true;
-                    case StampStoryboardItemTypeEnum.PFWorkbankPlus:
+                    case StampStoryboardItemTypeEnum.Scenarios:
                         break;
-                    case StampStoryboardItemTypeEnum.Finals:
+                    case StampStoryboardItemTypeEnum.WorkBank:
                         break;
                 }
             }
@@ -1858,31 +1854,25 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     bool recalc = true;
                     switch ((StampStoryboardItemTypeEnum)currentPageInstance.StoryboardItem.ItemType)
                     {
-                        case StampStoryboardItemTypeEnum.PFWorkbankHeader:
+                        case StampStoryboardItemTypeEnum.WorkBankItemHeader:
                             csvIE = new WorkbankHeaderCSVImportExporter(SelectedScenario, true);
                             break;
-                        case StampStoryboardItemTypeEnum.PFWorkbankFinancial:
+                        case StampStoryboardItemTypeEnum.WorkBankItemFinancialControls:
                             csvIE = new WorkbankFinancialsCSVImportExporter(SelectedScenario, true);
                             break;
-                        case StampStoryboardItemTypeEnum.PFWorkbankTiming:
+                        case StampStoryboardItemTypeEnum.WorkBankItemTimings:
                             csvIE = new WorkbankTimingsCSVImportExporter(SelectedScenario, true);
                             recalc = false;
                             break;
-                        case StampStoryboardItemTypeEnum.PFWorkbankDependencies:
+                        case StampStoryboardItemTypeEnum.WorkBankDependencies:
                             csvIE = new WorkbankDependenciesCSVImportExporter(SelectedScenario);
                             break;
-                        case StampStoryboardItemTypeEnum.PFWorkbankMatrix:
+                        case StampStoryboardItemTypeEnum.WorkBankMatrix:
                             csvIE = new WorkbankMatrixCSVImportExporter(selectedStampDecision, false);
                             matrixVM = (StampWorkBankItemMatrixViewModel)currentPageInstance.ContentViewModel;
                             break;
-                        case StampStoryboardItemTypeEnum.PFWorkbankAdvanced:
+                        case StampStoryboardItemTypeEnum.WorkBankItemSimpleDependencies:
                             csvIE = new WorkbankSimpleDependenciesCSVImportExporter(SelectedScenario);
-                            break;
-                        case StampStoryboardItemTypeEnum.TaskInformation:
-                        // Task pages pass the can-execute check but have no importer, so nothing
-                        // is imported after confirming.
-                        case StampStoryboardItemTypeEnum.TaskFinancials:
-
                             break;
                     }
 
@@ -1901,7 +1891,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                                 DXMessageBox.Show(msg, TranslationManager.GetTranslation("Stamp.Message.Editor.Error"));
                             }
                         }
-                        else if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Finals)
+                        else if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBank)
                         {
                             matrixVM?.BuildMatrix(false, true, true);
                             MessageBox.Show(
@@ -1916,9 +1906,9 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         {
                             // Any other successful import invalidates the scenario's results and
                             // reloads its work bank before the summary is shown.
-                            SelectedScenario.ResetResults(true, true, currentPageInstance.StoryboardItem.ItemType == (int)StampStoryboardItemTypeEnum.PFWorkbankTiming);
+                            SelectedScenario.ResetResults(true, true, currentPageInstance.StoryboardItem.ItemType == (int)StampStoryboardItemTypeEnum.WorkBankItemTimings);
                             StoryboardAdaptor.UpdateScenarioWorkBank(true);
-                            if (currentPageInstance.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.PFWorkbankHeader)
+                            if (currentPageInstance.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBankItemHeader)
                             {
                                 if (createdCount > 0)
                                 {
@@ -1936,7 +1926,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                                         TranslationManager.GetTranslation("Stamp.Message.WorkBankItem.Success"));
                                 }
                             }
-                            else if (currentPageInstance.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.PFWorkbankFinancial)
+                            else if (currentPageInstance.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBankItemFinancialControls)
                             {
                                 if (createdCount > 0)
                                 {
@@ -1954,7 +1944,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                                         TranslationManager.GetTranslation("Stamp.Message.WorkBankItem.Success"));
                                 }
                             }
-                            else if (currentPageInstance.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.PFWorkbankTiming)
+                            else if (currentPageInstance.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBankItemTimings)
                             {
                                 if (createdCount > 0)
                                 {
@@ -2016,9 +2006,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         }
         public bool ExportCSVCanExecute(object value)
         {
-            if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.PFWorkbankPlus ||
-                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Finals ||
-                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Charts)
+            if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Scenarios ||
+                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBank)
             {
                 StoryboardPageInstance currentPageInstance = StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.SelectedPage;
                 if (currentPageInstance == null)
@@ -2027,25 +2016,16 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 }
                 switch ((StampStoryboardItemTypeEnum)currentPageInstance.StoryboardItem.ItemType)
                 {
-                    case StampStoryboardItemTypeEnum.PFWorkbankHeader:
-                    case StampStoryboardItemTypeEnum.PFWorkbankFinancial:
-                    case StampStoryboardItemTypeEnum.PFWorkbankTiming:
-                    case StampStoryboardItemTypeEnum.PFWorkbankDependencies:
-                    case StampStoryboardItemTypeEnum.PFWorkbankMatrix:
-                    case StampStoryboardItemTypeEnum.PFWorkbankCandidate:
-                    case StampStoryboardItemTypeEnum.PFWorkbankAdvanced:
-                    case StampStoryboardItemTypeEnum.AssemblePlanResults:
-                    case StampStoryboardItemTypeEnum.OptimisePlanResults:
-                    case StampStoryboardItemTypeEnum.TaskInformation:
-                    case StampStoryboardItemTypeEnum.TaskFinancials:
-                    case StampStoryboardItemTypeEnum.TaskResponses:
-                    case StampStoryboardItemTypeEnum.TaskDependencies:
-                    case StampStoryboardItemTypeEnum.TaskAdvanced:
+                    case StampStoryboardItemTypeEnum.WorkBankItemHeader:
+                    case StampStoryboardItemTypeEnum.WorkBankItemFinancialControls:
+                    case StampStoryboardItemTypeEnum.WorkBankItemTimings:
+                    case StampStoryboardItemTypeEnum.WorkBankDependencies:
+                    case StampStoryboardItemTypeEnum.WorkBankMatrix:
+                    case StampStoryboardItemTypeEnum.WorkBankItemAdvanced:
+                    case StampStoryboardItemTypeEnum.WorkBankItemSimpleDependencies:
+                    case StampStoryboardItemTypeEnum.ResultsPlan:
+                    case StampStoryboardItemTypeEnum.ResultsPlanObjectiveHorizon:
                         return true;
-                    case StampStoryboardItemTypeEnum.Finals:
-                        return SelectedScenario.StampAssembledResult.IsCalculated;
-                    case StampStoryboardItemTypeEnum.Charts:
-                        return SelectedScenario.StampResult.IsCalculated;
                 }
             }
             return false;
@@ -2062,25 +2042,25 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 ICSVImportExporter csvIE = null;
                 switch ((StampStoryboardItemTypeEnum)currentPageInstance.StoryboardItem.ItemType)
                 {
-                    case StampStoryboardItemTypeEnum.PFWorkbankHeader:
+                    case StampStoryboardItemTypeEnum.WorkBankItemHeader:
                         csvIE = new WorkbankHeaderCSVImportExporter(SelectedScenario, true);
                         break;
-                    case StampStoryboardItemTypeEnum.PFWorkbankFinancial:
+                    case StampStoryboardItemTypeEnum.WorkBankItemFinancialControls:
                         csvIE = new WorkbankFinancialsCSVImportExporter(SelectedScenario, true);
                         break;
-                    case StampStoryboardItemTypeEnum.PFWorkbankTiming:
+                    case StampStoryboardItemTypeEnum.WorkBankItemTimings:
                         csvIE = new WorkbankTimingsCSVImportExporter(SelectedScenario, true);
                         break;
-                    case StampStoryboardItemTypeEnum.PFWorkbankDependencies:
+                    case StampStoryboardItemTypeEnum.WorkBankDependencies:
                         csvIE = new WorkbankDependenciesCSVImportExporter(SelectedScenario);
                         break;
-                    case StampStoryboardItemTypeEnum.AssemblePlanResults:
+                    case StampStoryboardItemTypeEnum.ResultsPlan:
                         csvIE = new PlanResultsCSVImporterExporter(SelectedStampDecision, SelectedScenario, SelectedScenario.StampAssembledResult);
                         break;
-                    case StampStoryboardItemTypeEnum.OptimisePlanResults:
+                    case StampStoryboardItemTypeEnum.ResultsPlanObjectiveHorizon:
                         csvIE = new PlanResultsCSVImporterExporter(SelectedStampDecision, SelectedScenario, SelectedScenario.StampResult);
                         break;
-                    case StampStoryboardItemTypeEnum.PFWorkbankMatrix:
+                    case StampStoryboardItemTypeEnum.WorkBankMatrix:
                         // The matrix is built before export, so the file reflects the current
                         // selection.
                         if (currentPageInstance.ContentViewModel as StampWorkBankItemMatrixViewModel is StampWorkBankItemMatrixViewModel matrixVM)
@@ -2089,10 +2069,10 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         }
                         csvIE = new WorkbankMatrixCSVImportExporter(selectedStampDecision, false);
                         break;
-                    case StampStoryboardItemTypeEnum.PFWorkbankCandidate:
+                    case StampStoryboardItemTypeEnum.WorkBankItemAdvanced:
                         csvIE = new CandidateWorkbankCSVImportExporter(selectedStampDecision, false);
                         break;
-                    case StampStoryboardItemTypeEnum.PFWorkbankAdvanced:
+                    case StampStoryboardItemTypeEnum.WorkBankItemSimpleDependencies:
                         csvIE = new WorkbankSimpleDependenciesCSVImportExporter(SelectedScenario);
                         break;
                 }
@@ -2141,7 +2121,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         }
         public bool ExportCanExecute(object notused)
         {
-            if (!Permissions.UserHasPermission(PermissionActionEnum.Export))
+            if (!Permissions.UserHasPermission(PermissionActionEnum.ImportExport))
             {
                 return false;
             }

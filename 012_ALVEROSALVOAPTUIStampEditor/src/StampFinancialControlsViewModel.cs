@@ -139,52 +139,52 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx1, DefaultManager.StampDefaults.OtherExpenseLabel1);
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx1, DefaultManager.StampDefaults.OtherExpenseLabel1);
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabel2InUse)
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx2, DefaultManager.StampDefaults.OtherExpenseLabel2);
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx2, DefaultManager.StampDefaults.OtherExpenseLabel2);
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabel3InUse)
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx3, DefaultManager.StampDefaults.OtherExpenseLabel3);
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx3, DefaultManager.StampDefaults.OtherExpenseLabel3);
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(4))
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx4, DefaultManager.StampDefaults.OtherExpenseLabelN(4));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx4, DefaultManager.StampDefaults.OtherExpenseLabelN(4));
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(5))
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx5, DefaultManager.StampDefaults.OtherExpenseLabelN(5));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx5, DefaultManager.StampDefaults.OtherExpenseLabelN(5));
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(6))
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx6, DefaultManager.StampDefaults.OtherExpenseLabelN(6));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx6, DefaultManager.StampDefaults.OtherExpenseLabelN(6));
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(7))
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx7, DefaultManager.StampDefaults.OtherExpenseLabelN(7));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx7, DefaultManager.StampDefaults.OtherExpenseLabelN(7));
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(8))
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx8, DefaultManager.StampDefaults.OtherExpenseLabelN(8));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx8, DefaultManager.StampDefaults.OtherExpenseLabelN(8));
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(9))
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx9, DefaultManager.StampDefaults.OtherExpenseLabelN(9));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx9, DefaultManager.StampDefaults.OtherExpenseLabelN(9));
                     }
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(10))
                     {
-                        treatmentEnums.Add(StampCostTreatmentEnum.OtherEx10, DefaultManager.StampDefaults.OtherExpenseLabelN(10));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx10, DefaultManager.StampDefaults.OtherExpenseLabelN(10));
                     }
                 }
                 

@@ -3,16 +3,11 @@ using System.Windows.Controls;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
-using DevExpress.Xpf.Editors.Settings.Extension;
-using DevExpress.Xpf.WindowsUI;
 using DevExpress.Xpf.Grid;
-using DevExpress.Mvvm.UI.Interactivity;
-using ALVERO.SALVO.APT.UI.UserModel.Grid;
 
 namespace ALVERO.SALVO.APT.UI.StampEditor
 {
 	using ALVERO.SALVO.APT.UI.Core;
-	using ALVERO.SALVO.APT.DBase.Data.Library;
 
 	/// <summary>
 	/// Interaction logic for StampHeaderView.xaml

@@ -2,13 +2,11 @@ using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Stamp;
 using System;
 using System.Collections.Generic;
-using DevExpress.Mvvm;
 using System.Windows.Controls;
 using ALVERO.SALVO.APT.DBase;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 using System.ComponentModel;
-using DevExpress.Mvvm.Native;
 
 namespace ALVERO.SALVO.APT.UI.StampEditor
 {
@@ -46,7 +44,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             // Register the rule and the item before calling Validate, so the first validation runs
             // against this decision. The initial values are checked before any edit.
             bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, SelectedStampDecision, SelectedStampDecision.ValidatePlanningControls, propertymap));
-            bindingGroup.Items.Add(new BindingGroupItem(SelectedStampDecision, isModel: false, allowOKWithInvalid: true));
+            bindingGroup.Items.Add(new BindingGroupItem(SelectedStampDecision, false, true));
             bindingGroup.Validate();
 
 

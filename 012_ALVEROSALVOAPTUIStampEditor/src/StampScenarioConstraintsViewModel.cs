@@ -6,7 +6,6 @@ using ALVERO.SALVO.APT.UI.Core;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Utils;
 using ALVERO.SALVO.Stamp;
-using DevExpress.Xpf.Core.ServerMode;
 using ALVERO.SALVO.Licensing;
 
 namespace ALVERO.SALVO.APT.UI.StampEditor

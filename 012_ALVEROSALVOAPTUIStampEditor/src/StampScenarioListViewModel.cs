@@ -232,7 +232,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
     public bool AddScenarioCanExecute()
     {
-      if (!Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.Formulate))
+      if (!Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.EditDecision))
         return false;
 
       return true;
@@ -268,7 +268,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
       get
       {
         if (duplicateScenarioCommand == null)
-          duplicateScenarioCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, DuplicateScenarioExecute, DuplicateScenarioCanExecute);
+          duplicateScenarioCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, DuplicateScenarioExecute, DuplicateScenarioCanExecute);
 
         return duplicateScenarioCommand;
       }
@@ -276,7 +276,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
     public bool DuplicateScenarioCanExecute()
     {
-      if (!Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.Formulate))
+      if (!Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.EditDecision))
         return false;
 
       return SelectedScenario != null;
@@ -324,7 +324,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
     public bool DelScenarioCanExecute()
     {
-      if (!Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.Formulate))
+      if (!Permissions.UserHasPermission(SelectedStampDecision, PermissionActionEnum.EditDecision))
         return false;
 
       bool retVal = false;

@@ -5,7 +5,6 @@ using System.Linq;
 using ALVERO.SALVO.Maths;
 using ALVERO.SALVO.APT.DBase;
 using System.Windows.Controls;
-using ALVERO.SALVO.APT.UI.Core.Services;
 
 namespace ALVERO.SALVO.APT.UI.StampEditor
 {

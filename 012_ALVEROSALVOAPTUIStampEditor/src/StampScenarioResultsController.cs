@@ -5,7 +5,6 @@ using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Stamp;
 using ALVERO.SALVO.Utils;
-using ALVERO.SALVO.Utils.Logging;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

@@ -78,8 +78,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
             switch (e.PropertyName)
             {
-                case nameof(this.StampResult):
-                case nameof(this.PlanName):
+                case nameof(StampScenario.StampResult):
+                case "PlanName":
                     RefreshResult();
                     break;
             }
@@ -270,13 +270,13 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 // the direct / indirect categories
                 foreach (var category in StampObjective.c_allFinancialSubTotalCategoriesDirectIndirect)
                 {
-                    BuildChartRow(GraphDataDI, groupsDI, thisPeriod, periodName, StampCategoryTypeGroupEnum.FinancialSubTotalDirectIndirect, (int)category, discountFactors[thisPeriod]);
+                    BuildChartRow(GraphDataDI, groupsDI, thisPeriod, periodName, StampCategoryTypeGroupEnum.FinancialDirectIndirect, (int)category, discountFactors[thisPeriod]);
                 }
 
                 // the planned/unplanned categories
                 foreach (var category in StampObjective.c_allFinancialSubTotalCategoriesPlannedUnplanned)
                 {
-                    BuildChartRow(GraphDataPU, groupsPU, thisPeriod, periodName, StampCategoryTypeGroupEnum.FinancialSubTotalPlanDowntime, (int)category, discountFactors[thisPeriod]);
+                    BuildChartRow(GraphDataPU, groupsPU, thisPeriod, periodName, StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned, (int)category, discountFactors[thisPeriod]);
                 }
             }
 
@@ -340,10 +340,10 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 case StampCategoryTypeGroupEnum.FinancialBudget:
                     desc = StampBusiness.GetBudgetLabel((StampCategoryFinancialBudgetEnum)categoryId);
                     break;
-                case StampCategoryTypeGroupEnum.FinancialSubTotalDirectIndirect:
+                case StampCategoryTypeGroupEnum.FinancialDirectIndirect:
                     desc = ((StampCategoryDirectIndirectEnum)categoryId).GetDescriptionLocalised();
                     break;
-                case StampCategoryTypeGroupEnum.FinancialSubTotalPlanDowntime:
+                case StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned:
                     desc = ((StampCategoryPlannedUnplannedEnum)categoryId).GetDescriptionLocalised();
                     break;
             }
@@ -362,80 +362,80 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         case StampCategoryTypeGroupEnum.FinancialBudget:
                             switch ((StampCategoryFinancialBudgetEnum)categoryId)
                             {
-                                case StampCategoryFinancialBudgetEnum.TotalEconomicImpact:
+                                case StampCategoryFinancialBudgetEnum.OpEx:
                                     col = Brushes.DarkMagenta;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalBasic:
+                                case StampCategoryFinancialBudgetEnum.CapEx:
                                     col = Brushes.MediumBlue;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalLostMarginGain:
+                                case StampCategoryFinancialBudgetEnum.RiskEx:
                                     col = Brushes.Red;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalOffsetMarginGain:
+                                case StampCategoryFinancialBudgetEnum.OtherEx:
                                     col = Brushes.DeepSkyBlue;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalDirectCost:
+                                case StampCategoryFinancialBudgetEnum.CustomEx1:
                                     col = Brushes.Orange;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalIndirectCosts:
+                                case StampCategoryFinancialBudgetEnum.CustomEx2:
                                     col = Brushes.Sienna;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalIntangibles:
+                                case StampCategoryFinancialBudgetEnum.CustomEx3:
                                     col = Brushes.Olive;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalPlanned:
+                                case StampCategoryFinancialBudgetEnum.CustomEx4:
                                     col = Brushes.Green;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalUnplanned:
+                                case StampCategoryFinancialBudgetEnum.CustomEx5:
                                     col = Brushes.LightPink;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalDnsMargin:
+                                case StampCategoryFinancialBudgetEnum.CustomEx6:
                                     col = Brushes.Brown;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalTakeOrPay:
+                                case StampCategoryFinancialBudgetEnum.CustomEx7:
                                     col = Brushes.LightGreen;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalLostCommodityMargin:
+                                case StampCategoryFinancialBudgetEnum.CustomEx8:
                                     col = Brushes.DarkGray;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalOffsetCommodityMargin:
+                                case StampCategoryFinancialBudgetEnum.CustomEx9:
                                     col = Brushes.DeepPink;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalCostOfCapital:
+                                case StampCategoryFinancialBudgetEnum.CustomEx10:
                                     col = Brushes.LightGray;
                                     break;
                             }
                             break;
-                        case StampCategoryTypeGroupEnum.FinancialSubTotalDirectIndirect:
+                        case StampCategoryTypeGroupEnum.FinancialDirectIndirect:
                             switch ((StampCategoryDirectIndirectEnum)categoryId)
                             {
-                                case StampCategoryDirectIndirectEnum.SubTotalDirectMargin:
+                                case StampCategoryDirectIndirectEnum.TotalDirect:
                                     col = Brushes.Teal;
                                     break;
-                                case StampCategoryDirectIndirectEnum.SubTotalOperatingCost:
+                                case StampCategoryDirectIndirectEnum.TotalPenalty:
                                     col = Brushes.DarkRed;
                                     break;
-                                case StampCategoryDirectIndirectEnum.SubTotalAssetMaintenance:
+                                case StampCategoryDirectIndirectEnum.TotalDowntimeImpact:
                                     col = Brushes.LightSalmon;
                                     break;
                             }
                             break;
-                        case StampCategoryTypeGroupEnum.FinancialSubTotalPlanDowntime:
+                        case StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned:
                             switch ((StampCategoryPlannedUnplannedEnum)categoryId)
                             {
-                                case StampCategoryPlannedUnplannedEnum.SubTotalPlanned:
+                                case StampCategoryPlannedUnplannedEnum.TotalPlanned:
                                     col = Brushes.Gold;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.SubTotalUnplanned:
+                                case StampCategoryPlannedUnplannedEnum.TotalRisk:
                                     col = Brushes.Aqua;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.SubTotalHSE:
+                                case StampCategoryPlannedUnplannedEnum.TotalPerformance:
                                     // LightSalmon is also used for SubTotalAssetMaintenance in the
                                     // direct/indirect chart, so these two are told apart only by
                                     // their legend text.
                                     col = Brushes.LightSalmon;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.SubTotalOtherCosts:
+                                case StampCategoryPlannedUnplannedEnum.TotalOperating:
                                     col = Brushes.Silver;
                                     break;
                             }
@@ -449,77 +449,77 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         case StampCategoryTypeGroupEnum.FinancialBudget:
                             switch ((StampCategoryFinancialBudgetEnum)categoryId)
                             {
-                                case StampCategoryFinancialBudgetEnum.TotalEconomicImpact:
+                                case StampCategoryFinancialBudgetEnum.OpEx:
                                     col = Brushes.Indigo;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalBasic:
+                                case StampCategoryFinancialBudgetEnum.CapEx:
                                     col = Brushes.Navy;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalLostMarginGain:
+                                case StampCategoryFinancialBudgetEnum.RiskEx:
                                     col = Brushes.OrangeRed;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalOffsetMarginGain:
+                                case StampCategoryFinancialBudgetEnum.OtherEx:
                                     col = Brushes.SkyBlue;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalDirectCost:
+                                case StampCategoryFinancialBudgetEnum.CustomEx1:
                                     col = Brushes.DarkOrange;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalIndirectCosts:
+                                case StampCategoryFinancialBudgetEnum.CustomEx2:
                                     col = Brushes.Chocolate;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalIntangibles:
+                                case StampCategoryFinancialBudgetEnum.CustomEx3:
                                     col = Brushes.DarkKhaki;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalPlanned:
+                                case StampCategoryFinancialBudgetEnum.CustomEx4:
                                     col = Brushes.DarkGreen;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalUnplanned:
+                                case StampCategoryFinancialBudgetEnum.CustomEx5:
                                     col = Brushes.Pink;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalDnsMargin:
+                                case StampCategoryFinancialBudgetEnum.CustomEx6:
                                     col = Brushes.SandyBrown;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalTakeOrPay:
+                                case StampCategoryFinancialBudgetEnum.CustomEx7:
                                     col = Brushes.ForestGreen;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalLostCommodityMargin:
+                                case StampCategoryFinancialBudgetEnum.CustomEx8:
                                     col = Brushes.DarkSlateGray;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalOffsetCommodityMargin:
+                                case StampCategoryFinancialBudgetEnum.CustomEx9:
                                     col = Brushes.IndianRed;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.TotalCostOfCapital:
+                                case StampCategoryFinancialBudgetEnum.CustomEx10:
                                     col = Brushes.Silver;
                                     break;
                             }
                             break;
-                        case StampCategoryTypeGroupEnum.FinancialSubTotalDirectIndirect:
+                        case StampCategoryTypeGroupEnum.FinancialDirectIndirect:
                             switch ((StampCategoryDirectIndirectEnum)categoryId)
                             {
-                                case StampCategoryDirectIndirectEnum.SubTotalDirectMargin:
+                                case StampCategoryDirectIndirectEnum.TotalDirect:
                                     col = Brushes.Goldenrod;
                                     break;
-                                case StampCategoryDirectIndirectEnum.SubTotalOperatingCost:
+                                case StampCategoryDirectIndirectEnum.TotalPenalty:
                                     col = Brushes.DarkTurquoise;
                                     break;
-                                case StampCategoryDirectIndirectEnum.SubTotalAssetMaintenance:
+                                case StampCategoryDirectIndirectEnum.TotalDowntimeImpact:
                                     col = Brushes.DarkSalmon;
                                     break;
                             }
                             break;
-                        case StampCategoryTypeGroupEnum.FinancialSubTotalPlanDowntime:
+                        case StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned:
                             switch ((StampCategoryPlannedUnplannedEnum)categoryId)
                             {
-                                case StampCategoryPlannedUnplannedEnum.SubTotalPlanned:
+                                case StampCategoryPlannedUnplannedEnum.TotalPlanned:
                                     col = Brushes.Goldenrod;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.SubTotalUnplanned:
+                                case StampCategoryPlannedUnplannedEnum.TotalRisk:
                                     col = Brushes.DarkTurquoise;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.SubTotalHSE:
+                                case StampCategoryPlannedUnplannedEnum.TotalPerformance:
                                     col = Brushes.DarkSalmon;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.SubTotalOtherCosts:
+                                case StampCategoryPlannedUnplannedEnum.TotalOperating:
                                     col = Brushes.Gray;
                                     break;
                             }

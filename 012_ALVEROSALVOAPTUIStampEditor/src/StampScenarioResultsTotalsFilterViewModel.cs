@@ -52,8 +52,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
     public Dictionary<StampTimeTypeEnum, string> StampTimeTypes
     { get{ return new Dictionary<StampTimeTypeEnum, string>()
       {
-        { StampTimeTypeEnum.WithinPlanningHorizon, DefaultManager.StampDefaults.WithinPlanningHorizonLabel},
-        { StampTimeTypeEnum.ByObjectiveHorizon, DefaultManager.StampDefaults.ByObjectiveHorizonLabel}
+        { StampTimeTypeEnum.Horizon, DefaultManager.StampDefaults.WithinPlanningHorizonLabel},
+        { StampTimeTypeEnum.ByObjectiveTime, DefaultManager.StampDefaults.ByObjectiveHorizonLabel}
       }; }
     }
 

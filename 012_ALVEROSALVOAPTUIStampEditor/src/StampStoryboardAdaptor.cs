@@ -1,8 +1,6 @@
 #region using statements
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Excel;
-using ALVERO.SALVO.APT.UI.StampEditor.Controls.Helper;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Stamp;
 using System;
@@ -15,9 +13,6 @@ using System.Xml.Linq;
 using System.Collections.ObjectModel;
 using ALVERO.SALVO.Utils;
 using System.IO;
-using ALVERO.SALVO.Stamp.Helpers;
-using ALVERO.Salvo.PlanningReports;
-using ALVERO.SALVO.APT.Licensing;
 #endregion using statements
 
 namespace ALVERO.SALVO.APT.UI.StampEditor
@@ -315,8 +310,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 case StampStoryboardItemTypeEnum.WorkBankItemTimings:
                 case StampStoryboardItemTypeEnum.WorkBankDependencies:
                 case StampStoryboardItemTypeEnum.WorkBankValidation:
-                case StampStoryboardItemTypeEnum.ScenarioRules:
-                case StampStoryboardItemTypeEnum.ScenarioRulesClone:
+                case StampStoryboardItemTypeEnum.ScenarioObjectives:
+                case StampStoryboardItemTypeEnum.ScenarioConstraints:
                 case StampStoryboardItemTypeEnum.ResultsRoot:
                 case StampStoryboardItemTypeEnum.ResultsSummary:
                 case StampStoryboardItemTypeEnum.ResultsPlan:
@@ -414,12 +409,12 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     case StampStoryboardItemTypeEnum.WorkBankValidation:
                         // Validation pages get no view model, so their content stays null.
                         break;
-                    case StampStoryboardItemTypeEnum.ScenarioRules:
-                        svm = new StampScenarioRulesViewModel(this.Defaults, Uow, spi, this.SelectedStampDecision, this.StampEditorViewModel, this, false);
+                    case StampStoryboardItemTypeEnum.ScenarioObjectives:
+                        svm = new StampScenarioObjectivesViewModel(this.Defaults, Uow, spi, this.SelectedStampDecision, this.StampEditorViewModel, this);
                         this.ScenarioVMs.Add(sdi, svm);
                         break;
-                    case StampStoryboardItemTypeEnum.ScenarioRulesClone:
-                        svm = new StampScenarioRulesViewModel(this.Defaults, Uow, spi, this.SelectedStampDecision, this.StampEditorViewModel, this, true);
+                    case StampStoryboardItemTypeEnum.ScenarioConstraints:
+                        svm = new StampScenarioConstraintsViewModel(this.Defaults, Uow, spi, this.SelectedStampDecision, this.StampEditorViewModel, this);
                         this.ScenarioVMs.Add(sdi, svm);
                         break;
                     case StampStoryboardItemTypeEnum.ResultsRoot:
@@ -555,6 +550,14 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         }
 
         public Stream WbGridStream { get; set; }
+
+        /// <summary>
+        /// The names of the adaptor's properties that the view models listen to.
+        /// </summary>
+        public static class PropertyNames
+        {
+            public const string UseObjectiveHorizon = nameof(StampStoryboardAdaptor.UseObjectiveHorizon);
+        }
 
         private bool useObjectiveHorizon { get; set; }
         public bool UseObjectiveHorizon

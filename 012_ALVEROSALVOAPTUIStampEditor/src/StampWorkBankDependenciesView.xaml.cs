@@ -1,5 +1,4 @@
 using Microsoft.CSharp.RuntimeBinder;
-using Microsoft.Practices.Prism.Interactivity;
 using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Core;

@@ -39,7 +39,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         /// </summary>
         private void pageInstance_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == nameof(Model.IsSelected))
+            if (e.PropertyName == nameof(StoryboardPageInstance.IsSelected))
             {
                 if (DataContext is StampWorkBankItemFinancialControlsViewModel vm && vm.PageInstance != null && !vm.PageInstance.IsSelected)
                 {

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Input;
 using System.ComponentModel;
-using DevExpress.Mvvm.Native;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Stamp;
 using ALVERO.SALVO.Utils;
@@ -52,36 +51,36 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         treatmentEnums.Add(StampCostTreatmentEnum.OtherEx, DefaultManager.StampDefaults.OtherExLabel);
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel1, DefaultManager.StampDefaults.OtherExpenseLabel1);
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx1, DefaultManager.StampDefaults.OtherExpenseLabel1);
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabel2InUse)
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel2, DefaultManager.StampDefaults.OtherExpenseLabel2);
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx2, DefaultManager.StampDefaults.OtherExpenseLabel2);
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabel3InUse)
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel3, DefaultManager.StampDefaults.OtherExpenseLabel3);
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx3, DefaultManager.StampDefaults.OtherExpenseLabel3);
 
                     // Labels 4 to 10 come through the indexed lookups rather than named
                     // properties.
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(4))
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel4, DefaultManager.StampDefaults.OtherExpenseLabelN(4));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx4, DefaultManager.StampDefaults.OtherExpenseLabelN(4));
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(5))
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel5, DefaultManager.StampDefaults.OtherExpenseLabelN(5));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx5, DefaultManager.StampDefaults.OtherExpenseLabelN(5));
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(6))
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel6, DefaultManager.StampDefaults.OtherExpenseLabelN(6));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx6, DefaultManager.StampDefaults.OtherExpenseLabelN(6));
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(7))
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel7, DefaultManager.StampDefaults.OtherExpenseLabelN(7));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx7, DefaultManager.StampDefaults.OtherExpenseLabelN(7));
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(8))
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel8, DefaultManager.StampDefaults.OtherExpenseLabelN(8));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx8, DefaultManager.StampDefaults.OtherExpenseLabelN(8));
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(9))
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel9, DefaultManager.StampDefaults.OtherExpenseLabelN(9));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx9, DefaultManager.StampDefaults.OtherExpenseLabelN(9));
 
                     if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(10))
-                        treatmentEnums.Add(StampCostTreatmentEnum.OthExLabel10, DefaultManager.StampDefaults.OtherExpenseLabelN(10));
+                        treatmentEnums.Add(StampCostTreatmentEnum.CustomEx10, DefaultManager.StampDefaults.OtherExpenseLabelN(10));
                 }
                 return treatmentEnums;
             }
@@ -176,7 +175,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 string errorMessage = String.Empty;
                 int errorEncounteredOnLineNumber = 0;
 
-                string csv = exporter.ExportToCSVString(out errorMessage, out errorEncounteredOnLineNumber);
+                string csv = exporter.ExportToCSVString(ref errorMessage, ref errorEncounteredOnLineNumber);
                 // An empty or blank export is treated as a failure and its error message is shown
                 // in place of a clipboard write; the reported line number is not used.
                 if (String.IsNullOrWhiteSpace(csv))
@@ -244,7 +243,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 {
                     // The final true and the scenario passed to the importer's constructor must
                     // match what the copy command uses, so a round trip lines up.
-                    if (importer.ImportFromCSVString(text, out errorMessage, out numUpdated, out numCostTreatmentsWithoutWBIs, out numWBIsWithoutCostTreatments, true))
+                    if (importer.ImportFromCSVString(text, ref errorMessage, ref numUpdated, ref numCostTreatmentsWithoutWBIs, ref numWBIsWithoutCostTreatments, true))
                     {
                         // Financials have changed, so stored results are reset and the storyboard
                         // work bank is refreshed before the user sees the counts.

@@ -591,7 +591,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                                             }
                                             else
                                             {
-                                                columnHeader = $"{dv.SelectedScenario?.Name} - {dv.SchedulePlannedTaskName} - {feeder.SchedulePlannedTaskID}";
+                                                columnHeader = $"{dv.SelectedScenario?.Name} - {feeder.SchedulePlannedTaskName} - {feeder.SchedulePlannedTaskID}";
                                             }
                                             // The column's index in Actions always equals its key
                                             // in decisions, because y only advances when a column

@@ -45,13 +45,13 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 if (selectedStampDecision != null)
                 {
                     // unhook event handler from previous value
-                    selectedStampDecision.FeederStamps.CollectionChanged -= FeederStamps_CollectionChanged;
+                    ((System.Collections.Specialized.INotifyCollectionChanged)selectedStampDecision.FeederStamps).CollectionChanged -= FeederStamps_CollectionChanged;
                 }
                 selectedStampDecision = value;
        
                 if (value != null)
                 {
-                    selectedStampDecision.FeederStamps.CollectionChanged += FeederStamps_CollectionChanged;
+                    ((System.Collections.Specialized.INotifyCollectionChanged)selectedStampDecision.FeederStamps).CollectionChanged += FeederStamps_CollectionChanged;
                 }
 
                 OnPropertyChanged("SelectedStamp");

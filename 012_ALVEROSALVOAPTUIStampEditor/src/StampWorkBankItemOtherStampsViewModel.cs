@@ -147,7 +147,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 if (selectedStampDecision != null)
                 {
 
-                    selectedStampDecision.FeederStamps.CollectionChanged -= this.FeederStamps_CollectionChanged;
+                    ((System.Collections.Specialized.INotifyCollectionChanged)selectedStampDecision.FeederStamps).CollectionChanged -= this.FeederStamps_CollectionChanged;
 
                 }
 
@@ -156,7 +156,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 if (value != null)
                 {
 
-                    selectedStampDecision.FeederStamps.CollectionChanged += this.FeederStamps_CollectionChanged;
+                    ((System.Collections.Specialized.INotifyCollectionChanged)selectedStampDecision.FeederStamps).CollectionChanged += this.FeederStamps_CollectionChanged;
                 }
 
 

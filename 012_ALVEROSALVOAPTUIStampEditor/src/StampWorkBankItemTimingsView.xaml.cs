@@ -42,7 +42,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         /// </summary>
         private void pageInstance_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == nameof(Model.IsSelected))
+            if (e.PropertyName == nameof(StoryboardPageInstance.IsSelected))
             {
                 if (DataContext is StampWorkBankItemTimingsViewModel vm && vm.PageInstance != null && !vm.PageInstance.IsSelected)
                 {

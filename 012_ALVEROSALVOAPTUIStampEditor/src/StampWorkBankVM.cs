@@ -1,10 +1,8 @@
-using DevExpress.Data.Mask;
 using DevExpress.Xpf.Charts;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Stamp;
 using ALVERO.SALVO.Utils;
-using ALVERO.SALVO.Utils.Logging;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -14,6 +14,11 @@ namespace ALVERO.SALVO.Common
         public int ID { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }
+
+        /// <summary>
+        /// A decision with this status may not be edited (Authorised and Archived).
+        /// </summary>
+        public bool LocksEdits => ID == (int)DecisionStatusEnum.Authorised || ID == (int)DecisionStatusEnum.Archived;
     }
 
     /// <summary>

@@ -1639,9 +1639,8 @@ namespace ALVERO.SALVO.Common {
 
                 //Measure difference between last two plotted points - value is Min yOut
                 //Note this distance changes depending on the calculated curve
-                double range = max - min;
-                // For ascending xValues the difference is negative, so the step falls back to 0.1.
-                // The floor also keeps the extension loop from stalling on a zero step.
+                double range = min - max;
+                // The floor keeps the extension loop from stalling on a zero step.
                 range = Math.Max(0.1, range);
 
                 // The extension adds at most rangeCount further points, spaced by range, starting

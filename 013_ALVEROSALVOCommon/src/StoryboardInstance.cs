@@ -139,9 +139,14 @@ namespace ALVERO.SALVO.Common
                 if (selectedPage != value)
                 {
                     if (selectedPage != null)
+                    {
                         selectedPage.PropertyChanged -= selectedPage_PropertyChanged;
+                        selectedPage.IsSelected = false;
+                    }
 
                     selectedPage = value;
+                    if (selectedPage != null)
+                        selectedPage.IsSelected = true;
 
                     if (value != null)
                         selectedPage.PropertyChanged += selectedPage_PropertyChanged;

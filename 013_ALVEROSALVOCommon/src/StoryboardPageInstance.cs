@@ -125,6 +125,25 @@ namespace ALVERO.SALVO.Common
         [NonPersistent]
         public bool IsNavigable { get; set; } = true;
 
+        private bool isSelected;
+
+        /// <summary>
+        /// True while the page is the storyboard's selected (shown) page.
+        /// </summary>
+        [NonPersistent]
+        public bool IsSelected
+        {
+            get { return isSelected; }
+            set
+            {
+                if (isSelected != value)
+                {
+                    isSelected = value;
+                    OnPropertyChanged(nameof(IsSelected), true, false, false);
+                }
+            }
+        }
+
         /// <summary>
         /// Whether the page may be chosen at all (its definition item's setting), whether its view
         /// model is shown, and whether its view model is enabled so that it may be chosen now.

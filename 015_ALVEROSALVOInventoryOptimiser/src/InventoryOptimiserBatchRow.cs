@@ -814,9 +814,9 @@ namespace ALVERO.SALVO.InventoryOptimiser
             }
             set
             {
-                // The guard checks EnableReorderQuantity, not EnableReorderLevel, which the getter
-                // uses. Null is ignored. Changing the value re-notifies risk cost and stock value.
-                if (!IsSpares && InventoryOptimiserStudy.IsCalculated && InventoryOptimiserStudy.StockResults.ResultsAnalysed && EnableReorderQuantity == "Y" && value != null) 
+                // The guard checks EnableReorderLevel, as the getter does. Null is ignored. Changing
+                // the value re-notifies risk cost and stock value.
+                if (!IsSpares && InventoryOptimiserStudy.IsCalculated && InventoryOptimiserStudy.StockResults.ResultsAnalysed && EnableReorderLevel == "Y" && value != null) 
                 {
                     InventoryOptimiserStudy.SelectedNumberOfStockResult1 = (int)value;
                     OnPropertyChanged("SelectedRiskCost");

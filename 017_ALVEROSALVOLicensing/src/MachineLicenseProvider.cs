@@ -46,20 +46,26 @@ namespace ALVERO.SALVO.Licensing
         {
             ClientLicense license = null;
             if (type != null && ClassModules.TryGetValue(type.Name, out ModulesEnum module))
-            {
-                string encrypted = RegistryUtilities.ReadFromRegistry(Settings.Default.LicenseKey, Settings.Default.LicenseKeyValueName, false);
-                MachineLicenseContainer mlc = GetMachineLicense(encrypted);
-                if (mlc != null && (!mlc.InternetCheckRequired || LicenseUtilities.RemoteValidateLicense(mlc.PublicKey, encrypted)))
-                {
-                    DateTime now = DateTime.Now;
-                    license = mlc.Licenses.Concat(new[] { mlc.CreateLicensesLicense })
-                        .FirstOrDefault(l => l != null && l.Module == module && !l.Revoked && l.ActivationDate <= now && now <= l.ExpiryDate);
-                }
-            }
+                license = GetModuleLicense(module);
 
             if (license == null && allowExceptions)
                 throw new LicenseException(type, instance, "No valid licence for " + (type == null ? "this component" : type.Name) + " on this machine.");
             return license;
+        }
+
+        /// <summary>
+        /// This machine's licence for the module: in the registry, not revoked, in date today and, where
+        /// the licence asks for it, confirmed by the licence server; null otherwise.
+        /// </summary>
+        public static ClientLicense GetModuleLicense(ModulesEnum module)
+        {
+            string encrypted = RegistryUtilities.ReadFromRegistry(Settings.Default.LicenseKey, Settings.Default.LicenseKeyValueName, false);
+            MachineLicenseContainer mlc = GetMachineLicense(encrypted);
+            if (mlc == null || (mlc.InternetCheckRequired && !LicenseUtilities.RemoteValidateLicense(mlc.PublicKey, encrypted)))
+                return null;
+            DateTime now = DateTime.Now;
+            return mlc.Licenses.Concat(new[] { mlc.CreateLicensesLicense })
+                .FirstOrDefault(l => l != null && l.Module == module && !l.Revoked && l.ActivationDate <= now && now <= l.ExpiryDate);
         }
 
         /// <summary>

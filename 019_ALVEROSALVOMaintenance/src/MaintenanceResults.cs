@@ -1163,7 +1163,7 @@ namespace ALVERO.SALVO.Maintenance
                 {
                     MaintenanceResultSummaryEntry constrainedResult = new MaintenanceResultSummaryEntry(7, TranslationManager.GetTranslation("General.Results.AssetKeyResults.Constrained"), NamedResultsExpected[MaintenanceNamedResultEntryEnum.Constrained], NamedResultsExpected[MaintenanceNamedResultEntryEnum.Optimum], NamedResultsExpected[MaintenanceNamedResultEntryEnum.Current], "",
                           NamedResultsExpected[MaintenanceNamedResultEntryEnum.Predicted], selectedEntry);
-                    constrainedResult.Note = TranslationManager.GetTranslation("General.Results.AssetKeyResults.NotePremiumPaidShine", currencySymbol, MathTools.HybridRound(constrainedResult.DifferenceToOptimum.Expected, 3), currencySymbolRight);
+                    constrainedResult.Note = TranslationManager.GetTranslation("General.Results.AssetKeyResults.NotePremiumPaidCompliance", currencySymbol, MathTools.HybridRound(constrainedResult.DifferenceToOptimum.Expected, 3), currencySymbolRight);
                     ResultsForSummary.Add(constrainedResult);
                 }
 

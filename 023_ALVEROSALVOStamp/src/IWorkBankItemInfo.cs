@@ -6,5 +6,10 @@ namespace ALVERO.SALVO.Stamp
     /// </summary>
     public interface IWorkBankItemInfo
     {
+        string AssetID { get; }
+
+        string PlannedTaskID { get; }
+
+        string SourceID { get; }
     }
 }

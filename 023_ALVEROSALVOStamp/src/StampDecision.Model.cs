@@ -229,12 +229,6 @@ namespace ALVERO.SALVO.Stamp
         [NonPersistent]
         public XPCollection<AssetGroup> AvailableAssetGroups => availableAssetGroups ?? (availableAssetGroups = new XPCollection<AssetGroup>());
 
-        /// <summary>
-        /// The non-financial metrics of the decision versions in the candidate work bank.
-        /// </summary>
-        public IEnumerable<DecisionNonFinancial> AvailableNonFinancials =>
-            MasterWorkBankItems.Where(i => i.DecisionVersion != null).SelectMany(i => i.DecisionVersion.AvailableNonFinancials)
-                .GroupBy(nf => nf.MetricId).Select(g => g.First()).ToList();
 
         /// <summary>
         /// The non-financial metrics in use (those with a metric id).
@@ -259,10 +253,14 @@ namespace ALVERO.SALVO.Stamp
         }
 
         /// <summary>
-        /// The 0-based plan period a date falls in.
+        /// The 0-based plan period a date falls in. forImportFromOtherStamp: a date before the
+        /// start gives the negative number of periods it lies before it (the offset of another
+        /// stamp decision's periods) rather than period 0.
         /// </summary>
-        public int ConvertDateToPeriod(DateTime date)
+        public int ConvertDateToPeriod(DateTime date, bool forImportFromOtherStamp = false)
         {
+            if (forImportFromOtherStamp && StampStartDate.HasValue && date < StampStartDate.Value)
+                return 1 - StampBusiness.GetPeriodNumberFromDate(StampStartDate.Value, date, CustomTimeUnitsPerYear);
             return StampBusiness.GetPeriodNumberFromDate(date, StampStartDate, CustomTimeUnitsPerYear) - 1;
         }
 

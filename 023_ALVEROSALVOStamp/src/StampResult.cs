@@ -13,7 +13,7 @@ namespace ALVERO.SALVO.Stamp
     /// computes them (CalculateFullPlan, CalculateFilteredPlan).
     /// </summary>
     [Serializable]
-    public class StampResult : Model, IStampPersistBase
+    public partial class StampResult : Model, IStampPersistBase
     {
         private StampScenario stampScenario;
         private string resultName;

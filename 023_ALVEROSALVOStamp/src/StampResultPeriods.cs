@@ -56,6 +56,11 @@ namespace ALVERO.SALVO.Stamp
 
         public int PeriodNumber { get; set; }
         public Brush Background { get; set; }
+
+        /// <summary>
+        /// The row's total in the period.
+        /// </summary>
+        public decimal Value { get; set; }
     }
 
     /// <summary>

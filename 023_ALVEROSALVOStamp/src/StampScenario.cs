@@ -14,7 +14,7 @@ namespace ALVERO.SALVO.Stamp
     /// signature, and its two plans: the assembled (unconstrained) plan and the optimised one.
     /// </summary>
     [Serializable]
-    public class StampScenario : Model, IStampPersistBase
+    public partial class StampScenario : Model, IStampPersistBase
     {
         private string name;
         private string description;

@@ -88,6 +88,68 @@ namespace ALVERO.SALVO.Utils
 			return true;
 		}
 
+		/// <summary>
+		/// As ImportFromCSV, reading the CSV text itself (e.g. pasted from the clipboard).
+		/// </summary>
+		public bool ImportFromCSVString(string csvText, ref string msg, ref int rowCount, ref int unmatchedRowCount, ref int missingRowCount, bool ValidateHeader = true)
+		{
+			msg = string.Empty;
+
+			try
+			{
+				List<TCSVRecordImport> records;
+				using (var reader = new StringReader(csvText ?? string.Empty))
+				{
+					records = ImportRecords(reader, ValidateHeader, ref rowCount);
+				}
+				string er = string.Empty;
+				if (!ValidateRecords(records, ref er))
+				{
+					msg = string.Format("Invalid records:\r\n{0}", er);
+					return false;
+				}
+
+				string er2 = string.Empty;
+				if (!MergeRows(records, ref er2, ref rowCount, ref unmatchedRowCount, ref missingRowCount))
+				{
+					msg = string.Format("Failed to merge data:\r\n{0}", er2);
+					return false;
+				}
+			}
+			catch (Exception ex)
+			{
+				msg = ex.ToString();
+				return false;
+			}
+
+			return true;
+		}
+
+		/// <summary>
+		/// As ExportToCSV, giving the CSV text (e.g. for the clipboard); null when it fails.
+		/// </summary>
+		public string ExportToCSVString(ref string msg, ref int rowCount)
+		{
+			msg = string.Empty;
+
+			try
+			{
+				List<TCSVRecordExport> rows = GetCSVRecords();
+				using (var writer = new StringWriter())
+				{
+					ExportRecords(writer, rows);
+					rowCount = rows.Count;
+					return writer.ToString();
+				}
+			}
+			catch (Exception ex)
+			{
+				rowCount = 0;
+				msg = ex.ToString();
+				return null;
+			}
+		}
+
 		public bool ImportFromCSV(string fileName, ref string msg, ref int rowCount)
 		{
 			int unmatchedRowCount = 0;
@@ -171,8 +233,15 @@ namespace ALVERO.SALVO.Utils
 		/// </summary>
 		private List<TCSVRecordImport> ImportRecords(string fileName, bool validateHeader, ref int rowCount)
 		{
-			List<TCSVRecordImport> records;
 			using (var reader = new StreamReader(File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+			{
+				return ImportRecords(reader, validateHeader, ref rowCount);
+			}
+		}
+
+		private List<TCSVRecordImport> ImportRecords(TextReader reader, bool validateHeader, ref int rowCount)
+		{
+			List<TCSVRecordImport> records;
 			{
 				var configuration = new Configuration();
 				configuration.HasHeaderRecord = true;
@@ -227,6 +296,13 @@ namespace ALVERO.SALVO.Utils
 			// FileMode.Create replaces any existing file.
 			using (var fs = new FileStream(outputFileNamePath, FileMode.Create))
 			using (var writer = new StreamWriter(fs))
+			{
+				ExportRecords(writer, records);
+			}
+		}
+
+		private void ExportRecords(TextWriter writer, List<TCSVRecordExport> records)
+		{
 			{
 				var configuration = new Configuration();
 				configuration.HasHeaderRecord = true;

@@ -70,6 +70,24 @@ namespace DevExpress.Xpf.Editors
     public class ComboBoxEdit : BaseEdit
     {
     }
+
+    /// <summary>A list of items whose edit value is the item chosen; Clear drops the choice.</summary>
+    public class ListBoxEdit : BaseEdit
+    {
+        public static readonly DependencyProperty ItemsSourceProperty =
+            DependencyProperty.Register(nameof(ItemsSource), typeof(System.Collections.IEnumerable), typeof(ListBoxEdit), new PropertyMetadata(null));
+
+        public System.Collections.IEnumerable ItemsSource
+        {
+            get { return (System.Collections.IEnumerable)GetValue(ItemsSourceProperty); }
+            set { SetValue(ItemsSourceProperty, value); }
+        }
+
+        public void Clear()
+        {
+            EditValue = null;
+        }
+    }
 }
 
 namespace DevExpress.Xpf.Editors.Settings

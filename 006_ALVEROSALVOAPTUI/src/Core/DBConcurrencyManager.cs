@@ -3,18 +3,17 @@ using ALVERO.SALVO.Licensing.Models;
 namespace ALVERO.SALVO.APT.UI.Core
 {
     /// <summary>
-    /// Stand-in for the concurrent-licence lease manager, which hands out a module's concurrent
-    /// licence lease before a calculation or a save. No licence server is here, so every request
-    /// is refused.
+    /// Hands out a module's licence lease before a calculation or a save: only for a module that this
+    /// machine's licence holds (not revoked, in date, confirmed online where it asks for that).
     /// </summary>
     public static class DBConcurrencyManager
     {
-        /// <summary>
-        /// Always refuses the lease.
-        /// </summary>
         public static bool GetLease(ModulesEnum module, bool showMessage = false)
         {
-            return false;
+            bool granted = ALVERO.SALVO.Licensing.MachineLicenseProvider.GetModuleLicense(module) != null;
+            if (!granted && showMessage)
+                System.Windows.MessageBox.Show("No licence for " + module + " on this machine.");
+            return granted;
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using ALVERO.SALVO.Common;
 using DevExpress.Xpo;
@@ -53,6 +55,22 @@ namespace SALVO.Tests.Common
             Assert.Equal(Math.Exp(-1.0), bearing.SurvivalCurve.YValue(10), 9);
             Assert.Equal(Math.Exp(-1.5), replaces.GetSurvivalProbability(10), 9);
             Assert.Equal(0.1 * Math.Exp(-1.5), bearing.GetFailureDensityCurveHeight(replaces, 10), 9);
+        }
+
+        [Fact]
+        public void SurvivalChartIsExtendedOnwardInTheStepOfItsPoints()
+        {
+            var bearing = InUseReplace(new UnitOfWork(), 0.1);
+            var expected = new ObservableCollection<KeyValuePair<double, double>>();
+            var min = new ObservableCollection<KeyValuePair<double, double>>();
+            var max = new ObservableCollection<KeyValuePair<double, double>>();
+
+            // Survival is still above 1 % at the last point (10), so the series goes on in steps of 1.
+            bearing.SurvivalCurve.UpdateDataForGraphingSensitive(expected, min, max, Enumerable.Range(0, 11).Select(x => (double)x), y => y, 0.01, 0);
+
+            var x = expected.Select(p => p.Key).ToList();
+            Assert.Equal(20, x.Last(), 9);
+            Assert.All(x.Skip(1).Zip(x, (next, previous) => next - previous), step => Assert.True(step >= 0));
         }
 
         [Fact]

@@ -117,6 +117,12 @@ namespace SALVO.Tests.InventoryOptimiser
             Assert.Equal(8, results.Select(r => r.NumberOfResult1).Distinct().Count());
             Assert.Equal(8, results.Select(r => r.NumberOfResult2).Distinct().Count());
             Assert.True(study.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Optimum));
+
+            // The batch grid shows the selected reorder level and takes another one.
+            var row = new InventoryOptimiserBatchRow(decision, (UnitOfWork)decision.Session);
+            int level = row.ReOrderLevelsForSelection.First(l => l != study.SelectedNumberOfStockResult1);
+            row.SelectedReorderLevel = level;
+            Assert.Equal(level, row.SelectedReorderLevel);
         }
 
         [Fact]

@@ -116,6 +116,11 @@ namespace SALVO.Tests.Maintenance
             Assert.Equal(14, Named(results, MaintenanceNamedResultEntryEnum.Optimum).Interval);
             Assert.Equal(10, Named(results, MaintenanceNamedResultEntryEnum.Constrained).Interval);
             Assert.Equal(10, study.SelectedInterval);
+
+            // The summary notes the premium paid for compliance on the constrained row.
+            study.UpdateSummaryResults("£", "", "year");
+            var constrained = results.ResultsForSummary.Single(r => r.Name == "General.Results.AssetKeyResults.Constrained");
+            Assert.StartsWith("General.Results.AssetKeyResults.NotePremiumPaidCompliance", constrained.Note);
         }
 
         [Theory]
