@@ -186,11 +186,18 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         #region Editors
 
         // The editors live in the decision (007), batch (005), schedule (011) and stamp (012)
-        // editor parts, which are not in the build yet: they join here with those parts.
+        // editor parts.
 
+        /// <summary>
+        /// A decision editor (007) for a new decision of the module under parent, in a unit of
+        /// work of its own; with open it is shown as a document.
+        /// </summary>
         public IDecisionEditorViewModel CreateNewDecisionEditorViewModelForNewDecision(OrganisationalObject parent, ModuleTypeEnum moduleType = default(ModuleTypeEnum), bool open = false)
         {
-            throw new NotSupportedException("The decision editor (007) is not in this build.");
+            var editor = new ALVERO.SALVO.APT.UI.DecisionEditor.DecisionEditorViewModel(SALVODbUtilities.GetNewUnitOfWork(), parent, moduleType, this);
+            if (open)
+                DockingHost.AddDocument(editor);
+            return editor;
         }
 
         public IDecisionEditorViewModel CreateNewDecisionEditorViewModel(DecisionVersion SelectedDecision, bool open = false)
@@ -198,29 +205,66 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
             return CreateNewDecisionEditorViewModel(SelectedDecision, null, open);
         }
 
+        /// <summary>
+        /// A decision editor (007) of the version, loaded into a unit of work of its own (the
+        /// scenario, when given, shown first); with open it is shown as a document. A version
+        /// whose module this machine is not licensed for is not loaded: no editor.
+        /// </summary>
         public IDecisionEditorViewModel CreateNewDecisionEditorViewModel(DecisionVersion SelectedDecision, Scenario SelectedScenario, bool open = false)
         {
-            throw new NotSupportedException("The decision editor (007) is not in this build.");
+            UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork();
+            DecisionVersion decision = SALVODbUtilities.LoadDecisionVersion(uow, SelectedDecision.Oid);
+            if (decision == null)
+            {
+                uow.Dispose();
+                MessageBox.Show(TranslationManager.NeedsTranslation("The decision's module is not licensed on this machine."), HeaderCaption, MessageBoxButton.OK, MessageBoxImage.Warning);
+                return null;
+            }
+            Scenario scenario = SelectedScenario != null ? uow.GetObjectByKey<Scenario>(SelectedScenario.Oid) : null;
+            var editor = new ALVERO.SALVO.APT.UI.DecisionEditor.DecisionEditorViewModel(uow, decision, scenario, this);
+            if (open)
+                DockingHost.AddDocument(editor);
+            return editor;
         }
 
+        /// <summary>
+        /// Opens the batch in the batch editor (005), in a unit of work of its own, as a document.
+        /// </summary>
         public IBatchEditorViewModel CreateNewBatchEditorViewModel(Batch selectedBatch)
         {
-            throw new NotSupportedException("The batch editor (005) is not in this build.");
+            var editor = new ALVERO.SALVO.APT.UI.BatchEditor.BatchEditorViewModel(SALVODbUtilities.GetNewUnitOfWork(), selectedBatch, this);
+            DockingHost.AddDocument(editor);
+            return editor;
         }
 
         public IBatchEditorViewModel CreateNewBatchEditorViewModel(InventoryOptimiserBatch selectedBatch)
         {
-            throw new NotSupportedException("The batch editor (005) is not in this build.");
+            var editor = new ALVERO.SALVO.APT.UI.BatchEditor.InventoryOptimiserBatchEditorViewModel(SALVODbUtilities.GetNewUnitOfWork(), selectedBatch, this);
+            DockingHost.AddDocument(editor);
+            return editor;
         }
 
+        /// <summary>
+        /// Opens the schedule in the schedule editor (011), in a unit of work of its own, as a
+        /// document.
+        /// </summary>
         public IScheduleEditorViewModel CreateNewScheduleEditorViewModel(ALVERO.SALVO.Schedule.ScheduleDecision selectedSchedule)
         {
-            throw new NotSupportedException("The schedule editor (011) is not in this build.");
+            var editor = new ALVERO.SALVO.APT.UI.ScheduleEditor.ScheduleEditorViewModel(SALVODbUtilities.GetNewUnitOfWork(), selectedSchedule, this);
+            DockingHost.AddDocument(editor);
+            return editor;
         }
 
+        /// <summary>
+        /// Opens the stamp decision in the stamp editor (012), in a unit of work of its own, as a
+        /// document; the opening is logged (OpenStamp) under the stamp's name.
+        /// </summary>
         public IStampEditorViewModel CreateNewStampEditorViewModel(int stampId, string stampNameForAudit)
         {
-            throw new NotSupportedException("The stamp editor (012) is not in this build.");
+            var editor = new ALVERO.SALVO.APT.UI.StampEditor.StampEditorViewModel(SALVODbUtilities.GetNewUnitOfWork(), stampId, this);
+            SALVODbUtilities.WriteLog(SystemInfoText, LoggedInUser?.UserName, UserSessionId, AuditEventTypeEnum.OpenStamp, ModuleTypeEnum.Stamp, stampNameForAudit);
+            DockingHost.AddDocument(editor);
+            return editor;
         }
 
         public void OpenDecision(DecisionVersion dv)

@@ -118,8 +118,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         break;
 
                     // Current Situation Factors or After Situation Factors
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationFactors:
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationFactors:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituation:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituation:
 
                         // The prefix builds the binding path, and headingInfo is passed as an
                         // argument to the column title translation. For Current with risk 2 the
@@ -129,12 +129,12 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         String headingInfo = "";
                         switch ((ChangeEvaluatorStoryboardItemTypeEnum)sdi.ItemType)
                         {
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationFactors:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituation:
                                 prefix = "Current";
                                 headingInfo = "Current";
                                 heading = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.CurrentSituation.Level1");
                                 break;
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationFactors:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituation:
                                 prefix = "After";
                                 headingInfo = "After";
                                 heading = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.AfterSituation.Level1");
@@ -156,12 +156,12 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         break;
 
                     // Current Risk Selections or After Risk Selections
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationRisk1:
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationRisk2:
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationRisk3:
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationRisk1:
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationRisk2:
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationRisk3:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk1:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk2:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk3:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk1:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk2:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk3:
 
                         // riskPrefix is the root of every binding path on the page. For
                         // AfterSituationRisk3 the frequency column binds
@@ -171,37 +171,37 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         String riskHeadingLevel1 = "";
                         switch ((ChangeEvaluatorStoryboardItemTypeEnum)sdi.ItemType)
                         {
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationRisk1:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk1:
                                 riskPrefix = "ChangeEvaluatorStudy.CurrentRisk1";
                                 riskHeadingLevel1 = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1.Level1");
                                 riskHeading = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1.Level2");
                                 break;
 
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationRisk2:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk2:
                                 riskPrefix = "ChangeEvaluatorStudy.CurrentRisk2";
                                 riskHeadingLevel1 = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk2.Level1");
                                 riskHeading = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk2.Level2");
                                 break;
 
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationRisk3:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk3:
                                 riskPrefix = "ChangeEvaluatorStudy.CurrentRisk3";
                                 riskHeadingLevel1 = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk3.Level1");
                                 riskHeading = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk3.Level2");
                                 break;
 
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationRisk1:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk1:
                                 riskPrefix = "ChangeEvaluatorStudy.AfterRisk1";
                                 riskHeadingLevel1 = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.Risk1.Level1");
                                 riskHeading = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.Risk1.Level2");
                                 break;
 
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationRisk2:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk2:
                                 riskPrefix = "ChangeEvaluatorStudy.AfterRisk2";
                                 riskHeadingLevel1 = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.Risk2.Level1");
                                 riskHeading = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.Risk2.Level2");
                                 break;
 
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationRisk3:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk3:
                                 riskPrefix = "ChangeEvaluatorStudy.AfterRisk3";
                                 riskHeadingLevel1 = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.Risk3.Level1");
                                 riskHeading = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.Risk3.Level2");
@@ -240,19 +240,19 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         break;
 
                     // After/Current Situation Operating Costs
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationOperatingCosts:
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationOperatingCosts:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts:
 
                         string ocPrefix = "";
                         string overviewTitle = "";
 
                         switch ((ChangeEvaluatorStoryboardItemTypeEnum)sdi.ItemType)
                         {
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationOperatingCosts:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts:
                                 ocPrefix = "Current";
                                 overviewTitle = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.CurrentSituation.Level1");
                                 break;
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationOperatingCosts:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts:
                                 ocPrefix = "After";
                                 overviewTitle = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.AfterSituation.Level1");
                                 break;
@@ -275,8 +275,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         break;
 
                     // Current Situation Performance or After Situation Performance
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationPerformance:
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationPerformance:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentPerformance:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance:
 
                         String perfPrefix = "";
                         String perfTitle = "";
@@ -284,14 +284,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         // Split out the Prefix
                         switch ((ChangeEvaluatorStoryboardItemTypeEnum)sdi.ItemType)
                         {
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituationPerformance:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.CurrentPerformance:
                                 // No dot follows the prefix, so it joins directly with the
                                 // property name. For example, "Study.Current" plus
                                 // "PerformanceUnit" gives "Study.CurrentPerformanceUnit".
                                 perfPrefix = "Study.Current";
                                 perfTitle = TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.CurrentSituation.Level1");
                                 break;
-                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationPerformance:
+                            case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance:
                                 perfPrefix = "Study.After";
                                 perfTitle = TranslationManager.GetTranslation("ChangeEvaluator.Batch.AfterSituation.AfterSituation.Level1");
                                 break;
@@ -309,7 +309,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         break;
 
                     // After Situation Compliance
-                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.AfterSituationCompliance:
+                    case Project.ChangeEvaluatorStoryboardItemTypeEnum.Compliance:
                         // Setup the header patterns
                         GroupHeaderLayoutPattern ComplianceConstraintHeader = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.Compliance.Constraint", Green, Orange, Blue);
                         GroupHeaderLayoutPattern ComplianceShineHeader = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.Compliance.Shine", Green, Orange, Blue);
@@ -376,31 +376,31 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     // here adds no criterion column.
                     switch (ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType)
                     {
-                        case ChangeEvaluatorApprovalTypeEnum.Payback:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.PaybackPeriod", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.IRR:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.IRR", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.PI:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.PI", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.NPV:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.NPV", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.FYRR:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.FYRR", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.BCR:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.BCR", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.PRV:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.BCR", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.CostOfSalvo:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.BCR2", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
-                        case ChangeEvaluatorApprovalTypeEnum.Weighted:
+                        case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                             columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.BCR2", "ChangeEvaluatorStudy.ApprovalCriterionResult", ColumnDataType.Decimal, false, header));
                             break;
                     }
@@ -408,43 +408,43 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     // approval criterion, so the same figure is not shown twice. For example, with
                     // ApprovalType NPV and DisplayNPV set, only the criterion column carries NPV.
                     if (ChangeEvaluatorDefaultManager.EnterpriseDefaults.DisplayPaybackPeriod
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.Payback)
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod)
                     {
                         columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.PaybackPeriod", "ChangeEvaluatorStudy.ChangeEvaluatorResults.DiscountedPaybackPeriod.Expected", ColumnDataType.Decimal, false, header));
                     }
                     if (ChangeEvaluatorDefaultManager.EnterpriseDefaults.DisplayNPV
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.NPV)
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredNPV)
                     {
                         columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.NPV", "ChangeEvaluatorStudy.ChangeEvaluatorResults.NPV.Expected", ColumnDataType.Decimal, false, header));
                     }
                     if (ChangeEvaluatorDefaultManager.EnterpriseDefaults.DisplayIRR
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.IRR)
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredIRR)
                     {
                         columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.IRR", "ChangeEvaluatorStudy.ChangeEvaluatorResults.IRR.Expected", ColumnDataType.Decimal, false, header));
                     }
                     if (ChangeEvaluatorDefaultManager.EnterpriseDefaults.DisplayPI
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.PI)
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredPI)
                     {
                         columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.PI", "ChangeEvaluatorStudy.ChangeEvaluatorResults.ProfitabilityIndex.Expected", ColumnDataType.Decimal, false, header));
                     }
                     if (ChangeEvaluatorDefaultManager.EnterpriseDefaults.DisplayFYRR
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.FYRR)
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredFYRR)
                     {
                         columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.FYRR", "ChangeEvaluatorStudy.ChangeEvaluatorResults.FYRR.Expected", ColumnDataType.Decimal, false, header));
                     }
                     // BCR is suppressed when the approval type is BCR or PRV, since those approval
                     // types already bind the criterion column under the BCR title.
                     if (ChangeEvaluatorDefaultManager.EnterpriseDefaults.BCREnabled
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.BCR
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.PRV)
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredBCR
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance)
                     {
                         columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.BCR", "ChangeEvaluatorStudy.ChangeEvaluatorResults.BCR.Expected", ColumnDataType.Decimal, false, header));
                     }
                     // BCR2 is suppressed when the approval type is CostOfSalvo or Weighted, since
                     // those approval types already fill the criterion column under the BCR2 title.
                     if (ChangeEvaluatorDefaultManager.EnterpriseDefaults.BCREnabled
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.CostOfSalvo
-                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.Weighted)
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredBCR2
+                        && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance)
                     {
                         columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.BCR", "ChangeEvaluatorStudy.ChangeEvaluatorResults.BCR2.Expected", ColumnDataType.Decimal, false, header));
                     }
@@ -484,19 +484,19 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             switch ((ChangeEvaluatorStoryboardItemTypeEnum)sdi.ItemType)
             {
                 // Summary Page
-                case ChangeEvaluatorStoryboardItemTypeEnum.Summary:
+                case ChangeEvaluatorStoryboardItemTypeEnum.ScenarioHeader:
                     // Setting the copy to null drops the summary page. It is not added to the
                     // tree, gets no column map entry, and its child pages are never visited.
                     sdiNew = null;
                     break;
 
-                // Reports
-                case ChangeEvaluatorStoryboardItemTypeEnum.ReportsParent:
-                case ChangeEvaluatorStoryboardItemTypeEnum.ReportsInformationalSummaryReport:
-                case ChangeEvaluatorStoryboardItemTypeEnum.ReportsCashflowDiscountingReport:
-                case ChangeEvaluatorStoryboardItemTypeEnum.ReportsExcelDataDump:
-                    // All report pages, including the reports parent, are dropped the same way.
-                    // Because children are only walked for a kept page, nothing below the reports
+                // Results and their report pages
+                case ChangeEvaluatorStoryboardItemTypeEnum.ScenarioResults:
+                case ChangeEvaluatorStoryboardItemTypeEnum.CostBenefitResults:
+                case ChangeEvaluatorStoryboardItemTypeEnum.CashflowResults:
+                case ChangeEvaluatorStoryboardItemTypeEnum.ScenarioConclusion:
+                    // All results pages, including the results parent, are dropped the same way.
+                    // Because children are only walked for a kept page, nothing below the results
                     // parent reaches the batch storyboard either.
                     sdiNew = null;
                     break;

@@ -61,7 +61,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 isComplete = true;
                 if (OptionsVM != null)
                 {
-                    if (SelectedBatch.ModuleType == ModuleTypeEnum.MarginalLifespan && OptionsVM is BatchLifespanDecisionDefaultsViewModel)
+                    if (SelectedBatch.ModuleType == ModuleTypeEnum.Lifespan && OptionsVM is BatchLifespanDecisionDefaultsViewModel)
                     {
                         isComplete = false;
                     }
@@ -73,7 +73,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     {
                         isComplete = false;
                     }
-                    else if (SelectedBatch.ModuleType == ModuleTypeEnum.ChangeEvaluator && OptionsVM is BatchChangeEvaluatorDecisionDefaultsViewModel)
+                    else if (SelectedBatch.ModuleType == ModuleTypeEnum.Project && OptionsVM is BatchChangeEvaluatorDecisionDefaultsViewModel)
                     {
                         isComplete = false;
                     }
@@ -84,7 +84,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 // A module type with no case here leaves the current OptionsVM unchanged.
                 switch (SelectedBatch.ModuleType)
                 {
-                    case ModuleTypeEnum.MarginalLifespan:
+                    case ModuleTypeEnum.Lifespan:
                         OptionsVM = new BatchLifespanDecisionDefaultsViewModel(Defaults, Uow, this.PageInstance, SelectedBatch);
                         break;
                     case ModuleTypeEnum.Maintenance:
@@ -93,7 +93,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     case ModuleTypeEnum.Inspection:
                         OptionsVM = new BatchInspectionDecisionDefaultsViewModel(Defaults, Uow, this.PageInstance, SelectedBatch);
                         break;
-                    case ModuleTypeEnum.ChangeEvaluator:
+                    case ModuleTypeEnum.Project:
                         OptionsVM = new BatchChangeEvaluatorDecisionDefaultsViewModel(Defaults, Uow, this.PageInstance, SelectedBatch);
                         break;
                 }

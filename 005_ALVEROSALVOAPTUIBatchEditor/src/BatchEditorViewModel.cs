@@ -70,7 +70,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         public override bool CanSaveDBChanges()
         {
             // An obsolete sync status blocks saving whatever the base class allows.
-            if (SelectedBatch?.SyncStatus == SyncStatusEnum.SyncObsolete)
+            if (SelectedBatch?.SyncStatus == SyncStatusEnum.RemoteChanged)
                 return false;
             return base.CanSaveDBChanges();
         }
@@ -156,7 +156,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 case ModuleTypeEnum.Inspection:
                     this.CalculateCommandAsynch = new AsynchronousCommand(CalculateCommandAynchExecuteInspection, CanCalculate);
                     break;
-                case ModuleTypeEnum.ChangeEvaluator:
+                case ModuleTypeEnum.Project:
                     this.CalculateCommandAsynch = new AsynchronousCommand(CalculateCommandAynchExecuteChangeEvaluator, CanCalculate);
                     break;
                 default:
@@ -182,7 +182,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         createNew = false;
                     else if (SelectedBatch.ModuleType == ModuleTypeEnum.Inspection && SelectedBatch.DecisionOptions is InspectionBatchDecisionOptions)
                         createNew = false;
-                    else if (SelectedBatch.ModuleType == ModuleTypeEnum.ChangeEvaluator && SelectedBatch.DecisionOptions is ChangeEvaluatorBatchDecisionOptions)
+                    else if (SelectedBatch.ModuleType == ModuleTypeEnum.Project && SelectedBatch.DecisionOptions is ChangeEvaluatorBatchDecisionOptions)
                         createNew = false;
                 }
             }
@@ -199,7 +199,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     case ModuleTypeEnum.Inspection:
                         SelectedBatch.DecisionOptions = new InspectionBatchDecisionOptions(Uow, true);
                         break;
-                    case ModuleTypeEnum.ChangeEvaluator:
+                    case ModuleTypeEnum.Project:
                         SelectedBatch.DecisionOptions = new ChangeEvaluatorBatchDecisionOptions(Uow, true);
                         break;
                     default:
@@ -228,7 +228,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                             createNew = false;
                         else if (SelectedBatch.ModuleType == ModuleTypeEnum.Inspection && BatchColumnStoryboardAdaptor is BatchInspectionStoryboardAdaptor)
                             createNew = false;
-                        else if (SelectedBatch.ModuleType == ModuleTypeEnum.ChangeEvaluator && BatchColumnStoryboardAdaptor is BatchChangeEvaluatorStoryboardAdaptor)
+                        else if (SelectedBatch.ModuleType == ModuleTypeEnum.Project && BatchColumnStoryboardAdaptor is BatchChangeEvaluatorStoryboardAdaptor)
                             createNew = false;
                     }
                 }
@@ -238,7 +238,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     {
                         // Unknown gets the Lifespan column layout so the grid still has columns to
                         // show.
-                        case ModuleTypeEnum.Unknown:
+                        case ModuleTypeEnum.Undefined:
                             BatchColumnStoryboardAdaptor = new BatchLifespanStoryboardAdaptor();
                             break;
                         case ModuleTypeEnum.Lifespan:
@@ -250,7 +250,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         case ModuleTypeEnum.Inspection:
                             BatchColumnStoryboardAdaptor = new BatchInspectionStoryboardAdaptor();
                             break;
-                        case ModuleTypeEnum.ChangeEvaluator:
+                        case ModuleTypeEnum.Project:
                             BatchColumnStoryboardAdaptor = new BatchChangeEvaluatorStoryboardAdaptor();
                             break;
                         default:
@@ -656,14 +656,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             if (b == null)
                 return true;
 
-            return !(SelectedBatch.SyncStatus == SyncStatusEnum.SyncObsolete);
+            return !(SelectedBatch.SyncStatus == SyncStatusEnum.RemoteChanged);
         }
         private void SaveBatchWrapperExecute()
         {
             // Commits only when a lease for the batch's module is granted. Unknown module types
             // commit without asking for a lease.
             var module = LicenseUtilities.GetBatchModuleFromModule(SelectedBatch.ModuleTypeInt);
-            if(!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Unknown) && !DBConcurrencyManager.GetLease(module, true))
+            if(!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Undefined) && !DBConcurrencyManager.GetLease(module, true))
             {
                 return;
             }
@@ -806,7 +806,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         private void CalculateCommandAynchExecuteLifespan()
         {
             var module = LicenseUtilities.GetBatchModuleFromModule(SelectedBatch.ModuleTypeInt);
-            if (!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Unknown) && !DBConcurrencyManager.GetLease(module, true))
+            if (!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Undefined) && !DBConcurrencyManager.GetLease(module, true))
             {
                 return;
             }
@@ -941,7 +941,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         private void CalculateCommandAynchExecuteMaintenance()
         {
             var module = LicenseUtilities.GetBatchModuleFromModule(SelectedBatch.ModuleTypeInt);
-            if (!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Unknown) && !DBConcurrencyManager.GetLease(module, true))
+            if (!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Undefined) && !DBConcurrencyManager.GetLease(module, true))
             {
                 return;
             }
@@ -1024,7 +1024,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         private void CalculateCommandAynchExecuteInspection()
         {
             var module = LicenseUtilities.GetBatchModuleFromModule(SelectedBatch.ModuleTypeInt);
-            if (!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Unknown) && !DBConcurrencyManager.GetLease(module, true))
+            if (!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Undefined) && !DBConcurrencyManager.GetLease(module, true))
             {
                 return;
             }
@@ -1106,7 +1106,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         private void CalculateCommandAynchExecuteChangeEvaluator()
         {
             var module = LicenseUtilities.GetBatchModuleFromModule(SelectedBatch.ModuleTypeInt);
-            if (!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Unknown) && !DBConcurrencyManager.GetLease(module, true))
+            if (!SelectedBatch.ModuleType.Equals(ModuleTypeEnum.Undefined) && !DBConcurrencyManager.GetLease(module, true))
             {
                 return;
             }

@@ -59,7 +59,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 switch (SelectedBatch.ModuleType)
                 {
-                    case ModuleTypeEnum.CurrentAssetKeyResults:
+                    case ModuleTypeEnum.Lifespan:
                         KeyResultsVM = new ScenarioResultsCurrentAssetKeyResultsViewModel(Defaults, Uow, null, null);
                         break;
                     case ModuleTypeEnum.Maintenance:
@@ -68,7 +68,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     case ModuleTypeEnum.Inspection:
                         KeyResultsVM = new InspectionKeyResultsViewModel(Defaults, Uow, null, null);
                         break;
-                    case ModuleTypeEnum.ChangeEvaluator:
+                    case ModuleTypeEnum.Project:
                         KeyResultsVM = new ChangeEvaluatorKeyResultsViewModel(Defaults, Uow, null, null);
                         break;
                 }
@@ -274,7 +274,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             DecisionVersion clonedDV = SALVODbUtilities.LoadDecisionVersion(uow, dv.Oid);
 
             //check we have permission to view this one
-            if (!Permissions.UserHasPermission(clonedDV, PermissionActionEnum.View))
+            if (!Permissions.UserHasPermission(clonedDV, PermissionActionEnum.Read))
             {
                 return;
             }
@@ -283,7 +283,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             BatchRow br = null;
             switch (SelectedBatch.ModuleType)
             {
-                case ModuleTypeEnum.CurrentAssetKeyResults:
+                case ModuleTypeEnum.Lifespan:
                     LifespanDecision ld = clonedDV as LifespanDecision;
                     if (ld != null)
                     {
@@ -332,7 +332,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         }
                     }
                     break;
-                case ModuleTypeEnum.ChangeEvaluator:
+                case ModuleTypeEnum.Project:
                     ChangeEvaluatorDecision pd = clonedDV as ChangeEvaluatorDecision;
                     if (pd != null)
                     {
@@ -365,7 +365,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
             switch (SelectedBatch.ModuleType)
             {
-                case ModuleTypeEnum.CurrentAssetKeyResults:
+                case ModuleTypeEnum.Lifespan:
                     LifespanDecision ld = dv as LifespanDecision;
                     if (ld != null)
                     {
@@ -398,7 +398,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         }
                     }
                     break;
-                case ModuleTypeEnum.ChangeEvaluator:
+                case ModuleTypeEnum.Project:
                     ChangeEvaluatorDecision pd = dv as ChangeEvaluatorDecision;
                     if (pd != null)
                     {
@@ -585,7 +585,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             //load the defaults from the selected decision version and load the SEVM.KeyResults
             switch (SelectedBatch.ModuleType)
             {
-                case ModuleTypeEnum.CurrentAssetKeyResults:
+                case ModuleTypeEnum.Lifespan:
                     ScenarioResultsCurrentAssetKeyResultsViewModel saveSEVM = KeyResultsVM as ScenarioResultsCurrentAssetKeyResultsViewModel;
                     // A row of the wrong kind, or no row, clears the scenario and resets the
                     // chart. This keeps stale results from staying on screen.
@@ -686,7 +686,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         SelectedRowChartVM.Reset(this, "", "", "");
                     }
                     break;
-                case ModuleTypeEnum.ChangeEvaluator:
+                case ModuleTypeEnum.Project:
 
                     ChangeEvaluatorKeyResultsViewModel saveCEVM = KeyResultsVM as ChangeEvaluatorKeyResultsViewModel;
                     if (selectedBatchRow != null && selectedBatchRow is ChangeEvaluatorBatchRow)
@@ -710,7 +710,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         KeyResultsVM.Defaults = newDefaults;
 
 
-                        ProjectCashflowGraphTimeUnitEnum graphUnit = ProjectCashflowGraphTimeUnitEnum.Years;
+                        ProjectCashflowGraphTimeUnitEnum graphUnit = ProjectCashflowGraphTimeUnitEnum.Year;
 
                         // The cashflow chart shows months only when both horizons are 3 or less
                         // and the expected discounted payback is 36 or less, for example payback
@@ -722,24 +722,24 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                                 (ceBatchRow.ChangeEvaluatorStudy.BenefitsHorizon.HasValue &&
                                  ceBatchRow.ChangeEvaluatorStudy.BenefitsHorizon.Value > 3))
                             {
-                                graphUnit = ProjectCashflowGraphTimeUnitEnum.Years;
+                                graphUnit = ProjectCashflowGraphTimeUnitEnum.Year;
                             }
                             else
                             {
                                 if (ceBatchRow.ChangeEvaluatorStudy.ChangeEvaluatorResults.DiscountedPaybackPeriod.Expected <= 36)
                                 {
-                                    graphUnit = ProjectCashflowGraphTimeUnitEnum.Months;
+                                    graphUnit = ProjectCashflowGraphTimeUnitEnum.Month;
                                 }
                                 else
                                 {
-                                    graphUnit = ProjectCashflowGraphTimeUnitEnum.Years;
+                                    graphUnit = ProjectCashflowGraphTimeUnitEnum.Year;
                                 }
                             }
 
 
 
                         
-                            results = ceBatchRow.ChangeEvaluatorStudy.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.Discounted, ceBatchRow.ChangeEvaluatorDecision.DiscountRatePercentPerYear, graphUnit, ceBatchRow.ChangeEvaluatorDecision.PlanningHorizon);
+                            results = ceBatchRow.ChangeEvaluatorStudy.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.Discounted, ceBatchRow.ChangeEvaluatorDecision.DiscountRatePercentPerYear, graphUnit, ceBatchRow.ChangeEvaluatorDecision.PlanningHorizon, null);
                             ChangeEvaluatorCharts.UpdateCashflowChart(this, SelectedRowChartVM, newDefaults.CurrencySymbol, false, results, graphUnit, ceBatchRow.ChangeEvaluatorStudy);
                             SelectedRowChartVM.HasData = true;
                         }
@@ -788,7 +788,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
         public bool ShowControlsPane
         {
-            get { return SelectedBatch.ModuleType == ModuleTypeEnum.ChangeEvaluator; }
+            get { return SelectedBatch.ModuleType == ModuleTypeEnum.Project; }
         }
 
         public bool BatchIsSingleCurrency
@@ -870,13 +870,13 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             // Create permission is checked against the first AssetGroup, read through a new unit
             // of work. New rows are attached to that same group in AddNewRowExecute.
-            return Permissions.UserHasPermission(new XPCollection<AssetGroup>(SALVODbUtilities.GetNewUnitOfWork()).FirstOrDefault(), PermissionActionEnum.Create);
+            return Permissions.UserHasPermission(new XPCollection<AssetGroup>(SALVODbUtilities.GetNewUnitOfWork()).FirstOrDefault(), PermissionActionEnum.CreateDecision);
         }
 
         private void AddNewRowExecute()
         {
             UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork();
-            EnterpriseDefaults edefaults = new EnterpriseDefaults(uow);
+            EnterpriseDefaults edefaults = new EnterpriseDefaults(uow, true);
             edefaults.DefaultCurrencySymbol = SelectedBatch.DefaultCurrencySymbol;
             edefaults.CustomImpactInUse = SelectedBatch.CustomImpactInUse;
             edefaults.DefaultAssetDowntimeUnitEnum = SelectedBatch.DefaultAssetDowntimeUnitEnum;
@@ -911,7 +911,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             switch (SelectedBatch.ModuleType)
             {
                 // verify the batch type
-                case ModuleTypeEnum.CurrentAssetKeyResults:
+                case ModuleTypeEnum.Lifespan:
                     // The options object is cast to the type that matches ModuleType. If a batch's
                     // options do not match its module type, the field reads below get a null.
                     LifespanBatchDecisionOptions lbdo = SelectedBatch.DecisionOptions as LifespanBatchDecisionOptions;
@@ -949,7 +949,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     InspectionBusiness.SetupNewDecisionVersion(id);
                     dv = id;
                     break;
-                case ModuleTypeEnum.ChangeEvaluator:
+                case ModuleTypeEnum.Project:
                     ChangeEvaluatorBatchDecisionOptions peBatchDecOptions = SelectedBatch.DecisionOptions as ChangeEvaluatorBatchDecisionOptions;
                     edefaults.DiscountRatePercentPerYear = peBatchDecOptions.DiscountRatePercentPerYear;
                     // create the decision at this point
@@ -1008,7 +1008,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         }
         public bool DeleteDecisionCanExecute()
         {
-            return SelectedBatchRow != null && Permissions.UserHasPermission(this.selectedBatchRow.DecisionVersion, PermissionActionEnum.Delete);
+            return SelectedBatchRow != null && Permissions.UserHasPermission(this.selectedBatchRow.DecisionVersion, PermissionActionEnum.DeleteDecision);
         }
         private void DeleteDecisionExecute()
         {
@@ -1033,7 +1033,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
         public bool CalcCumulativeCanExecute()
         {
-            return SelectedBatch.ModuleType == ModuleTypeEnum.ChangeEvaluator;
+            return SelectedBatch.ModuleType == ModuleTypeEnum.Project;
         }
         private void CalcCumulativeExecute()
         {
@@ -1063,7 +1063,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
         public bool RankChartCanExecute()
         {
-            return IsRanked && SelectedBatch.ModuleType == ModuleTypeEnum.ChangeEvaluator && this.BatchIsSingleCurrency;
+            return IsRanked && SelectedBatch.ModuleType == ModuleTypeEnum.Project && this.BatchIsSingleCurrency;
         }
 
         protected DelegateCommand criterionChartCommand;
@@ -1080,13 +1080,13 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
         public bool CriterionChartCanExecute()
         {
-            if (IsRanked && SelectedBatch.ModuleType == ModuleTypeEnum.ChangeEvaluator)
+            if (IsRanked && SelectedBatch.ModuleType == ModuleTypeEnum.Project)
             {
                 ChangeEvaluatorApprovalTypeEnum defaultApprovalType = ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType;
 
                 // IRR and NPV criteria need one currency across the batch. Any other default
                 // approval type allows the chart even when currencies are mixed.
-                return (defaultApprovalType != ChangeEvaluatorApprovalTypeEnum.IRR && defaultApprovalType != ChangeEvaluatorApprovalTypeEnum.NPV) || this.BatchIsSingleCurrency;
+                return (defaultApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredIRR && defaultApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredNPV) || this.BatchIsSingleCurrency;
             }
             else
             {
@@ -1108,33 +1108,33 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             string chartYTitle = "";
             switch (this.CumulativeSourceRankColumn)
             {
-                case (ChangeEvaluatorApprovalTypeEnum.IRR):
+                case (ChangeEvaluatorApprovalTypeEnum.RequiredIRR):
                     chartYTitle = "IRR %";
                     seriesColour = Colors.LightBlue;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.DiscountedPaybackPeriod:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                     chartYTitle = "Discounted Payback Period months";
                     seriesColour =Colors.Blue;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                     chartYTitle = "Profitability Index";
                     seriesColour =Colors.Aquamarine;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.NPV:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                     chartYTitle = "NPV";
                     seriesColour = Colors.Aquamarine;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.FYRR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                     chartYTitle = "FYRR";
                     seriesColour = Colors.Aquamarine;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.BCR:
-                case ChangeEvaluatorApprovalTypeEnum.BCRb:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                     chartYTitle = TranslationManager.GetTranslation("ChangeEvaluator.Misc.Fragments.BCR");
                     seriesColour = Colors.Aquamarine;
                     break;
-                case ChangeEvaluatorApprovalTypeEnum.BCR2:
-                case ChangeEvaluatorApprovalTypeEnum.BCRb2:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                     chartYTitle = TranslationManager.GetTranslation("ChangeEvaluator.Misc.Fragments.BCR2");
                     seriesColour = Colors.Aquamarine;
                     break;
@@ -1174,10 +1174,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                             Object[] rowData = new Object[1];
                             switch (this.CumulativeSourceRankColumn)
                             {
-                                case ChangeEvaluatorApprovalTypeEnum.IRR:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredIRR:
                                     rowData[0] = study.ChangeEvaluatorResults.IRR.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.DiscountedPaybackPeriod:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
 
                                     rowData[0] = study.ChangeEvaluatorResults.DiscountedPaybackPeriod.Expected;
                                     // Discounted payback can be very large. Values above 10000 are
@@ -1188,21 +1188,21 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                                         rowData[0] = 10000d;
                                     }
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.NPV:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredNPV:
                                     rowData[0] = study.ChangeEvaluatorResults.NPV.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.ProfitabilityIndex:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredPI:
                                     rowData[0] = study.ChangeEvaluatorResults.ProfitabilityIndex.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.FYRR:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredFYRR:
                                     rowData[0] = study.ChangeEvaluatorResults.FYRR.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.BCR:
-                                case ChangeEvaluatorApprovalTypeEnum.BCRb:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                                     rowData[0] = study.ChangeEvaluatorResults.BCR.Expected;
                                     break;
-                                case ChangeEvaluatorApprovalTypeEnum.BCR2:
-                                case ChangeEvaluatorApprovalTypeEnum.BCRb2:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2:
+                                case ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance:
                                     rowData[0] = study.ChangeEvaluatorResults.BCR2.Expected;
                                     break;
                             }
@@ -1683,7 +1683,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                                     object valueObject = this.GetValueFromObject(item, col.ColumnBindingPath);
                                     if (valueObject is System.Enum)
                                     {                                       
-                                        csvWriter.Write(GetCSVCellValue(EnumUtils.GetDescriptionLocalised(valueObject)));
+                                        csvWriter.Write(GetCSVCellValue(EnumUtils.GetDescriptionLocalised((System.Enum)valueObject)));
                                     }
                                     else
                                     {

@@ -103,7 +103,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 if (System.Enum.IsDefined(typeof(InspectionSensitivityTypeMandatoryEnum), SelectedBatch.SensitivityTypeInt))
                     return (InspectionSensitivityTypeMandatoryEnum)SelectedBatch.SensitivityTypeInt;
                 else
-                    return InspectionSensitivityTypeMandatoryEnum.None;
+                    return default(InspectionSensitivityTypeMandatoryEnum);
             }
             set
             {

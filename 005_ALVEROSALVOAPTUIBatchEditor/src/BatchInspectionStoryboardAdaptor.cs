@@ -55,7 +55,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 InspectionStoryboardItemTypeEnum thisItemType = (InspectionStoryboardItemTypeEnum)storyboardItem.ItemType;
                 switch (thisItemType)
                 {
-                    case InspectionStoryboardItemTypeEnum.Decisions:
+                    case InspectionStoryboardItemTypeEnum.PlanningDetails:
 
                         GroupHeaderLayoutPattern layoutPattern_WasOptimum =
                             new GroupHeaderLayoutPattern(
@@ -179,7 +179,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         columns.Add(CLP_CustomCosts3);
                         break;
 
-                    case InspectionStoryboardItemTypeEnum.HiddenFailure:
+                    case InspectionStoryboardItemTypeEnum.HiddenFailureRisks:
 
                         // The six-argument form sets the text of each header level separately.
                         // Here the second level uses the literal text and the third level is an
@@ -254,7 +254,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         columns.Add(CLP_CustomCosts4);
                         break;
 
-                    case InspectionStoryboardItemTypeEnum.Measurements:
+                    case InspectionStoryboardItemTypeEnum.PredictedMeasurement:
 
                         GroupHeaderLayoutPattern layoutPattern_FailurePrediction1 =
                             new GroupHeaderLayoutPattern(
@@ -286,7 +286,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
                         break;
 
-                    case InspectionStoryboardItemTypeEnum.DeteriorationMechanism:
+                    case InspectionStoryboardItemTypeEnum.PredictedDeterioration:
 
                         GroupHeaderLayoutPattern layoutPattern_FailurePredictionDeterioration =
                             new GroupHeaderLayoutPattern(
@@ -342,7 +342,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.PredictedDeterioration.DeteriorationExtremeExceededPercentage", "Study.FailurePrediction.DeteriorationExtremeExceededPercentage", ColumnDataType.Double, "FailurePredictionIsEditable", layoutPattern_FailurePredictionDeterioration2));
                         break;
 
-                    case InspectionStoryboardItemTypeEnum.FailureFractileCommitment:
+                    case InspectionStoryboardItemTypeEnum.PredictedFailure:
 
                         GroupHeaderLayoutPattern layoutPattern_FailureOperationalFailure1 =
                             new GroupHeaderLayoutPattern(
@@ -427,7 +427,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         columns.Add(CLP_CustomCosts2);
                         break;
 
-                    case InspectionStoryboardItemTypeEnum.FailureComplianceConstraintsAndShine:
+                    case InspectionStoryboardItemTypeEnum.Compliance:
 
                         GroupHeaderLayoutPattern layoutPattern_CushionClaimConstraints =
                             new GroupHeaderLayoutPattern(
@@ -578,16 +578,16 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             InspectionStoryboardItemTypeEnum thisItemType = (InspectionStoryboardItemTypeEnum)sdi.ItemType;
             switch (thisItemType)
             {
-                case InspectionStoryboardItemTypeEnum.Decisions: break;
-                case InspectionStoryboardItemTypeEnum.DeteriorationMechanism: break;
-                case InspectionStoryboardItemTypeEnum.FailureComplianceConstraintsAndShine: break;
-                case InspectionStoryboardItemTypeEnum.FailureFractileCommitment: break;
-                case InspectionStoryboardItemTypeEnum.HiddenFailure: break;
-                case InspectionStoryboardItemTypeEnum.Measurements: break;
-                case InspectionStoryboardItemTypeEnum.Introduction:
-                case InspectionStoryboardItemTypeEnum.Results:
-                case InspectionStoryboardItemTypeEnum.ResultsGraph:
-                case InspectionStoryboardItemTypeEnum.ResultsTable:
+                case InspectionStoryboardItemTypeEnum.PlanningDetails: break;
+                case InspectionStoryboardItemTypeEnum.PredictedDeterioration: break;
+                case InspectionStoryboardItemTypeEnum.Compliance: break;
+                case InspectionStoryboardItemTypeEnum.PredictedFailure: break;
+                case InspectionStoryboardItemTypeEnum.HiddenFailureRisks: break;
+                case InspectionStoryboardItemTypeEnum.PredictedMeasurement: break;
+                case InspectionStoryboardItemTypeEnum.ScenarioHeader:
+                case InspectionStoryboardItemTypeEnum.ScenarioResults:
+                case InspectionStoryboardItemTypeEnum.ScenarioSensitivityResults:
+                case InspectionStoryboardItemTypeEnum.ScenarioConclusion:
                     // A null here means this page is not added to the batch storyboard, gets no
                     // entry in the column map and has none of its children visited.
                     newSDI = null; break;

@@ -94,7 +94,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 // The stored ItemType is an int cast to the lifespan enum. Only the first matching
                 // branch of the else-if chain runs for each key.
                 var itemType = (LifespanStoryboardItemTypeEnum)key.ItemType;
-                if (itemType == LifespanStoryboardItemTypeEnum.CurrentAssetDetails)
+                if (itemType == LifespanStoryboardItemTypeEnum.LifespanPreCyclicAsset)
                     {
                     // The current asset detail headers always use the current asset colours,
                     // whatever the key's discriminator is.
@@ -121,7 +121,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(new ColumnLayoutPattern(true, "Lifespan.Batch.CurrentAssetDetails.HasShine", "Study.CurrentAsset.HasShine", ColumnDataType.Bool, "CurrentAssetDetailsEditable", cadFactorsHeaderLayout));
                     }
                 else
-                    if (itemType == LifespanStoryboardItemTypeEnum.RefurbishedCurrentAssetDetails)
+                    if (itemType == LifespanStoryboardItemTypeEnum.LifespanRefurbPreyclicAsset)
                     {
                     var rcadOpHeaderLayout = new GroupHeaderLayoutPattern("Lifespan.Batch.RefurbishedCurrentAssetDetails.Opportunity", raFill, raIcon, raTitle);
                     var rcadOpBenHeaderLayout = new GroupHeaderLayoutPattern("Lifespan.Batch.RefurbishedCurrentAssetDetails.OpportunityBenefits", raFill, raIcon, raTitle);
@@ -146,7 +146,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(new ColumnLayoutPattern(true, "Lifespan.Batch.RefurbishedCurrentAssetDetails.HasEndOfLifeCashflows", "Study.RefurbishedCurrentAsset.HasEndOfLifeCashflows", ColumnDataType.Bool, "RefurbishedCurrentAssetDetailsEditable", rcadFactorsHeaderLayout));
                     }
                 else
-                        if (itemType == LifespanStoryboardItemTypeEnum.NewAssetDetails)
+                        if (itemType == LifespanStoryboardItemTypeEnum.LifespanCyclicAsset)
                     {
                     var naHeaderLayout = new GroupHeaderLayoutPattern("Lifespan.Batch.NewAssetDetails.NewAssetDetails", stdFill, stdIcon, stdTitle);
                     var naFactorsHeaderLayout = new GroupHeaderLayoutPattern("Lifespan.Batch.NewAssetDetails.Factors", stdFill, stdIcon, stdTitle);
@@ -167,7 +167,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(new ColumnLayoutPattern(true, "Lifespan.Batch.NewAssetDetails.HasShine", "Study.NewAsset.HasShine", ColumnDataType.Bool, "NewAssetDetailsEditable", naFactorsHeaderLayout));
                     }
                 else
-                            if (itemType == LifespanStoryboardItemTypeEnum.NewAssetCosts)
+                            if (itemType == LifespanStoryboardItemTypeEnum.LifespanNewAssetCost)
                     {
                     var nacOpHeaderLayout = new GroupHeaderLayoutPattern("Lifespan.Batch.NewAssetCosts.Opportunity", stdFill, stdIcon, stdTitle);
                     var nacOpBenHeaderLayout = new GroupHeaderLayoutPattern("Lifespan.Batch.NewAssetCosts.OpportunityBenefits", stdFill, stdIcon, stdTitle);
@@ -263,7 +263,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         }
                     }
                     else
-                                        if (itemType == LifespanStoryboardItemTypeEnum.RefurbishmentCashflows)
+                                        if (itemType == LifespanStoryboardItemTypeEnum.LifespanRAOperatingCostsItemType)
                     {
                     // Refurbishment columns always bind to CurrentAsset paths, but they take their
                     // colours from the key's discriminator.
@@ -274,7 +274,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(new ColumnLayoutPattern(true, "Lifespan.Batch.RefurbCashflows.RefurbishCostAtTimePoint", "LifespanStudy.CurrentAsset.RefurbishCostAtTimePoint.Expected", ColumnDataType.Int, "CurrentAssetRefurbCashflowsEditable", rcHeaderLayout));
                     }
                 else
-                                            if (itemType == LifespanStoryboardItemTypeEnum.Reliabilitys)
+                                            if (itemType == LifespanStoryboardItemTypeEnum.LifespanReliability)
                     {
                     var groupHeaderLayout1 = new GroupHeaderLayoutPattern(false, assetTitle, fill, TranslationManager.GetTranslation("Lifespan.Batch.RiskAndReliability.RiskAndReliability.Level2"), icon, TranslationManager.GetTranslation("Lifespan.Batch.RiskAndReliability.RiskAndReliability.Level3"), title);       //Hard four-level
 
@@ -283,7 +283,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(new ColumnLayoutPattern(true, "Lifespan.Batch.RiskAndReliability.HasReliabilityCashflows", $"Study.{asset}.HasReliabilityCashflows", ColumnDataType.Bool, true, groupHeaderLayout1));
                     }
                 else
-                                                if (itemType == LifespanStoryboardItemTypeEnum.UnplannedReplace)
+                                                if (itemType == LifespanStoryboardItemTypeEnum.LifespanUnplannedReplaceItemType)
                     {
                     // For unplanned-replace and patch-and-continue headers, the Count goes into
                     // the second level, not the third as it does for the cashflow headers.
@@ -341,7 +341,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(tmpColumnLayout1);
                     }
                 else
-                                                    if (itemType == LifespanStoryboardItemTypeEnum.PatchContinue)
+                                                    if (itemType == LifespanStoryboardItemTypeEnum.LifespanPatchContinueItemType)
                     {
                     var groupHeaderLayout1 = new GroupHeaderLayoutPattern(false, assetTitle, fill, string.Format("{0} {1}", TranslationManager.GetTranslation("Lifespan.Batch.PatchContinue.PatchContinue.Level2"), key.Count), icon, TranslationManager.GetTranslation("Lifespan.Batch.PatchContinue.PatchContinue.Level3"), title);       //Hard four-level
                     var groupHeaderLayoutInitial = new GroupHeaderLayoutPattern(false, assetTitle, fill, string.Format("{0} {1}", TranslationManager.GetTranslation("Lifespan.Batch.PatchContinue.Initial.Level2"), key.Count), icon, TranslationManager.GetTranslation("Lifespan.Batch.PatchContinue.Initial.Level3"), title);       //Hard four-level
@@ -412,7 +412,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(tmpColumnLayout6);
                     }
                 else
-                                                        if (itemType == LifespanStoryboardItemTypeEnum.AssetPerformance)
+                                                        if (itemType == LifespanStoryboardItemTypeEnum.LifespanFallingPerformance)
                     {
                     var fpHeader = new GroupHeaderLayoutPattern(false, assetTitle, fill, TranslationManager.GetTranslation("Lifespan.Batch.AssetPerformance.AssetPerformance.Level2"), icon, TranslationManager.GetTranslation("Lifespan.Batch.AssetPerformance.AssetPerformance.Level3"), title);
                     var spareCapHeader = new GroupHeaderLayoutPattern(false, assetTitle, fill, TranslationManager.GetTranslation("Lifespan.Batch.AssetPerformance.SpareCapacity.Level2"), icon, TranslationManager.GetTranslation("Lifespan.Batch.AssetPerformance.SpareCapacity.Level3"), title);
@@ -450,7 +450,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(new ColumnLayoutPattern(true, "Lifespan.Batch.AssetPerformance.ValuePerPeriod", $"Study.{asset}.FallingPerformance.ValuePerPeriod", ColumnDataType.Double, $"{prefix}FallingPerformanceIsEditable", valueHeader));
                     }
                 else
-                                                            if (itemType == LifespanStoryboardItemTypeEnum.EndOfLife)
+                                                            if (itemType == LifespanStoryboardItemTypeEnum.LifespanEndOfLifeDepreciation)
                     {
                     var eolDecommissioningHeaderLayout = new GroupHeaderLayoutPattern(false, assetTitle, fill, TranslationManager.GetTranslation("Lifespan.Batch.EndOfLife.Decommissioning.Level2"), icon, TranslationManager.GetTranslation("Lifespan.Batch.EndOfLife.Decommissioning.Level3"), title);
                     var eolRecoveryHeaderLayout = new GroupHeaderLayoutPattern(false, assetTitle, fill, TranslationManager.GetTranslation("Lifespan.Batch.EndOfLife.Recovery.Level2"), icon, TranslationManager.GetTranslation("Lifespan.Batch.EndOfLife.Recovery.Level3"), title);
@@ -462,7 +462,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(new ColumnLayoutPattern(true, "Lifespan.Batch.EndOfLife.DepreciationRatePercent", $"LifespanStudy.{asset}.EndOfLifePattern.DepreciationRatePercent", ColumnDataType.Int, $"LifespanStudy.{asset}.HasEndOfLifeCashflows", eolRecoveryHeaderLayout));
                     }
                 else
-                    if (itemType == LifespanStoryboardItemTypeEnum.NewAssetCompliance)
+                    if (itemType == LifespanStoryboardItemTypeEnum.LifespanNACompliance)
                     {
                     // New asset compliance always binds to NewAsset paths, but takes its colours
                     // from the key's discriminator.
@@ -478,7 +478,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     columnList.Add(new ColumnLayoutPattern(true, "Lifespan.Batch.NewAssetCompliance.PreferredIntervalShineFactor", "LifespanStudy.NewAsset.PreferredIntervalShineFactor", ColumnDataType.String, "LifespanStudy.NewAsset.HasShine", nacShineHeaderLayout));
                     }
                     else
-                        if (itemType == LifespanStoryboardItemTypeEnum.CurrentAssetCompliance)
+                        if (itemType == LifespanStoryboardItemTypeEnum.LifespanCACompliance)
                         {
                         var cacConstraintsHeaderLayout = new GroupHeaderLayoutPattern("Lifespan.Batch.CurrentAssetCompliance.Constraints", fill, icon, title);
                         var cacShineHeaderLayout = new GroupHeaderLayoutPattern("Lifespan.Batch.CurrentAssetCompliance.Shine", fill, icon, title);
@@ -642,19 +642,19 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 // their descendants are neither copied nor given column lists. For Root, that
                 // means only the items below it that sit at the top of ChildPagesRoot survive.
                 case LifespanStoryboardItemTypeEnum.Root:
-                case LifespanStoryboardItemTypeEnum.CurrentAssetResults:
-                case LifespanStoryboardItemTypeEnum.NewAssetResults:
+                case LifespanStoryboardItemTypeEnum.LifespanScenarioResultsCurrentAssetItemType:
+                case LifespanStoryboardItemTypeEnum.LifespanScenarioResultsNewAssetItemType:
                 case LifespanStoryboardItemTypeEnum.RefurbishedCurrentAssetResults:
-                case LifespanStoryboardItemTypeEnum.Comparison:
+                case LifespanStoryboardItemTypeEnum.LifespanScenarioResultsConclusionsItemType:
                 case LifespanStoryboardItemTypeEnum.Charts:
-                case LifespanStoryboardItemTypeEnum.Summary:
+                case LifespanStoryboardItemTypeEnum.LifespanScenarioResultsItemType:
                     localSdi = null;
                     break;
 
                 // Replaces the source children with four generated smooth cashflow patterns. Each
                 // pattern is keyed by the discriminator plus its number, so the current,
                 // refurbished and new asset sections stay distinct.
-                case LifespanStoryboardItemTypeEnum.SmoothCashflows:
+                case LifespanStoryboardItemTypeEnum.LifespanSmoothCashflows:
                     // The Count given here is what SetupStoryboard puts into binding paths and
                     // header titles as key.Count. Editing this argument changes which row
                     // properties the columns bind to.
@@ -680,7 +680,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 // Four lumpy cashflow patterns, numbered 1 to 4 in Count. SetupStoryboard uses
                 // Count minus one as the zero-based index into the LumpyCashflows lists and the
                 // lumpy value grids.
-                case LifespanStoryboardItemTypeEnum.LumpyCashflows:
+                case LifespanStoryboardItemTypeEnum.LifespanLumpyCashflows:
                     tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "LumpyCashflow1", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.LumpyCashflow")} 1", (int)LifespanStoryboardItemTypeEnum.LumpyCashflow, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
@@ -700,20 +700,20 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 // Two unplanned-replace patterns and three patch-and-continue patterns, each
                 // numbered from 1 within its own type. SetupStoryboard indexes UnplannedReplaces
                 // and PatchContinues with Count minus one, so pattern 1 maps to [0].
-                case LifespanStoryboardItemTypeEnum.Reliabilitys:
-                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "UnplannedReplace1", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.RiskPattern")} 1", (int)LifespanStoryboardItemTypeEnum.UnplannedReplace, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_unplanned.png", 100);
+                case LifespanStoryboardItemTypeEnum.LifespanReliability:
+                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "UnplannedReplace1", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.RiskPattern")} 1", (int)LifespanStoryboardItemTypeEnum.LifespanUnplannedReplaceItemType, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_unplanned.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
-                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "UnplannedReplace2", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.RiskPattern")} 2", (int)LifespanStoryboardItemTypeEnum.UnplannedReplace, 2, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_unplanned.png", 100);
+                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "UnplannedReplace2", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.RiskPattern")} 2", (int)LifespanStoryboardItemTypeEnum.LifespanUnplannedReplaceItemType, 2, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_unplanned.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
-                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "PatchContinue1", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.FailuresPattern")} 1", (int)LifespanStoryboardItemTypeEnum.PatchContinue, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 100);
+                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "PatchContinue1", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.FailuresPattern")} 1", (int)LifespanStoryboardItemTypeEnum.LifespanPatchContinueItemType, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
-                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "PatchContinue2", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.FailuresPattern")} 2", (int)LifespanStoryboardItemTypeEnum.PatchContinue, 2, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 100);
+                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "PatchContinue2", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.FailuresPattern")} 2", (int)LifespanStoryboardItemTypeEnum.LifespanPatchContinueItemType, 2, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
-                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "PatchContinue3", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.FailuresPattern")} 3", (int)LifespanStoryboardItemTypeEnum.PatchContinue, 3, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 100);
+                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "PatchContinue3", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.FailuresPattern")} 3", (int)LifespanStoryboardItemTypeEnum.LifespanPatchContinueItemType, 3, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
                     foreach (StoryboardDefinitionItem thisItem in localSdi.ChildPages) //Fix up the map count the below will process this 4 more times

@@ -96,7 +96,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         }
         /// <summary>
         /// Stored as a plain int on the batch. A value that is not defined in this enum, such as
-        /// one written by another decision type, reads back as None.
+        /// one written by another decision type, reads back as 0 (no option).
         /// </summary>
         public MaintenanceSensitivityTypeMandatoryEnum DecisionSensitivityType
         {
@@ -105,7 +105,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 if (System.Enum.IsDefined(typeof(MaintenanceSensitivityTypeMandatoryEnum), SelectedBatch.SensitivityTypeInt))
                     return (MaintenanceSensitivityTypeMandatoryEnum)SelectedBatch.SensitivityTypeInt;
                 else
-                    return MaintenanceSensitivityTypeMandatoryEnum.None;
+                    return default(MaintenanceSensitivityTypeMandatoryEnum);
             }
             set
             {

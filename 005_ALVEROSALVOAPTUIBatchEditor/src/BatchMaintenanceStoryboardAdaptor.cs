@@ -143,7 +143,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                             columns.Add(cp1);
                             break;
                         }// end case Planning Details
-                    case (byte)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.SmoothCashflows:
+                    case (byte)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.OperatingCosts:
                         {
                             // The fragment count is added to the level 3 text, so each
                             // cost-pattern page gets its own header. For example, count 2 reads
@@ -350,7 +350,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                             columns.Add(cp2);
                             break;
                         }// end case Unplanned Replace
-                    case (byte)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.PatchAndContinue:
+                    case (byte)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.PatchContinue:
                         {
                             GroupHeaderLayoutPattern pcGroup = new GroupHeaderLayoutPattern(false, TranslationManager.GetTranslation("Maintenance.Batch.PatchContinue.PatchContinue.Level1"),
                                 headerLevel1Color, 
@@ -715,10 +715,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 // Introduction, Results, Sensitivity and Report pages are dropped. si becomes
                 // null, so neither they nor any of their children reach the tree or
                 // StoryboardItemColumnMap.
-                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.Introduction:
-                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.Results:
-                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.Sensitivity:
-                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.Report:
+                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.ScenarioHeader:
+                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.ScenarioResults:
+                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.ScenarioSensitivityResults:
+                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.ScenarioConclusion:
                     {
                         si = null;
                         break;
@@ -726,7 +726,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 // Four fixed cost-pattern child pages are added under the smooth cashflow page.
                 // Each child is built with item type 4 and count 1, and SetupStoryboard builds its
                 // binding paths and header texts from those values.
-                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.SmoothCashflows:
+                case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.OperatingCosts:
                     {
                         newChild = new ALVERO.SALVO.Common.StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow1",
                             TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern") + " 1", 4, 1, sdi.Discriminator,

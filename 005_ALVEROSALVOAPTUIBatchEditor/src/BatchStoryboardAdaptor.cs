@@ -1,13 +1,7 @@
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.Interfaces;
-using ALVERO.SALVO.APT.Interfaces.Utils;
-using ALVERO.SALVO.APT.ServiceAccessors.Licensing;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.Sections;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.ViewModels;
-using ALVERO.SALVO.APT.UI.Shared;
 using ALVERO.SALVO.Common;
 using System.Collections.Generic;
 
@@ -88,27 +82,27 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             // ever dropped.
             switch ((BatchStoryboardItemTypeEnum)sdi.ItemType)
             {
-                case BatchStoryboardItemTypeEnum.Section:
+                case BatchStoryboardItemTypeEnum.DefinitionSection:
                     viewModel = new AccordionSubsectionViewModel(Defaults, Uow, spi, TranslationManager.GetTranslation("Batch.Definition.Header"), this);
                     break;
-                case BatchStoryboardItemTypeEnum.SectionContents:
+                case BatchStoryboardItemTypeEnum.BatchDefinition:
                     viewModel = new BatchDefinitionViewModel(Defaults, Uow, spi, SelectedBatch);
                     break;
-                case BatchStoryboardItemTypeEnum.Settings:
+                case BatchStoryboardItemTypeEnum.DecisionDefaults:
                     viewModel = new BatchDecisionDefaultsHolderViewModel(Defaults, Uow, spi, SelectedBatch);
                     // Keeps the defaults page so other code can reach it later. It is reassigned
                     // each time a Settings item is refreshed.
                     DefaultsVM = viewModel as BatchDecisionDefaultsHolderViewModel;
                     break;
-                case BatchStoryboardItemTypeEnum.Playlist:
+                case BatchStoryboardItemTypeEnum.PlaylistEditor:
                     viewModel = new BatchPlaylistViewModel(Defaults, Uow, spi, SelectedBatch);
                     break;
-                case BatchStoryboardItemTypeEnum.DecisionList:
+                case BatchStoryboardItemTypeEnum.DecisionSelectionSection:
                     // The decision selection page and the grid page both take rowsContext, so they
                     // work on the same row-level unit of work.
                     viewModel = new BatchDecisionSelectionSectionViewModel(Defaults, Uow, rowsContext, spi, SelectedBatch);
                     break;
-                case BatchStoryboardItemTypeEnum.BatchEditor:
+                case BatchStoryboardItemTypeEnum.GridSection:
 
                     viewModel = new BatchGridStoryboardViewModel(
                                 Defaults,

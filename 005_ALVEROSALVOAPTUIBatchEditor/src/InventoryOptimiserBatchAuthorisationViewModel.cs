@@ -184,7 +184,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
             if (SelectedPotentialStatus.RequiresApprover)
             {
-                if (Permissions.UserHasPermission(SelectedBatch, PermissionActionEnum.ApproveDecision) && CanBeginApproval && SelectedApprover != null)
+                if (Permissions.UserHasPermission(SelectedBatch, PermissionActionEnum.ChangeDecisionApprovalStatus) && CanBeginApproval && SelectedApprover != null)
                     return StatusChangeDate != null;
 
                 return false;
@@ -196,14 +196,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         private void ChangeStatusExecute()
         {
             // Create audit record
-            DecisionAudit audit = new DecisionAudit(Uow, AuditFieldEnum.Status, SelectedBatch.BatchStatusName, SelectedPotentialStatus.Name,
+            DecisionAudit audit = new DecisionAudit(Uow, AuditFieldEnum.DecisionStatus, SelectedBatch.BatchStatusName, SelectedPotentialStatus.Name,
                 LoggedInUserName, SelectedApprover?.FullName, Comment, StatusChangeDate, false);
 
             bool authorised = false;
 
             // IDs below UserDefined map onto built-in enum values; IDs at or above it all store
             // BatchStatus as UserDefined, with the exact status kept in SelectedUserDefinedStatus.
-            if (SelectedPotentialStatus.ID < (int)DecisionStatusEnum.UserDefined)
+            if (SelectedPotentialStatus.ID < (int)DecisionStatusEnum.Custom)
             {
                 // An ID below UserDefined with no matching enum member leaves BatchStatus
                 // unchanged but still records the ID and the audit entry.
@@ -221,7 +221,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 }
             }
             else
-                SelectedBatch.BatchStatus = DecisionStatusEnum.UserDefined;
+                SelectedBatch.BatchStatus = DecisionStatusEnum.Custom;
             
             // Stored for built-in statuses too, so the selected status is always the one last
             // applied.
@@ -278,7 +278,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         /// </summary>
         public bool AuthoriseCanExecute()
         {
-            if (!Permissions.UserHasPermission(SelectedBatch, PermissionActionEnum.ApproveDecision))
+            if (!Permissions.UserHasPermission(SelectedBatch, PermissionActionEnum.ChangeDecisionApprovalStatus))
                 return false;
 
             if (CanBeginApproval && SelectedApprover != null)

@@ -185,11 +185,11 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         }
         public bool ShowCurrentReorderQuantity
         {
-            get => !SelectedBatch.IsSpares && SelectedBatch.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.RQQ;
+            get => !SelectedBatch.IsSpares && SelectedBatch.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel;
         }
         public bool ShowCurrentReorderTarget
         {
-            get => !SelectedBatch.IsSpares && SelectedBatch.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.RQQ;
+            get => !SelectedBatch.IsSpares && SelectedBatch.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderLevel;
         }
 
         public string CurrentReorderLevelLabel

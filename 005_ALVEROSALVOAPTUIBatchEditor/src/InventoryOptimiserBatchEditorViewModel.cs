@@ -520,7 +520,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         public override bool CanSaveDBChanges()
         {
             // No database save is allowed while the batch is synchronising.
-            if (this.SelectedBatch?.SyncStatus == SyncStatusEnum.Synchronising)
+            if (this.SelectedBatch?.SyncStatus == SyncStatusEnum.Syncing)
             {
                 return false;
             }
@@ -555,7 +555,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         {
                             needRefresh = false;
                         }
-                        else if (this.SelectedBatch.ModuleType == ModuleTypeEnum.ConditionBasedMaintenanceEstimator && this.BatchColumnStoryboardAdaptor is BatchChangeEvaluatorStoryboardAdaptor)
+                        else if (this.SelectedBatch.ModuleType == ModuleTypeEnum.Project && this.BatchColumnStoryboardAdaptor is BatchChangeEvaluatorStoryboardAdaptor)
                         {
                             needRefresh = false;
                         }
@@ -576,7 +576,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         case ModuleTypeEnum.Inspection:
                             this.BatchColumnStoryboardAdaptor = new BatchInspectionStoryboardAdaptor();
                             break;
-                        case ModuleTypeEnum.ConditionBasedMaintenanceEstimator:
+                        case ModuleTypeEnum.Project:
                             this.BatchColumnStoryboardAdaptor = new BatchChangeEvaluatorStoryboardAdaptor();
                             break;
                     }
@@ -632,7 +632,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 // Fields are editable unless the status locks edits, the batch is cancelled, or it
                 // is synchronising. A missing status object counts as not locking.
-                this.Defaults.FieldsEnabled = !(this.SelectedBatch.BatchStatusObj?.LocksEdits ?? false) && this.SelectedBatch.BatchStatus != DecisionStatusEnum.Cancelled && this.SelectedBatch.SyncStatus != SyncStatusEnum.Synchronising;
+                this.Defaults.FieldsEnabled = !(this.SelectedBatch.BatchStatusObj?.LocksEdits ?? false) && this.SelectedBatch.BatchStatus != DecisionStatusEnum.Archived && this.SelectedBatch.SyncStatus != SyncStatusEnum.Syncing;
             
                 // set currency related labels
                 this.Defaults.CurrencySymbol = this.SelectedBatch.DefaultCurrencySymbol;
@@ -675,7 +675,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 key.DecisionVersion.ApprovedByRole = approverTemplate.Role;
                 key.DecisionVersion.ApprovedByOrganisation = approverTemplate.Organisation;
 
-                key.DecisionVersion.DecisionStatus = DecisionStatusEnum.Scheduled;
+                key.DecisionVersion.DecisionStatus = DecisionStatusEnum.Authorised;
                 // The approval date and the last-modified date each read the clock separately, so
                 // they can differ slightly when no date is given.
                 key.DecisionVersion.ApprovalDate = date ?? CommonUtilities.GetCurrentStandardTime();
@@ -697,7 +697,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             SelectedBatch.ApprovedByRole = approverTemplate.Role;
             SelectedBatch.ApprovedByOrganisation = approverTemplate.Organisation;
 
-            SelectedBatch.BatchStatus = DecisionStatusEnum.Scheduled;
+            SelectedBatch.BatchStatus = DecisionStatusEnum.Authorised;
             SelectedBatch.ApprovalDate = date ?? CommonUtilities.GetCurrentStandardTime();
             SelectedBatch.LastModifiedDate = CommonUtilities.GetCurrentStandardTime();
 
@@ -902,7 +902,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 if (this.SelectedBatchName != null && this.SelectedParent != null
                     && (this.SelectedParent.ObjectType == typeof(OrganisationalUnit)) && this.SelectedBatchName != this.SelectedBatch.BatchName
-                    && this.SelectedBatch?.SyncStatus != SyncStatusEnum.Synchronising)
+                    && this.SelectedBatch?.SyncStatus != SyncStatusEnum.Syncing)
                 {
                     return true;
                 }
@@ -912,7 +912,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             // Outside Save As, a scheduled batch can only be re-saved when its review date
             // changed. The batch must also have changes and must not be synchronising. The result
             // is stored in CanSaveWrapperOnly as a side effect.
-            CanSaveWrapperOnly = (this.savedStatus != DecisionStatusEnum.Scheduled || this.ReviewDateChanged) && this.SelectedBatch?.SyncStatus != SyncStatusEnum.Synchronising && this.SelectedBatch.HasChanged;
+            CanSaveWrapperOnly = (this.savedStatus != DecisionStatusEnum.Authorised || this.ReviewDateChanged) && this.SelectedBatch?.SyncStatus != SyncStatusEnum.Syncing && this.SelectedBatch.HasChanged;
             return this.CanSaveWrapperOnly;
         }
 
@@ -951,7 +951,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     // A "created" note is recorded in the copy's audit history, stamped with the
                     // creation day.
                     this.SelectedBatch.AuditHistory.Add(new DecisionAudit(this.SelectedBatch.Session,
-                        AuditFieldEnum.Note, string.Empty, DefaultManager.DecisionStatusDefaults.PlaypenLabel,
+                        AuditFieldEnum.DecisionStatus, string.Empty, DefaultManager.DecisionStatusDefaults.PlaypenLabel,
                         Permissions.LoggedInUserStatic.UserName, string.Empty, TranslationManager.GetTranslation("General.DecisionHeader.KeyDates.Created"),
                         this.SelectedBatch.CreatedDate.Value.Date, true));
                     
@@ -1015,7 +1015,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 // A scheduled batch never saves rows. Exceptions during the check, such as a
                 // missing grid or batch, also count as "nothing to save".
-                if(this.SelectedBatch.BatchStatus == DecisionStatusEnum.Scheduled)
+                if(this.SelectedBatch.BatchStatus == DecisionStatusEnum.Authorised)
                 {
                     result = false;
                 }
@@ -1142,11 +1142,11 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             // Demo licences and users without permission to create duplicates cannot Save As. It
             // is also blocked while synchronising.
-            if(this.mainVM.IsDemoLicense || !Permissions.UserHasPermission(this.SelectedBatch, PermissionActionEnum.CreateDuplicates))
+            if(this.mainVM.IsDemoLicense || !Permissions.UserHasPermission(this.SelectedBatch, PermissionActionEnum.CreateBatch))
             {
                 return false;
             }
-            return this.SelectedBatch?.SyncStatus != SyncStatusEnum.Synchronising;
+            return this.SelectedBatch?.SyncStatus != SyncStatusEnum.Syncing;
         }
 
         private void SaveAsBatchDialogExecute()
@@ -1248,7 +1248,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             // Calculation is blocked while it is already running, while decisions load, when the
             // grid is missing, or when the batch is scheduled. At least one row must be selected.
-            if(this.CalcIsExecuting || this.BatchGridEditorViewModel == null || this.BatchGridEditorViewModel.LoadDecisionsIsExecuting || this.SelectedBatch.BatchStatus == DecisionStatusEnum.Scheduled)
+            if(this.CalcIsExecuting || this.BatchGridEditorViewModel == null || this.BatchGridEditorViewModel.LoadDecisionsIsExecuting || this.SelectedBatch.BatchStatus == DecisionStatusEnum.Authorised)
             {
                 return false;
             }

@@ -68,7 +68,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
 			// Assumes DataContext is the batch view model and that SelectedBatch is set. A
 			// Prepared batch keeps every column read-only, including the ones unlocked below.
-			bool readonlybecauseofstatus = (DataContext as InventoryOptimiserBatchGridViewModel).SelectedBatch.BatchStatus == DecisionStatusEnum.Prepared;
+			bool readonlybecauseofstatus = (DataContext as InventoryOptimiserBatchGridViewModel).SelectedBatch.BatchStatus == DecisionStatusEnum.CompletePendingAuthorisation;
 
 			foreach (GridColumn column in gridControl.Columns) {
 				// Every column starts read-only. Only Notes, SelectedLevel and the Selected

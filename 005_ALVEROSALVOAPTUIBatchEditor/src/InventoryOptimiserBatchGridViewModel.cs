@@ -19,7 +19,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Core.Native;
 
 namespace ALVERO.SALVO.APT.UI.BatchEditor
 {
@@ -546,7 +545,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 		{
 			UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork();
 			DecisionVersion workingDV = SALVODbUtilities.LoadDecisionVersion(uow, dv.Oid);
-			if(!Permissions.UserHasPermission(workingDV, PermissionActionEnum.View))
+			if(!Permissions.UserHasPermission(workingDV, PermissionActionEnum.Read))
 			{
 				return;
 			}
@@ -726,7 +725,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 		/// </summary>
 		public bool AddNewRowCanExecute()
 		{
-			return Permissions.UserHasPermission(new XPCollection<AssetGroup>(SALVODbUtilities.GetNewUnitOfWork()).FirstOrDefault(), PermissionActionEnum.Add);
+			return Permissions.UserHasPermission(new XPCollection<AssetGroup>(SALVODbUtilities.GetNewUnitOfWork()).FirstOrDefault(), PermissionActionEnum.CreateDecision);
 		}
 
 		/// <summary>
@@ -771,7 +770,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 			assetGroup = assetGroups.FirstOrDefault();
 
 				Decision inventoryOptimiserDecision =
-					InventoryOptimiserBusiness.CreateNewInventoryOptimiserDecision(uow, assetGroup, null, defaults);
+					InventoryOptimiserBusiness.CreateNewInventoryOptimiserDecision(uow, assetGroup, null, defaults, null);
 				inventoryOptimiserDecision.DecisionType = SelectedBatch.DecisionType;
                 // Need to do this else get empty list of scenarios! So just make a new version of a new decision.
                 // Another way is to save it, requires a commit, then refresh VM. But that's also slow.

@@ -90,7 +90,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             // Editing stays on only when both checks pass. A batch with no status object counts as
             // not locking edits, so only a status that locks edits or a read-only sync state turns
             // fields off.
-            Defaults.FieldsEnabled = (!(SelectedBatch.BatchStatusObj?.LocksEdits ?? false) && !(SelectedBatch.SyncStatus == SyncStatusEnum.ReadOnly));
+            Defaults.FieldsEnabled = (!(SelectedBatch.BatchStatusObj?.LocksEdits ?? false) && !(SelectedBatch.SyncStatus == SyncStatusEnum.Remote));
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
             switch ((InventoryOptimiserBatchStoryboardItemTypeEnum)sdi.ItemType)
             {
-                case InventoryOptimiserBatchStoryboardItemTypeEnum.Accordion:
+                case InventoryOptimiserBatchStoryboardItemTypeEnum.DefinitionSection:
                     {
                         itemViewModel = new AccordionSubsectionViewModel(Defaults, Uow, aPageInstance, TranslationManager.GetTranslation("Batch.Definition.Header"), this);
                         break;
@@ -126,17 +126,17 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         itemViewModel = new InventoryOptimiserBatchParticipantsViewModel(Defaults, Uow, aPageInstance, SelectedBatch);
                         break;
                     }
-                case InventoryOptimiserBatchStoryboardItemTypeEnum.Defaults:
+                case InventoryOptimiserBatchStoryboardItemTypeEnum.DecisionDefaults:
                     {
                         itemViewModel = new InventoryOptimiserBatchDecisionDefaultsViewModel(Defaults, Uow, aPageInstance, SelectedBatch);
                         break;
                     }
-                case InventoryOptimiserBatchStoryboardItemTypeEnum.Import:
+                case InventoryOptimiserBatchStoryboardItemTypeEnum.ImportSection:
                     {
                         itemViewModel = new InventoryOptimiserBatchImportViewModel(Defaults, Uow, aPageInstance, SelectedBatch, this);
                         break;
                     }
-                case InventoryOptimiserBatchStoryboardItemTypeEnum.Grid:
+                case InventoryOptimiserBatchStoryboardItemTypeEnum.GridSection:
                     {
                         itemViewModel = new InventoryOptimiserBatchGridViewModel(Defaults, Uow, aPageInstance, SelectedBatch, MainVM, InventoryOptimiserBatchEditorViewModel);
                         GridVM = itemViewModel as InventoryOptimiserBatchGridViewModel;

@@ -1,4 +1,6 @@
 using ALVERO.SALVO.Common;
+using DevExpress.Xpo;
+using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Project;
 using System;
 using System.ComponentModel;
@@ -7,6 +9,12 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 {
     public class ChangeEvaluatorDecisionDefaultsViewModel : DecisionDefaultsViewModelBase
     {
+        public ChangeEvaluatorDecisionDefaultsViewModel(ViewModelDefaults defaults, UnitOfWork uow, StoryboardPageInstance pageInstance, DecisionVersion decision)
+            : base(defaults, uow, pageInstance, decision)
+        {
+            SelectedChangeEvaluatorDecision = decision as ChangeEvaluatorDecision;
+        }
+
         public ChangeEvaluatorEnterpriseDefaults ChangeEvaluatorEnterpriseDefaults { get; set; }
 
         private ChangeEvaluatorDecision selectedChangeEvaluatorDecision;

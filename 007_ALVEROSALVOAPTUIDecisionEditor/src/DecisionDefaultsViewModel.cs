@@ -1,4 +1,6 @@
 using System;
+using DevExpress.Xpo;
+using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Lifespan;
 namespace ALVERO.SALVO.APT.UI.DecisionEditor
@@ -10,6 +12,14 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
     {
         private LifespanDecision selectedLifespanDecision;
         private InventoryOptimiser.InventoryOptimiserDecision selectedInventoryOptimiserDecision;
+
+        public DecisionDefaultsViewModel(ViewModelDefaults defaults, UnitOfWork uow, StoryboardPageInstance pageInstance, DecisionVersion decision)
+            : base(defaults, uow, pageInstance, decision)
+        {
+            // The Lifespan storyboard builds this page; the pass-through properties read the
+            // Lifespan decision.
+            SelectedLifespanDecision = decision as LifespanDecision;
+        }
 
         // Either a Lifespan or InventoryOptimiser
         public LifespanDecision SelectedLifespanDecision

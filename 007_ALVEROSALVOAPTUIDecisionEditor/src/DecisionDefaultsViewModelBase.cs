@@ -67,14 +67,14 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             get
             {
                 // Every read needs SelectedDecision to be non-null. An integer that names no enum
-                // member falls back to CLP.
+                // member falls back to MinMax.
                 if (Enum.IsDefined(typeof(SensitivityTypeMandatoryEnum), SelectedDecision.SensitivityTypeInt))
                 {
                     return (SensitivityTypeMandatoryEnum)SelectedDecision.SensitivityTypeInt;
                 }
                 // The fallback is not written back. For example, if the stored value is 99, the
-                // getter returns CLP but the decision still holds 99 until the setter runs.
-                return SensitivityTypeMandatoryEnum.CLP;
+                // getter returns MinMax but the decision still holds 99 until the setter runs.
+                return SensitivityTypeMandatoryEnum.MinMax;
             }
             set
             {

@@ -4,19 +4,12 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using DevExpress.Xpf.Data;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.UI.Auditing;
-using ALVERO.SALVO.APT.UI.Avalon;
-using ALVERO.SALVO.APT.UI.Controls;
-using ALVERO.SALVO.APT.UI.Controls.ProgressDisplay;
-using ALVERO.SALVO.APT.UI.Controls.Grids;
 using ALVERO.SALVO.InventoryOptimiser;
 using System.Windows.Documents;
 using DevExpress.Xpo;
 using System.Data;
 using System.Data.Odbc;
-using ALVERO.SALVO.APT.DBase.DAO;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.Maintenance;
@@ -25,10 +18,8 @@ using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
 using System.Windows.Controls;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.APT.UI.Converters;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
-using ALVERO.SALVO.APT.UI.Dialogs;
 
 namespace ALVERO.SALVO.APT.UI.DecisionEditor
 {
@@ -221,7 +212,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     // the assignment goes through the setter so the handler, adaptor and page are
                     // set up. If nothing matches, this stays null and the lookup runs again on
                     // every read.
-                    SelectedScenario = (Scenario)SelectedDecision?.Scenarios?.FirstOrDefault(s => s.IsSelected && !s.IsDeleted);
+                    SelectedScenario = (Scenario)SelectedDecision?.Scenarios?.OfType<Scenario>().FirstOrDefault(s => s.IsSelected && !s.IsDeleted);
 
                     OnPropertyChanged("SelectedScenario");
                 }
@@ -357,7 +348,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
         public bool AddScenarioCanExecute()
         {
-            if (!Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.Add))
+            if (!Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.EditDecision))
                 return false;
 
             return true;
@@ -394,7 +385,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
         public bool DuplicateScenarioCanExecute()
         {
-            if (!Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.Add))
+            if (!Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.EditDecision))
                 return false;
 
             return SelectedScenario != null;
@@ -643,8 +634,8 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
         public bool DelScenarioCanExecute()
         {
-            // Deleting uses the same Add permission as adding and duplicating.
-            if (!Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.Add))
+            // Deleting uses the same EditDecision permission as adding and duplicating.
+            if (!Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.EditDecision))
                 return false;
 
             bool retVal = false;

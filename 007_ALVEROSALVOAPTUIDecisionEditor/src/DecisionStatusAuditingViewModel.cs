@@ -211,7 +211,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             if (SelectedPotentialStatus.RequiresApprover)
             {
                 if (AuthorisationEnabled &&
-                    Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.Authorise) &&
+                    Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.ChangeDecisionApprovalStatus) &&
                     CanBeginApproval && SelectedApprover != null && StatusChangeDate.HasValue)
                 {
                     return DecisionEditorVM.CanAuthorise();
@@ -228,7 +228,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             // The audit entry is built first so it captures the decision's old status name before
             // the status is overwritten below.
             DecisionAudit da = new DecisionAudit(Uow,
-                                                 AuditFieldEnum.DecisionStatusNameChanged,
+                                                 AuditFieldEnum.DecisionStatus,
                                                  SelectedDecision.DecisionStatusName,
                                                  SelectedPotentialStatus.Name,
                                                  LoggedInUserName,
@@ -239,7 +239,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             bool isAuthorising = false;
 
             // IDs up to 6 are treated as built-in statuses mapped onto the enum. Higher IDs are
-            // user-defined and set the enum to UserDefined. An ID of 6 or below that is not in the
+            // user-defined and set the enum to Custom. An ID of 6 or below that is not in the
             // enum leaves the enum status unchanged.
             if (SelectedPotentialStatus.ID <= 6)
             {
@@ -257,7 +257,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             }
             else
             {
-                SelectedDecision.DecisionStatus = DecisionStatusEnum.UserDefined;
+                SelectedDecision.DecisionStatus = DecisionStatusEnum.Custom;
             }
 
             // The user-defined status ID is stored for every change, built-in ones included.
@@ -323,7 +323,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         /// </summary>
         public bool AuthoriseCanExecute()
         {
-            if (!Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.Authorise))
+            if (!Permissions.UserHasPermission(SelectedDecision, PermissionActionEnum.ChangeDecisionApprovalStatus))
             {
                 return false;
             }

@@ -5,10 +5,8 @@ using System.Xml.Serialization;
 using System.Linq;
 using System.Collections.Specialized;
 using DevExpress.Xpo;
-using ALVERO.SALVO.APT.Data;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Lifespan.Modelling;
 using ALVERO.SALVO.Maintenance;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
 

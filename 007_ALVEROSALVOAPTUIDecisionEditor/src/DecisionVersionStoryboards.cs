@@ -45,21 +45,21 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             // gets a page, but only a plain StoryBoardViewModel with no decision-specific content.
             switch ((ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum)sdi.ItemType)
             {
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionSubList:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DefinitionSection:
                     // Passing this adaptor lets the sub-list page work with the storyboard it
                     // belongs to.
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision definition", DecisionVersion, this); 
                     break;
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionHeader:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DefinitionDetails:
                     vm = new DecisionHeaderViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;                    
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionParticipants:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.Participants:
                     vm = new DecisionParticipantsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionDefaults:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.Defaults:
                     vm = new ChangeEvaluatorDecisionDefaultsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionScenarioList:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.Scenarios:
                     // The scenario list is the only page given the selected scenario, so the
                     // initial selection for an existing decision is carried in here.
                     vm = new DecisionScenarioListViewModel(DecisionEditorVM, Defaults, Uow, pageInstance, DecisionVersion, SelectedScenario);
@@ -68,18 +68,18 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     // because the object was just created as that type.
                     ScenarioVM = vm as DecisionScenarioListViewModel;
                     break;
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionSubListDecisionMaking:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection:
                     // This uses the same view model type as the definition sub-list, with a
                     // different title. The item type alone decides which of the two is built.
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision-Making", DecisionVersion, this); 
                     break;
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.ChangeEvaluatorDecisionScenarioResultConslusions:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionResults:
                     vm = new ChangeEvaluatorDecisionScenarioResultConslusionViewModel(DecisionEditorVM, Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionStatusAuditing:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionStatus:
                     vm = new DecisionStatusAuditingViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
-                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionBenefitsCalculation:
+                case ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.BenefitsCalculation:
                     vm = new DecisionBenefitsCalculationViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
                 default:
@@ -131,16 +131,16 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             // case.
             switch ((InventoryOptimiserDecisionVersionStoryboardItemTypeEnum)sdi.ItemType)
             {
-                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionSubList:
+                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DefinitionSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision definition", DecisionVersion, this);
                     break;
-                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionHeader:
+                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DefinitionDetails:
                     vm = new DecisionHeaderViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;                    
-                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionParticipants:
+                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.Participants:
                     vm = new DecisionParticipantsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionDefaults:
+                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.Defaults:
                     // This cast assumes DecisionVersion is an InventoryOptimiserDecision. Any
                     // other type throws InvalidCastException, and the defaults page is then not
                     // built.
@@ -159,7 +159,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     }
                     vm = new InventoryOptimiserDecisionDefaultsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionScenarioList:
+                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.Scenarios:
                     // As for the other decision types, the selected scenario is passed only to the
                     // scenario list page.
                     vm = new DecisionScenarioListViewModel(DecisionEditorVM, Defaults, Uow, pageInstance, DecisionVersion, SelectedScenario);
@@ -167,13 +167,13 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     // this file sets the same way.
                     ScenarioVM = vm as DecisionScenarioListViewModel;
                     break;
-                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionSubListDecisionMaking:
+                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision-Making", DecisionVersion, this); 
                     break;
-                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.InventoryOptimierDecisionScenarioResultConslusions:
+                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionResults:
                     vm = new InventoryOptimiserDecisionScenarioResultConslusionViewModel(DecisionEditorVM, Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionStatusAuditing:
+                case InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionStatus:
                     vm = new DecisionStatusAuditingViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
                 default:
@@ -224,34 +224,34 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             // case.
             switch ((InspectionDecisionVersionStoryboardItemTypeEnum)sdi.ItemType)
             {
-                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionSubList:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.DefinitionSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision definition", DecisionVersion, this); 
                     break;
-                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionHeader:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.DefinitionDetails:
                     vm = new DecisionHeaderViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;                    
-                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionParticipants:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.Participants:
                     vm = new DecisionParticipantsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionDefaults:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.Defaults:
                     vm = new InspectionDecisionDefaultsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionScenarioList:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.Scenarios:
                     // Only the scenario list page receives the selected scenario.
                     vm = new DecisionScenarioListViewModel(DecisionEditorVM, Defaults, Uow, pageInstance, DecisionVersion, SelectedScenario);
                     // Keeps the scenario list page reachable on the adaptor.
                     ScenarioVM = vm as DecisionScenarioListViewModel;
                     break;
-                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionSubListDecisionMaking:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision-Making", DecisionVersion, this); 
                     break;
-                case InspectionDecisionVersionStoryboardItemTypeEnum.InspectionDecisionScenarioResultConslusions:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionResults:
                     vm = new InspectionDecisionScenarioResultConslusionViewModel(DecisionEditorVM, Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionStatusAuditing:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionStatus:
                     vm = new DecisionStatusAuditingViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
-                case InspectionDecisionVersionStoryboardItemTypeEnum.DecisionBenefitsCalculation:
+                case InspectionDecisionVersionStoryboardItemTypeEnum.BenefitsCalculation:
                     vm = new DecisionBenefitsCalculationViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
                 default:
@@ -305,34 +305,34 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             switch ((MaintenanceDecisionVersionStoryboardItemTypeEnum)sdi.ItemType)
             {
 
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionSubList:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DefinitionSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision Definition", DecisionVersion, this); 
                     break;
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionHeader:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DefinitionDetails:
                     vm = new DecisionHeaderViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionParticipants:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.Participants:
                     vm = new DecisionParticipantsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionDefaults:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.Defaults:
                     vm = new MaintenanceDecisionDefaultsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionScenarioList:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.Scenarios:
                     // Only the scenario list page receives the selected scenario.
                     vm = new DecisionScenarioListViewModel(DecisionEditorVM, Defaults, Uow, pageInstance, DecisionVersion, SelectedScenario);
                     // Keeps the scenario list page reachable on the adaptor.
                     ScenarioVM = vm as DecisionScenarioListViewModel;
                     break;
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionSubListDecisionMaking:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision-Making", DecisionVersion, this); 
                     break;
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.MaintenanceDecisionScenarioResultConslusions:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionResults:
                     vm = new MaintenanceDecisionScenarioResultConslusionViewModel(DecisionEditorVM, Defaults, Uow, pageInstance, DecisionVersion);
                     break;
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionStatusAuditing:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionStatus:
                     vm = new DecisionStatusAuditingViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
-                case MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionBenefitsCalculation:
+                case MaintenanceDecisionVersionStoryboardItemTypeEnum.BenefitsCalculation:
                     vm = new DecisionBenefitsCalculationViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
                 default:
@@ -391,10 +391,10 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             // header get real content; every other item gets a plain page.
             switch ((LifespanDecisionVersionStoryboardItemTypeEnum)sdi.ItemType)
             {
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionSubList:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.DefinitionSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, spi, "Decision Definition", DecisionVersion, this); 
                     break;
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionHeader:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.DefinitionDetails:
                     vm = new DecisionHeaderViewModel(Defaults, Uow, spi, DecisionVersion, DecisionEditorVM);
                     // Stores the header page so it can be reached through DecisionHeaderVM. A
                     // later call for another header item replaces the reference.

@@ -1,4 +1,5 @@
 using System;
+using DevExpress.Xpo;
 using System.Windows.Input;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
@@ -17,6 +18,14 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         private InspectionDecision selectedInspectionDecision;
         protected DelegateCommand reapplySeedDefaultsCommand;
         #endregion Fields
+
+        #region Constructors
+        public InspectionDecisionDefaultsViewModel(ViewModelDefaults defaults, UnitOfWork uow, StoryboardPageInstance pageInstance, DecisionVersion decision)
+            : base(defaults, uow, pageInstance, decision)
+        {
+            SelectedInspectionDecision = decision as InspectionDecision;
+        }
+        #endregion Constructors
 
         #region Properties
         public InspectionDecision SelectedInspectionDecision
@@ -46,7 +55,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     // Only a new decision gets its seed defaults pushed to existing scenarios when
                     // its time unit name or units per year change; saved decisions keep their
                     // scenarios as they are.
-                    if (((Model)SelectedInspectionDecision).IsNew) this.ReapplySeedDefaultsCommandExecute();
+                    if (((OrganisationalObject)SelectedInspectionDecision).IsNew) this.ReapplySeedDefaultsCommandExecute();
                     break;
                 default:
                     break;
@@ -66,11 +75,11 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         {
             get
             {
-                // Stored integers outside the enum fall back to BY_STRANDS, so the binding never
+                // Stored integers outside the enum fall back to MinMax, so the binding never
                 // receives an undefined value.
                 return (Enum.IsDefined(typeof(InspectionSensitivityTypeMandatoryEnum), base.SelectedDecision.SensitivityTypeInt))
                                         ? (InspectionSensitivityTypeMandatoryEnum)base.SelectedDecision.SensitivityTypeInt
-                                        : InspectionSensitivityTypeMandatoryEnum.BY_STRANDS;
+                                        : InspectionSensitivityTypeMandatoryEnum.MinMax;
             }
             set
             {

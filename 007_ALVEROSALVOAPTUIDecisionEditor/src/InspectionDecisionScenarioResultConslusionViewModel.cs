@@ -372,19 +372,19 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                 // and final_maxoptimum are dereferenced below without a null check, so a
                 // calculated study must hold FinalIntervalResult in the Min, Expected and Max
                 // dictionaries.
-                studyOfResult.InspectionResults.NamedResultsMin.TryGetValue(InspectionNamedResultEntryEnum.FinalIntervalResult, out final_minoptimum);
+                studyOfResult.InspectionResults.NamedResultsMin.TryGetValue(InspectionNamedResultEntryEnum.Optimum, out final_minoptimum);
 
                 InspectionResultsEntry final_optimum;
-                studyOfResult.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.FinalIntervalResult, out final_optimum);
+                studyOfResult.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.Optimum, out final_optimum);
 
                 InspectionResultsEntry final_maxoptimum;
-                studyOfResult.InspectionResults.NamedResultsMax.TryGetValue(InspectionNamedResultEntryEnum.FinalIntervalResult, out final_maxoptimum);
+                studyOfResult.InspectionResults.NamedResultsMax.TryGetValue(InspectionNamedResultEntryEnum.Optimum, out final_maxoptimum);
 
                 InspectionResultsEntry final_constrainedoptimum;
-                studyOfResult.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.ConstrainedIntervalResult, out final_constrainedoptimum);
+                studyOfResult.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.Constrained, out final_constrainedoptimum);
 
                 InspectionResultsEntry final_selectedinterval;
-                studyOfResult.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.SelectedIntervalResult, out final_selectedinterval);
+                studyOfResult.InspectionResults.NamedResultsExpected.TryGetValue(InspectionNamedResultEntryEnum.Selected, out final_selectedinterval);
 
                 // NamedResultsMin and NamedResultsMax do not guarantee that the min entry has the
                 // smaller interval, so the two are swapped here. This keeps MinInterval <=
@@ -442,11 +442,11 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     // rounded to 3 places. For example, 120.5 selected against 100.25 current
                     // gives 20.25. It is left unset when either entry is missing.
                     if (final_selectedinterval != null
-                        && studyOfResult.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.CurrentIntervalResult)
-                        && studyOfResult.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.CurrentIntervalResult] != null)
+                        && studyOfResult.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Current)
+                        && studyOfResult.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Current] != null)
                     {
                         rowData.IntervalDifference = MathTools.Round(final_selectedinterval.Total.Expected
-                            - studyOfResult.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.CurrentIntervalResult].Total.Expected, 3);
+                            - studyOfResult.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Current].Total.Expected, 3);
                     }
                 }
                 catch (Exception)

@@ -1,4 +1,5 @@
 using ALVERO.SALVO.APT.UI.Core;
+using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Project;
@@ -12,6 +13,12 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
     {
         private DecisionVersion selectedDecision;
         private InventoryOptimiser.InventoryOptimiserDecision selectedInventoryOptimiserDecision;
+
+        public InventoryOptimiserDecisionDefaultsViewModel(ViewModelDefaults defaults, UnitOfWork uow, StoryboardPageInstance pageInstance, DecisionVersion decision)
+            : base(defaults, uow, pageInstance)
+        {
+            SelectedInventoryOptimiserDecision = decision as InventoryOptimiser.InventoryOptimiserDecision;
+        }
 
         public DecisionVersion SelectedDecision
         {
@@ -134,23 +141,23 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         {
             get
             {
-                // With periodic single ordering the reorder level is hidden. The quantity appears
-                // only for continuous ordering, and the target for every other policy.
-                return !IsSpares && SelectedInventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.PeriodicSingle;
+                // With reorder-cycle ordering the reorder level is hidden. The quantity appears
+                // only for reorder-level ordering, and the target for every other policy.
+                return !IsSpares && SelectedInventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle;
             }
         }
         public bool ShowCurrentReorderQuantity
         {
             get
             {
-                return !IsSpares && SelectedInventoryOptimiserDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.Continuous;
+                return !IsSpares && SelectedInventoryOptimiserDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel;
             }
         }
         public bool ShowCurrentReorderTarget
         {
             get
             {
-                return !IsSpares && SelectedInventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.Continuous;
+                return !IsSpares && SelectedInventoryOptimiserDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderLevel;
             }
         }
         public string CurrentReorderLevelLabel

@@ -200,9 +200,9 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
             switch (decisionType)
             {
-                case DecisionTypeEnum.InventoryStockSimulationDefault:
-                case DecisionTypeEnum.InventoryStockSimulationCustom:
-                    // Stock simulations always force the stock demand type and lock every choice.
+                case DecisionTypeEnum.Inv_InventoryOptimiser_HowManyStock:
+                case DecisionTypeEnum.Inv_InventoryOptimiser_MinMaxStock:
+                    // Stock decisions always force the stock demand type and lock every choice.
                     // The demand type is written to the options object directly, so the decision's
                     // own DemandType is not updated by this path.
                     InventoryOptimiserModuleOptions.DemandType = (byte)DemandTypeEnum.StockType;
@@ -214,11 +214,11 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     OnPropertyChanged("DemandType");
 
                     break;
-                case DecisionTypeEnum.InventorySparesSimulationDefault:
-                case DecisionTypeEnum.InventorySparesSimulationCustom:
-                case DecisionTypeEnum.InventoryUnknownDemandSimulationDefault:
-                case DecisionTypeEnum.InventoryUnknownDemandSimulationCustom:
-                // Spares, unknown demand and any unlisted type all share this path.
+                case DecisionTypeEnum.Inv_InventoryOptimiser_HowManySpares:
+                case DecisionTypeEnum.Inv_InventoryOptimiser_PoolOrDedicate:
+                case DecisionTypeEnum.Inv_InventoryOptimiser_UnitsOrKits:
+                case DecisionTypeEnum.Inv_InventoryOptimiser_Vendors:
+                // The spares decisions and any unlisted type all share this path.
                 default:
                     DemandTypeEnabled = true;
 

@@ -785,17 +785,17 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                             // A stock policy outside the three handled adds no leading columns, so
                             // the header count drops by two and no longer lines up with the row
                             // layout.
-                            if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.OrderTarget)
+                            if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                             {
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderTarget"), ""));
                                 resultsHeaders.Add(new DataGridHeaderObject("", ""));
                             }
-                            else if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
+                            else if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
                             {
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderLevel"), ""));
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderQuantity"), ""));
                             }
-                            else if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.EOQ)
+                            else if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
                             {
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderLevel"), ""));
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderTarget"), ""));
@@ -823,7 +823,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         {
             get
             {
-                return SelectedDecision != null && this.SelectedDecision.IsStock && this.SelectedDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.OrderTarget;
+                return SelectedDecision != null && this.SelectedDecision.IsStock && this.SelectedDecision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle;
             }
         }
 

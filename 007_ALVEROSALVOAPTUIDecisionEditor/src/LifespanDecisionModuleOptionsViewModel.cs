@@ -1,7 +1,5 @@
 using System.Windows;
 
-using ALVERO.SALVO.APT.UI.IviewModel;
-using ALVERO.SALVO.APT.UI.Views.UIService;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Lifespan;
@@ -119,8 +117,8 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         {
             switch (value)
             {
-                //New
-                case DecisionTypeEnum.New:
+                //Refurbish
+                case DecisionTypeEnum.L_A_Lifespan_Refurbish:
                     HasCurrentAsset = true;
                     AllowRefurbishedCurrentAsset = true;
 
@@ -129,8 +127,8 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     NonLikeForLikeOptionEnabled = true;
                     break;
 
-                //Defer
-                case DecisionTypeEnum.Defer:
+                //Current asset (default)
+                case DecisionTypeEnum.L_0_Lifespan_CurrentDefault:
                     HasCurrentAsset = true;
                     AllowRefurbishedCurrentAsset = false;
                     LikeForLike = false;
@@ -140,9 +138,9 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     NonLikeForLikeOptionEnabled = false;
                     break;
 
-                //Replace And Extend Life
-                case DecisionTypeEnum.Replace:
-                case DecisionTypeEnum.ExtendLife:
+                //New options for the current asset and proactive replacement
+                case DecisionTypeEnum.L_B_Lifespan_NewOptionsForCurrent:
+                case DecisionTypeEnum.L_D_Lifespan_CurrentProactive:
                     // CurrentAssetOptionEnabled is left untouched, so the option keeps whatever
                     // enabled state the previous type gave it. The refurbishment and like-for-like
                     // values keep the user's choices.
@@ -197,9 +195,9 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         {
             get
             {
-                // The options are hidden only for DoNothing and Extension decisions. Every other
+                // The options are hidden only for the new-asset-only decisions. Every other
                 // type shows them.
-                return SelectedDecision.Decision.DecisionType != DecisionTypeEnum.DoNothing && SelectedDecision.Decision.DecisionType != DecisionTypeEnum.Extension;
+                return SelectedDecision.Decision.DecisionType != DecisionTypeEnum.L_C1_Lifespan_NewAssetOnly1 && SelectedDecision.Decision.DecisionType != DecisionTypeEnum.L_C2_Lifespan_NewAssetOnly2;
             }
         }
 

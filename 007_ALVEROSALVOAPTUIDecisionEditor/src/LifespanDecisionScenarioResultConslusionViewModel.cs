@@ -1,3 +1,4 @@
+using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
@@ -302,15 +303,15 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     resultData.IncludeInChart = true;
 
                     LifespanPreCyclicResultsEntry minEntry;
-                    studyLC.CurrentAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.ExpectedRecommended, out minEntry);
+                    studyLC.CurrentAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.Optimum, out minEntry);
                     LifespanPreCyclicResultsEntry expectedCurrentEntry;
-                    studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.ExpectedRecommended, out expectedCurrentEntry);
+                    studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Optimum, out expectedCurrentEntry);
                     LifespanPreCyclicResultsEntry maxEntry;
-                    studyLC.CurrentAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.ExpectedRecommended, out maxEntry);
+                    studyLC.CurrentAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.Optimum, out maxEntry);
                     LifespanPreCyclicResultsEntry constrainedEntry;
-                    studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.ExpectedConstrained, out constrainedEntry);
+                    studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Constrained, out constrainedEntry);
                     LifespanPreCyclicResultsEntry selectedEntry;
-                    studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.ExpectedSelected, out selectedEntry);
+                    studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Selected, out selectedEntry);
 
 
                     // The "min" case can produce a longer replacement period than the "max" case.
@@ -369,9 +370,9 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                         // The cost of the selected timing minus the cost of the current timing.
                         // For example, 950 − 1000 gives −50, meaning the selected timing is 50
                         // cheaper. This is only computed when both entries exist.
-                        if (selectedEntry != null && studyLC.CurrentAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.ExpectedCurrent) && studyLC.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.ExpectedCurrent] != null)
+                        if (selectedEntry != null && studyLC.CurrentAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.Current) && studyLC.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.Current] != null)
                         {
-                            resultData.IntervalDifference = MathTools.Round(selectedEntry.Total.Expected - studyLC.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.ExpectedCurrent].Total.Expected, 3);
+                            resultData.IntervalDifference = MathTools.Round(selectedEntry.Total.Expected - studyLC.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.Current].Total.Expected, 3);
                         }
                     }
                     catch (Exception)
@@ -790,7 +791,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     LifespanStudy studyLC = SelectedDecision.SelectedScenario.Study as LifespanStudy;
 
                     LifespanPreCyclicResultsEntry constrainedEntry;
-                    studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.ExpectedSelected, out constrainedEntry);
+                    studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Selected, out constrainedEntry);
                     if (constrainedEntry != null)
                     {
                         return constrainedEntry.Total.Expected;

@@ -2,8 +2,6 @@ using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Lifespan;
-using ALVERO.SALVO.APT.Data;
-using ALVERO.SALVO.Lifespan.Modelling;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
 
 namespace ALVERO.SALVO.APT.UI.DecisionEditor
@@ -92,23 +90,23 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             // Unknown values fall through to a plain StoryBoardViewModel.
             switch ((LifespanDecisionVersionStoryboardItemTypeEnum)sdi.ItemType)
             {
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionDefinition:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.DefinitionSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision Definition", DecisionVersion, this);
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionHeader:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.DefinitionDetails:
                     vm = new DecisionHeaderViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionParticipants:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.Participants:
                     vm = new DecisionParticipantsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionDefaults:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.Defaults:
                     vm = new DecisionDefaultsViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionScenarioList:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.Scenarios:
                     // Storing the scenario list view model links the study charts and notes into
                     // the combined lists. This subscription depends on the order in which pages
                     // are created.
@@ -116,11 +114,11 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     this.ScenarioVM = vm as DecisionScenarioListViewModel;
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionMaking:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection:
                     vm = new DecisionSubListViewModel(Defaults, Uow, pageInstance, "Decision-Making", DecisionVersion, this);
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.ScenarioResultConclusion:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionResults:
                     // The view model depends on whether there is a current asset. The choice is
                     // made once, when the page is created.
                     if (LifespanDecisionVersion.HasCurrentAsset)
@@ -133,15 +131,15 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     }
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.PresentValue:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionCashflowResults:
                     vm = new DecisionCashflowResultViewModel(Defaults, Uow, pageInstance, DecisionVersion);
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionAudting:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionStatus:
                     vm = new DecisionStatusAuditingViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
 
-                case LifespanDecisionVersionStoryboardItemTypeEnum.DecisionBenifits:
+                case LifespanDecisionVersionStoryboardItemTypeEnum.BenefitsCalculation:
                     vm = new DecisionBenefitsCalculationViewModel(Defaults, Uow, pageInstance, DecisionVersion, DecisionEditorVM);
                     break;
 

@@ -320,8 +320,8 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 				study.NewAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.Optimum, out nMin);
 				study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Optimum, out nExpOpt);
 				study.NewAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.Optimum, out nMax);
-				study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.OptimumInTimeTotalMaxImpact, out nMaxExp);
-				study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.OptimumConstraint, out nTotalMaxImpact);
+				study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Constrained, out nMaxExp);
+				study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Selected, out nTotalMaxImpact);
 
 				// NamedResultsMin and NamedResultsMax are not assumed to be ordered, so the two
 				// optimum intervals are swapped when needed so that MinInterval never exceeds
@@ -342,7 +342,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 				r.LifespanAssetExpectedOptimum = nExpOpt;
 				r.LifespanAssetMaxOptimum = nMax;
 				r.LifespanAssetExpectedConstrainedOptimum = nMaxExp;
-				// The total impact comes from the OptimumConstraint entry, which may be absent. In
+				// The total impact comes from the Selected entry, which may be absent. In
 				// that case TotalImpact keeps its default value and is left unset.
 				if (nTotalMaxImpact != null)
 				{
@@ -375,12 +375,12 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
 				try
 				{
-					// IntervalDifference is the constrained total minus the in-time optimum total,
+					// IntervalDifference is the selected total minus the optimum total,
 					// both expected values rounded to 3 places. For example, 1520.4567 minus
 					// 1480.1 gives 40.357. It is set only when both entries exist.
-					if (nTotalMaxImpact != null && study.NewAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.OptimumInTime) && study.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.OptimumInTime] != null)
+					if (nTotalMaxImpact != null && study.NewAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.Optimum) && study.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.Optimum] != null)
 					{
-						r.IntervalDifference = MathTools.Round(nTotalMaxImpact.Total.Expected - study.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.OptimumInTime].Total.Expected, 3);
+						r.IntervalDifference = MathTools.Round(nTotalMaxImpact.Total.Expected - study.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.Optimum].Total.Expected, 3);
 					}
 				}
 				catch (Exception)

@@ -21,6 +21,15 @@ namespace ALVERO.SALVO.Common
         private ModuleTypeEnum moduleType = ModuleTypeEnum.Undefined;
         private BatchDecisionSpecificOptions decisionOptions;
         private XPCollection<DecisionVersion> decisions;
+        private string defaultCurrencySymbol;
+        private int defaultAssetDowntimeUnit;
+        private DowntimeRates defaultDowntimeRatesPlanned;
+        private DowntimeRates defaultDowntimeRatesUnplanned;
+        private bool customImpactInUse;
+        private string defaultCustomImpactTracking;
+        private string defaultCustomImpactUnits;
+        private double planningHorizon;
+        private int sensitivityTypeInt;
 
         [NonSerialized]
         private ClientLicense license;
@@ -85,6 +94,154 @@ namespace ALVERO.SALVO.Common
         {
             get { return decisions ?? (decisions = GetCollection<DecisionVersion>(nameof(Decisions))); }
             set { }
+        }
+
+        [NonPersistent, XmlIgnore]
+        public int ModuleTypeInt
+        {
+            get { return (int)ModuleType; }
+        }
+
+        /// <summary>
+        /// The parent when it is an asset group; AssetGroup and Folder share Parent.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public AssetGroup AssetGroup
+        {
+            get { return Parent as AssetGroup; }
+            set
+            {
+                if (Parent != value)
+                {
+                    Parent = value;
+                    OnPropertyChanged(nameof(AssetGroup), true, false, false);
+                    OnPropertyChanged(nameof(Folder), true, false, false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The parent when it is a folder (organisational unit).
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public OrganisationalUnit Folder
+        {
+            get { return Parent as OrganisationalUnit; }
+            set
+            {
+                if (Parent != value)
+                {
+                    Parent = value;
+                    OnPropertyChanged(nameof(Folder), true, false, false);
+                    OnPropertyChanged(nameof(AssetGroup), true, false, false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The defaults the batch's new decisions are made with.
+        /// </summary>
+        public string DefaultCurrencySymbol
+        {
+            get { return defaultCurrencySymbol; }
+            set { defaultCurrencySymbol = value; OnPropertyChanged(nameof(DefaultCurrencySymbol)); }
+        }
+
+        public int DefaultAssetDowntimeUnit
+        {
+            get { return defaultAssetDowntimeUnit; }
+            set
+            {
+                defaultAssetDowntimeUnit = value;
+                OnPropertyChanged(nameof(DefaultAssetDowntimeUnit));
+                OnPropertyChanged(nameof(DefaultAssetDowntimeUnitEnum));
+            }
+        }
+
+        [NonPersistent, XmlIgnore]
+        public DowntimeUnitEnum DefaultAssetDowntimeUnitEnum
+        {
+            get { return Enum.IsDefined(typeof(DowntimeUnitEnum), DefaultAssetDowntimeUnit) ? (DowntimeUnitEnum)DefaultAssetDowntimeUnit : DowntimeUnitEnum.Day; }
+            set { DefaultAssetDowntimeUnit = (int)value; }
+        }
+
+        public DowntimeRates DefaultDowntimeRatesPlanned
+        {
+            get { return defaultDowntimeRatesPlanned; }
+            set { defaultDowntimeRatesPlanned = value; OnPropertyChanged(nameof(DefaultDowntimeRatesPlanned)); }
+        }
+
+        public DowntimeRates DefaultDowntimeRatesUnplanned
+        {
+            get { return defaultDowntimeRatesUnplanned; }
+            set { defaultDowntimeRatesUnplanned = value; OnPropertyChanged(nameof(DefaultDowntimeRatesUnplanned)); }
+        }
+
+        public bool CustomImpactInUse
+        {
+            get { return customImpactInUse; }
+            set { customImpactInUse = value; OnPropertyChanged(nameof(CustomImpactInUse)); }
+        }
+
+        /// <summary>
+        /// A blank value reads as the enterprise default.
+        /// </summary>
+        public string DefaultCustomImpactTracking
+        {
+            get { return !string.IsNullOrWhiteSpace(defaultCustomImpactTracking) ? defaultCustomImpactTracking : DefaultManager.EnterpriseDefaults.DefaultCustomImpactTracking; }
+            set { defaultCustomImpactTracking = value; OnPropertyChanged(nameof(DefaultCustomImpactTracking)); }
+        }
+
+        public string DefaultCustomImpactUnits
+        {
+            get { return !string.IsNullOrWhiteSpace(defaultCustomImpactUnits) ? defaultCustomImpactUnits : DefaultManager.EnterpriseDefaults.DefaultCustomImpactUnits; }
+            set { defaultCustomImpactUnits = value; OnPropertyChanged(nameof(DefaultCustomImpactUnits)); }
+        }
+
+        public double PlanningHorizon
+        {
+            get { return planningHorizon; }
+            set { planningHorizon = value; OnPropertyChanged(nameof(PlanningHorizon)); }
+        }
+
+        public int SensitivityTypeInt
+        {
+            get { return sensitivityTypeInt; }
+            set { sensitivityTypeInt = value; OnPropertyChanged(nameof(SensitivityTypeInt)); }
+        }
+
+        [NonPersistent, XmlIgnore]
+        public string DowntimeUnitPluralLabel
+        {
+            get
+            {
+                switch (DefaultAssetDowntimeUnitEnum)
+                {
+                    case DowntimeUnitEnum.Week:
+                        return TranslationManager.GetTranslation("General.Misc.Time.WeekOrWeeks");
+                    case DowntimeUnitEnum.Day:
+                        return TranslationManager.GetTranslation("General.Misc.Time.DayOrDays");
+                    default:
+                        return TranslationManager.GetTranslation("General.Misc.Time.HourOrHours");
+                }
+            }
+        }
+
+        [NonPersistent, XmlIgnore]
+        public string DowntimeUnitSingularLabel
+        {
+            get
+            {
+                switch (DefaultAssetDowntimeUnitEnum)
+                {
+                    case DowntimeUnitEnum.Week:
+                        return TranslationManager.GetTranslation("General.Misc.Time.WeekSingular");
+                    case DowntimeUnitEnum.Day:
+                        return TranslationManager.GetTranslation("General.Misc.Time.DaySingular");
+                    default:
+                        return TranslationManager.GetTranslation("General.Misc.Time.HourSingular");
+                }
+            }
         }
 
         [NonPersistent, XmlIgnore]

@@ -19,6 +19,31 @@ namespace ALVERO.SALVO.Common
         DataGridSeparatorColumn,
         DataGridEnumComboBoxColumn,
         DataGridLibraryColumn=12,
-        DataGridDatePickerColumn
+        DataGridDatePickerColumn,
+        // The data types of the batch grids' columns (the batch editor's column adaptors).
+        String,
+        Text,
+        Int,
+        UInt,
+        Byte,
+        Double,
+        Decimal,
+        Money,
+        Currency,
+        Percent,
+        Bool,
+        Date,
+        DateTime,
+        Enum,
+        EnumDataType,
+        ObjectDataType,
+        NamedObject,
+        Location,
+        Image,
+        ConditionProbability,
+        ValueWithToleranceInt,
+        ValueWithToleranceRepeatedByUnitType,
+        AssetDecisionResults,
+        DerivedDecisionData
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Windows.Media;
 using DevExpress.Xpo;
 
 namespace ALVERO.SALVO.Common
@@ -20,7 +22,6 @@ namespace ALVERO.SALVO.Common
         private string columnName;
         private string columnBindingPath;
         private ColumnDataType columnDataType;
-        private string isReadOnlyBindingPaths;
         private bool propertyIsEditable;
         private GroupHeaderLayoutPattern groupHeaderPattern;
         private HorizontalContentAlignmentEnum horizontalContentAlignment;
@@ -40,7 +41,45 @@ namespace ALVERO.SALVO.Common
         public ColumnLayoutPattern(bool translateName, string columnName, string columnBindingPath, ColumnDataType columnDataType, string propertyIsEditableBinding, GroupHeaderLayoutPattern groupHeaderPattern, HorizontalContentAlignmentEnum horizontalContentAlignment)
             : this(translateName, columnName, columnBindingPath, columnDataType, true, groupHeaderPattern, horizontalContentAlignment)
         {
-            IsReadOnlyBindingPaths = propertyIsEditableBinding;
+            IsEnabledBindingPaths.Add(propertyIsEditableBinding);
+        }
+
+        /// <summary>
+        /// Editable where the row properties at all the given paths are true.
+        /// </summary>
+        public ColumnLayoutPattern(bool translateName, string columnName, string columnBindingPath, ColumnDataType columnDataType, string propertyIsEditableBinding, GroupHeaderLayoutPattern groupHeaderPattern)
+            : this(translateName, columnName, columnBindingPath, columnDataType, propertyIsEditableBinding, groupHeaderPattern, HorizontalContentAlignmentEnum.Default)
+        {
+        }
+
+        public ColumnLayoutPattern(bool translateName, string columnName, string columnBindingPath, ColumnDataType columnDataType, string propertyIsEditableBinding, string isEnabledBinding, GroupHeaderLayoutPattern groupHeaderPattern)
+            : this(translateName, columnName, columnBindingPath, columnDataType, propertyIsEditableBinding, isEnabledBinding, groupHeaderPattern, HorizontalContentAlignmentEnum.Default)
+        {
+        }
+
+        public ColumnLayoutPattern(bool translateName, string columnName, string columnBindingPath, ColumnDataType columnDataType, string propertyIsEditableBinding, string isEnabledBinding, GroupHeaderLayoutPattern groupHeaderPattern, HorizontalContentAlignmentEnum horizontalContentAlignment)
+            : this(translateName, columnName, columnBindingPath, columnDataType, propertyIsEditableBinding, groupHeaderPattern, horizontalContentAlignment)
+        {
+            IsEnabledBindingPaths.Add(isEnabledBinding);
+        }
+
+        public ColumnLayoutPattern(bool translateName, string columnName, string columnBindingPath, ColumnDataType columnDataType, string propertyIsEditableBinding, string isEnabledBinding1, string isEnabledBinding2, GroupHeaderLayoutPattern groupHeaderPattern)
+            : this(translateName, columnName, columnBindingPath, columnDataType, propertyIsEditableBinding, isEnabledBinding1, groupHeaderPattern)
+        {
+            IsEnabledBindingPaths.Add(isEnabledBinding2);
+        }
+
+        public ColumnLayoutPattern(bool translateName, string columnName, string columnBindingPath, ColumnDataType columnDataType, bool propertyIsEditable, GroupHeaderLayoutPattern groupHeaderPattern)
+            : this(translateName, columnName, columnBindingPath, columnDataType, propertyIsEditable, groupHeaderPattern, HorizontalContentAlignmentEnum.Default)
+        {
+        }
+
+        /// <summary>
+        /// A separator column under the group header: no value, not editable.
+        /// </summary>
+        public ColumnLayoutPattern(GroupHeaderLayoutPattern groupHeaderPattern)
+            : this(false, string.Empty, null, ColumnDataType.DataGridSeparatorColumn, false, groupHeaderPattern, HorizontalContentAlignmentEnum.Default)
+        {
         }
 
         /// <summary>
@@ -61,10 +100,23 @@ namespace ALVERO.SALVO.Common
         public ColumnDataType ColumnDataType { get => columnDataType; set { columnDataType = value; OnPropertyChanged(nameof(ColumnDataType), true, false); } }
 
         /// <summary>
-        /// Path of the row property that tells whether the cell can be edited; empty when the
-        /// column's fixed flag applies.
+        /// Paths of the row properties that must all be true for the cell to be edited; empty
+        /// when the column's fixed flag applies.
         /// </summary>
-        public string IsReadOnlyBindingPaths { get => isReadOnlyBindingPaths; set { isReadOnlyBindingPaths = value; OnPropertyChanged(nameof(IsReadOnlyBindingPaths), true, false); } }
+        [NonPersistent]
+        public List<string> IsEnabledBindingPaths { get; } = new List<string>();
+
+        /// <summary>
+        /// Paths of the row properties any of which, when true, makes the cell read-only.
+        /// </summary>
+        [NonPersistent]
+        public List<string> IsReadOnlyBindingPaths { get; } = new List<string>();
+
+        /// <summary>
+        /// Cells of the column are styled as cumulative (ranked) results.
+        /// </summary>
+        [NonPersistent]
+        public bool AddCumulativeStyle { get; set; }
         public bool PropertyIsEditable { get => propertyIsEditable; set { propertyIsEditable = value; OnPropertyChanged(nameof(PropertyIsEditable), true, false); } }
         [NonPersistent]
         public GroupHeaderLayoutPattern GroupHeaderPattern { get => groupHeaderPattern; set { groupHeaderPattern = value; OnPropertyChanged(nameof(GroupHeaderPattern), true, false, false); } }
@@ -72,10 +124,13 @@ namespace ALVERO.SALVO.Common
     }
 
     /// <summary>
-    /// The up to three levels of group headers above a column (translation keys).
+    /// The up to three levels of group headers above a column (translation keys, or texts), each
+    /// with its colour.
     /// </summary>
     public class GroupHeaderLayoutPattern
     {
+        private readonly bool translate = true;
+
         public GroupHeaderLayoutPattern(string level1Header = "", string level2Header = "", string level3Header = "")
         {
             Level1Header = level1Header;
@@ -83,8 +138,46 @@ namespace ALVERO.SALVO.Common
             Level3Header = level3Header;
         }
 
+        /// <summary>
+        /// One header (a translation key) over the column; the colours of the three levels.
+        /// </summary>
+        public GroupHeaderLayoutPattern(string level1Header, Color level1Color, Color level2Color, Color level3Color)
+            : this(true, level1Header, level1Color, "", level2Color, "", level3Color)
+        {
+        }
+
+        /// <summary>
+        /// The three headers as texts shown as given.
+        /// </summary>
+        public GroupHeaderLayoutPattern(string level1Header, Color level1Color, string level2Header, Color level2Color, string level3Header, Color level3Color)
+            : this(false, level1Header, level1Color, level2Header, level2Color, level3Header, level3Color)
+        {
+        }
+
+        public GroupHeaderLayoutPattern(bool translate, string level1Header, Color level1Color, string level2Header, Color level2Color, string level3Header, Color level3Color)
+            : this(level1Header, level2Header, level3Header)
+        {
+            this.translate = translate;
+            Level1Color = level1Color;
+            Level2Color = level2Color;
+            Level3Color = level3Color;
+        }
+
         public string Level1Header { get; set; }
         public string Level2Header { get; set; }
         public string Level3Header { get; set; }
+
+        public Color Level1Color { get; set; }
+        public Color Level2Color { get; set; }
+        public Color Level3Color { get; set; }
+
+        public string Level1DisplayName => DisplayName(Level1Header);
+        public string Level2DisplayName => DisplayName(Level2Header);
+        public string Level3DisplayName => DisplayName(Level3Header);
+
+        private string DisplayName(string header)
+        {
+            return translate ? TranslationManager.GetTranslation(header) : header;
+        }
     }
 }

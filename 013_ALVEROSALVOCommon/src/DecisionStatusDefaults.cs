@@ -19,6 +19,11 @@ namespace ALVERO.SALVO.Common
         /// A decision with this status may not be edited (Authorised and Archived).
         /// </summary>
         public bool LocksEdits => ID == (int)DecisionStatusEnum.Authorised || ID == (int)DecisionStatusEnum.Archived;
+
+        /// <summary>
+        /// Setting this status needs an approver: the one who authorises (Authorised).
+        /// </summary>
+        public bool RequiresApprover => ID == (int)DecisionStatusEnum.Authorised;
     }
 
     /// <summary>

@@ -22,6 +22,7 @@ namespace ALVERO.SALVO.Common
     {
         private Decision decision;
         private string versionRef;
+        private string origVersionRef;
         private string decisionName;
         private ModuleTypeEnum moduleType = ModuleTypeEnum.Undefined;
         private DecisionStatusEnum decisionStatus = DecisionStatusEnum.Playpen;
@@ -170,6 +171,24 @@ namespace ALVERO.SALVO.Common
         }
 
         /// <summary>
+        /// True when the decision's ref has changed since it was loaded or last saved.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public bool DecisionRefChanged => Decision != null && Decision.DecisionRefChanged;
+
+        /// <summary>
+        /// True when the version ref has changed since it was loaded or last saved.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public bool VersionRefChanged => VersionRef != origVersionRef;
+
+        protected override void OnSaved()
+        {
+            base.OnSaved();
+            origVersionRef = VersionRef;
+        }
+
+        /// <summary>
         /// True when this is the newest version of its decision.
         /// </summary>
         [NonPersistent, XmlIgnore]
@@ -196,6 +215,11 @@ namespace ALVERO.SALVO.Common
             get { return versionRef; }
             set
             {
+                // The ref as loaded (or first given) is the baseline for VersionRefChanged.
+                if (IsLoading || versionRef == null)
+                {
+                    origVersionRef = value;
+                }
                 if (versionRef != value)
                 {
                     versionRef = value;
@@ -349,6 +373,51 @@ namespace ALVERO.SALVO.Common
         {
             get { return Enum.IsDefined(typeof(DowntimeUnitEnum), DefaultAssetDowntimeUnit) ? (DowntimeUnitEnum)DefaultAssetDowntimeUnit : DowntimeUnitEnum.Day; }
             set { DefaultAssetDowntimeUnit = (int)value; }
+        }
+
+        /// <summary>
+        /// The labels of the default downtime unit (plural and singular).
+        /// </summary>
+        /// <summary>
+        /// Set while a scenario of the decision is being calculated.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public bool IsCalculating { get; set; }
+
+        [NonPersistent, XmlIgnore]
+        public string DowntimeUnitPluralLabel
+        {
+            get
+            {
+                switch (DefaultAssetDowntimeUnitEnum)
+                {
+                    case DowntimeUnitEnum.Week:
+                        return TranslationManager.GetTranslation("General.Misc.Time.WeekOrWeeks");
+                    case DowntimeUnitEnum.Day:
+                        return TranslationManager.GetTranslation("General.Misc.Time.DayOrDays");
+                    case DowntimeUnitEnum.Hour:
+                    default:
+                        return TranslationManager.GetTranslation("General.Misc.Time.HourOrHours");
+                }
+            }
+        }
+
+        [NonPersistent, XmlIgnore]
+        public string DowntimeUnitSingularLabel
+        {
+            get
+            {
+                switch (DefaultAssetDowntimeUnitEnum)
+                {
+                    case DowntimeUnitEnum.Week:
+                        return TranslationManager.GetTranslation("General.Misc.Time.WeekSingular");
+                    case DowntimeUnitEnum.Day:
+                        return TranslationManager.GetTranslation("General.Misc.Time.DaySingular");
+                    case DowntimeUnitEnum.Hour:
+                    default:
+                        return TranslationManager.GetTranslation("General.Misc.Time.HourSingular");
+                }
+            }
         }
 
         public virtual double PlanningHorizon

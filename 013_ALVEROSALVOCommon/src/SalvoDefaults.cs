@@ -43,19 +43,46 @@ namespace ALVERO.SALVO.Common
         {
         }
 
+        /// <summary>
+        /// Seed defaults for new decisions (the batch editors): the values set on it are kept on
+        /// the object and are not stored; the values not set read as the stored defaults.
+        /// </summary>
+        public EnterpriseDefaults(Session session, bool initialise)
+            : base(session)
+        {
+            seedValues = new System.Collections.Generic.Dictionary<string, object>();
+        }
+
+        private readonly System.Collections.Generic.Dictionary<string, object> seedValues;
+
         protected T Get<T>(string key, T fallback)
         {
+            if (seedValues != null && seedValues.TryGetValue(key, out object seedValue))
+            {
+                return (T)seedValue;
+            }
             return DefaultManager.HasDefaultSetting(DefaultTypeEnum.Enterprise, key) ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.Enterprise, key).GetValue<T>() : fallback;
         }
 
         protected void Set(string key, object value)
         {
-            DefaultManager.SetDefaultSetting(DefaultTypeEnum.Enterprise, key, value);
+            if (seedValues != null)
+            {
+                seedValues[key] = value;
+            }
+            else
+            {
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.Enterprise, key, value);
+            }
             OnPropertyChanged(key);
         }
 
         public bool PermissionsEnabled { get => Get(nameof(PermissionsEnabled), false); set => Set(nameof(PermissionsEnabled), value); }
         public bool IsEnterpriseManaged { get => Get(nameof(IsEnterpriseManaged), false); set => Set(nameof(IsEnterpriseManaged), value); }
+        /// <summary>
+        /// Decisions are authorised by an approver (the statuses that need one are offered).
+        /// </summary>
+        public bool DecisionAuthorisationEnabled { get => Get(nameof(DecisionAuthorisationEnabled), false); set => Set(nameof(DecisionAuthorisationEnabled), value); }
         public string DefaultCurrencySymbol { get => Get(nameof(DefaultCurrencySymbol), "£"); set => Set(nameof(DefaultCurrencySymbol), value); }
         public double DiscountRatePercentPerYear { get => Get(nameof(DiscountRatePercentPerYear), 5.0); set => Set(nameof(DiscountRatePercentPerYear), value); }
         public string CustomTimeUnitName { get => Get(nameof(CustomTimeUnitName), "Year"); set => Set(nameof(CustomTimeUnitName), value); }
@@ -73,9 +100,9 @@ namespace ALVERO.SALVO.Common
         /// The seed downtime rates, planned and unplanned: a single rate per downtime unit, kept as
         /// a setting; a new decision takes a copy.
         /// </summary>
-        public DowntimeRates DefaultDowntimeRatesPlanned => GetDowntimeRates(nameof(DefaultDowntimeRatesPlanned));
+        public DowntimeRates DefaultDowntimeRatesPlanned { get => GetDowntimeRates(nameof(DefaultDowntimeRatesPlanned)); set => SetDowntimeRates(nameof(DefaultDowntimeRatesPlanned), value); }
 
-        public DowntimeRates DefaultDowntimeRatesUnplanned => GetDowntimeRates(nameof(DefaultDowntimeRatesUnplanned));
+        public DowntimeRates DefaultDowntimeRatesUnplanned { get => GetDowntimeRates(nameof(DefaultDowntimeRatesUnplanned)); set => SetDowntimeRates(nameof(DefaultDowntimeRatesUnplanned), value); }
 
         /// <summary>
         /// The typical risks the risk assistant offers, by category.
@@ -84,9 +111,29 @@ namespace ALVERO.SALVO.Common
 
         private DowntimeRates GetDowntimeRates(string key)
         {
+            // Seed defaults hand out the rates they were given.
+            if (seedValues != null && seedValues.TryGetValue(key, out object seedRates) && seedRates is DowntimeRates)
+            {
+                return (DowntimeRates)seedRates;
+            }
             var rates = new DowntimeRates(Session, true);
             rates.SingleRate.Reset(Get(key, 0.0));
             return rates;
+        }
+
+        /// <summary>
+        /// Seed defaults keep the rates object; the stored defaults keep its single rate.
+        /// </summary>
+        private void SetDowntimeRates(string key, DowntimeRates rates)
+        {
+            if (seedValues != null)
+            {
+                Set(key, rates);
+            }
+            else
+            {
+                Set(key, rates?.SingleRate.Expected ?? 0.0);
+            }
         }
     }
 

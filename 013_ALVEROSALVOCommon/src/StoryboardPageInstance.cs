@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 using DevExpress.Xpo;
 
 namespace ALVERO.SALVO.Common
@@ -10,7 +13,7 @@ namespace ALVERO.SALVO.Common
     /// One page of a storyboard instance: its child pages, the chosen child page and frame, and
     /// the frames it shows.
     /// </summary>
-    public class StoryboardPageInstance : Model, IDisposable
+    public class StoryboardPageInstance : Model, IDisposable, IXmlSerializable
     {
         private StoryboardInstance storyboardInstance;
         private string storyboardItemKey;
@@ -19,6 +22,14 @@ namespace ALVERO.SALVO.Common
         private XPCollection<StoryboardPageFrameInstance> childFrames;
 
         public StoryboardPageInstance(Session session)
+            : base(session)
+        {
+        }
+
+        /// <summary>
+        /// The page as read from XML (see ReadXml).
+        /// </summary>
+        public StoryboardPageInstance(Session session, bool initialise)
             : base(session)
         {
         }
@@ -209,6 +220,41 @@ namespace ALVERO.SALVO.Common
             OnPropertyChanged(nameof(IsNavigable), false, false, false);
         }
 
+        #region XML Serialization
+        public XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Reads what WriteXml writes, in the same order: the page's values, then its frames.
+        /// </summary>
+        public void ReadXml(XmlReader reader)
+        {
+            if (reader.MoveToContent() == XmlNodeType.Element)
+            {
+                StoryboardItemKey = reader.ReadString("StoryboardItemKey", "");
+                AssociatedSubID = reader.ReadGuid("AssociatedSubID");
+                IsCompleted = reader.ReadBoolean("IsCompleted");
+                Note = reader.ReadString("Note", "");
+                reader.ReadXPCollection(ChildFrames, "ChildFrames");
+                foreach (StoryboardPageFrameInstance frame in ChildFrames)
+                {
+                    frame.StoryboardPageInstance = this;
+                }
+            }
+        }
+
+        public void WriteXml(XmlWriter writer)
+        {
+            writer.Write("StoryboardItemKey", StoryboardItemKey);
+            writer.Write("AssociatedSubID", AssociatedSubID);
+            writer.Write("IsCompleted", IsCompleted);
+            writer.Write("Note", Note);
+            writer.Write("ChildFrames", ChildFrames);
+        }
+        #endregion
+
         /// <summary>
         /// Drops the selections and the child pages.
         /// </summary>
@@ -227,13 +273,21 @@ namespace ALVERO.SALVO.Common
     /// <summary>
     /// One frame of a storyboard page.
     /// </summary>
-    public class StoryboardPageFrameInstance : Model
+    public class StoryboardPageFrameInstance : Model, IXmlSerializable
     {
         private StoryboardInstance storyboardInstance;
         private StoryboardPageInstance storyboardPageInstance;
         private string key;
 
         public StoryboardPageFrameInstance(Session session)
+            : base(session)
+        {
+        }
+
+        /// <summary>
+        /// The frame as read from XML (see ReadXml).
+        /// </summary>
+        public StoryboardPageFrameInstance(Session session, bool initialise)
             : base(session)
         {
         }
@@ -323,5 +377,51 @@ namespace ALVERO.SALVO.Common
             get { return note; }
             set { note = value; OnPropertyChanged(nameof(Note), true, false); }
         }
+
+        private string internalRef;
+
+        /// <summary>
+        /// The internal name of the item the frame is about (e.g. a patch/continue), which tells
+        /// apart the frames of repeated pages.
+        /// </summary>
+        public string InternalRef
+        {
+            get { return internalRef; }
+            set { internalRef = value; OnPropertyChanged(nameof(InternalRef), true, false); }
+        }
+
+        #region XML Serialization
+        public XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Reads what WriteXml writes, in the same order.
+        /// </summary>
+        public void ReadXml(XmlReader reader)
+        {
+            if (reader.MoveToContent() == XmlNodeType.Element)
+            {
+                Key = reader.ReadString("Key", "");
+                AssociatedSubID = reader.ReadGuid("AssociatedSubID");
+                StoryboardFrameKey = reader.ReadString("StoryboardFrameKey", "");
+                StoryboardPageFrameKey = reader.ReadString("StoryboardPageFrameKey", "");
+                string readInternalRef = reader.ReadString("InternalRef", "");
+                InternalRef = string.IsNullOrEmpty(readInternalRef) ? null : readInternalRef;
+                Note = reader.ReadString("Note", "");
+            }
+        }
+
+        public void WriteXml(XmlWriter writer)
+        {
+            writer.Write("Key", Key);
+            writer.Write("AssociatedSubID", AssociatedSubID);
+            writer.Write("StoryboardFrameKey", StoryboardFrameKey);
+            writer.Write("StoryboardPageFrameKey", StoryboardPageFrameKey);
+            writer.Write("InternalRef", InternalRef);
+            writer.Write("Note", Note);
+        }
+        #endregion
     }
 }

@@ -475,6 +475,9 @@ namespace DevExpress.Xpo
             Fetch(state.ClassInfo, new List<object> { state.Key }, theObject);
         }
 
+        /// <summary>Reload with the aggregated objects too: the stand-in reads the object's own values again.</summary>
+        public void Reload(object theObject, bool forceAggregatesReload) => Reload(theObject);
+
         public void ReloadChangedObjects()
         {
             foreach (var obj in states.Where(p => !p.Value.IsNew && (p.Value.PendingDelete || p.Value.Undelete || IsModified(p.Key, p.Value))).Select(p => p.Key).ToList())

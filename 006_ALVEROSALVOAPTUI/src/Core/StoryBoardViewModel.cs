@@ -60,11 +60,6 @@ namespace ALVERO.SALVO.APT.UI.Core
             }
         }
 
-        /// <summary>
-        /// Set once Dispose has run; the views test it on unloading to release their controls.
-        /// </summary>
-        public bool isDisposed;
-
         public override void Dispose()
         {
             isDisposed = true;

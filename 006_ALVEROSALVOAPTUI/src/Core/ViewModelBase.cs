@@ -76,8 +76,14 @@ namespace ALVERO.SALVO.APT.UI.Core
             RaisePropertyChanged(property);
         }
 
+        /// <summary>
+        /// Set once Dispose has run; the views test it on unloading to release their controls.
+        /// </summary>
+        public bool isDisposed;
+
         public virtual void Dispose()
         {
+            isDisposed = true;
         }
     }
 }
