@@ -655,19 +655,18 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 // pattern is keyed by the discriminator plus its number, so the current,
                 // refurbished and new asset sections stay distinct.
                 case LifespanStoryboardItemTypeEnum.LifespanSmoothCashflows:
-                    // The Count given here is what SetupStoryboard puts into binding paths and
-                    // header titles as key.Count. Editing this argument changes which row
-                    // properties the columns bind to.
+                    // The Count (1 to 4) is what SetupStoryboard puts into binding paths and header
+                    // titles as key.Count, so each pattern binds its own row properties.
                     tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow1", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern")} 1", (int)LifespanStoryboardItemTypeEnum.SmoothCashflow, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
-                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow2", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern")} 2", (int)LifespanStoryboardItemTypeEnum.SmoothCashflow, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
+                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow2", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern")} 2", (int)LifespanStoryboardItemTypeEnum.SmoothCashflow, 2, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
-                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow3", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern")} 3", (int)LifespanStoryboardItemTypeEnum.SmoothCashflow, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
+                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow3", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern")} 3", (int)LifespanStoryboardItemTypeEnum.SmoothCashflow, 3, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
-                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow4", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern")} 4", (int)LifespanStoryboardItemTypeEnum.SmoothCashflow, 1, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
+                    tmpSdi = new StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow4", $"{TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern")} 4", (int)LifespanStoryboardItemTypeEnum.SmoothCashflow, 4, sdi.Discriminator, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
                     tmpSdi.IsUserDefinedTitle = true;
                     localSdi.ChildPages.Add(tmpSdi);
                     // The generated children are registered in the map directly rather than

@@ -21,6 +21,7 @@ namespace ALVERO.SALVO.Common
         private string urgency;
         private string criticality;
         private XPCollection<AssetEntity> assets;
+        private int remoteObjectOid;
 
         protected AssetGroup()
         {
@@ -142,6 +143,30 @@ namespace ALVERO.SALVO.Common
         [Association("AssetGroupsAssets")]
         [XmlIgnore]
         public XPCollection<AssetEntity> Assets => assets ?? (assets = GetCollection<AssetEntity>(nameof(Assets)));
+
+        /// <summary>
+        /// The key of the same asset group in the other (primary or secondary) library; 0 or less
+        /// when not yet linked.
+        /// </summary>
+        public int RemoteObjectOid
+        {
+            get { return remoteObjectOid; }
+            set
+            {
+                if (remoteObjectOid != value)
+                {
+                    remoteObjectOid = value;
+                    OnPropertyChanged(nameof(RemoteObjectOid), true, false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The criteria the group's assets are grouped by (the other side of AssetGroupCriteria.AssetGroup).
+        /// </summary>
+        [Association("AssetGroupGroupingCriteria")]
+        [XmlIgnore]
+        public XPCollection<AssetGroupCriteria> GroupingCriterion => GetCollection<AssetGroupCriteria>(nameof(GroupingCriterion));
 
         /// <summary>
         /// The decisions (and other members) under the group.

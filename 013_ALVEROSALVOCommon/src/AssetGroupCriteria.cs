@@ -8,12 +8,21 @@ namespace ALVERO.SALVO.Common
     /// </summary>
     public class AssetGroupCriteria : Model
     {
+        private AssetGroup assetGroup;
+
         public AssetGroupCriteria()
         {
         }
 
         public AssetGroupCriteria(Session session) : base(session)
         {
+        }
+
+        [Association("AssetGroupGroupingCriteria")]
+        public AssetGroup AssetGroup
+        {
+            get { return assetGroup; }
+            set { SetPropertyValue(nameof(AssetGroup), ref assetGroup, value); }
         }
     }
 }

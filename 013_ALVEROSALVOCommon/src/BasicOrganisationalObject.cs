@@ -75,6 +75,11 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         public bool IsStep6 { get; set; }
 
+        /// <summary>
+        /// The name as last saved, kept while the object is renamed in the tree.
+        /// </summary>
+        public string origName { get; set; }
+
         public bool HasExplicitPermission { get; set; }
         public bool HasImplicitPermission { get; set; }
 
@@ -128,6 +133,32 @@ namespace ALVERO.SALVO.Common
         {
             get { return isExpanded; }
             set { isExpanded = value; OnPropertyChanged(nameof(IsExpanded), false, false, false); }
+        }
+
+        /// <summary>
+        /// Whether the user may work on the object: always with permissions off; an enterprise
+        /// administrator or a user with access to all assets always; otherwise with a permission
+        /// on the object or one of its parents.
+        /// </summary>
+        public bool UserHasPermission(LogOnUser user)
+        {
+            if (!Permissions.Enabled)
+            {
+                return true;
+            }
+            if (user == null)
+            {
+                return false;
+            }
+            return user.Role == PermissionRoleEnum.EnterpriseAdmin || user.CanAccessAllAssets || HasExplicitPermission || HasImplicitPermission;
+        }
+
+        /// <summary>
+        /// Has the library apply its filter of the children again.
+        /// </summary>
+        public void RefreshFilter()
+        {
+            OnPropertyChanged(nameof(Filter), false, false, false);
         }
 
         /// <summary>

@@ -19,6 +19,7 @@ namespace ALVERO.SALVO.Common
         private bool isResource;
         private bool isEnterprise = true;
         private DateTime? createdDate;
+        private DateTime? lastModifiedDate;
 
         protected NonFinancialDefinition()
         {
@@ -57,6 +58,7 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         public bool IsActive { get => isActive; set { isActive = value; OnPropertyChanged(nameof(IsActive), true, false); } }
         public DateTime? CreatedDate { get => createdDate; set { createdDate = value; OnPropertyChanged(nameof(CreatedDate), true, false); } }
+        public DateTime? LastModifiedDate { get => lastModifiedDate; set { lastModifiedDate = value; OnPropertyChanged(nameof(LastModifiedDate), true, false); } }
 
         /// <summary>
         /// The enterprise definitions stored in the session (with loadAll, loaded at once).

@@ -11,9 +11,24 @@ namespace ALVERO.SALVO.Common
     /// </summary>
     public class UserDefinedStatus
     {
+        public UserDefinedStatus()
+        {
+        }
+
+        public UserDefinedStatus(string name, int id, string description, bool locksEdits, bool requiresApprover, bool hidden, int order)
+        {
+            Name = name;
+            ID = id;
+            Description = description;
+            Hidden = hidden;
+            Order = order;
+        }
+
         public int ID { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }
+        public bool Hidden { get; set; }
+        public int Order { get; set; }
 
         /// <summary>
         /// A decision with this status may not be edited (Authorised and Archived).
@@ -43,6 +58,67 @@ namespace ALVERO.SALVO.Common
         }
 
         public string PlaypenLabel => Label(DecisionStatusEnum.Playpen);
+        public string InitialLabel => Label(DecisionStatusEnum.Initial);
+        public string DataRefinementsLabel => Label(DecisionStatusEnum.DataRefinements);
+        public string CompletePendingAuthorisationLabel => Label(DecisionStatusEnum.CompletePendingAuthorisation);
+        public string TemplateLabel => Label(DecisionStatusEnum.Template);
+
+        private System.Collections.ObjectModel.ObservableCollection<UserDefinedStatus> customDecisionStatuses;
+
+        /// <summary>
+        /// The statuses the enterprise added (IDs from Custom on). A status added here is stored
+        /// as the setting "UserDefinedStatus{ID}" of this object's session; committing that session
+        /// keeps it.
+        /// </summary>
+        public System.Collections.ObjectModel.ObservableCollection<UserDefinedStatus> CustomDecisionStatuses
+        {
+            get
+            {
+                if (customDecisionStatuses == null)
+                {
+                    customDecisionStatuses = new System.Collections.ObjectModel.ObservableCollection<UserDefinedStatus>(AllDecisionStatuses.Where(s => s.ID >= (int)DecisionStatusEnum.Custom));
+                    customDecisionStatuses.CollectionChanged += (sender, e) =>
+                    {
+                        if (e.NewItems != null)
+                        {
+                            foreach (UserDefinedStatus s in e.NewItems)
+                            {
+                                DefaultManager.SetDefaultSetting(DefaultTypeEnum.Enterprise, "UserDefinedStatus" + s.ID, s.Name + "||" + s.Description);
+                            }
+                        }
+                    };
+                }
+                return customDecisionStatuses;
+            }
+        }
+
+        /// <summary>
+        /// The ID a new user-defined status gets: the first free one from Custom on.
+        /// </summary>
+        public int GetNextStatusID()
+        {
+            int id = (int)DecisionStatusEnum.Custom;
+            while (CustomDecisionStatuses.Any(s => s.ID == id))
+            {
+                id++;
+            }
+            return id;
+        }
+
+        /// <summary>
+        /// The place a new user-defined status takes in the lists: after the others.
+        /// </summary>
+        public int GetNextStatusOrder()
+        {
+            return CustomDecisionStatuses.Count == 0 ? 0 : CustomDecisionStatuses.Max(s => s.Order) + 1;
+        }
+
+        /// <summary>
+        /// Whether an import that brings a status the library does not know adds it as a new
+        /// user-defined status (true unless the enterprise setting says otherwise) rather than
+        /// asking the user.
+        /// </summary>
+        public bool CreateNewCustomStatusesOnImport => !DefaultManager.HasDefaultSetting(DefaultTypeEnum.Enterprise, nameof(CreateNewCustomStatusesOnImport)) || DefaultManager.GetDefaultSetting(DefaultTypeEnum.Enterprise, nameof(CreateNewCustomStatusesOnImport)).GetValue<bool>();
 
         /// <summary>
         /// Every status but Custom, each with its label, then the user-defined statuses stored

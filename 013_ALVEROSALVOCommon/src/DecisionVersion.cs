@@ -312,6 +312,16 @@ namespace ALVERO.SALVO.Common
             }
         }
 
+        /// <summary>
+        /// The name and description of a user-defined status as an import or a copy from the other
+        /// library brings them, before they are matched to this library's statuses.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public string tempImportSelectedUserDefinedStatusName { get; set; }
+
+        [NonPersistent, XmlIgnore]
+        public string tempImportSelectedUserDefinedStatusDescription { get; set; }
+
         [NonPersistent, XmlIgnore]
         public string DecisionStatusName
         {

@@ -19,6 +19,9 @@ namespace ALVERO.SALVO.Common
         private ModuleTypeEnum? moduleType;
         private string key;
         private string value;
+        private bool allowOverride;
+        private Guid uniqueID = Guid.NewGuid();
+        private DateTime? lastModifiedDate;
 
         public DefaultSetting()
         {
@@ -28,6 +31,32 @@ namespace ALVERO.SALVO.Common
             : base(session)
         {
         }
+
+        public DefaultSetting(Session session, DefaultTypeEnum defaultType, ModuleTypeEnum module, string key, bool allowOverride)
+            : this(session, defaultType, key, allowOverride)
+        {
+            ModuleType = module;
+        }
+
+        public DefaultSetting(Session session, DefaultTypeEnum defaultType, string key, bool allowOverride)
+            : base(session)
+        {
+            DefaultType = defaultType;
+            Key = key;
+            AllowOverride = allowOverride;
+        }
+
+        /// <summary>
+        /// Whether a user's own setting may override this one.
+        /// </summary>
+        public bool AllowOverride { get => allowOverride; set => SetPropertyValue(nameof(AllowOverride), ref allowOverride, value); }
+
+        /// <summary>
+        /// The setting's identity across the primary and the secondary library.
+        /// </summary>
+        public Guid UniqueID { get => uniqueID; set => SetPropertyValue(nameof(UniqueID), ref uniqueID, value); }
+
+        public DateTime? LastModifiedDate { get => lastModifiedDate; set => SetPropertyValue(nameof(LastModifiedDate), ref lastModifiedDate, value); }
 
         public DefaultTypeEnum DefaultType { get => defaultType; set => SetPropertyValue(nameof(DefaultType), ref defaultType, value); }
         public ModuleTypeEnum? ModuleType { get => moduleType; set => SetPropertyValue(nameof(ModuleType), ref moduleType, value); }

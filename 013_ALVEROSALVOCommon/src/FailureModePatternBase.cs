@@ -116,6 +116,12 @@ namespace ALVERO.SALVO.Common
         {
             return FailureModes.Select(fm => fm.Name).ToList();
         }
+
+        /// <summary>
+        /// The same names joined by ";", as the batch grids show them.
+        /// </summary>
+        [NonPersistent]
+        public string GetFailureModesActualsDescriptionString => string.Join(";", GetFailureModesActualsDescription());
         #endregion
 
         #region Failure modes

@@ -15,6 +15,7 @@ namespace ALVERO.SALVO.Common
     public class LogOnUser : Model, IXmlSerializable
     {
         private string firstName;
+        private bool isSelected;
         private string lastName;
         private string userName;
         private string jobTitle;
@@ -223,6 +224,16 @@ namespace ALVERO.SALVO.Common
         {
             get { return lastModifiedDate; }
             set { lastModifiedDate = value; OnPropertyChanged("LastModifiedDate"); }
+        }
+
+        /// <summary>
+        /// Ticked in a list of users (the library's permissions window).
+        /// </summary>
+        [NonPersistent]
+        public bool IsSelected
+        {
+            get { return isSelected; }
+            set { isSelected = value; OnPropertyChanged("IsSelected", false, false); }
         }
 
         [NonPersistent]

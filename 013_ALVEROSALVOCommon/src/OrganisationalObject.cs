@@ -26,6 +26,7 @@ namespace ALVERO.SALVO.Common
         private LogOnUser owner;
         private bool markedAsDeleted;
         private SyncStatusEnum syncStatus;
+        private DateTime? lastSyncedDate;
 
         [NonSerialized]
         private ObservableUniqueCollection<OrganisationalObject> members;
@@ -174,6 +175,44 @@ namespace ALVERO.SALVO.Common
                     OnPropertyChanged(nameof(SyncStatus), true, false);
                 }
             }
+        }
+
+        /// <summary>
+        /// When the object was last copied between the primary and the secondary library.
+        /// </summary>
+        public DateTime? LastSyncedDate
+        {
+            get { return lastSyncedDate; }
+            set
+            {
+                if (lastSyncedDate != value)
+                {
+                    lastSyncedDate = value;
+                    OnPropertyChanged(nameof(LastSyncedDate), true, false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Compares the other library's last change of this object with the last synchronisation:
+        /// when the other side changed since, a synchronised object becomes RemoteChanged and one
+        /// changed here too becomes a Clash. True when the other side changed since.
+        /// </summary>
+        public bool UpdateStatusFromLastSynced(DateTime? remoteLastModifiedDate)
+        {
+            if (!remoteLastModifiedDate.HasValue || !LastSyncedDate.HasValue || remoteLastModifiedDate <= LastSyncedDate)
+            {
+                return false;
+            }
+            if (SyncStatus == SyncStatusEnum.Synced)
+            {
+                SyncStatus = SyncStatusEnum.RemoteChanged;
+            }
+            else if (SyncStatus == SyncStatusEnum.LocalChanged)
+            {
+                SyncStatus = SyncStatusEnum.Clash;
+            }
+            return true;
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         public static bool UserHasPermission(PermissionActionEnum action)
         {
-            return UserHasPermission(null, action);
+            return UserHasPermission((OrganisationalObject)null, action);
         }
 
         /// <summary>
@@ -63,6 +63,19 @@ namespace ALVERO.SALVO.Common
                 return false;
             }
             return true;
+        }
+
+        /// <summary>
+        /// As UserHasPermission(obj, action), for an object as the library tree lists it: a user
+        /// who may not access all assets needs a permission on the object or one of its parents.
+        /// </summary>
+        public static bool UserHasPermission(BasicOrganisationalObject obj, PermissionActionEnum action)
+        {
+            if (!UserHasPermission(action))
+            {
+                return false;
+            }
+            return obj == null || obj.UserHasPermission(LoggedInUserStatic);
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace ALVERO.SALVO.Common
     public class Person : Model, ISerializable, IXmlSerializable
     {
         private string identifier;
+        private DateTime? lastModifiedDate;
         private string firstname;
         private string lastname;
         private string role;
@@ -118,6 +119,12 @@ namespace ALVERO.SALVO.Common
             writer.Write("Identifier", this.Identifier);
         }
         #endregion
+
+        public DateTime? LastModifiedDate
+        {
+            get { return lastModifiedDate; }
+            set { lastModifiedDate = value; OnPropertyChanged("LastModifiedDate"); }
+        }
 
         public string Identifier
         {
