@@ -18,6 +18,7 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         private readonly IMainViewModel mainVm;
         private SynchronisationLogViewModel synchronisationLogPane;
         private ChartPaneViewPaneModel chartPane;
+        private LibraryPaneViewModel libraryPane;
         protected DelegateCommand<DocumentPaneViewModel> closeDocumentCommand;
 
         #endregion
@@ -79,6 +80,23 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
                     ShowSynchronisationLogPane();
                     break;
             }
+        }
+
+        /// <summary>
+        /// Shows the library pane (made with its library the first time) and makes it the active
+        /// pane.
+        /// </summary>
+        public void ShowLibraryPane()
+        {
+            if (libraryPane == null)
+            {
+                libraryPane = new LibraryPaneViewModel(new ALVERO.SALVO.APT.UI.LibraryManagerView.LibraryManagerViewModel(mainVm, ALVERO.SALVO.APT.DBase.SALVODbUtilities.GetNewUnitOfWork()));
+            }
+            if (!DockablePanes.Contains(libraryPane))
+            {
+                AddPane(libraryPane, libraryPane.Library.HeaderCaption);
+            }
+            ActivePane = libraryPane;
         }
 
         private void ShowSynchronisationLogPane()

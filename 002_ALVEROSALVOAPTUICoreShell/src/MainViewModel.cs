@@ -73,12 +73,11 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         #region Commands
 
         /// <summary>
-        /// The library view (008) joins the shell with the library; until then there is nothing
-        /// to open.
+        /// The library (008) opens as the library pane once a database is open.
         /// </summary>
         public bool OpenLibraryViewCanExecute()
         {
-            return false;
+            return SALVODbUtilities.IsDBAvailable();
         }
 
         public ICommand OpenLibraryViewCommand
@@ -86,7 +85,7 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
             get
             {
                 if (this.openLibraryViewCommand == null)
-                    this.openLibraryViewCommand = new DelegateCommand(() => { }, this.OpenLibraryViewCanExecute);
+                    this.openLibraryViewCommand = new DelegateCommand(() => ((MainDockingHostViewModel)DockingHost).ShowLibraryPane(), this.OpenLibraryViewCanExecute);
                 return this.openLibraryViewCommand;
             }
         }

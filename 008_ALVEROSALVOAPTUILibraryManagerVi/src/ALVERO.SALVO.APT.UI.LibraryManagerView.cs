@@ -37,23 +37,23 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     {
       if (NewBatchModuleType == ModuleTypeEnum.Schedule)
       {
-        if (Permissions.IsDemoMode)
+        if (mainVM.IsDemoLicense)
           return false;
 
-        if (Permissions.UserHasPermission(this.SelectedBasicOrganisationalObject, PermissionActionEnum.Edit) && Permissions.UserHasModule(ModuleTypeEnum.Schedule) && SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.Schedule))
+        if (Permissions.UserHasPermission(this.SelectedBasicOrganisationalObject, PermissionActionEnum.EditDecision) && Permissions.UserHasModule(ModuleTypeEnum.Schedule) && SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.Schedule))
           return true;
       }
       if (NewBatchModuleType == ModuleTypeEnum.Stamp)
       {
-        if (Permissions.IsDemoMode)
+        if (mainVM.IsDemoLicense)
           return false;
 
-        if (Permissions.UserHasPermission(this.SelectedBasicOrganisationalObject, PermissionActionEnum.Edit) && Permissions.UserHasModule(ModuleTypeEnum.Stamp) && SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.Stamp))
+        if (Permissions.UserHasPermission(this.SelectedBasicOrganisationalObject, PermissionActionEnum.EditDecision) && Permissions.UserHasModule(ModuleTypeEnum.Stamp) && SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.Stamp))
           return true;
       }
       // Every other module type, and a failed Schedule or Stamp check, end up here with no check
       // against the selected object.
-      return Permissions.UserHasPermission(PermissionActionEnum.Add);
+      return Permissions.UserHasPermission(PermissionActionEnum.CreateBatch);
     }
 
     /// <summary>
@@ -67,7 +67,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         case ModuleTypeEnum.Lifespan:
         case ModuleTypeEnum.Maintenance:
         case ModuleTypeEnum.Inspection:
-        case ModuleTypeEnum.ChangeEvaluator:
+        case ModuleTypeEnum.Project:
           CreateNewBatch(NewBatchModuleType);
           EditBatchExecute();
           break;
@@ -108,15 +108,15 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     /// </summary>
     public bool AddBatchCanExecute()
     {
-      if (Permissions.IsDemoMode)
+      if (mainVM.IsDemoLicense)
         return false;
 
       if (OrganisationalUnitSelected)
       {
         // With && binding tighter than ||, this reads as (Add and any available module) or (Edit
         // and Schedule access and licence).
-        if (Permissions.UserHasPermission(this.SelectedBasicOrganisationalObject, PermissionActionEnum.Add) && SALVOBusiness.GetAvailableModules(true, true).Any() ||
-          (Permissions.UserHasPermission(this.SelectedBasicOrganisationalObject, PermissionActionEnum.Edit) && Permissions.UserHasModule(ModuleTypeEnum.Schedule) && SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.Schedule)))
+        if (Permissions.UserHasPermission(this.SelectedBasicOrganisationalObject, PermissionActionEnum.CreateBatch) && SALVOBusiness.GetAvailableModules(true, true).Any() ||
+          (Permissions.UserHasPermission(this.SelectedBasicOrganisationalObject, PermissionActionEnum.EditDecision) && Permissions.UserHasModule(ModuleTypeEnum.Schedule) && SALVOBusiness.ModuleIsLicensed(ModuleTypeEnum.Schedule)))
           return true;
       }
       return false;
@@ -137,7 +137,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       this.SelectedBasicOrganisationalObject = temp;
 
       // update the database
-      Batch newBatch = new Batch(Uow, true);
+      Batch newBatch = moduleType == ModuleTypeEnum.Lifespan ? new LifespanBatch(Uow, true) : moduleType == ModuleTypeEnum.Maintenance ? new MaintenanceBatch(Uow, true) : moduleType == ModuleTypeEnum.Inspection ? new InspectionBatch(Uow, true) : (Batch)new ProjectBatch(Uow, true);
       newBatch.BatchName = TranslationManager.GetTranslation("Misc.LibraryManager.Library.BatchDefaultName");
 
       EnterpriseDefaults defaults = mainVM.GetEnterpriseDefaults();
@@ -174,7 +174,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         case ModuleTypeEnum.Inspection:
           newBatch.DecisionOptions = new InspectionBatchDecisionOptions(Uow, true);
           break;
-        case ModuleTypeEnum.ChangeEvaluator:
+        case ModuleTypeEnum.Project:
           newBatch.DecisionOptions = new ChangeEvaluatorBatchDecisionOptions(Uow, true);
           break;
       }
@@ -211,7 +211,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       ScheduleDecision newSchedule = new ScheduleDecision(Uow, true);
       // These names are fixed literals, unlike the translated default batch name.
       newSchedule.ScheduleName = "New Schedule";
-      newSchedule.DecisionType = ScheduleDecisionTypeEnum.Buy;
+      newSchedule.DecisionType = ScheduleDecisionTypeEnum.Step53a;
       newSchedule.VersionRef = "v1";
       if (OrganisationalUnitSelected)
       {

@@ -104,7 +104,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 b = SerialisationUtils.XmlDeserialise(parsedXML, b);
 
                 // if a remote clash resolve has been triggered, the batch is marked as the remote version
-                if (isDownload && b.SyncStatus == SyncStatusEnum.RemoteClashResolve)
+                if (isDownload && b.SyncStatus == SyncStatusEnum.ClashResolver)
                 {
                     // The remote status arrived with the XML, so the name gets the same
                     // "-[Remote]" suffix a new clash copy would get.
@@ -134,7 +134,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
 
             // there is a clash resolve
-            if (isClashResolve) existingOO.SyncStatus = SyncStatusEnum.LocalClashResolve;
+            if (isClashResolve) existingOO.SyncStatus = SyncStatusEnum.Resolving;
 
             // parent path needs to be found from working directory to successfully find the insert location for remote batch
             OrganisationalObject localParent = isDownload ? existingOO.Parent : bToCopy.Parent;
@@ -161,7 +161,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             // The clash copy is added next to the local batch with a "-[Remote]"
                             // suffix and status, so both versions stay visible.
                             newB.BatchName = $"{newB.BatchName}-[Remote]";
-                            newB.SyncStatus = SyncStatusEnum.RemoteClashResolve;
+                            newB.SyncStatus = SyncStatusEnum.ClashResolver;
                         }
                         else newB.SyncStatus = SyncStatusEnum.Synced;
 
@@ -211,7 +211,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             Dictionary<int, string> objectPath = GetObjectPath(ooLocal, false, false, true);
             // A local batch marked as a remote clash copy is looked up with the last flag set, so
             // it matches its remote counterpart.
-            ooRemote = GetObjectFromPath(objectPath, nonWorkingUOW, OrganisationalObjectTypeEnum.Batch, ooLocal.SyncStatus == SyncStatusEnum.RemoteClashResolve);
+            ooRemote = GetObjectFromPath(objectPath, nonWorkingUOW, OrganisationalObjectTypeEnum.Batch, ooLocal.SyncStatus == SyncStatusEnum.ClashResolver);
 
             if (ooLocal is Batch batch)
             {
@@ -249,7 +249,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // A decision that is missing locally, or is anything but up to date, blocks the
                 // sync until it has been synced itself.
-                if (decisionInLibrary is not DecisionVersion dv || dv.SyncStatus != SyncStatusEnum.UpToDate)
+                if (decisionInLibrary is not DecisionVersion dv || dv.SyncStatus != SyncStatusEnum.Synced)
                 {
                     // A decision listed twice is only named once in the message.
                     if (!decisionsToSync.Contains(d))

@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Core.Utils;
 using ALVERO.SALVO.Common;
 using System;
 using System.Collections.Generic;
@@ -92,7 +91,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     availableStatuses = new Dictionary<int, string>
                     {
                         { (int)DecisionStatusEnum.Playpen, DefaultManager.DecisionStatusDefaults.PlaypenLabel },
-                        { (int)DecisionStatusEnum.ReadyToGo, DefaultManager.DecisionStatusDefaults.InitialLabel },
+                        { (int)DecisionStatusEnum.Initial, DefaultManager.DecisionStatusDefaults.InitialLabel },
                         { (int)DecisionStatusEnum.DataRefinements, DefaultManager.DecisionStatusDefaults.DataRefinementsLabel },
                         { (int)DecisionStatusEnum.CompletePendingAuthorisation, DefaultManager.DecisionStatusDefaults.CompletePendingAuthorisationLabel },
                         { (int)DecisionStatusEnum.Template, DefaultManager.DecisionStatusDefaults.TemplateLabel }
@@ -113,7 +112,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             get
             {
                 // Only a custom status is reported back; a built-in selection reads as 0.
-                if (DecisionStatus == DecisionStatusEnum.customDecisionStatuses)
+                if (DecisionStatus == DecisionStatusEnum.Custom)
                 {
                     if(SelectedUserDefinedStatus != null)
                     {
@@ -135,7 +134,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 }
                 else
                 {
-                    DecisionStatus = DecisionStatusEnum.customDecisionStatuses;
+                    DecisionStatus = DecisionStatusEnum.Custom;
                     // Any value above Template is assumed to be a custom status ID; FirstOrDefault
                     // returns null for an unknown ID, so the ID must exist in the custom statuses.
                     SelectedUserDefinedStatus = DefaultManager.DecisionStatusDefaults.CustomDecisionStatuses.Where(s => s.ID == value).FirstOrDefault().ID;

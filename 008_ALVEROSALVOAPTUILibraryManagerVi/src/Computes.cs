@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maintenance;
-using Utils;
 using System.Windows.Media;
 
 namespace ALVERO.SALVO.APT.UI.LibraryManagerView

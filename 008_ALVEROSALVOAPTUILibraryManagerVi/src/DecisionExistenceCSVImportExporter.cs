@@ -55,7 +55,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     // A versioned decision needs a DecisionRef and a module other than the two
                     // scheduling kinds. If a row of those modules has no DecisionRef, it falls
                     // through to the branches below, which match by folder path instead.
-                    if(!string.IsNullOrWhiteSpace(row.DecisionRef) && row.ModuleTypeInt != (int)ModuleTypeEnum.StampScheduling && row.ModuleTypeInt != (int)ModuleTypeEnum.Scheduling)
+                    if(!string.IsNullOrWhiteSpace(row.DecisionRef) && row.ModuleTypeInt != (int)ModuleTypeEnum.Stamp && row.ModuleTypeInt != (int)ModuleTypeEnum.Schedule)
                     {
                         // Matching is by trimmed GroupId and Name among non-deleted groups in the
                         // loaded trees. If no group matches, the row is silently ignored and no
@@ -76,7 +76,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                                     // New objects are flagged MarkedAsNew and keep the created
                                     // date from the CSV. Nothing is committed here; the caller
                                     // owns saving the UnitOfWork.
-                                    new DecisionVersion(uow) { Decision = decision, DecisionName = row.DecisionName, VersionRef = row.VersionRef, ModuleTypeInt = row.ModuleTypeInt, SyncStatus = SyncStatusEnum.MarkedAsNew }.CreatedDate = row.CreatedDate;
+                                    new DecisionVersion(uow) { Decision = decision, DecisionName = row.DecisionName, VersionRef = row.VersionRef, ModuleTypeInt = row.ModuleTypeInt, SyncStatus = SyncStatusEnum.Remote }.CreatedDate = row.CreatedDate;
                                     // unmatchedRowCount counts created items. rowCount counts
                                     // matched ones. missingRowCount counts matched items whose
                                     // UpdateStatusFromLastSynced returned true. The two
@@ -99,12 +99,12 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                                 // asset group along with its first version. This counts as one
                                 // unmatched row, not two.
                                 decision = new Decision(uow) { DecisionRef = row.DecisionRef, AssetGroup = assetGroup, ModuleTypeInt = row.ModuleTypeInt };
-                                new DecisionVersion(uow) { Decision = decision, DecisionName = row.DecisionName, VersionRef = row.VersionRef, ModuleTypeInt = row.ModuleTypeInt, SyncStatus = SyncStatusEnum.MarkedAsNew }.CreatedDate = row.CreatedDate;
+                                new DecisionVersion(uow) { Decision = decision, DecisionName = row.DecisionName, VersionRef = row.VersionRef, ModuleTypeInt = row.ModuleTypeInt, SyncStatus = SyncStatusEnum.Remote }.CreatedDate = row.CreatedDate;
                                 unmatchedRowCount += 1;
                             }
                         }
                     }
-                    else if(row.ModuleTypeInt == (int)ModuleTypeEnum.StampScheduling)
+                    else if(row.ModuleTypeInt == (int)ModuleTypeEnum.Stamp)
                     {
                         // The folder path is turned into an index-to-segment dictionary for path
                         // lookup. If the path does not resolve to an organisational unit, the row
@@ -119,7 +119,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             StampDecision stampDecision = ou.Members.FirstOrDefault(oo => oo is StampDecision a && a.IsDeleted == false && a.StampName.Trim() == row.DecisionName.Trim() && a.VersionRef.Trim() == row.VersionRef.Trim()) as StampDecision;
                             if (stampDecision == null)
                             {
-                                new StampDecision(uow) {Parent = ou, StampName = row.DecisionName, VersionRef = row.VersionRef, SyncStatus = SyncStatusEnum.MarkedAsNew}.CreatedDate = row.CreatedDate;
+                                new StampDecision(uow) {Parent = ou, StampName = row.DecisionName, VersionRef = row.VersionRef, SyncStatus = SyncStatusEnum.Remote}.CreatedDate = row.CreatedDate;
                                 unmatchedRowCount += 1;
                             }
                             else
@@ -132,7 +132,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             }
                         }
                     }
-                    else if (row.ModuleTypeInt == (int)ModuleTypeEnum.Scheduling)
+                    else if (row.ModuleTypeInt == (int)ModuleTypeEnum.Schedule)
                     {
                         OrganisationalUnit ou = CommonUtilities.GetObjectFromPath(row.Folders.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries).Select((value, index) => new { index, value }).ToDictionary(item => item.index, item => item.value), uow, OrganisationalObjectTypeEnum.OrganisationalUnit) as OrganisationalUnit;
                         if (ou != null)
@@ -141,7 +141,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             ScheduleDecision scheduleDecision = ou.Members.FirstOrDefault(oo => oo is ScheduleDecision a && a.IsDeleted == false && a.ScheduleName.Trim() == row.DecisionName.Trim() && a.VersionRef.Trim() == row.VersionRef.Trim()) as ScheduleDecision;
                             if (scheduleDecision == null)
                             {
-                                new ScheduleDecision(uow) { Parent = ou, ScheduleName = row.DecisionName, VersionRef = row.VersionRef, SyncStatus = SyncStatusEnum.MarkedAsNew }.CreatedDate = row.CreatedDate;
+                                new ScheduleDecision(uow) { Parent = ou, ScheduleName = row.DecisionName, VersionRef = row.VersionRef, SyncStatus = SyncStatusEnum.Remote }.CreatedDate = row.CreatedDate;
                                 unmatchedRowCount += 1;
                             }
                             else
@@ -167,7 +167,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         Batch batch = ou.Members.FirstOrDefault(oo => oo is Batch a && a.IsDeleted == false && a.BatchName.Trim() == row.DecisionName.Trim()) as Batch;
                         if (batch == null)
                         {
-                            new Batch(uow) { Parent = ou, BatchName = row.DecisionName, SyncStatus = SyncStatusEnum.MarkedAsNew }.CreatedDate = row.CreatedDate;
+                            Batch newBatch = row.ModuleTypeInt == (int)ModuleTypeEnum.Lifespan ? new LifespanBatch(uow) : row.ModuleTypeInt == (int)ModuleTypeEnum.Maintenance ? new MaintenanceBatch(uow) : row.ModuleTypeInt == (int)ModuleTypeEnum.Inspection ? new InspectionBatch(uow) : (Batch)new ProjectBatch(uow);
+                            newBatch.Parent = ou; newBatch.BatchName = row.DecisionName; newBatch.SyncStatus = SyncStatusEnum.Remote; newBatch.CreatedDate = row.CreatedDate;
                             unmatchedRowCount += 1;
                         }
                         else
@@ -189,7 +190,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         InventoryOptimiserBatch batch = ou.Members.FirstOrDefault(oo => oo is InventoryOptimiserBatch a && a.IsDeleted == false && a.BatchName.Trim() == row.DecisionName.Trim()) as InventoryOptimiserBatch;
                         if (batch == null)
                         {
-                            new InventoryOptimiserBatch(uow) { Parent = ou, BatchName = row.DecisionName, SyncStatus = SyncStatusEnum.MarkedAsNew }.CreatedDate = row.CreatedDate;
+                            new InventoryOptimiserBatch(uow) { Parent = ou, BatchName = row.DecisionName, SyncStatus = SyncStatusEnum.Remote }.CreatedDate = row.CreatedDate;
                             unmatchedRowCount += 1;
                         }
                         else
@@ -289,11 +290,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             AssetGroupName = string.Empty,
                             VersionRef = stampDecision.VersionRef,
                             DecisionName = stampDecision.StampName,
-                            Module = ModuleTypeEnum.StampScheduling.ToString(),
-                            ModuleTypeInt = (int)ModuleTypeEnum.StampScheduling,
+                            Module = ModuleTypeEnum.Stamp.ToString(),
+                            ModuleTypeInt = (int)ModuleTypeEnum.Stamp,
                             LastModifiedDate = stampDecision.LastModifiedDate + offset,
                             CreatedDate = stampDecision.CreatedDate + offset,
-                            OrganisationalObjectTypeInt = (int)OrganisationalObjectTypeEnum.StampDecisionVersion
+                            OrganisationalObjectTypeInt = (int)OrganisationalObjectTypeEnum.StampDecision
                         };
                         csvList.Add(csv);
                     }
@@ -312,8 +313,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             AssetGroupName = string.Empty,
                             VersionRef = scheduleDecision.VersionRef,
                             DecisionName = scheduleDecision.ScheduleName,
-                            Module = ModuleTypeEnum.Scheduling.ToString(),
-                            ModuleTypeInt = (int)ModuleTypeEnum.Scheduling,
+                            Module = ModuleTypeEnum.Schedule.ToString(),
+                            ModuleTypeInt = (int)ModuleTypeEnum.Schedule,
                             LastModifiedDate = scheduleDecision.LastModifiedDate + offset,
                             CreatedDate = scheduleDecision.CreatedDate + offset,
                             OrganisationalObjectTypeInt = (int)OrganisationalObjectTypeEnum.ScheduleDecision
@@ -358,8 +359,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             AssetGroupName = string.Empty,
                             VersionRef = string.Empty,
                             DecisionName = inventoryOptimiserBatch.BatchName,
-                            Module = ModuleTypeEnum.InventoryOptimiserBatch.ToString(),
-                            ModuleTypeInt = (int)ModuleTypeEnum.InventoryOptimiserBatch,
+                            Module = ModuleTypeEnum.InventoryOptimiser.ToString(),
+                            ModuleTypeInt = (int)ModuleTypeEnum.InventoryOptimiser,
                             LastModifiedDate = inventoryOptimiserBatch.LastModifiedDate + offset,
                             CreatedDate = inventoryOptimiserBatch.CreatedDate + offset,
                             OrganisationalObjectTypeInt = (int)OrganisationalObjectTypeEnum.InventoryOptimiserBatch
@@ -390,7 +391,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             AssetGroupName = assetGroup.Name,
                             LastModifiedDate = assetGroup.LastModifiedDate + offset,
                             CreatedDate = assetGroup.CreatedDate + offset,
-                            ModuleTypeInt = (int)ModuleTypeEnum.AssetGroup,
+                            ModuleTypeInt = (int)ModuleTypeEnum.Undefined,
                             OrganisationalObjectTypeInt = (int)OrganisationalObjectTypeEnum.AssetGroup
                         };
                         csvList.Add(csv);

@@ -64,7 +64,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                                     CopyDecision<InspectionDecision>(isDownload, right, uow, dvToCopy, oOTemp2, isClashResolve);
                                     break;
 
-                                case ModuleTypeEnum.ChangeEvaluator:
+                                case ModuleTypeEnum.Project:
                                     CopyDecision<ChangeEvaluatorDecision>(isDownload, right, uow, dvToCopy, oOTemp2, isClashResolve);
                                     break;
 
@@ -119,7 +119,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     // A version already marked ReappearedInDual keeps that status and gets another
                     // "-[Remote]" suffix instead of becoming Synced.
-                    if (existingT.SyncStatus == SyncStatusEnum.ReappearedInDual)
+                    if (existingT.SyncStatus == SyncStatusEnum.ClashResolver)
                     {
                         existingT.VersionRef += "-[Remote]";
                     }
@@ -132,7 +132,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 }
                 // User-defined statuses travel by name and are mapped to this library's ID; an
                 // unknown name aborts the job before anything is committed.
-                if (existingT.DecisionStatus == DecisionStatusEnum.UserDefined)
+                if (existingT.DecisionStatus == DecisionStatusEnum.Custom)
                 {
                     UserDefinedStatus userDefinedStatus = new DecisionStatusDefaults(uowInto).CustomDecisionStatuses.FirstOrDefault((UserDefinedStatus u) => u.Name == existingT.tempImportSelectedUserDefinedStatusName);
                     if (userDefinedStatus != null)
@@ -158,7 +158,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             // created beside it.
             if (isClashResolve)
             {
-                existingOO.SyncStatus = SyncStatusEnum.ExistsInBoth;
+                existingOO.SyncStatus = SyncStatusEnum.Resolving;
             }
             OrganisationalObject selectedOOParent = isDownload ? existingOO.Parent : dvToCopy.Parent;
             // A plain download replaces the local version: it is unlinked from its decision and
@@ -207,7 +207,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             // The clash copy is marked with "-[Remote]" and ReappearedInDual so it
                             // can be told apart from the local version with the same ref.
                             createdDv.VersionRef += "-[Remote]";
-                            createdDv.SyncStatus = SyncStatusEnum.ReappearedInDual;
+                            createdDv.SyncStatus = SyncStatusEnum.ClashResolver;
                         }
                         else
                         {
@@ -224,7 +224,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             obj2.CreatedDate = createdDv.CreatedDate + value;
                         }
                     }
-                    if (createdDv.DecisionStatus == DecisionStatusEnum.UserDefined)
+                    if (createdDv.DecisionStatus == DecisionStatusEnum.Custom)
                     {
                         UserDefinedStatus userDefinedStatus = new DecisionStatusDefaults(uowInto).CustomDecisionStatuses.FirstOrDefault((UserDefinedStatus u) => u.Name == createdDv.tempImportSelectedUserDefinedStatusName);
                         if (userDefinedStatus != null)
@@ -272,7 +272,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             if (ooLocal is DecisionVersion decisionVersion)
             {
                 Dictionary<int, string> objectPath = CommonUtilities.GetObjectPath(ooLocal, true, true);
-                ooRemote = CommonUtilities.GetObjectFromPath(objectPath, unitOfWork2, OrganisationalObjectTypeEnum.Version, ooLocal.SyncStatus == SyncStatusEnum.ReappearedInDual, decisionVersion.ModuleType);
+                ooRemote = CommonUtilities.GetObjectFromPath(objectPath, unitOfWork2, OrganisationalObjectTypeEnum.DecisionVersion, ooLocal.SyncStatus == SyncStatusEnum.ClashResolver, decisionVersion.ModuleType);
                 string text = string.Empty;
                 if (!SynchroniserBase.CheckSyncOK(isDownload, unitOfWork, ooLocal, ooRemote, isClashResolve, ObjectName, ref text) && MessageBox.Show(text + "\n" + TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.Proceed"), decisionVersion.DisplayNameFull, MessageBoxButton.YesNo, MessageBoxImage.Exclamation) != MessageBoxResult.Yes)
                 {

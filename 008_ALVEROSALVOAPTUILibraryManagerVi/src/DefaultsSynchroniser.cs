@@ -58,7 +58,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                                 if (remoteSetting != null)
                                 {
                                     //update local
-                                    remoteDefaultToCopyTo.SerialisedValue = remoteSetting.SerialisedValue;
+                                    remoteDefaultToCopyTo.Value = remoteSetting.Value;
                                     remoteDefaultToCopyTo.AllowOverride = remoteSetting.AllowOverride;
                                     remoteDefaultToCopyTo.LastModifiedDate = remoteSetting.LastModifiedDate;
                                     // Also marks this remote entry as existing locally, so it is
@@ -81,17 +81,17 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     {
                         // With a module the setting is created through the module overload;
                         // otherwise it is created without one.
-                        if (uniqueRemoteSetting.Module != null)
+                        if (uniqueRemoteSetting.ModuleType != null)
                         {
                             // Only the value is copied after construction; LastModifiedDate is not
                             // copied for new entries, although updates copy it.
-                            var settingToCopyTo = new DefaultSetting(uow, uniqueRemoteSetting.DefaultType, uniqueRemoteSetting.Module.Value, uniqueRemoteSetting.Key, uniqueRemoteSetting.AllowOverride);
-                            settingToCopyTo.SerialisedValue = uniqueRemoteSetting.SerialisedValue;
+                            var settingToCopyTo = new DefaultSetting(uow, uniqueRemoteSetting.DefaultType, uniqueRemoteSetting.ModuleType.Value, uniqueRemoteSetting.Key, uniqueRemoteSetting.AllowOverride);
+                            settingToCopyTo.Value = uniqueRemoteSetting.Value;
                         }
                         else
                         {
                             var settingToCopyTo = new DefaultSetting(uow, uniqueRemoteSetting.DefaultType, uniqueRemoteSetting.Key, uniqueRemoteSetting.AllowOverride);
-                            settingToCopyTo.SerialisedValue = uniqueRemoteSetting.SerialisedValue;
+                            settingToCopyTo.Value = uniqueRemoteSetting.Value;
                         }
                     }
 

@@ -317,11 +317,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 // flagged Deleted for syncing instead, whatever their earlier state.
                 foreach (AssetGroup assetGroup in assetGroups.GetWhereNotIn(keepObjects, ag => (OrganisationalObject keep) => (!ag.IsNew && ag == keep)))
                 {
-                    assetGroup.SyncStatus = SyncStatusEnum.Deleted;
+                    assetGroup.SyncStatus = SyncStatusEnum.RemoteChanging;
                 }
                 foreach (OrganisationalUnit folder in folders.GetWhereNotIn(keepObjects, f => (OrganisationalObject keep) => (!f.IsNew && f == keep)))
                 {
-                    folder.SyncStatus = SyncStatusEnum.Deleted;
+                    folder.SyncStatus = SyncStatusEnum.RemoteChanging;
                 }
             }
 
@@ -356,7 +356,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         return false;
                     }
 
-                    OrganisationalUnit folder = new OrganisationalUnit(uow, addToUoW: true){Name = name, Parent = current, SyncStatus = SyncStatusEnum.New, RemoteObjectOid = oid};
+                    OrganisationalUnit folder = new OrganisationalUnit(uow, true){Name = name, Parent = current, SyncStatus = SyncStatusEnum.Synced, RemoteObjectOid = oid};
                     // Adding to the cached collections is what lets the removal pass on line 232
                     // see objects created in this import.
                     allfolders.Add(folder);
@@ -369,7 +369,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     assetGroupsStarted = true;
 
                     //this is an asset group
-                    AssetGroup assetGroup = new AssetGroup(uow, addToUoW: true){GroupId = id, Name = name, Parent = current, SyncStatus = SyncStatusEnum.Added, RemoteObjectOid = oid};
+                    AssetGroup assetGroup = new AssetGroup(uow, true){GroupId = id, Name = name, Parent = current, SyncStatus = SyncStatusEnum.Synced, RemoteObjectOid = oid};
                     allassetGroups.Add(assetGroup);
                     keepObjects.Add(assetGroup);
 
@@ -632,9 +632,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         {
             switch (oo.SyncStatus)
             {
-                case SyncStatusEnum.None:
+                case SyncStatusEnum.Local:
                 case SyncStatusEnum.Synced:
-                    oo.SyncStatus = SyncStatusEnum.Updated;
+                    oo.SyncStatus = SyncStatusEnum.RemoteChanged;
                     break;
                 default:
                     break;

@@ -1,13 +1,11 @@
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Core.Utils;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
-using Xceed.Wpf.Toolkit.PropertyGrid.Attributes;
 
 namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 {

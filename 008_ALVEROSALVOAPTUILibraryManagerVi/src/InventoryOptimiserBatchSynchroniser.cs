@@ -4,9 +4,6 @@ using ALVERO.SALVO.APT.UI.ScheduleEditor;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.Lifespan;
-using ALVERO.SALVO.Maintenance.Common;
-using ALVERO.SALVO.Project.Common;
-using ALVERO.SALVO.Stamp.Common;
 using Quartz;
 using System;
 using System.Collections.Generic;
@@ -43,7 +40,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                         // its own unit of work, separate from the target commit in CopyBatch.
                         if (isDownload == false) {
                             bFrom.LastSyncedDate = CommonUtilities.GetCurrentStandardTime(); // In the 'From' - 'Into' UoW, can be made to be relative to Local/Remote
-                            bFrom.SyncStatus = SyncStatusEnum.AlreadySyncing;
+                            bFrom.SyncStatus = SyncStatusEnum.Syncing;
                             uowRemote.CommitChanges();
                         }
                     }
@@ -72,11 +69,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                 if (isDownload) {
                     // A batch kept from an earlier clash resolve keeps that status, and its name
                     // is suffixed again.
-                    if (existingBatch.SyncStatus == SyncStatusEnum.ClashResolvedAfterImport) {
+                    if (existingBatch.SyncStatus == SyncStatusEnum.ClashResolver) {
                         existingBatch.BatchName += "-[Remote]";
                     }
                     else {
-                        existingBatch.SyncStatus = SyncStatusEnum.AlreadySyncing;
+                        existingBatch.SyncStatus = SyncStatusEnum.Syncing;
                     }
                     existingBatch.CreatedDate = testDate; // Deserialise overrides CreatedDate
                     existingBatch.LastSyncedDate = CommonUtilities.GetCurrentStandardTime(); // Downloaded timestamp for sync Local/Remote ID comparing
@@ -85,7 +82,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                 // A custom status is linked by ID, which differs per database, so it is found
                 // again by name in the target. If the name is missing the copy stops before
                 // commit.
-                if (existingBatch.BatchStatus == DecisionStatusEnum.CustomDecisionSetStatus) {
+                if (existingBatch.BatchStatus == DecisionStatusEnum.Custom) {
                     UserDefinedStatus usd = new DecisionStatusDefaults(uow).CustomDecisionStatuses.FirstOrDefault(u => u.Name == existingBatch.tempImportSelectedUserDefinedStatusName);
                     if (usd != null) {
                         existingBatch.SelectedUserDefinedStatus = usd.ID;
@@ -105,7 +102,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
             }
             else {
                 if (isClashResolve) {
-                    existingOO.SyncStatus = SyncStatusEnum.LocalChangedRemoteUnchanged; // Set this partially, will be over-ridden
+                    existingOO.SyncStatus = SyncStatusEnum.Resolving; // Set this partially, will be over-ridden
                 }
                 // On download the target's existing parent is used. On upload the parent is found
                 // in uow by its path. If no organisational unit is found, the copy throws
@@ -121,10 +118,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                         if (isDownload) {
                             if (isClashResolve) {
                                 createdBatch.BatchName += "-[Remote]";
-                                createdBatch.SyncStatus = SyncStatusEnum.ClashResolvedAfterImport;
+                                createdBatch.SyncStatus = SyncStatusEnum.ClashResolver;
                             }
                             else {
-                                createdBatch.SyncStatus = SyncStatusEnum.AlreadySyncing;
+                                createdBatch.SyncStatus = SyncStatusEnum.Syncing;
                             }
                             createdBatch.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
                             if (createdBatch.CreatedDate.HasValue) {
@@ -134,7 +131,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                             }
                         }
 
-                        if (createdBatch.BatchStatus == DecisionStatusEnum.CustomDecisionSetStatus) {
+                        if (createdBatch.BatchStatus == DecisionStatusEnum.Custom) {
                             UserDefinedStatus usd = new DecisionStatusDefaults(uow).CustomDecisionStatuses.FirstOrDefault(u => u.Name == createdBatch.tempImportSelectedUserDefinedStatusName);
                             if (usd != null) {
                                 createdBatch.SelectedUserDefinedStatus = usd.ID;
@@ -167,7 +164,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
         private static bool CheckSyncOK(bool isDownload, UnitOfWork uowFrom, UnitOfWork uowInto, OrganisationalObject ooLocal, bool isClashResolve, out OrganisationalObject ooRemote) {
             UnitOfWork uowLocal = isDownload ? uowInto : uowFrom, uowRemote = isDownload ? uowFrom : uowInto; // Holding and working is the Into uow - what is already there
             Dictionary<int, string> path = CommonUtilities.GetObjectPath(ooLocal, false, false, true);
-            ooRemote = CommonUtilities.GetObjectFromPath(path, uowRemote, OrganisationalObjectTypeEnum.InventoryOptimiserBatch , ooLocal.SyncStatus == SyncStatusEnum.ClashResolvedAfterImport);
+            ooRemote = CommonUtilities.GetObjectFromPath(path, uowRemote, OrganisationalObjectTypeEnum.InventoryOptimiserBatch , ooLocal.SyncStatus == SyncStatusEnum.ClashResolver);
             if (ooLocal is InventoryOptimiserBatch bLocal) {
                 string msg = string.Empty;
 
@@ -200,8 +197,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
             foreach (DecisionVersion decV in bToSync.Decisions.Where(decV => decV.IsLibraryDecision)) {  // Check library decisions are in library (not deleted after importing batch)
                 // On upload the decision is checked as it stands. On download its counterpart is
                 // looked up by path in the local store.
-                OrganisationalObject ooLocalLibDecision = isDownload ? CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(decV, true, true, false), uowLocal, OrganisationalObjectTypeEnum.MaintenanceDecisionVersion, false, decV?.ModuleType) : decV;
-                if (!(ooLocalLibDecision is DecisionVersion decVSync) || decVSync.SyncStatus != SyncStatusEnum.PresentOnBothAndUnchanged) {
+                OrganisationalObject ooLocalLibDecision = isDownload ? CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(decV, true, true, false), uowLocal, OrganisationalObjectTypeEnum.DecisionVersion, false, decV?.ModuleType) : decV;
+                if (!(ooLocalLibDecision is DecisionVersion decVSync) || decVSync.SyncStatus != SyncStatusEnum.Synced) {
                     if (!decisionsNotInLibrary.Contains(decV)) {
                         decisionsNotInLibrary.Add(decV);
                         decisionCue.Append($"{decV.DisplayNameFull}, ");

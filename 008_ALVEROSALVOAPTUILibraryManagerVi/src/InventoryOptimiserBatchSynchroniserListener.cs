@@ -4,8 +4,6 @@ using ALVERO.SALVO.APT.UI.StampEditor;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.Lifespan;
-using ALVERO.SALVO.Maintenance.Common;
-using ALVERO.SALVO.Project.Common;
 using Quartz;
 using System;
 using System.Text;

@@ -87,7 +87,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         return string.Format("{0} (*.dstm)|*.dstm|{1} (*.*)|*.*", TranslationManager.GetTranslation("MessageBox.ImportExport.Export.Maintenance"), TranslationManager.GetTranslation("MessageBox.ImportExport.Export.AllFiles"));
                     else if (SelectedBasicOrganisationalObject.ModuleType == ModuleTypeEnum.Inspection)
                         return string.Format("{0} (*.dsti)|*.dsti|{1} (*.*)|*.*", TranslationManager.GetTranslation("MessageBox.ImportExport.Export.Inspection"), TranslationManager.GetTranslation("MessageBox.ImportExport.Export.AllFiles"));
-                    else if (SelectedBasicOrganisationalObject.ModuleType == ModuleTypeEnum.ChangeEvaluator)
+                    else if (SelectedBasicOrganisationalObject.ModuleType == ModuleTypeEnum.Project)
                         return string.Format("{0} (*.dstp)|*.dstp|{1} (*.*)|*.*", TranslationManager.GetTranslation("MessageBox.ImportExport.Export.ChangeEvaluator"), TranslationManager.GetTranslation("MessageBox.ImportExport.Export.AllFiles"));
                     else if (SelectedBasicOrganisationalObject.ModuleType == ModuleTypeEnum.InventoryOptimiser)
                         return string.Format("{0} (*.dstinv)|*.dstinv|{1} (*.*)|*.*", TranslationManager.GetTranslation("MessageBox.ImportExport.Export.InventoryOptimiser"), TranslationManager.GetTranslation("MessageBox.ImportExport.Export.AllFiles"));
@@ -261,7 +261,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool decisionGuideOpen;
         public bool DecisionGuideOpen
         {
             get { return decisionGuideOpen; }
@@ -272,7 +271,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool decisionGuideYes;
         public bool DecisionGuideYes
         {
             get { return decisionGuideYes; }
@@ -283,7 +281,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool decisionGuideNo;
         public bool DecisionGuideNo
         {
             get { return decisionGuideNo; }
@@ -294,7 +291,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected string decisionGuideQuestion;
         public string DecisionGuideQuestion
         {
             get { return decisionGuideQuestion; }
@@ -309,7 +305,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         #region Refreshing Flags
 
-        protected bool refreshingLibrary;
         public bool RefreshingLibrary
         {
             get { return refreshingLibrary; }
@@ -347,14 +342,13 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         {
             // Needs both permissions switched on and the user's manage-permissions right; this is
             // not tied to any selected object.
-            get { return ALVERO.SALVO.Common.Permissions.Enabled && ALVERO.SALVO.Common.Permissions.UserHasPermission(PermissionActionEnum.ManagePermissions); }
+            get { return ALVERO.SALVO.Common.Permissions.Enabled && ALVERO.SALVO.Common.Permissions.UserHasPermission(PermissionActionEnum.ManageUsers); }
         }
 
         #endregion
 
         #region Import / Export Options
 
-        protected bool importAssetsPopupOpen;
         public bool ImportAssetsPopupOpen
         {
             get { return importAssetsPopupOpen; }
@@ -365,7 +359,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool importLibraryStructurePopupOpen;
         public bool ImportLibraryStructurePopupOpen
         {
             get { return importLibraryStructurePopupOpen; }
@@ -376,7 +369,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool exportDecisionStructurePopupOpen;
         public bool ExportDecisionStructurePopupOpen
         {
             get { return exportDecisionStructurePopupOpen; }
@@ -387,7 +379,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected string exportDecisionStructureSelectedPath;
         public string ExportDecisionStructureSelectedPath
         {
             get { return exportDecisionStructureSelectedPath; }
@@ -398,7 +389,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool importDecisionStructurePopupOpen;
         public bool ImportDecisionStructurePopupOpen
         {
             get { return importDecisionStructurePopupOpen; }
@@ -409,7 +399,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected string importDecisionStructureSelectedPath;
         public string ImportDecisionStructureSelectedPath
         {
             get { return importDecisionStructureSelectedPath; }
@@ -420,7 +409,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool exportDecisionPopupOpen;
         public bool ExportDecisionPopupOpen
         {
             get { return exportDecisionPopupOpen; }
@@ -431,7 +419,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected string exportDecisionBaseFileName;
         public string ExportDecisionBaseFileName
         {
             get { return exportDecisionBaseFileName; }
@@ -442,7 +429,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected string exportDecisionSelectedExportPath;
         public string ExportDecisionSelectedExportPath
         {
             get { return exportDecisionSelectedExportPath; }
@@ -453,7 +439,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected string importAssetsSelectedImportPath;
         public string ImportAssetsSelectedImportPath
         {
             get { return importAssetsSelectedImportPath; }
@@ -464,7 +449,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected string importLibraryStructureSelectedImportPath;
         public string ImportLibraryStructureSelectedImportPath
         {
             get { return importLibraryStructureSelectedImportPath; }
@@ -475,7 +459,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool importAssetsAddNew;
         public bool ImportAssetsAddNew
         {
             get { return importAssetsAddNew; }
@@ -486,7 +469,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool importAssetsUpdateExisting;
         public bool ImportAssetsUpdateExisting
         {
             get { return importAssetsUpdateExisting; }
@@ -497,7 +479,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool importAssetsDeleteMissing;
         public bool ImportAssetsDeleteMissing
         {
             get { return importAssetsDeleteMissing; }
@@ -508,7 +489,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool importLibraryStructureAddNew;
         public bool ImportLibraryStructureAddNew
         {
             get { return importLibraryStructureAddNew; }
@@ -519,7 +499,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool importLibraryStructureUpdateExisting;
         public bool ImportLibraryStructureUpdateExisting
         {
             get { return importLibraryStructureUpdateExisting; }
@@ -530,7 +509,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected bool importLibraryStructureDeleteMissing;
         public bool ImportLibraryStructureDeleteMissing
         {
             get { return importLibraryStructureDeleteMissing; }
@@ -545,7 +523,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         #region Move Object
 
-        protected bool moveObjectPopupOpen;
         public bool MoveObjectPopupOpen
         {
             get { return moveObjectPopupOpen; }
@@ -556,7 +533,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        protected BasicOrganisationalObject moveSelectedParentObject;
         public BasicOrganisationalObject MoveSelectedParentObject
         {
             get { return moveSelectedParentObject; }
@@ -594,7 +570,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         #region ClearFiltersCommand
 
-        protected ICommand clearFiltersCommand;
         public ICommand ClearFiltersCommand
         {
             get
@@ -636,7 +611,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         #region EditItemCommand
 
-        protected ICommand editItemCommand;
         public ICommand EditItemCommand
         {
             get
@@ -667,8 +641,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // An item flagged for synchronisation in this library cannot be opened; this is
                 // the only sync check made without touching the secondary library.
-                bool sourceLibrarySync = SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.SyncSelected ||
-                                            SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.NewSyncSelected;
+                bool sourceLibrarySync = SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.Syncing ||
+                                            SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.RemoteChanging;
 
                 // Stays false unless a matching object is found in the secondary library and the
                 // sync check reports it busy or throws.
@@ -677,7 +651,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // Default and a null module type remain when a scenario is selected, so the lookup
                 // below then runs with no specific object type.
-                OrganisationalObjectTypeEnum objectTypeEnum = OrganisationalObjectTypeEnum.Default;
+                OrganisationalObjectTypeEnum objectTypeEnum = OrganisationalObjectTypeEnum.Undefined;
                 ModuleTypeEnum? objectModuleType = null;
 
                 // Get object type description
@@ -700,19 +674,19 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 else if (ScheduleSelected)
                 {
                     description = TranslationManager.GetTranslation("General.Enum.OrganisationalObjectType.ScheduleDecision");
-                    objectTypeEnum = OrganisationalObjectTypeEnum.Schedule;
+                    objectTypeEnum = OrganisationalObjectTypeEnum.ScheduleDecision;
                 }
                 else if (StampSelected)
                 {
                     description = TranslationManager.GetTranslation("General.Enum.OrganisationalObjectType.StampDecision");
-                    objectTypeEnum = OrganisationalObjectTypeEnum.Stamp;
+                    objectTypeEnum = OrganisationalObjectTypeEnum.StampDecision;
                 }
 
                 // Get destination library status.
                 if (!sourceLibrarySync)
                 {
-                    if (SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.Synchronised ||
-                        SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.SyncRequired)
+                    if (SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.Synced ||
+                        SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.LocalChanged)
                     {
                         // A separate unit of work is opened and disposed here so the sync check
                         // reads the object without using the view's own Uow.
@@ -724,11 +698,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             // Stamps and schedules resolve paths through their own utilities;
                             // every other type goes through the common path lookup, which also
                             // takes the module type to tell decision versions apart.
-                            if (objectTypeEnum == OrganisationalObjectTypeEnum.Stamp)
+                            if (objectTypeEnum == OrganisationalObjectTypeEnum.StampDecision)
                             {
                                 destinationLibraryObject = StampUtils.GetStampObjectFromPath(StampUtils.GetStampObjectPath(sourceLibraryObject, true), UowSecondary, objectTypeEnum, false);
                             }
-                            else if (objectTypeEnum == OrganisationalObjectTypeEnum.Schedule)
+                            else if (objectTypeEnum == OrganisationalObjectTypeEnum.ScheduleDecision)
                             {
                                 destinationLibraryObject = ScheduleUtils.GetScheduleObjectFromPath(ScheduleUtils.GetScheduleObjectPath(sourceLibraryObject, true), UowSecondary, objectTypeEnum, false);
                             }
@@ -798,7 +772,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         #region OpenPermissionsCommand
 
-        protected ICommand openPermissionsCommand;
         public ICommand OpenPermissionsCommand
         {
             get
@@ -814,7 +787,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         {
             // The default asset group is excluded so its permissions cannot be edited; the null
             // check lets this pass when no default group exists.
-            return (SelectedTreeViewObject is BasicOrganisationalObject) && Common.Permissions.UserHasPermission(PermissionActionEnum.ManagePermissions) &&
+            return (SelectedTreeViewObject is BasicOrganisationalObject) && Common.Permissions.UserHasPermission(PermissionActionEnum.ManageUsers) &&
                 (!AssetGroupSelected || DefaultAssetGroup == null || !(SelectedBasicOrganisationalObject.UniqueId == DefaultAssetGroup.UniqueId));
         }
         private void OpenPermissionsCommandExecute()
@@ -839,7 +812,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // Deleted users, the account named admin in any letter case, and administrators
                 // are never offered as permitted users, since they are not in LogOnUsers.
-                if (!processingUser.IsDeleted && processingUser.UserName.ToLower() != "admin" && processingUser.Role != PermissionRoleEnum.Administrator)
+                if (!processingUser.IsDeleted && processingUser.UserName.ToLower() != "admin" && processingUser.Role != PermissionRoleEnum.EnterpriseAdmin)
                     LogOnUsers.Add(processingUser);
             }
 
@@ -860,7 +833,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         #region SavePermissionsCommand
 
-        protected ICommand savePermissionsCommand;
         public ICommand SavePermissionsCommand
         {
             get
@@ -876,7 +848,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         {
             // Unlike opening, saving checks the permission against the selected object itself, not
             // just the user's general right.
-            return (SelectedBasicOrganisationalObject != null) && Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.ManagePermissions);
+            return (SelectedBasicOrganisationalObject != null) && Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.ManageUsers);
         }
         private void SavePermissionsCommandExecute()
         {
@@ -916,7 +888,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         #region AddOrganisationalUnitCommand
 
-        protected ICommand addOrganisationalUnitCommand;
         public ICommand AddOrganisationalUnitCommand
         {
             get
@@ -930,7 +901,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         public bool AddOrganisationalUnitCanExecute()
         {
-            return SelectedBasicOrganisationalObject != null && Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.CreateDecisionFolder);
+            return SelectedBasicOrganisationalObject != null && Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.CreateFolderAssetGroup);
         }
 
         #endregion

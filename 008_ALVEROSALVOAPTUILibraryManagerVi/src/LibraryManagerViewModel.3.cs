@@ -14,7 +14,6 @@ using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.Maintenance;
 using ALVERO.SALVO.Project;
-using ALVERO.SALVO.APT.UI.LibraryManagerView.Utils;
 using ALVERO.SALVO.Schedule;
 using ALVERO.SALVO.Utils;
 using System.Windows.Resources;
@@ -73,7 +72,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
     public Boolean AddRootOrganisationalUnitCanExecute()
     {
-      return Permissions.UserHasPermission(PermissionActionEnum.Create);
+      return Permissions.UserHasPermission(PermissionActionEnum.CreateRootFolder);
     }
 
     private void AddRootOrganisationalUnitExecute()
@@ -123,7 +122,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       // A folder can be deleted only with irrevocable-delete permission, and only if it does not
       // contain the default asset group anywhere below it. A null Members list, or a missing
       // default asset group, disables the command.
-      if (SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.DeleteIrrevocably))
+      if (SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.DeleteFolderAssetGroup))
         if (SelectedBasicOrganisationalObject.Members != null)
           if (DefaultAssetGroup != null)
             if (!IsParentOfDefaultAG(SelectedBasicOrganisationalObject, DefaultAssetGroup.UniqueId))
@@ -155,16 +154,16 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       {
         // Objects that have never been synchronised (Unknown or NewLocalUnsynchronized) exist only
         // locally, so the remote-delete question is skipped and they are removed straight away.
-        if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Unknown && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.NewLocalUnsynchronized)
+        if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Undefined && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Local)
         {
           //Check if want to delete remotely as well
-          string descr = OrganisationalObjectTypeEnum.Folder.GetDescriptionLocalised();
+          string descr = OrganisationalObjectTypeEnum.OrganisationalUnit.GetDescriptionLocalised();
           MessageBoxResult remoteResult = MessageBox.Show(TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.DeleteRemoteAlso", descr), TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.Header"), MessageBoxButton.YesNoCancel, MessageBoxImage.Question);
           // Yes queues the deletion for upload and marks the object NewLocalDeleteNotSynced
           // instead of removing it now. No removes it locally only. Cancel leaves it untouched.
           if (remoteResult == MessageBoxResult.Yes)
           {
-            var objectType = OrganisationalObjectTypeEnum.Folder.ToString();
+            var objectType = OrganisationalObjectTypeEnum.OrganisationalUnit.ToString();
             // The operation text includes the Oid, so two objects with the same display name give
             // different entries.
             var opInfo = $"Delete {objectType} - {SelectedBasicOrganisationalObject.DisplayName} - {SelectedBasicOrganisationalObject.Oid}";
@@ -174,7 +173,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             if (CheckDeletionQueues(SelectedBasicOrganisationalObject, opInfo))
             {
               UploadQueue.Add(new KeyValuePair<string, int?>(opInfo, SelectedBasicOrganisationalObject.Oid));
-              SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.NewLocalDeleteNotSynced;
+              SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.Syncing;
               QueueOrganisationalObjectDelete(SelectedBasicOrganisationalObject.Oid, SelectedBasicOrganisationalObject.DisplayName, opInfo, objectType);
             }
           }
@@ -199,7 +198,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     {
       if (!boo.MembersLoaded)
       {
-        boo.LoadChildren(true);
+        SynchNode(boo, true);
       }
 
       if (boo.Members.Any())
@@ -233,7 +232,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     public Boolean AddAssetGroupCanExecute()
     {
 
-      if (SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Modify))
+      if (SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.CreateFolderAssetGroup))
         if (OrganisationalUnitSelected || AssetGroupSelected)
           return true;
 
@@ -326,7 +325,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
     public Boolean RenameAssetGroupCanExecute()
     {
-      if (SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Modify))
+      if (SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.CreateFolderAssetGroup))
       {
         // The default asset group can never be renamed, even with modify permission.
         if (AssetGroupSelected)
@@ -364,8 +363,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       // irrevocable-delete permission; an empty group only needs ordinary delete permission.
       if (SelectedBasicOrganisationalObject != null)
         if (DefaultAssetGroup == null || SelectedBasicOrganisationalObject.UniqueId != DefaultAssetGroup.UniqueId)
-          if (SelectedBasicOrganisationalObject.Members.Any() && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.DeleteIrrevocably)
-                || (!SelectedBasicOrganisationalObject.Members.Any() && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Delete)))
+          if (SelectedBasicOrganisationalObject.Members.Any() && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.DeleteFolderAssetGroup)
+                || (!SelectedBasicOrganisationalObject.Members.Any() && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.DeleteEmptyFolderAssetGroup)))
           {
             return true;
           }
@@ -386,7 +385,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
       if (result == MessageBoxResult.Yes)
       {
-        if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Unknown && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.NewLocalUnsynchronized)
+        if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Undefined && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Local)
         {
           //Check if want to delete remotely as well
           string descr = OrganisationalObjectTypeEnum.AssetGroup.GetDescriptionLocalised();
@@ -399,7 +398,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             if (CheckDeletionQueues(SelectedBasicOrganisationalObject, opInfo))
             {
               UploadQueue.Add(new KeyValuePair<string, int?>(opInfo, SelectedBasicOrganisationalObject.Oid));
-              SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.NewLocalDeleteNotSynced;
+              SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.Syncing;
               QueueOrganisationalObjectDelete(SelectedBasicOrganisationalObject.Oid, SelectedBasicOrganisationalObject.DisplayName, opInfo, objectType);
             }
           }
@@ -430,7 +429,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
     public Boolean MoveObjectPopupCanExecute()
     {
-      return SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Write) && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Move);
+      return SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.CreateFolderAssetGroup) && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.CreateFolderAssetGroup);
     }
 
     private void MoveObjectPopupExecute()
@@ -460,7 +459,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
     public bool MoveObjectCancelCanExecute(object notused)
     {
-      return Permissions.UserHasPermission(PermissionActionEnum.Write);
+      return Permissions.UserHasPermission(PermissionActionEnum.CreateFolderAssetGroup);
     }
 
     private void MoveObjectCancelExecute(string fileFullPath)
@@ -487,7 +486,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       // Allowed targets depend on the selected type: decision versions go only under asset groups;
       // inventory-optimiser batches and folders go only under folders; schedules, stamps, batches
       // and asset groups go under either.
-      if (MoveSelectedParentObject != null && Permissions.UserHasPermission(MoveSelectedParentObject, PermissionActionEnum.Write) && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Move))
+      if (MoveSelectedParentObject != null && Permissions.UserHasPermission(MoveSelectedParentObject, PermissionActionEnum.CreateFolderAssetGroup) && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.CreateFolderAssetGroup))
       {
         if (DecisionVersionSelected && MoveSelectedParentObject.ObjectType == typeof(AssetGroup))
           return true;
@@ -575,7 +574,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     public Boolean AddDecisionCanExecute()
     {
 
-      if (AssetGroupSelected && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Write))
+      if (AssetGroupSelected && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.CreateDecision))
         return true;
 
       return false;
@@ -593,11 +592,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       if (AssetGroupSelected)
       {
         AssetGroup assetGroup = Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
-        mainVM.DockingHost.AddDocument(mainVM.CreateNewDecisionEditorViewModelForNewDecision(assetGroup));
+        mainVM.DockingHost.AddDocument((ViewModelBase)mainVM.CreateNewDecisionEditorViewModelForNewDecision(assetGroup));
       }
       else
       {
-        mainVM.DockingHost.AddDocument(mainVM.CreateNewDecisionEditorViewModelForNewDecision(null));
+        mainVM.DockingHost.AddDocument((ViewModelBase)mainVM.CreateNewDecisionEditorViewModelForNewDecision(null));
       }
     }
 
@@ -622,7 +621,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       {
         if (AssetGroupSelected || OrganisationalUnitSelected)
         {
-          if (Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Write))
+          if (Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.ImportExport))
             return true;
         }
       }

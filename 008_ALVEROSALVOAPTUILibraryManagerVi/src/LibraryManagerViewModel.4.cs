@@ -2,15 +2,11 @@ using DevExpress.Xpo;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.DecisionEditor;
-using ALVERO.SALVO.APT.UI.LibraryManagerView.Model;
 using ALVERO.SALVO.APT.UI.StampEditor;
-using ALVERO.SALVO.APT.UI.StampEditor.Views;
+using ALVERO.SALVO.APT.UI.StampEditor.Models;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.APT.UI.ScheduleEditor;
-using ALVERO.SALVO.APT.UI.ScheduleEditor.Views;
-using ALVERO.SALVO.InventoryOptimiser.Amortisation;
-using ALVERO.SALVO.InventoryOptimiser.Analyses;
 using ALVERO.SALVO.Maintenance;
 using ALVERO.SALVO.Project;
 using ALVERO.SALVO.Schedule;
@@ -499,7 +495,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 // decide the outcome: a new status is created.
                 bool createNew = true;
                 // Completed is the fallback whenever a custom status cannot be kept.
-                DecisionStatusEnum statusToRevertTo = DecisionStatusEnum.Completed;
+                DecisionStatusEnum statusToRevertTo = DecisionStatusEnum.CompletePendingAuthorisation;
                 int? userDefinedStatusToApply = null;
 
                 // Open dialog if we have don't a default to create new statuses on import is false.
@@ -567,7 +563,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         {
                             // If we get to this point, it was intended to not create a status and not to revert - this means we have custom set but no user selected custom status - so we have to just revert to default.
                             // This means we should change the decision status to this revert to status so we set it to the default here.
-                            dv.DecisionStatus = DecisionStatusEnum.Completed;
+                            dv.DecisionStatus = DecisionStatusEnum.CompletePendingAuthorisation;
                         }
                     }
                 }
@@ -606,7 +602,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 bool createNew = true;
 
                 // Completed is the fallback whenever a custom status cannot be kept.
-                DecisionStatusEnum statusToRevertTo = DecisionStatusEnum.Completed;
+                DecisionStatusEnum statusToRevertTo = DecisionStatusEnum.CompletePendingAuthorisation;
                 int? userDefinedStatusToApply = null;
 
                 // Open dialog if we have don't a default to create new statuses on import is false.
@@ -669,7 +665,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         else
                         {
                             // If we get to this point, it was intended to not create a status and not to revert - this means we have custom set but no user selected custom status - so we have to just revert to default.
-                            sd.DecisionStatus = DecisionStatusEnum.Completed;
+                            sd.DecisionStatus = DecisionStatusEnum.CompletePendingAuthorisation;
                         }
                     }
                 }
@@ -693,12 +689,12 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 // These two names are matched case-insensitively after trimming, before any other
                 // parsing.
-                return StampCategoryEnum.ConditionGradeScore;
+                return StampCategoryEnum.NonFinancialConditionGrade;
             }
             // Hard-coded reference to deal with pre-1.5 and 1.5 CSV files
             if (csvValue.Trim().ToUpper() == "DOWNTIMEDURATION")
             {
-                return StampCategoryEnum.DowntimeScoreDuration;
+                return StampCategoryEnum.NonFinancialDowntimeDuration;
             }
 
             // Other values are parsed ignoring case but without trimming, so surrounding spaces
@@ -722,7 +718,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         {
             // Requires both a selection and Delete permission on that object; with no selection
             // the command is disabled.
-            if (SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Delete))
+            if (SelectedBasicOrganisationalObject != null && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.DeleteDecision))
             {
                 return true;
             }
@@ -844,7 +840,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         public bool DelDecisionVersionCanExecute()
         {
             if (SelectedBasicOrganisationalObject != null && SelectedBasicOrganisationalObject.ObjectType == typeof(DecisionVersion)
-                && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.Delete))
+                && Permissions.UserHasPermission(SelectedBasicOrganisationalObject, PermissionActionEnum.DeleteDecision))
             {
                 return true;
             }
@@ -871,8 +867,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     // A remote delete is only offered when the object has a sync status other than
                     // None or Failed.
-                    if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.None
-                        && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Failed)
+                    if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Local
+                        && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Undefined)
                     {
                         string type = EnumUtils.GetDescriptionLocalised(OrganisationalObjectTypeEnum.DecisionVersion);
 
@@ -936,10 +932,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     // later cancels.
                     OrganisationalObject projectObject = (OrganisationalObject)Uow.GetObjectByKey<OrganisationalObject>(SelectedBasicOrganisationalObject.Oid);
 
-                    if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.None
-                        && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Failed)
+                    if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Local
+                        && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Undefined)
                     {
-                        string type = EnumUtils.GetDescriptionLocalised(OrganisationalObjectTypeEnum.BOM);
+                        string type = EnumUtils.GetDescriptionLocalised(OrganisationalObjectTypeEnum.DecisionVersion);
 
                         //***** DUAL LIBRARY CODE *****
                         MessageBoxResult result = MessageBox.Show(
@@ -953,7 +949,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                         if (result == MessageBoxResult.Yes)
                         {
-                            string objType = OrganisationalObjectTypeEnum.BOM.ToString();
+                            string objType = OrganisationalObjectTypeEnum.DecisionVersion.ToString();
                             // This path uses the selected Oid in the text, not the Decision Oid
                             // used in the latest-version path.
                             string selectedTreeText = $"Delete {objType} - {SelectedBasicOrganisationalObject.DisplayName} - {SelectedBasicOrganisationalObject.Oid}";

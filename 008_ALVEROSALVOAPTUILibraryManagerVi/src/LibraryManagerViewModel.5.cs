@@ -30,7 +30,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
             // The status is set only after the queue entry is added, so the object stays in the
             // SyncingNow state that SyncAsAppropriate skips while the job is pending.
-            SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.SyncingNow;
+            SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.Syncing;
 
             if (SelectedBasicOrganisationalObject.ObjectType == typeof(DecisionVersion))
             {
@@ -98,7 +98,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
             UploadQueue.Add(new KeyValuePair<string?, int?>(jobName, SelectedBasicOrganisationalObject.Oid));
 
-            SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.SyncingNow;
+            SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.Syncing;
 
             if (SelectedBasicOrganisationalObject.ObjectType == typeof(DecisionVersion))
             {
@@ -177,21 +177,21 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
             switch(boo.SyncStatus)
             {
-                case SyncStatusEnum.InSync:
-                case SyncStatusEnum.NoConnection:
-                case SyncStatusEnum.ClashingResolved:
+                case SyncStatusEnum.Synced:
+                case SyncStatusEnum.Local:
+                case SyncStatusEnum.Resolved:
                     //We good, set it going
                     isDownload = false;
                     passFireImmediatelyToNext = false;
                     break;
-                case SyncStatusEnum.OutOfSync:
-                case SyncStatusEnum.NoLocal:
+                case SyncStatusEnum.RemoteChanged:
+                case SyncStatusEnum.Remote:
                     // The remote copy is newer or there is no local copy, so this object is pulled
                     // down.
                     isDownload = true;
                     passFireImmediatelyToNext = false;
                     break;
-                case SyncStatusEnum.SyncingRecursive:
+                case SyncStatusEnum.Undefined:
                     //Nothing below here to worry about
                     fireJob = false;
                     break;
@@ -250,7 +250,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     UploadQueue.Add(new KeyValuePair<string?, int?>(jobName, boo.Oid));
                 }
 
-                boo.SyncStatus = SyncStatusEnum.SyncingNow;
+                boo.SyncStatus = SyncStatusEnum.Syncing;
 
                 if (boo.ObjectType == typeof(DecisionVersion))
                 {
@@ -647,9 +647,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // Only an object still in ClashingUnresolved is changed, so confirming twice is
                 // harmless.
-                if (orgObject != null && orgObject.SyncStatus == SyncStatusEnum.ClashingUnresolved)
+                if (orgObject != null && orgObject.SyncStatus == SyncStatusEnum.Resolving)
                 {
-                    orgObject.SyncStatus = SyncStatusEnum.ClashingResolved;
+                    orgObject.SyncStatus = SyncStatusEnum.Resolved;
 
                     var otherObject = GetClashResolverObject(orgObject, false);
 
@@ -687,7 +687,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         public bool ReplaceWithRemoteCanExecute()
         {
-            return (SelectedBasicOrganisationalObject?.SyncStatus == SyncStatusEnum.ClashingUnresolved
+            return (SelectedBasicOrganisationalObject?.SyncStatus == SyncStatusEnum.Resolving
                 && SelectedBasicOrganisationalObject.Members.Any());
         }
 
@@ -698,7 +698,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 OrganisationalObject? orgObject = Uow.GetObjectByKey<OrganisationalObject>(SelectedBasicOrganisationalObject.Oid);
 
-                if(orgObject != null && orgObject.SyncStatus == SyncStatusEnum.ClashingUnresolved)
+                if(orgObject != null && orgObject.SyncStatus == SyncStatusEnum.Resolving)
                 {
                     var otherObject = GetClashResolverObject(orgObject, true);
 
@@ -706,7 +706,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     {
                         // Marking the remote copy as SyncingNow keeps it from being offered for
                         // sync again while the local one is being replaced.
-                        otherObject.SyncStatus = SyncStatusEnum.SyncingNow;
+                        otherObject.SyncStatus = SyncStatusEnum.Syncing;
 
                         //Delete this, library sync will then come along and pull down the remote version
                         orgObject.Delete();

@@ -8,7 +8,6 @@ using System.Windows.Input;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.StampEditor.Models;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Common.Extensions;
 using ALVERO.SALVO.Utils;
@@ -35,11 +34,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 // Only objects that have been synced can have a remote copy. Objects still in
                 // Default state, or whose upload was declined, are only ever removed locally.
-                if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Default
-                    && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.UploadDeclined)
+                if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Local
+                    && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Undefined)
                 {
                     // This object has been sync'd, therefore need to ask if user would like to also delete from remote DB
-                    string remoteDBType = EnumUtils.GetDescriptionLocalised(OrganisationalObjectTypeEnum.Schedule);
+                    string remoteDBType = EnumUtils.GetDescriptionLocalised(OrganisationalObjectTypeEnum.ScheduleDecision);
                     // Yes queues a remote delete and keeps the local entry, No removes the local
                     // copy only, and Cancel leaves everything untouched.
                     MessageBoxResult deleteRemoteresult = MessageBox.Show(TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.DeleteRemoteAlso", remoteDBType),
@@ -51,7 +50,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     if (deleteRemoteresult == MessageBoxResult.Yes)
                     {
                         // Queue delete until network is available
-                        string objectType = OrganisationalObjectTypeEnum.Schedule.ToString();
+                        string objectType = OrganisationalObjectTypeEnum.ScheduleDecision.ToString();
                         // The queue text doubles as the key checked by CheckDeletionQueues, e.g. a
                         // schedule "Pump A" with Oid 42 gives "Delete Schedule - Pump A - 42".
                         // Keep this format identical wherever the queue is searched.
@@ -64,7 +63,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             // Add to Upload queue
                             UploadQueue.Add(new KeyValuePair<string, int?>(queueString, SelectedBasicOrganisationalObject.Oid));
                             // Update librera manager tree view so that the appropriate queue display is shown
-                            SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.DeleteRemote;
+                            SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.Syncing;
 
                             // The status is set to DeleteRemote before the delete is queued, so
                             // the tree already shows the pending state.
@@ -105,7 +104,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         {
             // Opening the stamp editor requires Save permission on the selected object, not just a
             // selection.
-            return SelectedBasicOrganisationalObject != null && ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject, ALVERO.SALVO.Common.PermissionActionEnum.Save);
+            return SelectedBasicOrganisationalObject != null && ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject, ALVERO.SALVO.Common.PermissionActionEnum.EditDecision);
         }
 
         /// <summary>
@@ -117,14 +116,14 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             if (SelectedBasicOrganisationalObject != null)
             {
                 // User has sufficient rights, lock lease to stamp editor
-                if(!DBConcurrencyManager.GetLease(ALVERO.SALVO.Licensing.Models.ModulesEnum.Stamp))
+                if(!DBConcurrencyManager.GetLease(ALVERO.SALVO.Licensing.Models.ModulesEnum.StAMP))
                     return;
 
                 string stampDecisionText = TranslationManager.GetTranslation("General.Enum.OrganisationalObjectType.StampDecision");
 
                 // The DeleteRemote block applies only in multi-DB mode. The RemoteOnly block below
                 // applies in any mode.
-                if(MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.DeleteRemote)
+                if(MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.Syncing)
                 {
                     MessageBox.Show(TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.SyncingNoOpen", stampDecisionText),
                         TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.NoOpenTitle", stampDecisionText),
@@ -134,7 +133,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // A RemoteOnly object has no local row, so there is nothing for the editor to load
                 // by Oid.
-                if(SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.RemoteOnly)
+                if(SelectedBasicOrganisationalObject.SyncStatus == SyncStatusEnum.Remote)
                 {
                     MessageBox.Show(TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.RemoteOnlyNoOpen", stampDecisionText),
                         TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.NoOpenTitle", stampDecisionText),
@@ -144,7 +143,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // The editor is opened by Oid and display name, so it reloads the object itself
                 // rather than sharing this tree node.
-                mainVM.DockingHost.AddDocument(mainVM.CreateNewStampEditorViewModel(SelectedBasicOrganisationalObject.Oid, SelectedBasicOrganisationalObject.DisplayName));
+                mainVM.DockingHost.AddDocument((ViewModelBase)mainVM.CreateNewStampEditorViewModel(SelectedBasicOrganisationalObject.Oid, SelectedBasicOrganisationalObject.DisplayName));
             }
         }
         #endregion
@@ -166,7 +165,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         public bool DelStampCanExecute()
         {
-            return SelectedBasicOrganisationalObject != null && ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject, ALVERO.SALVO.Common.PermissionActionEnum.Save);
+            return SelectedBasicOrganisationalObject != null && ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject, ALVERO.SALVO.Common.PermissionActionEnum.EditDecision);
         }
 
         private void DelStampExecute()
@@ -182,11 +181,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 // Same rule as for schedules: Default and UploadDeclined objects have no remote
                 // copy to delete.
-                if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Default
-                     && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.UploadDeclined)
+                if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Local
+                     && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Undefined)
                 {
                     // This object has been sync'd, therefore need to ask if user would like to also delete from remote DB
-                    string remoteDBType = EnumUtils.GetDescriptionLocalised(OrganisationalObjectTypeEnum.Stamp);
+                    string remoteDBType = EnumUtils.GetDescriptionLocalised(OrganisationalObjectTypeEnum.StampDecision);
                     // Same choices as for schedules: Yes queues a remote delete, No deletes
                     // locally only, and Cancel does nothing.
                     MessageBoxResult deleteRemoteresult = MessageBox.Show(TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.DeleteRemoteAlso", remoteDBType),
@@ -197,7 +196,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     if (deleteRemoteresult == MessageBoxResult.Yes)
                     {
                         // Queue delete until network is available
-                        string objectType = OrganisationalObjectTypeEnum.Stamp.ToString();
+                        string objectType = OrganisationalObjectTypeEnum.StampDecision.ToString();
                         // Uses the same "Delete {type} - {name} - {Oid}" key format as the
                         // schedule path, e.g. "Delete Stamp - Base - 7".
                         string queueString = $"Delete {objectType} - {SelectedBasicOrganisationalObject.DisplayName} - {SelectedBasicOrganisationalObject.Oid}";
@@ -209,7 +208,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             // Add to Upload queue
                             UploadQueue.Add(new KeyValuePair<string, int?>(queueString, SelectedBasicOrganisationalObject.Oid));
                             // Update librera manager tree view so that the appropriate queue display is shown
-                            SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.DeleteRemote;
+                            SelectedBasicOrganisationalObject.SyncStatus = SyncStatusEnum.Syncing;
 
                             // Queued only after CheckDeletionQueues confirms the entry has not
                             // already been handled.
@@ -253,7 +252,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             if (DecisionVersionSelected)
                 return SelectedBasicOrganisationalObject != null
                        && ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject,
-                               ALVERO.SALVO.Common.PermissionActionEnum.Save);
+                               ALVERO.SALVO.Common.PermissionActionEnum.EditDecision);
 
             // The default asset group is matched by UniqueId, not Oid, and can never be saved or
             // renamed here.
@@ -264,7 +263,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     return false;
 
                 return ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject,
-                           ALVERO.SALVO.Common.PermissionActionEnum.Edit) && SelectedBasicOrganisationalObject.UserHasPermission(ALVERO.SALVO.Common.Permissions.LoggedInUserStatic);
+                           ALVERO.SALVO.Common.PermissionActionEnum.CreateFolderAssetGroup) && SelectedBasicOrganisationalObject.UserHasPermission(ALVERO.SALVO.Common.Permissions.LoggedInUserStatic);
             }
 
             // Any other selected type, such as a stamp or scenario, is not enabled for this
@@ -272,7 +271,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             return OrganisationalUnitSelected
                           && (SelectedBasicOrganisationalObject != null &&
                               ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject,
-                                 ALVERO.SALVO.Common.PermissionActionEnum.Edit));
+                                 ALVERO.SALVO.Common.PermissionActionEnum.CreateFolderAssetGroup));
         }
 
         private void SaveSelectedExecute()
@@ -347,7 +346,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             if (DecisionVersionSelected)
                 return SelectedBasicOrganisationalObject != null
                        && ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject,
-                               ALVERO.SALVO.Common.PermissionActionEnum.Save);
+                               ALVERO.SALVO.Common.PermissionActionEnum.EditDecision);
 
             if (AssetGroupSelected)
             {
@@ -356,13 +355,13 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     return false;
 
                 return ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject,
-                           ALVERO.SALVO.Common.PermissionActionEnum.Edit) && SelectedBasicOrganisationalObject.UserHasPermission(ALVERO.SALVO.Common.Permissions.LoggedInUserStatic);
+                           ALVERO.SALVO.Common.PermissionActionEnum.CreateFolderAssetGroup) && SelectedBasicOrganisationalObject.UserHasPermission(ALVERO.SALVO.Common.Permissions.LoggedInUserStatic);
             }
 
             return OrganisationalUnitSelected
                           && (SelectedBasicOrganisationalObject != null &&
                               ALVERO.SALVO.Common.Permissions.UserHasPermission(SelectedBasicOrganisationalObject,
-                                 ALVERO.SALVO.Common.PermissionActionEnum.Edit));
+                                 ALVERO.SALVO.Common.PermissionActionEnum.CreateFolderAssetGroup));
         }
 
         private void RenameSelectedExecute()
@@ -372,7 +371,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 AssetGroup ag = Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
                 // The edited display name is truncated before it is stored, so the saved name may
                 // be shorter than what was typed.
-                ag.Name = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName);
+                ag.Name = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName, 100);
                 SaveDBChanges();
                 // origName is taken from the stored, truncated value after the save, so later
                 // change checks compare against what was persisted.
@@ -381,7 +380,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             else if (DecisionVersionSelected)
             {
                 DecisionVersion dec = Uow.GetObjectByKey<DecisionVersion>(SelectedBasicOrganisationalObject.Oid);
-                dec.DecisionName = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName);
+                dec.DecisionName = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName, 100);
                 SaveDBChanges();
                 // As above, the decision name is truncated and then saved before origName is
                 // updated.
@@ -390,14 +389,14 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             else if (ScenarioSelected)
             {
                 Scenario sc = Uow.GetObjectByKey<Scenario>(SelectedBasicOrganisationalObject.Oid);
-                sc.Name = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName);
+                sc.Name = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName, 100);
                 SaveDBChanges();
                 SelectedBasicOrganisationalObject.origName = sc.Name;
             }
             else if (OrganisationalUnitSelected)
             {
                 OrganisationalUnit ou = Uow.GetObjectByKey<OrganisationalUnit>(SelectedBasicOrganisationalObject.Oid);
-                ou.Name = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName);
+                ou.Name = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName, 100);
                 SaveDBChanges();
                 SelectedBasicOrganisationalObject.origName = ou.Name;
             }
@@ -460,7 +459,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 CopyLibraryStructureRemoteToLocalExecute();
                 CopyDefaultsRemoteToLocal();
             }
-            RefreshLibrary(refillTree: false);
+            RefreshLibrary(reset: false);
         }
         #endregion
 
@@ -491,7 +490,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             DefaultManager.UserDefaults.Uow.CommitTransaction();
 
             // A reset rebuilds the tree from scratch, unlike a refresh.
-            RefreshLibrary(refillTree: true);
+            RefreshLibrary(reset: true);
         }
         #endregion
 
@@ -587,7 +586,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 node.IsExpanded = true;
                 // skipReSort avoids re-sorting on every node during the recursive walk.
-                SynchNode(node, skipReSort: true);
+                SynchNode(node, true);
 
                 foreach (BasicOrganisationalObject x in node.Members)
                     ExpandRecursive(x);
@@ -627,7 +626,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 2, 1, 3,
                 2, RootObjects.Count());
 
-            RefreshLibrary(refillTree: false);
+            RefreshLibrary(reset: false);
 
             TimeSpan takenTime = DateTime.Now - startTime;
             MessageBox.Show($"{TranslationManager.GetTranslation("LibraryManager.Message.LoadTook")}: {takenTime.TotalSeconds}");
@@ -930,7 +929,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         #region New batch
 
-        private string searchResults;
         public string SearchResults
         {
             get { return searchResults; }
@@ -941,7 +939,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        private bool newBatchPopupOpen;
         public bool NewBatchPopupOpen
         {
             get { return newBatchPopupOpen; }
@@ -952,7 +949,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        private ModuleTypeEnum newBatchModuleType;
         public ModuleTypeEnum NewBatchModuleType
         {
             get { return newBatchModuleType; }
@@ -964,7 +960,6 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
         }
 
-        private Dictionary<ModuleTypeEnum, string> availableNewBatchModules;
         public Dictionary<ModuleTypeEnum, string> AvailableNewBatchModules
         {
             get

@@ -6,8 +6,6 @@ using System.Windows;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.DBase.UnitOfWorkDirect;
-using ALVERO.SALVO.APT.DBase.UnitOfWorkRemote;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.StampEditor;
 using ALVERO.SALVO.APT.UI.ScheduleEditor;
@@ -21,8 +19,6 @@ using ALVERO.SALVO.Project;
 using ALVERO.SALVO.Schedule;
 using ALVERO.SALVO.Stamp;
 using ALVERO.SALVO.Utils;
-using ALVERO.SALVO.APT.UI.StampEditor.Library;
-using ALVERO.SALVO.APT.UI.ScheduleEditor.Library;
 using ALVERO.SALVO.InventoryOptimiser;
 
 
@@ -705,7 +701,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         var bloo = libraryControl.AllObjects.FirstOrDefault(o => o.Oid == oid);
                         if (bloo != null)
                         {
-                            bloo.SyncStatus = SyncStatusEnum.Conflict;
+                            bloo.SyncStatus = SyncStatusEnum.Clash;
                         }
                     }
                 }
@@ -880,7 +876,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         #region Export popups
         Dictionary<ModuleTypeEnum, string> availableNewBatchModules;
         bool newBatchPopupOpen;
-        ModuleTypeEnum newBatchModuleType = ModuleTypeEnum.Budget;
+        ModuleTypeEnum newBatchModuleType = ModuleTypeEnum.Undefined;
         #endregion
 
         string searchResults;

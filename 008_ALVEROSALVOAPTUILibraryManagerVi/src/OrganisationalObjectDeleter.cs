@@ -35,11 +35,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // The path must be captured before deletion, because it is the only way to find
                 // the same object in the remote database afterwards.
-                if (type == OrganisationalObjectTypeEnum.Stamp)
+                if (type == OrganisationalObjectTypeEnum.StampDecision)
                 {
                     selectedObjectPath = StampUtils.GetStampObjectPath(selectedObject, true);
                 }
-                else if (type == OrganisationalObjectTypeEnum.Schedule)
+                else if (type == OrganisationalObjectTypeEnum.ScheduleDecision)
                 {
                     selectedObjectPath = ScheduleUtils.GetScheduleObjectPath(selectedObject, true);
                 }
@@ -52,7 +52,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     // Task and decision items need their dependants handled one by one so asset
                     // groups can be unlinked from their assets first.
-                    if (type != OrganisationalObjectTypeEnum.Task && type != OrganisationalObjectTypeEnum.Decision)
+                    if (type != OrganisationalObjectTypeEnum.OrganisationalUnit && type != OrganisationalObjectTypeEnum.Decision)
                     {
                         selectedObject.Delete();
                     }
@@ -111,24 +111,24 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 OrganisationalObject? targetObject;
 
-                if (type == OrganisationalObjectTypeEnum.Stamp)
+                if (type == OrganisationalObjectTypeEnum.StampDecision)
                 {
                     // Reaching here means selectedObject was non-null, since the null case threw
                     // above. Its Missing sync status is passed to the remote lookup.
-                    targetObject = StampUtils.GetStampObjectFromPath(selectedObjectPath, remote, type, selectedObject.SyncStatus == SyncStatusEnum.Missing);
+                    targetObject = StampUtils.GetStampObjectFromPath(selectedObjectPath, remote, type, selectedObject.SyncStatus == SyncStatusEnum.ClashResolver);
                 }
-                else if (type == OrganisationalObjectTypeEnum.Schedule)
+                else if (type == OrganisationalObjectTypeEnum.ScheduleDecision)
                 {
-                    targetObject = ScheduleUtils.GetScheduleObjectFromPath(selectedObjectPath, remote, type, selectedObject.SyncStatus == SyncStatusEnum.Missing);
+                    targetObject = ScheduleUtils.GetScheduleObjectFromPath(selectedObjectPath, remote, type, selectedObject.SyncStatus == SyncStatusEnum.ClashResolver);
                 }
                 else
                 {
-                    targetObject = CommonUtilities.GetObjectFromPath(selectedObjectPath, remote, type, selectedObject.SyncStatus == SyncStatusEnum.Missing);
+                    targetObject = CommonUtilities.GetObjectFromPath(selectedObjectPath, remote, type, selectedObject.SyncStatus == SyncStatusEnum.ClashResolver);
                 }
 
                 if (targetObject != null)
                 {
-                    if (type != OrganisationalObjectTypeEnum.Task && type != OrganisationalObjectTypeEnum.Decision)
+                    if (type != OrganisationalObjectTypeEnum.OrganisationalUnit && type != OrganisationalObjectTypeEnum.Decision)
                     {
                         targetObject.Delete();
                     }

@@ -116,7 +116,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     if (!isDownload)
                     {
                         from.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
-                        from.SyncStatus = SyncStatusEnum.Complete;
+                        from.SyncStatus = SyncStatusEnum.Synced;
 
                         uowInto.CommitChanges();
                     }
@@ -154,14 +154,14 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     // key instead of by path.
                     if (typedOOToCopyInto is OrganisationalUnit)
                     {
-                        ((OrganisationalUnit)typedOOToCopyInto).RemoteObjectOid = ooToCopy.Oid;
+                        (typedOOToCopyInto as OrganisationalUnit).RemoteObjectOid = ooToCopy.Oid;
                     }
                     else if (typedOOToCopyInto is AssetGroup)
                     {
-                        ((AssetGroup)typedOOToCopyInto).RemoteObjectOid = ooToCopy.Oid;
+                        (typedOOToCopyInto as AssetGroup).RemoteObjectOid = ooToCopy.Oid;
                     }
 
-                    typedOOToCopyInto.SyncStatus = SyncStatusEnum.Complete;
+                    typedOOToCopyInto.SyncStatus = SyncStatusEnum.Synced;
                     typedOOToCopyInto.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
                 }
 
@@ -216,16 +216,16 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     {
                         if (isDownload)
                         {
-                            typedOOToCopyFrom.SyncStatus = SyncStatusEnum.Complete;
+                            typedOOToCopyFrom.SyncStatus = SyncStatusEnum.Synced;
                             typedOOToCopyFrom.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
 
                             if (typedOOToCopyFrom is OrganisationalUnit)
                             {
-                                ((OrganisationalUnit)typedOOToCopyFrom).RemoteObjectOid = ooToCopy.Oid;
+                                (typedOOToCopyFrom as OrganisationalUnit).RemoteObjectOid = ooToCopy.Oid;
                             }
                             else if (typedOOToCopyFrom is AssetGroup)
                             {
-                                ((AssetGroup)typedOOToCopyFrom).RemoteObjectOid = ooToCopy.Oid;
+                                (typedOOToCopyFrom as AssetGroup).RemoteObjectOid = ooToCopy.Oid;
                             }
                         }
 

@@ -3,6 +3,7 @@ using DevExpress.Xpo.DB;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.StampEditor;
+using ALVERO.SALVO.APT.UI.StampEditor.Models;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Stamp;
 using ALVERO.SALVO.Utils;
@@ -52,7 +53,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     if (!isDownload)
                     {
                         sdFrom.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
-                        sdFrom.SyncStatus = SyncStatusEnum.PorgePending;
+                        sdFrom.SyncStatus = SyncStatusEnum.Synced;
                         uowRemote.CommitChanges();
                     }
                 }
@@ -86,14 +87,14 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     // A stamp still waiting on a clash choice keeps that status and only gains the
                     // "-[Remote]" suffix.
-                    if (existingStamp.SyncStatus == SyncStatusEnum.ClashWithoutSelection)
+                    if (existingStamp.SyncStatus == SyncStatusEnum.ClashResolver)
                         existingStamp.VersionRef += "-[Remote]";
                     else
-                        existingStamp.SyncStatus = SyncStatusEnum.PorgePending;
+                        existingStamp.SyncStatus = SyncStatusEnum.Synced;
                     existingStamp.CreatedDate = createdDate;
                     existingStamp.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
                 }
-                if (existingStamp.DecisionStatus == DecisionStatusEnum.UserDefined)
+                if (existingStamp.DecisionStatus == DecisionStatusEnum.Custom)
                 {
                     // User-defined statuses are matched by name in the target database; with no
                     // match the copy aborts before committing.
@@ -119,7 +120,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 // In this branch existingOO must not be null: it is dereferenced here and for the
                 // parent on download.
                 if (isClashResolve)
-                    existingOO.SyncStatus = SyncStatusEnum.ClashResolved;
+                    existingOO.SyncStatus = SyncStatusEnum.Resolving;
 
                 // Create the stamp.
                 OrganisationalObject parentTo = isDownload ? existingOO.Parent : stampToCopy.Parent;
@@ -144,13 +145,13 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             if (isClashResolve)
                             {
                                 createdStamp.VersionRef += "-[Remote]";
-                                createdStamp.SyncStatus = SyncStatusEnum.ClashWithoutSelection;
+                                createdStamp.SyncStatus = SyncStatusEnum.ClashResolver;
                             }
                             else
-                                createdStamp.SyncStatus = SyncStatusEnum.PorgePending;
+                                createdStamp.SyncStatus = SyncStatusEnum.Synced;
                             createdStamp.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
                         }
-                        if (createdStamp.DecisionStatus == DecisionStatusEnum.UserDefined)
+                        if (createdStamp.DecisionStatus == DecisionStatusEnum.Custom)
                         {
                             UserDefinedStatus udStatus = new DecisionStatusDefaults(uowInto).CustomDecisionStatuses.FirstOrDefault(u => u.Name == createdStamp.tempImportSelectedUserDefinedStatusName);
                             if (udStatus != null)
@@ -184,7 +185,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             Dictionary<int, string> ooPath = StampUtils.GetStampObjectPath(ooLocal, true);
             // The last argument lets the lookup handle stamps that are still waiting on a clash
             // choice.
-            ooRemote = StampUtils.GetStampObjectFromPath(ooPath, uowRemote, OrganisationalObjectTypeEnum.StampDecision, ooLocal.SyncStatus == SyncStatusEnum.ClashWithoutSelection);
+            ooRemote = StampUtils.GetStampObjectFromPath(ooPath, uowRemote, OrganisationalObjectTypeEnum.StampDecision, ooLocal.SyncStatus == SyncStatusEnum.ClashResolver);
             if (ooLocal is StampDecision sdLocal)
             {
                 string showReason = string.Empty;
@@ -215,7 +216,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 OrganisationalObject ooTest = isDownload ? CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(ag), uowLocal, OrganisationalObjectTypeEnum.AssetGroup) : ag;
                 // An item missing locally counts the same as one that is not InSync.
-                if (!(ooTest is AssetGroup agTest) || agTest.SyncStatus != SyncStatusEnum.InSync)
+                if (!(ooTest is AssetGroup agTest) || agTest.SyncStatus != SyncStatusEnum.Synced)
                 {
                     syncNeeded.Add(ag);
                     sb.Append(ag.DisplayName + ", ");
@@ -229,7 +230,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             foreach (StampCandidateWorkBankItem dvWBI in sd.MasterWorkBankItems.Where(i => !i.IsImportedTask))
             {
                 OrganisationalObject ooTest = isDownload ? CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(dvWBI.DecisionVersion, true, true), uowLocal, OrganisationalObjectTypeEnum.DecisionVersion, moduleType: dvWBI.DecisionVersion?.ModuleType) : dvWBI.DecisionVersion;
-                if (!(ooTest is DecisionVersion dvTest) || dvTest.SyncStatus != SyncStatusEnum.InSync)
+                if (!(ooTest is DecisionVersion dvTest) || dvTest.SyncStatus != SyncStatusEnum.Synced)
                 {
                     // A decision version can appear in several work bank items and scenarios;
                     // Contains keeps each one listed once.
@@ -245,7 +246,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 foreach (StampWorkBankItem dvWBI in dvScenario.WorkBankItems.Where(i => !i.IsImportedTask))
                 {
                     OrganisationalObject ooTest = isDownload ? CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(dvWBI.DecisionVersion, true, true), uowLocal, OrganisationalObjectTypeEnum.DecisionVersion, moduleType: dvWBI.DecisionVersion?.ModuleType) : dvWBI.DecisionVersion;
-                    if (!(ooTest is DecisionVersion dvTest) || dvTest.SyncStatus != SyncStatusEnum.InSync)
+                    if (!(ooTest is DecisionVersion dvTest) || dvTest.SyncStatus != SyncStatusEnum.Synced)
                     {
                         if (!syncNeeded2.Contains(dvWBI.DecisionVersion))
                         {

@@ -2,8 +2,6 @@ using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.Lifespan;
-using ALVERO.SALVO.Maintenance.Common;
-using ALVERO.SALVO.Project.Common;
 using Quartz;
 using System;
 using System.Xml.Serialization;
@@ -34,19 +32,18 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                     // missing remote throws below.
                     if (ooRemote != null) {
                         switch (ooLocal.SyncStatus) {
-                            case SyncStatusEnum.PresentOnBothAndUnchanged: // Download
-                            case SyncStatusEnum.AlreadyDownloadedNotChangedSince: // Download
-                            case SyncStatusEnum.RemoteChangedNoUpload: // Download
-                            case SyncStatusEnum.RemoteOnly: // Download
+                            case SyncStatusEnum.Synced: // Download
+                            case SyncStatusEnum.RemoteChanged: // Download
+                            case SyncStatusEnum.Remote: // Download
                                 return true;
                             // Marked as changed on both sides so the next check reports a conflict
                             // rather than a plain removal.
-                            case SyncStatusEnum.RemoteRemovedLocalUnchanged:
-                                ooLocal.SyncStatus = SyncStatusEnum.RemoteChangedLocalChanged;
+                            case SyncStatusEnum.Local:
+                                ooLocal.SyncStatus = SyncStatusEnum.Clash;
                                 uowLocal.CommitChanges();
                                 warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.RemotePresentNoDownload",  objectName);
                                 return false;
-                            case SyncStatusEnum.BothChanged: // Download
+                            case SyncStatusEnum.LocalChanged: // Download
                                 // Remote LastModifiedDate is compared in local clock time. For
                                 // example, at UTC+2 the offset is 2h, so a remote 10:00 reads as
                                 // 12:00 and beats a local last sync at 11:30. A null date on
@@ -58,7 +55,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                                 // is recorded as RemoteChangedLocalChanged. Otherwise only the
                                 // local side changed and nothing is recorded.
                                 if (adjustedRemoteDate > localDate) {
-                                    ooLocal.SyncStatus = SyncStatusEnum.RemoteChangedLocalChanged;
+                                    ooLocal.SyncStatus = SyncStatusEnum.Clash;
                                     uowLocal.CommitChanges();
                                     warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.BothChangedNoDownload", objectName);
                                 }
@@ -66,23 +63,22 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                                     warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.LocalChangedNoDownload", objectName);
                                 }
                                 return false;
-                            case SyncStatusEnum.RemoteChangedLocalChanged: // Download
+                            case SyncStatusEnum.Clash: // Download
                                 warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.BothChangedNoDownload", objectName);
                                 return false;
                             // A sync already in progress is a hard stop, not a question for the
                             // user.
-                            case SyncStatusEnum.AlreadySyncing:
+                            case SyncStatusEnum.Syncing:
                                 string msg = "General.Panes.SyncLog.AlreadySyncing";
                                 string[] vars = { objectName };
                                 throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
                             // These states fall out of the switch and reach the final return true.
-                            case SyncStatusEnum.UpdateAvailable: // Download, ignore - allow download
-                            case SyncStatusEnum.ClashResolvedAfterImport:
+                            case SyncStatusEnum.ClashResolver:
                                 break;
-                            case SyncStatusEnum.LocalChangedRemoteUnchanged: // Download
+                            case SyncStatusEnum.Resolving: // Download
                                 warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.UnresolvedNoDownload", objectName);
                                 return false;
-                            case SyncStatusEnum.RemoteStayingClashResolve:
+                            case SyncStatusEnum.Resolved:
                                 warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.ResolvedNoDownload", objectName);
                                 return false;
                             default:
@@ -100,9 +96,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                     // creates the remote object.
                     if (ooRemote != null) {
                         switch (ooLocal.SyncStatus) {
-                            case SyncStatusEnum.AlreadyDownloadedNotChangedSince:
-                            case SyncStatusEnum.PresentOnBothAndUnchanged: // Upload
-                            case SyncStatusEnum.RemoteChangedNoUpload: // Upload
+                            case SyncStatusEnum.Synced: // Upload
+                            case SyncStatusEnum.RemoteChanged: // Upload
                                 // Same local-clock adjustment as on download. A remote newer than
                                 // our last sync is flagged UpdateAvailable, so the user is asked
                                 // before the remote edit is overwritten.
@@ -110,7 +105,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                                 DateTime? adjustedRemoteDate = ooRemote.LastModifiedDate + timeOffset;
                                 DateTime? localDate = ooLocal.LastSyncedDate;
                                 if (adjustedRemoteDate > localDate) {
-                                    ooLocal.SyncStatus = SyncStatusEnum.UpdateAvailable;
+                                    ooLocal.SyncStatus = SyncStatusEnum.RemoteChanged;
                                     uowLocal.CommitChanges();
                                     warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.RemoteChangedNoUpload", objectName);
                                     return false;
@@ -118,21 +113,21 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                                 else {
                                     return true;
                                 }
-                            case SyncStatusEnum.RemoteRemovedLocalUnchanged: // Upload, should be non existent (upload creates and avoids this)
-                                ooLocal.SyncStatus = SyncStatusEnum.RemoteChangedLocalChanged;
+                            case SyncStatusEnum.Local: // Upload, should be non existent (upload creates and avoids this)
+                                ooLocal.SyncStatus = SyncStatusEnum.Clash;
                                 uowLocal.CommitChanges();
 
                                 string msg = "General.Panes.SyncLog.RemotePresentNoUpload";
                                 string[] vars = { objectName };
                                 throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
-                            case SyncStatusEnum.BothChanged:
+                            case SyncStatusEnum.LocalChanged:
                                 // Reuses the locals declared in the case above, because switch
                                 // sections share one scope.
                                 timeOffset = DateTime.Now - DateTime.UtcNow;
                                 adjustedRemoteDate = ooRemote.LastModifiedDate + timeOffset;
                                 localDate = ooLocal.LastSyncedDate;
                                 if (adjustedRemoteDate > localDate) {
-                                    ooLocal.SyncStatus = SyncStatusEnum.RemoteChangedLocalChanged;
+                                    ooLocal.SyncStatus = SyncStatusEnum.Clash;
                                     uowLocal.CommitChanges();
                                     warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.BothChangedNoUpload", objectName);
                                     return false;
@@ -142,22 +137,22 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
                                 }
                             // Something that only exists remotely cannot be uploaded, so this
                             // throws rather than asking.
-                            case SyncStatusEnum.RemoteOnly:
+                            case SyncStatusEnum.Remote:
                                 msg = "General.Panes.SyncLog.RemoteOnlyNoUpload";
                                 vars = new string[] { objectName };
                                 throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
-                            case SyncStatusEnum.RemoteChangedLocalChanged: // Upload
+                            case SyncStatusEnum.Clash: // Upload
                                 warningMsg = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.BothChangedNoUpload", objectName);
                                 return false;
-                            case SyncStatusEnum.AlreadySyncing:
+                            case SyncStatusEnum.Syncing:
                                 msg = "General.Panes.SyncLog.AlreadySyncing";
                                 vars = new string[] { objectName };
                                 throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
-                            case SyncStatusEnum.ClashResolvedAfterImport:
+                            case SyncStatusEnum.ClashResolver:
                                 msg = "General.Panes.SyncLog.ResolverNoUpload";
                                 vars = new string[] { objectName };
                                 throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));
-                            case SyncStatusEnum.LocalChangedRemoteUnchanged:
+                            case SyncStatusEnum.Resolving:
                                 msg = "General.Panes.SyncLog.ResolvingNoUpload";
                                 vars = new string[] { objectName };
                                 throw new JobExecutionException(TranslationManager.GetTranslation(msg, vars));

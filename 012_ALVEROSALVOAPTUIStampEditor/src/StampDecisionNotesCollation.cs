@@ -49,6 +49,54 @@ namespace ALVERO.SALVO.APT.UI.StampEditor.Models
             }
         }
 
+        /// <summary>
+        /// A new stamp decision in the unit of work read from a stamp file's JSON, with its notes.
+        /// </summary>
+        public static StampDecisionNotesCollation JsonDeserialize(string json, UnitOfWork uow, bool isNewStamp = true)
+        {
+            return JsonDeserialize(json, new StampDecision(uow), isNewStamp);
+        }
+
+        /// <summary>
+        /// The stamp file's JSON read into the given stamp decision, with its notes.
+        /// </summary>
+        public static StampDecisionNotesCollation JsonDeserialize(string json, StampDecision stampDecision, bool isNewStamp)
+        {
+            string notes = stampDecision.ImportStampDecisionJson(json);
+            var collation = string.IsNullOrWhiteSpace(notes) ? new StampDecisionNotesCollation() : System.Text.Json.JsonSerializer.Deserialize<StampDecisionNotesCollation>(notes);
+            collation.AssociatedStampDecision = stampDecision;
+            return collation;
+        }
+
+        /// <summary>
+        /// Puts the notes back on the pages and frames of the decision's storyboard.
+        /// </summary>
+        public void RestoreNotes(UnitOfWork uow, ViewModelDefaults defaults)
+        {
+            if (AssociatedStampDecision == null || (!PageNotes.Any() && !FrameNotes.Any()))
+            {
+                return;
+            }
+            var adaptor = new StampStoryboardAdaptor(uow, AssociatedStampDecision, defaults, AssociatedStampDecision.SelectedScenario);
+            adaptor.SetupStoryboardInstance(false);
+            foreach (var page in adaptor.StoryboardInstance.StoryboardPageInstances.Where(p => p != null))
+            {
+                var note = PageNotes.FirstOrDefault(n => n.Key == page.StoryboardItemKey && n.AssociatedSubID == page.AssociatedSubID);
+                if (note != null)
+                {
+                    page.Note = note.Note;
+                }
+            }
+            foreach (var frame in adaptor.StoryboardInstance.StoryboardPageFrameInstances.Where(f => f != null))
+            {
+                var note = FrameNotes.FirstOrDefault(n => n.Key == frame.StoryboardPageFrameKey && n.AssociatedSubID == frame.AssociatedSubID);
+                if (note != null)
+                {
+                    frame.Note = note.Note;
+                }
+            }
+        }
+
         [JsonIgnore]
         public StampDecision AssociatedStampDecision { get; set; }
 

@@ -198,6 +198,12 @@ namespace ALVERO.SALVO.Common
         [NonPersistent, XmlIgnore]
         public bool IsRange => (Cost != null && Cost.IsRange) || RatePoints.Any(r => r.Rate != null && r.Rate.IsRange);
 
+        [NonPersistent, XmlIgnore]
+        public bool IsVarying => CostType == CostsTypeEnum.Varying;
+
+        [NonPersistent, XmlIgnore]
+        public bool IsIncreasing => CostType == CostsTypeEnum.Increasing;
+
         /// <summary>
         /// The cost as one amount: the lump sum, the expected cost of a varying cost, or the first
         /// rate of an increasing cost.

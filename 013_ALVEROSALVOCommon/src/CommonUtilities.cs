@@ -26,6 +26,19 @@ namespace ALVERO.SALVO.Common
         public static bool OptimiseForRemoteDb { get; set; }
 
         /// <summary>
+        /// The product name and version the reports print: the program's AssemblyProduct and
+        /// AssemblyInformationalVersion, else this library's name and version.
+        /// </summary>
+        public static string ProductTitle => ProductAttribute<System.Reflection.AssemblyProductAttribute>()?.Product ?? typeof(CommonUtilities).Assembly.GetName().Name;
+
+        public static string ProductVersion => ProductAttribute<System.Reflection.AssemblyInformationalVersionAttribute>()?.InformationalVersion ?? typeof(CommonUtilities).Assembly.GetName().Version.ToString();
+
+        private static T ProductAttribute<T>() where T : Attribute
+        {
+            return (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(CommonUtilities).Assembly).GetCustomAttributes(typeof(T), false).OfType<T>().FirstOrDefault();
+        }
+
+        /// <summary>
         /// The file name with each character not allowed in file names replaced, e.g.
         /// "a/b.png" with "_" gives "a_b.png".
         /// </summary>

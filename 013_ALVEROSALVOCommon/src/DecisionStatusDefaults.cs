@@ -61,6 +61,7 @@ namespace ALVERO.SALVO.Common
         public string InitialLabel => Label(DecisionStatusEnum.Initial);
         public string DataRefinementsLabel => Label(DecisionStatusEnum.DataRefinements);
         public string CompletePendingAuthorisationLabel => Label(DecisionStatusEnum.CompletePendingAuthorisation);
+        public string AuthorisedLabel => Label(DecisionStatusEnum.Authorised);
         public string TemplateLabel => Label(DecisionStatusEnum.Template);
 
         private System.Collections.ObjectModel.ObservableCollection<UserDefinedStatus> customDecisionStatuses;

@@ -338,6 +338,12 @@ namespace ALVERO.SALVO.Common
         public string DecisionAuthorLastName { get => decisionAuthorLastName; set { decisionAuthorLastName = value; OnPropertyChanged(nameof(DecisionAuthorLastName), true, false); } }
         public string DecisionAuthorRole { get => decisionAuthorRole; set { decisionAuthorRole = value; OnPropertyChanged(nameof(DecisionAuthorRole), true, false); } }
         public string DecisionAuthorOrganisation { get => decisionAuthorOrganisation; set { decisionAuthorOrganisation = value; OnPropertyChanged(nameof(DecisionAuthorOrganisation), true, false); } }
+
+        /// <summary>
+        /// "Role (Organisation)", or the role alone when there is no organisation.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public string DecisionAuthorRoleAndOrganisation => string.IsNullOrEmpty(DecisionAuthorOrganisation) ? DecisionAuthorRole ?? "" : DecisionAuthorRole + " (" + DecisionAuthorOrganisation + ")";
         public string ApprovedByID { get => approvedByID; set { approvedByID = value; OnPropertyChanged(nameof(ApprovedByID), true, false); } }
         public string ApprovedByFirstName { get => approvedByFirstName; set { approvedByFirstName = value; OnPropertyChanged(nameof(ApprovedByFirstName), true, false); } }
         public string ApprovedByLastName { get => approvedByLastName; set { approvedByLastName = value; OnPropertyChanged(nameof(ApprovedByLastName), true, false); } }
@@ -689,6 +695,9 @@ namespace ALVERO.SALVO.Common
         [NonPersistent, XmlIgnore]
         public XPCollection<DecisionNonFinancial> AvailableNonFinancials => NonFinancials;
 
+        [NonPersistent, XmlIgnore]
+        public bool HasNonFinancials => NonFinancials.Count > 0;
+
         /// <summary>
         /// The financial default (DecisionNonFinancial.DefaultDecisionNonFinancial) followed by the
         /// available non-financials: the measures a cost schedule can be given in.
@@ -825,6 +834,33 @@ namespace ALVERO.SALVO.Common
             get { return useDefaultCostTreatments; }
             set { useDefaultCostTreatments = value; OnPropertyChanged(nameof(UseDefaultCostTreatments)); }
         }
+
+        /// <summary>
+        /// The budget (capex, opex ...) each kind of cost of the version's studies goes to in the
+        /// reports; a cost past its threshold goes to capex when the threshold is in use.
+        /// </summary>
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum PlannedDirectCost1Treatment { get; set; } = CostTreatmentEnum.OpEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum PlannedPenaltyCostTreatment { get; set; } = CostTreatmentEnum.OpEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum PlannedDowntimeCostTreatment { get; set; } = CostTreatmentEnum.OpEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum EndOfLifeCostTreatment { get; set; } = CostTreatmentEnum.CapEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum ContinuousCostTreatment { get; set; } = CostTreatmentEnum.OpEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum DiscreteCostTreatment { get; set; } = CostTreatmentEnum.OpEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum PerformanceCostTreatment { get; set; } = CostTreatmentEnum.OpEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum ContinuousBenefitTreatment { get; set; } = CostTreatmentEnum.OpEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum DiscreteBenefitTreatment { get; set; } = CostTreatmentEnum.OpEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum RiskDirectCost1Treatment { get; set; } = CostTreatmentEnum.RiskEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum RiskPenaltyCostTreatment { get; set; } = CostTreatmentEnum.RiskEx;
+        [NonPersistent, XmlIgnore] public CostTreatmentEnum RiskDowntimeCostTreatment { get; set; } = CostTreatmentEnum.RiskEx;
+        [NonPersistent, XmlIgnore] public bool PlannedDirectCost1UseThreshold { get; set; }
+        [NonPersistent, XmlIgnore] public double PlannedDirectCost1Threshold { get; set; }
+        [NonPersistent, XmlIgnore] public bool PlannedPenaltyCostUseThreshold { get; set; }
+        [NonPersistent, XmlIgnore] public double PlannedPenaltyCostThreshold { get; set; }
+        [NonPersistent, XmlIgnore] public bool DiscreteCostUseThreshold { get; set; }
+        [NonPersistent, XmlIgnore] public double DiscreteCostThreshold { get; set; }
+        [NonPersistent, XmlIgnore] public bool RiskDirectCost1UseThreshold { get; set; }
+        [NonPersistent, XmlIgnore] public double RiskDirectCost1Threshold { get; set; }
+        [NonPersistent, XmlIgnore] public bool RiskPenaltyCostUseThreshold { get; set; }
+        [NonPersistent, XmlIgnore] public double RiskPenaltyCostThreshold { get; set; }
 
         public string DefaultCustomImpactTracking
         {

@@ -90,6 +90,12 @@ namespace ALVERO.SALVO.Common
             }
         }
 
+        /// <summary>
+        /// The measure as the UI shows it: the shared default (currency) when none is defined.
+        /// </summary>
+        [NonPersistent]
+        public IDecisionNonFinancial NonFinancialForUI => NonFinancial != null && NonFinancial.NonFinancialDefinition != null ? NonFinancial : DecisionNonFinancial.DefaultDecisionNonFinancial;
+
         #region ISerializable
 
         public NamedCost(SerializationInfo info, StreamingContext ctxt)

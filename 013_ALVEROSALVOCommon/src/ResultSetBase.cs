@@ -51,6 +51,12 @@ namespace ALVERO.SALVO.Common
             }
         }
 
+        /// <summary>
+        /// The measure's name, or the default name of the financial set.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public string ResultSetName => NonFinancial != null ? NonFinancial.Name : TranslationManager.GetTranslation("General.Misc.Results.DefaultResultSetNameFinancial");
+
         [NonPersistent, XmlIgnore, Browsable(false)]
         public bool ResultsAnalysed
         {

@@ -90,6 +90,10 @@ namespace ALVERO.SALVO.Common
         public string DefaultCustomImpactUnits { get => Get(nameof(DefaultCustomImpactUnits), string.Empty); set => Set(nameof(DefaultCustomImpactUnits), value); }
         public string DefaultCustomImpactTracking { get => Get(nameof(DefaultCustomImpactTracking), string.Empty); set => Set(nameof(DefaultCustomImpactTracking), value); }
         public string DowntimeLabel { get => Get(nameof(DowntimeLabel), string.Empty); set => Set(nameof(DowntimeLabel), value); }
+        /// <summary>
+        /// The logo the reports print (a file name or address); empty for the product's own logo.
+        /// </summary>
+        public string ALVEROLogoUrlLabel { get => Get(nameof(ALVEROLogoUrlLabel), string.Empty); set => Set(nameof(ALVEROLogoUrlLabel), value); }
         public double PlanningHorizon { get => Get(nameof(PlanningHorizon), 10.0); set => Set(nameof(PlanningHorizon), value); }
         public bool CustomImpactInUse { get => Get(nameof(CustomImpactInUse), false); set => Set(nameof(CustomImpactInUse), value); }
         public double CustomTimeUnitsPerYear { get => Get(nameof(CustomTimeUnitsPerYear), CommonUtilities.DefaultUnitsPerYear(CustomTimeUnitName)); set => Set(nameof(CustomTimeUnitsPerYear), value); }

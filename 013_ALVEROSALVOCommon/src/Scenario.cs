@@ -176,6 +176,13 @@ namespace ALVERO.SALVO.Common
     /// <summary>
     /// The scenario the decision's scenario list shows as chosen (not saved).
     /// </summary>
+    /// <summary>
+    /// Whether the scenario may be ticked or unticked in a scenario list (not saved).
+    /// </summary>
+    [NonPersistent]
+    [XmlIgnore]
+    public bool IsSelectionEnabled { get; set; } = true;
+
     [NonPersistent]
     [XmlIgnore]
     public bool IsSelected

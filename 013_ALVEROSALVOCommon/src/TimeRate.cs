@@ -111,6 +111,12 @@ namespace ALVERO.SALVO.Common
             }
         }
 
+        /// <summary>
+        /// The time point counted from one, as the reports print it.
+        /// </summary>
+        [NonPersistent]
+        public double TimePointPlusOne => TimePoint + 1;
+
         [Aggregated]
         public SampleRange Rate
         {

@@ -331,6 +331,9 @@ namespace ALVERO.SALVO.InventoryOptimiser
         }
 
         [NonPersistent, XmlIgnore]
+        public string DowntimeUnitPluralWithoutBracketsLabel => DowntimeUnitSingularLabel + TranslationManager.GetTranslation("General.Misc.Fragments.PluralSuffixWithoutBrackets");
+
+        [NonPersistent, XmlIgnore]
         public string DowntimeUnitSingularLabel
         {
             get

@@ -39,6 +39,42 @@ namespace ALVERO.SALVO.Project
                 OnPropertyChanged(nameof(ConfidenceInBenefits));
             }
         }
+        public string CostLabel1
+        {
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel1")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel1").GetValue<string>()
+                : TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost1.FieldName");
+
+            set
+            {
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel1", value);
+                OnPropertyChanged(nameof(CostLabel1));
+            }
+        }
+        public string CostLabel2
+        {
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel2")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel2").GetValue<string>()
+                : TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost2.FieldName");
+
+            set
+            {
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel2", value);
+                OnPropertyChanged(nameof(CostLabel2));
+            }
+        }
+        public string CostLabel3
+        {
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel3")
+                ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel3").GetValue<string>()
+                : TranslationManager.GetTranslation("ChangeEvaluator.Study.Cost3.FieldName");
+
+            set
+            {
+                DefaultManager.SetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "CostLabel3", value);
+                OnPropertyChanged(nameof(CostLabel3));
+            }
+        }
         public string RiskLabel1
         {
             get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "RiskLabel1")

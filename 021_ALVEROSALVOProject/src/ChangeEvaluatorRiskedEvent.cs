@@ -172,6 +172,25 @@ namespace ALVERO.SALVO.Project
 		/// The yearly risked cost: frequency times the cost of one event, its direct costs and (or)
 		/// its downtime cost. For example 0.5 a year x (685 + 1 h x 4000) gives 2342.5.
 		/// </summary>
+		/// <summary>
+		/// The cost of one occasion of the event (its direct and downtime costs), at the minimum,
+		/// expected and maximum.
+		/// </summary>
+		[NonPersistent, XmlIgnore]
+		public double MinTotalOccasion => GetOccasionTotal(SampleRangeValueType.Min);
+
+		[NonPersistent, XmlIgnore]
+		public double ExpectedTotalOccasion => GetOccasionTotal(SampleRangeValueType.Expected);
+
+		[NonPersistent, XmlIgnore]
+		public double MaxTotalOccasion => GetOccasionTotal(SampleRangeValueType.Max);
+
+		private double GetOccasionTotal(SampleRangeValueType mode)
+		{
+			IDetailedCostBase costs = GetRiskedCost(null);
+			return costs.DirectCosts1.GetCurve(mode).YValue(0) + costs.DirectCosts2.GetCurve(mode).YValue(0) + costs.DirectCosts3.GetCurve(mode).YValue(0) + costs.DowntimePenaltyCosts.GetCurve(mode).YValue(0);
+		}
+
 		public double GetRiskedTotal(SampleRangeValueType mode, DecisionNonFinancial nf, bool includeDirect, bool includeDowntime)
 		{
 			IDetailedCostBase costs = GetRiskedCost(nf);

@@ -46,6 +46,9 @@ namespace ALVERO.SALVO.Stamp
                 return DefaultManager.DecisionStatusDefaults?.AllDecisionStatuses.FirstOrDefault(s => s.ID == id);
             }
         }
+
+        [NonPersistent]
+        public string DecisionStatusName => DecisionStatusObj?.Name ?? DecisionStatus.GetDescriptionLocalised();
         #endregion
 
         #region State
@@ -263,6 +266,15 @@ namespace ALVERO.SALVO.Stamp
         /// </summary>
         public void ExportStampDecision(string fileFullPath, string scenarioName, bool useAssembled, object notesCollation)
         {
+            File.WriteAllText(fileFullPath, ExportStampDecisionToJson(scenarioName, useAssembled, notesCollation));
+        }
+
+        /// <summary>
+        /// The JSON text of the stamp file (see ExportStampDecision), with the named scenario's
+        /// name as SelectedScenarioName.
+        /// </summary>
+        public string ExportStampDecisionToJson(string scenarioName, bool useAssembled, object notesCollation)
+        {
             StampScenario scenario = Scenarios.FirstOrDefault(s => s.Name == scenarioName);
             string msg = string.Empty;
             int count = 0;
@@ -275,7 +287,7 @@ namespace ALVERO.SALVO.Stamp
                     { nameof(PlanningObjectivePeriod), PlanningObjectivePeriod }, { nameof(StampStartDate), StampStartDate },
                     { nameof(CustomTimeUnitName), CustomTimeUnitName }, { nameof(CustomTimeUnitsPerYear), CustomTimeUnitsPerYear },
                     { nameof(DiscountRatePercentPerYear), DiscountRatePercentPerYear }, { nameof(DefaultCurrencySymbol), DefaultCurrencySymbol },
-                    { nameof(CustomLabels), CustomLabels }
+                    { nameof(CustomLabels), CustomLabels }, { "SelectedScenarioName", scenarioName }
                 }),
                 Tasks = new CandidateWorkbankFullCSVImportExporter(this, string.IsNullOrEmpty(CustomLabels)).ExportToCSVString(ref msg, ref count),
                 Cashflows = new ManualTaskCashflowsCSVImportExporter(this, false).ExportToCSVString(ref msg, ref count),
@@ -283,7 +295,54 @@ namespace ALVERO.SALVO.Stamp
                 Scenarios = scenario != null ? new List<string> { new ScenarioWorkbankFullCSVImportExporter(scenario, string.IsNullOrEmpty(CustomLabels), false).ExportToCSVString(ref msg, ref count) } : new List<string>(),
                 Notes = notesCollation != null ? JsonSerializer.Serialize(notesCollation, notesCollation.GetType()) : null
             };
-            File.WriteAllText(fileFullPath, JsonSerializer.Serialize(json));
+            return JsonSerializer.Serialize(json);
+        }
+
+        /// <summary>
+        /// Reads a stamp file's JSON (ExportStampDecisionToJson) into this decision: its settings,
+        /// candidate work bank, manual cash flows and the scenario with its work bank, which
+        /// becomes the selected scenario. Returns the notes' JSON (null when none).
+        /// </summary>
+        public string ImportStampDecisionJson(string jsonText)
+        {
+            var json = JsonSerializer.Deserialize<StampJsonObject>(jsonText);
+            var fields = JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(json.StampDecision ?? "{}");
+            string Text(string key) => fields.TryGetValue(key, out var e) && e.ValueKind == JsonValueKind.String ? e.GetString() : null;
+            double Number(string key) => fields.TryGetValue(key, out var e) && e.ValueKind == JsonValueKind.Number ? e.GetDouble() : 0;
+            StampName = Text(nameof(StampName));
+            StampDescription = Text(nameof(StampDescription));
+            VersionRef = Text(nameof(VersionRef));
+            SourceID = Text(nameof(SourceID));
+            if (Enum.TryParse(Text(nameof(DecisionStatus)), out DecisionStatusEnum status))
+            {
+                DecisionStatus = status;
+            }
+            PlanningHorizon = (int)Number(nameof(PlanningHorizon));
+            PlanningObjectivePeriod = (int)Number(nameof(PlanningObjectivePeriod));
+            StampStartDate = DateTime.TryParse(Text(nameof(StampStartDate)), null, System.Globalization.DateTimeStyles.RoundtripKind, out DateTime start) ? start : (DateTime?)null;
+            CustomTimeUnitName = Text(nameof(CustomTimeUnitName));
+            CustomTimeUnitsPerYear = Number(nameof(CustomTimeUnitsPerYear));
+            DiscountRatePercentPerYear = Number(nameof(DiscountRatePercentPerYear));
+            DefaultCurrencySymbol = Text(nameof(DefaultCurrencySymbol));
+            CustomLabels = Text(nameof(CustomLabels));
+            string msg = string.Empty;
+            int rows = 0, unmatched = 0, missing = 0;
+            if (!string.IsNullOrWhiteSpace(json.Tasks))
+            {
+                new CandidateWorkbankFullCSVImportExporter(this, string.IsNullOrEmpty(CustomLabels), true).ImportFromCSVString(json.Tasks, ref msg, ref rows, ref unmatched, ref missing);
+            }
+            if (!string.IsNullOrWhiteSpace(json.Cashflows))
+            {
+                new ManualTaskCashflowsCSVImportExporter(this, true).ImportFromCSVString(json.Cashflows, ref msg, ref rows, ref unmatched, ref missing);
+            }
+            foreach (string scenarioCsv in json.Scenarios ?? new List<string>())
+            {
+                var scenario = new StampScenario(Session) { Name = Text("SelectedScenarioName") };
+                Scenarios.Add(scenario);
+                new ScenarioWorkbankFullCSVImportExporter(scenario, string.IsNullOrEmpty(CustomLabels), true).ImportFromCSVString(scenarioCsv, ref msg, ref rows, ref unmatched, ref missing);
+                SelectedScenario = scenario;
+            }
+            return json.Notes;
         }
         #endregion
     }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using DevExpress.Xpo;
+using System.Xml.Serialization;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Licensing;
 
@@ -54,6 +55,12 @@ namespace ALVERO.SALVO.Stamp
 
         public override string DisplayName => StampName;
 
+        /// <summary>
+        /// The name and version, as the stamp's place in a library path ("Name - VersionRef").
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public string DisplayNameFull => StampName + " - " + VersionRef;
+
         #region Header
         public string StampName
         {
@@ -76,12 +83,30 @@ namespace ALVERO.SALVO.Stamp
 
         public DecisionStatusEnum DecisionStatus { get => decisionStatus; set { decisionStatus = value; OnPropertyChanged(nameof(DecisionStatus), true, false); } }
 
+        private string decisionAuthorID;
+        private string decisionAuthorLastName;
+        private string decisionAuthorOrganisation;
+
+        public string DecisionAuthorID { get => decisionAuthorID; set { decisionAuthorID = value; OnPropertyChanged(nameof(DecisionAuthorID), true, false); } }
+        public string DecisionAuthorLastName { get => decisionAuthorLastName; set { decisionAuthorLastName = value; OnPropertyChanged(nameof(DecisionAuthorLastName), true, false); } }
+        public string DecisionAuthorOrganisation { get => decisionAuthorOrganisation; set { decisionAuthorOrganisation = value; OnPropertyChanged(nameof(DecisionAuthorOrganisation), true, false); } }
+
         private int? selectedUserDefinedStatus;
         private DateTime? nextReviewDate;
 
         /// <summary>
         /// The user-defined status chosen when DecisionStatus is the user-defined one.
         /// </summary>
+        /// <summary>
+        /// The name and description of a user-defined status as an import or a copy from the other
+        /// library brings them, before they are matched to this library's statuses.
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public string tempImportSelectedUserDefinedStatusName { get; set; }
+
+        [NonPersistent, XmlIgnore]
+        public string tempImportSelectedUserDefinedStatusDescription { get; set; }
+
         public int? SelectedUserDefinedStatus { get => selectedUserDefinedStatus; set { selectedUserDefinedStatus = value; OnPropertyChanged(nameof(SelectedUserDefinedStatus), true, false); } }
 
         public DateTime? NextReviewDate { get => nextReviewDate; set { nextReviewDate = value; OnPropertyChanged(nameof(NextReviewDate), true, false); } }

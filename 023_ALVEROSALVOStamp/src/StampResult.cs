@@ -47,6 +47,20 @@ namespace ALVERO.SALVO.Stamp
 
         public bool IsCalculated { get => isCalculated; set { isCalculated = value; OnPropertyChanged(nameof(IsCalculated), true, false); } }
 
+        private bool isSelected;
+
+        /// <summary>
+        /// The plan is ticked in a list of plans (e.g. for a report); not saved.
+        /// </summary>
+        [NonPersistent]
+        public bool IsSelected { get => isSelected; set { isSelected = value; OnPropertyChanged(nameof(IsSelected), false, false, false); } }
+
+        /// <summary>
+        /// Whether the plan may be ticked or unticked in such a list; not saved.
+        /// </summary>
+        [NonPersistent]
+        public bool IsSelectionEnabled { get; set; } = true;
+
         #region Plan
         /// <summary>
         /// The occurrences of the work bank items in the plan.

@@ -173,6 +173,12 @@ namespace ALVERO.SALVO.Stamp
         public bool IsCalculated => StampAssembledResult?.IsCalculated == true && StampResult?.IsCalculated == true;
 
         /// <summary>
+        /// Some active work bank item of the scenario has a condition grade.
+        /// </summary>
+        [NonPersistent]
+        public bool ScenarioHasConditionGrade => WorkbankItemsActive.Any(wbi => wbi.HasConditionGrade);
+
+        /// <summary>
         /// Drops the plans' results (and the items' calculation results): a change of an item, a
         /// rule or a dependency makes them stale.
         /// </summary>

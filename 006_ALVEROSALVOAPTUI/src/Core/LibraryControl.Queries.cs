@@ -33,7 +33,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// <summary>
         /// The parentless organisational units: the top level of the tree.
         /// </summary>
-        public ObservableCollection<BasicOrganisationalObject> RootObjects { get; } = new ObservableCollection<BasicOrganisationalObject>();
+        public ObservableCollection<BasicOrganisationalObject> RootObjects { get; set; } = new ObservableCollection<BasicOrganisationalObject>();
 
         /// <summary>
         /// The tree shows RootObjects, each node its Members; a node's expanded and selected state
@@ -64,7 +64,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// An expanded node is remembered in the library state and its children are read the
         /// first time; a collapsed one is forgotten with its descendants.
         /// </summary>
-        private void SynchNode(BasicOrganisationalObject node, bool expanded)
+        public void SynchNode(BasicOrganisationalObject node, bool expanded)
         {
             if (!expanded)
             {

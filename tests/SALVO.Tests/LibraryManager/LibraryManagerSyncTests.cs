@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using ALVERO.SALVO.APT.DBase;
+using ALVERO.SALVO.APT.UI.LibraryManagerView;
+using ALVERO.SALVO.Common;
+using ALVERO.SALVO.Lifespan;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+
+namespace SALVO.Tests.LibraryManager
+{
+    /// <summary>
+    /// The library's exchange between the primary and the secondary database, each a deployed
+    /// SQLite file: the decision existence CSV (export from one, import as stubs into the other)
+    /// as the library structure synchroniser brings decision stubs down.
+    /// </summary>
+    public class LibraryManagerSyncTests : IDisposable
+    {
+        private readonly string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".db");
+        private readonly string secondaryFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".db");
+
+        public LibraryManagerSyncTests()
+        {
+            DefaultManager.RefreshDefaults();
+            SALVODbUtilities.InitXPODatabase(new SQLiteConnectionHelper(file), AutoCreateOption.DatabaseAndSchema, true);
+            using (UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                SALVODbUtilities.InitDBDataIfMissing(uow);
+                SALVODbUtilities.InitialiseLibrary(uow);
+            }
+            SALVODbUtilities.InitSecondaryXPODatabase(new SQLiteConnectionHelper(secondaryFile), AutoCreateOption.DatabaseAndSchema, true);
+            using (UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork(true))
+            {
+                SALVODbUtilities.InitDBDataIfMissing(uow);
+                SALVODbUtilities.CreateDefaultContainers(uow);
+                uow.CommitChanges();
+            }
+        }
+
+        public void Dispose()
+        {
+            SALVODbUtilities.DisposeXPODatabase();
+            SALVODbUtilities.DisposeSecondaryXPODatabase();
+            SALVODbUtilities.DataLayer = null;
+            SALVODbUtilities.DataLayerSecondary = null;
+            CommonUtilities.TimeProvider = null;
+            XpoDefault.DataLayer = null;
+            XpoDefault.Session = null;
+            DefaultManager.RefreshDefaults();
+            File.Delete(file);
+            File.Delete(secondaryFile);
+        }
+
+        private static List<BasicOrganisationalObject> Roots(UnitOfWork uow)
+        {
+            return uow.Query<OrganisationalObject>().ToList().Where(o => o.Parent == null && o is OrganisationalUnit).Select(o => new BasicOrganisationalObject(o.Oid)).ToList();
+        }
+
+        /// <summary>
+        /// The secondary library's lifespan decision "Pumps-1" exported as decision existence CSV
+        /// and imported into the primary one: the version (with its decision) is made as a stub in
+        /// the asset group of the same name, marked Remote.
+        /// </summary>
+        [Fact]
+        public void TheDecisionExistenceCsvBringsARemoteDecisionInAsAStub()
+        {
+            string csv;
+            using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
+            {
+                LifespanDecision sample = LifespanTest.GetSampleRefurbLifespanDecision(remote);
+                sample.Decision = new Decision(remote, true) { DecisionRef = "Pumps-1", ModuleType = ModuleTypeEnum.Lifespan, Parent = SALVODbUtilities.GetDefaultAssetGroup(remote, false) };
+                remote.CommitChanges();
+                string error = string.Empty;
+                int count = 0;
+                csv = new DecisionExistenceCSVImportExporter(remote, Roots(remote)).ExportToCSVString(ref error, ref count);
+                Assert.Contains("Pumps-1", csv);
+            }
+
+            using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                string msg = string.Empty;
+                int matched = 0, created = 0, changed = 0;
+                Assert.True(new DecisionExistenceCSVImportExporter(local, Roots(local)).ImportFromCSVString(csv, ref msg, ref matched, ref created, ref changed), msg);
+                Assert.Equal((0, 1), (matched, created));
+                local.CommitChanges();
+
+                DecisionVersion stub = local.Query<OrganisationalObject>().ToList().OfType<DecisionVersion>().Single();
+                Assert.Equal(SyncStatusEnum.Remote, stub.SyncStatus);
+                Assert.Equal(("Pumps-1", "v1"), (stub.Decision.DecisionRef, stub.VersionRef));
+                Assert.Equal("Decisions", ((AssetGroup)stub.Decision.Parent).Name);
+            }
+        }
+    }
+}
