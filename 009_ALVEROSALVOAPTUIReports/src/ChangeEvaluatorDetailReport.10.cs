@@ -3,11 +3,6 @@ using System.Windows;
 using DevExpress.XtraReports.UI;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Core.Misc;
-using ALVERO.SALVO.APT.UI.DecisionEditor.ViewModel;
-using ALVERO.SALVO.APT.UI.Reports.Common;
-using LANTENO.Utils.UI.WPF.LocalisationHelper;
-using LANTENO.Utils.UI.WPF.MessageBox;
 
 namespace ALVERO.SALVO.APT.UI.Reports
 {

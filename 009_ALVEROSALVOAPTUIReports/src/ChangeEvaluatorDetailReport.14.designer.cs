@@ -2,9 +2,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
-    using DevExpress.Data.Helpers;
     using DevExpress.Utils;
-    using DevExpress.XtraCharts;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.Parameters;
     using DevExpress.XtraReports.UI;

@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraReports.Parameters;
 
 namespace ALVERO.SALVO.APT.UI.Reports

@@ -6,11 +6,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 	using System.Windows.Documents;
 	using DevExpress.XtraReports.UI;
 	using ALVERO.SALVO.Common;
-	using ALVERO.SALVO.Inspection.UI;
 	using ALVERO.SALVO.InventoryOptimiser;
-	using ALVERO.SALVO.Lifespan.UI;
-	using ALVERO.SALVO.Maintenance.UI;
-	using ALVERO.SALVO.Stamp.UI;
 	using LANTENO.Utils.UI.WPF.Controls;
 
 	/// <summary>

@@ -5,7 +5,6 @@ namespace ALVERO.SALVO.APT.UI.Reports
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using DevExpress.XtraCharts;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     #endregion

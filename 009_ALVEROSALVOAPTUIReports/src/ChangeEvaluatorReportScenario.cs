@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Resources;
 using DevExpress.Xpo;
-using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
@@ -64,14 +63,14 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
                 // Used as-is by the chart. The copy below is fetched separately and then thinned
                 // for the table, so the chart keeps every monthly period.
-                CashflowResultsTableCollection = Study.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.Nominal,
+                CashflowResultsTableCollection = Study.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.Undiscounted,
                     Study.DiscountRatePercentPerYear,
-                    ProjectCashflowGraphTimeUnitEnum.Monthly, Study.PlanningHorizon, null, false, false, false, false);
+                    ProjectCashflowGraphTimeUnitEnum.Month, Study.PlanningHorizon, null, false, false, false, false);
 
                 CashflowResultsCollectionForTable =
-                    Study.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.Nominal,
+                    Study.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.Undiscounted,
                         Study.DiscountRatePercentPerYear,
-                        ProjectCashflowGraphTimeUnitEnum.Monthly, Study.PlanningHorizon, null, false, false, false,
+                        ProjectCashflowGraphTimeUnitEnum.Month, Study.PlanningHorizon, null, false, false, false,
                         false);
 
 
@@ -465,7 +464,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
             // One pair of non-financial rows per non-financial defined in the defaults. Each side
             // is added only if at least one of its min, expected or max direct costs is non-zero.
-            foreach (var nf in ScenarioDefaults.NonFinancials)
+            foreach (var nf in Decision.NonFinancials)
             {
                 var crsNonFinancials = currentRisk.RiskedCosts.Where(
                     risk => risk.NonFinancialName == nf.Name
@@ -875,8 +874,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
             foreach (ChangeEvaluatorLumpyCashflowSchedule lumpy in currentLumpy)
             {
                 expectedRow1 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Expected);
-                minRow1 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Minimum);
-                maxRow1 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Maximum);
+                minRow1 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Min);
+                maxRow1 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Max);
                 rowTitle = (type == "Cost") ? (TranslationManager.GetTranslation("ChangeEvaluator.ReportCommon.SummaryFactor.CostsLabel") + " " + lumpy.Description) : (TranslationManager.GetTranslation("ChangeEvaluator.ReportCommon.SummaryFactor.PerformanceLabel") + " " + lumpy.Description);
 
                 bool notInAfter = false;
@@ -898,8 +897,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
                             notInAfter = false;
                             if (lumpy.Description == lumpy2.Description && lumpy2.NonFinancial == null)
                             {
-                                expectedRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Minimum);
-                                maxRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Maximum);
+                                expectedRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Min);
+                                maxRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Max);
                                 minRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Expected);
                                 if (expectedRow2 == minRow2 && minRow2 == maxRow2)
                                 {
@@ -959,8 +958,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
                             notInAfter = false;
                             if (lumpy.Description == lumpy2.Description && lumpy2.NonFinancial != null)
                             {
-                                expectedRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Minimum);
-                                maxRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Maximum);
+                                expectedRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Min);
+                                maxRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Max);
                                 minRow2 = lumpy2.GetSum(benefitHorizon, SampleRangeValueType.Expected);
                                 if (expectedRow2 == minRow2 && minRow2 == maxRow2)
                                 {
@@ -1016,8 +1015,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
             foreach (ChangeEvaluatorLumpyCashflowSchedule lumpy in afterLumpy)
             {
                 bool inCurrent = true;
-                expectedRow2 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Minimum);
-                maxRow2 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Maximum);
+                expectedRow2 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Min);
+                maxRow2 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Max);
                 minRow2 = lumpy.GetSum(benefitHorizon, SampleRangeValueType.Expected);
 
 
@@ -1084,7 +1083,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // synchronously at 650x400 for the printed page.
             var chartModel = new ChartViewModel("Results") { ModeForCopyOrSaveAs = true };
             ChangeEvaluatorCharts.UpdateCashflowChart(null, chartModel,
-                ScenarioDefaults.CurrencySymbol, false, CashflowResultsTableCollection, ProjectCashflowGraphTimeUnitEnum.Monthly, Study);
+                ScenarioDefaults.CurrencySymbol, false, CashflowResultsTableCollection, ProjectCashflowGraphTimeUnitEnum.Month, Study);
             chartModel.HasData = true;
             CashflowResultsChart = GenerateChartImageSynch(chartModel, 650, 400);
         }
@@ -1191,7 +1190,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
                 case "NPVDisplay":
                     // This NPV display is hidden only when NPV is itself the approval type.
-                    return Decision.ApprovalType != ChangeEvaluatorApprovalTypeEnum.NPV;
+                    return Decision.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredNPV;
 
                 case "ComplianceOrShine":
                     return Study.IsStudyChangesCompliance || Study.IsStudyChangesShine;
@@ -1385,9 +1384,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 if (Study.ProjectCompletionIsRange())
                 {
 
-                    scr = new SampleRangeCalc(Study.GetProjectCompletionMonth(SampleRangeValueType.Minimum)
+                    scr = new SampleRangeCalc(Study.GetProjectCompletionMonth(SampleRangeValueType.Min)
                         , Study.GetProjectCompletionMonth(SampleRangeValueType.Expected),
-                        Study.GetProjectCompletionMonth(SampleRangeValueType.Maximum));
+                        Study.GetProjectCompletionMonth(SampleRangeValueType.Max));
 
                 }
                 else
@@ -1462,16 +1461,16 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // label.
                 string reqResultName = Decision?.ApprovalType switch
                 {
-                    ChangeEvaluatorApprovalTypeEnum.PI => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPIShort")
+                    ChangeEvaluatorApprovalTypeEnum.RequiredPI => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPIShort")
                     ,
-                    ChangeEvaluatorApprovalTypeEnum.BCR => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRShort")
+                    ChangeEvaluatorApprovalTypeEnum.RequiredBCR => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRShort")
                     ,
-                    ChangeEvaluatorApprovalTypeEnum.ProtectLifeComplianceWithBCR => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRComplianceShort"),
-                    ChangeEvaluatorApprovalTypeEnum.ProtectLifeBCR => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2Short"),
-                    ChangeEvaluatorApprovalTypeEnum.ProtectLifeBCRCompliance => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2ComplianceShort"),
-                    ChangeEvaluatorApprovalTypeEnum.PaybackPeriod => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPaybackPeriodShort"),
-                    ChangeEvaluatorApprovalTypeEnum.NPV => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredNPVShort"),
-                    ChangeEvaluatorApprovalTypeEnum.FYRR => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredFYRRShort"),
+                    ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCRComplianceShort"),
+                    ChangeEvaluatorApprovalTypeEnum.RequiredBCR2 => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2Short"),
+                    ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredBCR2ComplianceShort"),
+                    ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredPaybackPeriodShort"),
+                    ChangeEvaluatorApprovalTypeEnum.RequiredNPV => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredNPVShort"),
+                    ChangeEvaluatorApprovalTypeEnum.RequiredFYRR => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredFYRRShort"),
                     _ => TranslationManager.GetTranslation("ChangeEvaluator.Enum.ApprovalType.RequiredIRRShort")
                 };
                 return TranslationManager.GetTranslation("General.Misc.Fragments.RequiredConf", reqResultName);
@@ -1950,7 +1949,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                                   "",
                                                   TranslationManager.GetTranslation("General.Misc.Time.MonthPlural"),
                                                   Results.DiscountedPaybackPeriod, 3, Decision, false, false,
-                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.PaybackPeriod ? Decision.ApprovalThreshold : (double?)null));
+                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod ? Decision.ApprovalThreshold : (double?)null));
                 }
 
                 if (Decision.DisplayNPV)
@@ -1959,7 +1958,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     resultData.Add(ChangeEvaluatorResultsData.GetDetailRow(TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.NPV"),
                                                   ScenarioDefaults.CurrencySymbol, "",
                                                   Results.NPV, 3, Decision, false, true,
-                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.NPV ? Decision.ApprovalThreshold : (double?)null));
+                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredNPV ? Decision.ApprovalThreshold : (double?)null));
                 }
 
                 if (Decision.DisplayIRR)
@@ -1969,7 +1968,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                                   "",
                                                    TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"),
                                                   Results.IRR, 3, Decision, false, true,
-                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.IRR ? Decision.ApprovalThreshold : (double?)null));
+                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredIRR ? Decision.ApprovalThreshold : (double?)null));
                 }
 
                 if (Decision.DisplayFYRR)
@@ -1979,7 +1978,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                                   "",
                                                    TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol"),
                                                   Results.FYRR, 3, Decision, false, true,
-                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.FYRR ? Decision.ApprovalThreshold : (double?)null));
+                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredFYRR ? Decision.ApprovalThreshold : (double?)null));
                 }
 
                 if (Decision.DisplayPI)
@@ -1989,7 +1988,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                                   "",
                                                    TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.Ratio"),
                                                   Results.ProfitabilityIndex, 3, Decision, false, true,
-                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.PI ? Decision.ApprovalThreshold : (double?)null));
+                                                  Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredPI ? Decision.ApprovalThreshold : (double?)null));
                 }
 
                 if (Decision.DisplayEAC)
@@ -2014,7 +2013,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                                       "",
                                                        TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.Ratio"),
                                                       Results.BCR, 3, Decision, true, true,
-                                                      Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.BCR || Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.ProtectLifeComplianceWithBCR ? Decision.ApprovalThreshold : (double?)null));
+                                                      Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR || Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance ? Decision.ApprovalThreshold : (double?)null));
                     }
 
                     if (Decision.DisplayBCR2)
@@ -2024,7 +2023,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                                       "",
                                                       TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.Ratio"),
                                                       Results.BCR2, 3, Decision, false, true,
-                                                      Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.ProtectLifeBCR || Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.ProtectLifeBCRCompliance ? Decision.ApprovalThreshold : (double?)null));
+                                                      Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR2 || Decision.ApprovalType == ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance ? Decision.ApprovalThreshold : (double?)null));
                     }
                 }
 

@@ -118,7 +118,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 case "ShowScenarioList":
                     return Scenarios.Count() > 1;
                 case "IsApproved":
-                    return this.Decision.DecisionStatus == DecisionStatusEnum.Approved;
+                    return this.Decision.DecisionStatus == DecisionStatusEnum.Authorised;
                 case "HasOneorMoreScenario":
                     return Scenarios.Count() >= 1;
                 case "ShowAuthor":
@@ -196,7 +196,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         {
             get
             {
-                if (Decision.DecisionStatus == DecisionStatusEnum.CustomStatus)
+                if (Decision.DecisionStatus == DecisionStatusEnum.Custom)
                 {
                     return Decision.DecisionStatusName;
                 }

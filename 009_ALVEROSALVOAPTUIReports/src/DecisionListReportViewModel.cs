@@ -23,7 +23,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // A null filter type is stored as CreatedDate.
             if (!dateFilterType.HasValue)
             {
-                DateFilterType = DateFilterTypeEnum.CreatedDate;
+                DateFilterType = DateFilterTypeEnum.Created;
             }
 
             // The later OrderBy on ObjectOrder is the primary key, and DisplayName survives only
@@ -45,13 +45,13 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     // matches no case, and the date stays at CreatedDate.
                     switch (dateFilterType)
                     {
-                        case DateFilterTypeEnum.CreatedDate:
+                        case DateFilterTypeEnum.Created:
                             date = d.CreatedDate;
                             break;
-                        case DateFilterTypeEnum.LastModifiedDate:
+                        case DateFilterTypeEnum.LastEdited:
                             date = d.LastModifiedDate;
                             break;
-                        case DateFilterTypeEnum.NextReviewDate:
+                        case DateFilterTypeEnum.ReviewDueDate:
                             date = d.NextReviewDate;
                             break;
                     }

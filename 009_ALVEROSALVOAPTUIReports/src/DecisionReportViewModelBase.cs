@@ -431,11 +431,11 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         OpEx += amount;
                         break;
 
-                    case CostTreatmentEnum.RiskReduction:
+                    case CostTreatmentEnum.RiskEx:
                         RiskEx += amount;
                         break;
 
-                    case CostTreatmentEnum.Other:
+                    case CostTreatmentEnum.OtherEx:
                         OtherEx += amount;
                         break;
                 }

@@ -1,8 +1,6 @@
-using DevExpress.XtraCharts;
 using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
-using ALVERO.SALVO.APT.UI.Core.Helpers;
 
 namespace ALVERO.SALVO.APT.UI.Reports
 {

@@ -1,30 +1,6 @@
 namespace ALVERO.SALVO.APT.UI.Reports
 {
-    using ALVERO.SALVO.APT.DBase.ApplicationModel;
-    using ALVERO.SALVO.APT.DBase.DBandQMgmt;
-    using ALVERO.SALVO.APT.DBase.Types;
-    using ALVERO.SALVO.APT.Model.ModelObjects.APT;
-    using ALVERO.SALVO.APT.Model.ModelObjects.AssetPortfolio;
-    using ALVERO.SALVO.APT.Model.ModelObjects.Core;
-    using ALVERO.SALVO.APT.Model.ModelObjects.Economics;
-    using ALVERO.SALVO.APT.Model.ModelObjects.InspectionModel;
-    using ALVERO.SALVO.APT.Model.ModelObjects.Taxes;
-    using ALVERO.SALVO.APT.Services;
     using ALVERO.SALVO.APT.UI.Core;
-    using ALVERO.SALVO.APT.UI.Reports.BoTable;
-    using ALVERO.SALVO.Common.Core;
-    using ALVERO.SALVO.Common.Core.Helpers;
-    using ALVERO.SALVO.InventoryOptimiser.UIModel;
-    using ALVERO.SALVO.Project.Imports;
-    using ALVERO.SALVO.Project.InspectionModel;
-    using ALVERO.SALVO.Project.Maintenance;
-    using ALVERO.SALVO.Project.Maintenance.ServiceLevelOptimisation;
-    using ALVERO.SALVO.Project.Risk;
-    using ALVERO.SALVO.Project.ScenarioSetup;
-    using ALVERO.SALVO.Project.ScenarioSim;
-    using ALVERO.SALVO.Project.Services.ObjectIdStore;
-    using ALVERO.SALVO.Project.Sim;
-    using ALVERO.SALVO.Stamp.Economics;
     using System;
     using System.Xml.Schema;
     using System.ComponentModel;
@@ -34,7 +10,6 @@ namespace ALVERO.SALVO.APT.UI.Reports
     using System.Text;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraPrinting.Drawing;
-    using DevExpress.XtraCharts;
     using Point = System.Drawing.Point;
 
     public partial class InspectionDetailReport : DevExpress.XtraReports.UI.XtraReport

@@ -6,22 +6,11 @@ using System.Windows;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Project;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraReports.UI;
 using ALVERO.SALVO.Maths;
-using ALVERO.SALVO.Common.Helpers;
-using ALVERO.SALVO.APT.DatabaseLayer;
 using ALVERO.SALVO.Lifespan;
-using ALVERO.SALVO.APT.Core.Utility;
 using ALVERO.SALVO.InventoryOptimiser;
-using ALVERO.SALVO.Common.Resources;
-using ALVERO.SALVO.APT.Core;
-using ALVERO.SALVO.APT.Core.Resources;
-using ALVERO.SALVO.APT.Reports;
-using ALVERO.SALVO.APT.Reports.Controls;
 using static DevExpress.XtraReports.UI.XtraReport;
-using ALVERO.SALVO.APT.Core.Extensions;
 using ALVERO.SALVO.Maintenance;
 
 namespace ALVERO.SALVO.APT.UI.Reports

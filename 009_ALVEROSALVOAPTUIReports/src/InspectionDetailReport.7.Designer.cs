@@ -1,6 +1,5 @@
 using System.Drawing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 
 namespace ALVERO.SALVO.APT.UI.Reports

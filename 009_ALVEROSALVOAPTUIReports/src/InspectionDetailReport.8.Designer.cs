@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Localization;
 using ALVERO.SALVO.APT.UI.Reports;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Project;

@@ -9,8 +9,6 @@ using System.Drawing;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common.Extensions;
-using ALVERO.SALVO.Common.Globalisation.Extensions;
-using ALVERO.SALVO.Common.Globalisation;
 
 namespace ALVERO.SALVO.APT.UI.Reports {
     public partial class InspectionDetailReport : DevExpress.XtraReports.UI.XtraReport

@@ -1,11 +1,7 @@
 using System.Collections.Generic;
-using ALVERO.SALVO.APT.Shared.UI.Reports;
-using ALVERO.SALVO.APT.UI.Core.Global;
-using ALVERO.SALVO.Common.ResultsAndDecisions;
 using ALVERO.SALVO.Inspection;
 using DevExpress.XtraReports.UI;
 using System.Xml;
-using ALVERO.SALVO.APT.DBase.ViewModel;
 
 namespace ALVERO.SALVO.APT.UI.Reports
 {

@@ -1,18 +1,9 @@
 using DevExpress.Xpf.DocumentViewer;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ALVERO.SALVO.APT.Common;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.Execution;
-using ALVERO.SALVO.APT.UI.Common;
-using ALVERO.SALVO.APT.UI.Core.Helpers;
 using ALVERO.SALVO.APT.UI.DecisionEditor;
-using ALVERO.SALVO.APT.UI.Reports.Charts;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
-using ALVERO.SALVO.Common.Exceptions;
-using ALVERO.SALVO.Common.ExtensionMethods;
-using ALVERO.SALVO.Common.Maths;
-using ALVERO.SALVO.Common.Static;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Lifespan;
@@ -24,10 +15,8 @@ using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.Windows.Media;
-using static ALVERO.SALVO.APT.UI.Reports.SummaryOfResultsReport;
 using Font = System.Drawing.Font;
 using Image = System.Drawing.Image;
-using TextAlignment = DevExpress.XtraReports.UI.TextAlignment;
 
 namespace ALVERO.SALVO.APT.UI.Reports
 {
@@ -47,12 +36,11 @@ namespace ALVERO.SALVO.APT.UI.Reports
         /// </summary>
         string systemName;
         /// <summary>
-        /// This is the only constructor, and it takes no arguments, so the decision cannot be
-        /// handed in here; the report reaches it through Decision. Every band, control, style and
+        /// Built by ReportFactory over an InspectionDetailReportViewModel. Every band, control, style and
         /// rule field below is null until InitializeComponent assigns it, so nothing that touches
         /// them may run before this call completes.
         /// </summary>
-        public InspectionDetailReport() { InitializeComponent(); }
+        public InspectionDetailReport(object dataSource) { InitializeComponent(); this.bindingSource1.DataSource = dataSource; this.PopulateNotesAndTranslations(dataSource as InspectionDetailReportViewModel); }
 
         /// <summary>
         /// The order of these field declarations has no effect on the printed layout. Which band a

@@ -6,10 +6,7 @@ using System.Windows.Media;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.Core.Utilities;
-using ALVERO.SALVO.APT.UI.DecisionEditor.Forms.Models;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
-using ALVERO.SALVO.APT.UI.ScenarioEditor.InspectionViews;
-using ALVERO.SALVO.APT.UI.ViewModels;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
 
@@ -748,7 +745,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // sensitivity type uses the generic lowest/highest label.
                 switch (Study.SensitivityType)
                 {
-                    case SensitivityTypeEnum.Intervals:
+                    case SensitivityTypeEnum.ShortLong:
                         return TranslationManager.GetTranslation("Inspection.Results.Intervals.Shortest", Study.ResultsTitle);
 
                     default:
@@ -763,7 +760,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 switch (Study.SensitivityType)
                 {
-                    case SensitivityTypeEnum.Intervals:
+                    case SensitivityTypeEnum.ShortLong:
                         return TranslationManager.GetTranslation("Inspection.Results.Intervals.Longest", Study.ResultsTitle);
 
                     default:
@@ -836,9 +833,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
             get => Study.FailurePrediction.PermissibleLimitDowntimePenaltyCosts.UseDefaultRate;
         }
 
-        public string IntroducedRisksFailureModes => Study.GetFailureModesString(InspectionFailureModeTypeEnum.IntroducedRisk, true, false, false, false);
+        public string IntroducedRisksFailureModes => Study.GetFailureModesString(InspectionFailureModeTypeEnum.Hidden, true, false, false, false);
 
-        public string NonIntroducedRisksFailureModes => Study.GetFailureModesString(InspectionFailureModeTypeEnum.IntroducedRisk, false, true, true, false);
+        public string NonIntroducedRisksFailureModes => Study.GetFailureModesString(InspectionFailureModeTypeEnum.Hidden, false, true, true, false);
 
         /// <summary>
         /// Section numbers depend on which optional sections are present, so the headings stay
@@ -973,10 +970,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // and skipped in the loop below.
                 var allBasicCosts = new Dictionary<string, BasicCosts>
                 {
-                    {TranslationManager.GetTranslation(nameof(QuestionSectionEnum.DirectCosts), nameof(QuestionSectionEnum), amendments: "Costs."), Study.DirectCosts},
-                    {TranslationManager.GetTranslation(nameof(StampCategory.NonFinancialDowntimeDuration), nameof(StampCategory)), Study.DowntimePenaltyCosts?.Duration},
-                    {TranslationManager.GetTranslation(nameof(TimeToStampCategoryEnum.DowntimeRate), nameof(QuestionSectionEnum), amendments: "Costs."), Study.DowntimePenaltyCosts?.Rate},
-                    {TranslationManager.GetTranslation(nameof(QuestionSectionEnum.OtherPenaltyCosts), nameof(QuestionSectionEnum), amendments: "Costs."), Study.PenaltyCosts}
+                    {TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), Study.DirectCosts},
+                    {TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), Study.DowntimePenaltyCosts?.Duration},
+                    {TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), Study.DowntimePenaltyCosts?.Rate},
+                    {TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), Study.PenaltyCosts}
                 };
                 var allBasicCostsUnits = new Dictionary<string, string>();
 
@@ -1001,8 +998,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         var rows = new NonLumpSumCostSummary()
                         {
                             Name = bCostType.Key,
-                            CostTypeLabel = TranslationManager.GetTranslation(nameof(CostsType.Varying), amendments: "Enum."),
-                            HeaderLabel = TranslationManager.GetTranslation(nameof(ALVERO.SALVO.Common.TranslationKeys.PercentSymbol))
+                            CostTypeLabel = TranslationManager.GetTranslation("General.Enum.CostsType.Varying"),
+                            HeaderLabel = TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol")
                         };
 
                         // A varying cost must hold at least three VaryingRates, otherwise the
@@ -1049,10 +1046,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 var allBasicCosts = new Dictionary<string, BasicCosts>
                 {
-                    {TranslationManager.GetTranslation(nameof(QuestionSectionEnum.DirectCosts), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailureFinding.DirectCosts},
-                    {TranslationManager.GetTranslation(nameof(StampCategory.NonFinancialDowntimeDuration), nameof(StampCategory)), Study.FailureFinding.DowntimePenaltyCosts?.Duration},
-                    {TranslationManager.GetTranslation(nameof(TimeToStampCategoryEnum.DowntimeRate), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailureFinding.DowntimePenaltyCosts?.Rate},
-                    {TranslationManager.GetTranslation(nameof(QuestionSectionEnum.OtherPenaltyCosts), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailureFinding.PenaltyCosts}  
+                    {TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), Study.FailureFinding.DirectCosts},
+                    {TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), Study.FailureFinding.DowntimePenaltyCosts?.Duration},
+                    {TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), Study.FailureFinding.DowntimePenaltyCosts?.Rate},
+                    {TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), Study.FailureFinding.PenaltyCosts}  
                 };
                 var allBasicCostsUnits = new Dictionary<string, string>();
 
@@ -1071,8 +1068,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         var rows = new NonLumpSumCostSummary()
                         {
                             Name = bCostType.Key,
-                            CostTypeLabel = TranslationManager.GetTranslation(nameof(CostsType.Varying), amendments: "Enum."),
-                            HeaderLabel = TranslationManager.GetTranslation(nameof(ALVERO.SALVO.Common.TranslationKeys.PercentSymbol))
+                            CostTypeLabel = TranslationManager.GetTranslation("General.Enum.CostsType.Varying"),
+                            HeaderLabel = TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol")
                         };
 
                         rows.Rows.Add(new CostsRow()
@@ -1116,10 +1113,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 var allBasicCosts = new Dictionary<string, BasicCosts>
                 {
-                    {TranslationManager.GetTranslation(nameof(QuestionSectionEnum.DirectCosts), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailurePrediction.PermissibleLimitDirectCosts},
-                    {TranslationManager.GetTranslation(nameof(StampCategory.NonFinancialDowntimeDuration), nameof(StampCategory)), Study.FailurePrediction.PermissibleLimitDowntimePenaltyCosts?.Duration},
-                    {TranslationManager.GetTranslation(nameof(TimeToStampCategoryEnum.DowntimeRate), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailurePrediction.PermissibleLimitDowntimePenaltyCosts?.Rate},
-                    {TranslationManager.GetTranslation(nameof(QuestionSectionEnum.OtherPenaltyCosts), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailurePrediction.PermissibleLimitPenaltyCosts}  
+                    {TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), Study.FailurePrediction.PermissibleLimitDirectCosts},
+                    {TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), Study.FailurePrediction.PermissibleLimitDowntimePenaltyCosts?.Duration},
+                    {TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), Study.FailurePrediction.PermissibleLimitDowntimePenaltyCosts?.Rate},
+                    {TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), Study.FailurePrediction.PermissibleLimitPenaltyCosts}  
                 };
                 var allBasicCostsUnits = new Dictionary<string, string>();
 
@@ -1138,8 +1135,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         var rows = new NonLumpSumCostSummary()
                         {
                             Name = bCostType.Key,
-                            CostTypeLabel = TranslationManager.GetTranslation(nameof(CostsType.Varying), amendments: "Enum."),
-                            HeaderLabel = TranslationManager.GetTranslation(nameof(ALVERO.SALVO.Common.TranslationKeys.PercentSymbol))
+                            CostTypeLabel = TranslationManager.GetTranslation("General.Enum.CostsType.Varying"),
+                            HeaderLabel = TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol")
                         };
 
                         rows.Rows.Add(new CostsRow()
@@ -1182,10 +1179,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 var allBasicCosts = new Dictionary<string, BasicCosts>
                 {
-                    {TranslationManager.GetTranslation(nameof(QuestionSectionEnum.DirectCosts), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailurePrediction.OperationalFailureDirectCosts},
-                    {TranslationManager.GetTranslation(nameof(StampCategory.NonFinancialDowntimeDuration), nameof(StampCategory)), Study.FailurePrediction.OperationalFailureDowntimePenaltyCosts?.Duration},
-                    {TranslationManager.GetTranslation(nameof(TimeToStampCategoryEnum.DowntimeRate), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailurePrediction.OperationalFailureDowntimePenaltyCosts?.Rate},
-                    {TranslationManager.GetTranslation(nameof(QuestionSectionEnum.OtherPenaltyCosts), nameof(QuestionSectionEnum), amendments: "Costs."), Study.FailurePrediction.OperationalFailurePenaltyCosts}     
+                    {TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), Study.FailurePrediction.OperationalFailureDirectCosts},
+                    {TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), Study.FailurePrediction.OperationalFailureDowntimePenaltyCosts?.Duration},
+                    {TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), Study.FailurePrediction.OperationalFailureDowntimePenaltyCosts?.Rate},
+                    {TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), Study.FailurePrediction.OperationalFailurePenaltyCosts}     
                 };
                 var allBasicCostsUnits = new Dictionary<string, string>();
 
@@ -1204,8 +1201,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         var rows = new NonLumpSumCostSummary()
                         {
                             Name = bCostType.Key,
-                            CostTypeLabel = TranslationManager.GetTranslation(nameof(CostsType.Varying), amendments: "Enum."),
-                            HeaderLabel = TranslationManager.GetTranslation(nameof(ALVERO.SALVO.Common.TranslationKeys.PercentSymbol))
+                            CostTypeLabel = TranslationManager.GetTranslation("General.Enum.CostsType.Varying"),
+                            HeaderLabel = TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol")
                         };
 
                         rows.Rows.Add(new CostsRow()

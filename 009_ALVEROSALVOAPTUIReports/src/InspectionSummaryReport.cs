@@ -21,6 +21,15 @@ namespace ALVERO.SALVO.APT.UI.Reports
 {
     public partial class InspectionSummaryReport : XR.XtraReport
     {
+        public InspectionSummaryReport(object dataSource)
+        {
+            InitializeComponent();
+
+            this.bindingSource1.DataSource = dataSource;
+            InspectionSummaryReportViewModel viewModel = dataSource as InspectionSummaryReportViewModel;
+            this.PopulateNotesAndTranslations(viewModel);
+        }
+
         #region Private Fields
 
         /// <summary>

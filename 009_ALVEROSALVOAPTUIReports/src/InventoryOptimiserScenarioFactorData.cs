@@ -81,54 +81,54 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (s.Study.IsCalculated && ioStudy.StockResults != null)
             {
                 //expected results (plus user results with look up expected index):
-                if (ioStudy.StockResults.NamedResultsExpected.ContainsKey(InventoryOptimiserStockNamedResultEntryEnum.Expected) && ioStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Expected] != null)
+                if (ioStudy.StockResults.NamedResultsExpected.ContainsKey(InventoryOptimiserStockNamedResultEntryEnum.Selected) && ioStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Selected] != null)
                 {
 
-                    InventoryOptimiserStockResultEntry rslts = ioStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Expected];
+                    InventoryOptimiserStockResultEntry rslts = ioStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Selected];
 
                     // Every figure uses HybridRound(4, 3) then ToString, so all report values
                     // share one rounding rule and current-culture formatting.
-                    fdata.TotalImpact = rslts.TotalImpact.HybridRound(4, 3).ToString();
+                    fdata.TotalImpact = MathTools.HybridRound(rslts.TotalImpact, 4, 3).ToString();
 
                     // Note need to use the IOStudy.StockPolicyType and NOT rslts.PolicyType - the results enum does NOT differentiat betwen RQ and RQxRL repheasing the Target = meaningless
-                    if (ioStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.RQ)
+                    if (ioStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
                     {
                         // The integer result counts are cast to double only so they can share the
                         // same rounding call.
-                        fdata.ReOrderLevel = ((double)rslts.NumberOfResult1).HybridRound(4, 3).ToString();
-                        fdata.ReOrderQuantiy = ((double)rslts.NumberOfResult2).HybridRound(4, 3).ToString();
+                        fdata.ReOrderLevel = MathTools.HybridRound(((double)rslts.NumberOfResult1), 4, 3).ToString();
+                        fdata.ReOrderQuantiy = MathTools.HybridRound(((double)rslts.NumberOfResult2), 4, 3).ToString();
                     }
 
                     // Uses the study's StockPolicyType rather than the result's policy type, which
                     // does not separate RQ from RQxRL; this branch fills only ReOrderTarget,
                     // leaving level and quantity as dashes.
-                    if (ioStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.RQxRL)
+                    if (ioStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                     {
-                        fdata.ReOrderTarget = ((double)rslts.NumberOfResult1).HybridRound(4, 3).ToString();
+                        fdata.ReOrderTarget = MathTools.HybridRound(((double)rslts.NumberOfResult1), 4, 3).ToString();
                     }
 
                     // Periodic review reuses both result numbers, but maps the second to
                     // ReOrderTarget rather than ReOrderQuantiy, so quantity stays a dash for this
                     // policy.
-                    if (ioStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.PeriodicReviewRQ)
+                    if (ioStudy.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
                     {
-                        fdata.ReOrderLevel = ((double)rslts.NumberOfResult1).HybridRound(4, 3).ToString();
-                        fdata.ReOrderTarget = ((double)rslts.NumberOfResult2).HybridRound(4, 3).ToString();
+                        fdata.ReOrderLevel = MathTools.HybridRound(((double)rslts.NumberOfResult1), 4, 3).ToString();
+                        fdata.ReOrderTarget = MathTools.HybridRound(((double)rslts.NumberOfResult2), 4, 3).ToString();
                     }
 
 
 
-                    fdata.StockoutRisksDC = rslts.StockoutDirectCost.HybridRound(4, 3).ToString(); // Direct cost 
-                    fdata.StockoutRisksPC = rslts.StockoutPenaltyCost.HybridRound(4, 3).ToString(); // Penalty  cost
-                    fdata.PurchasingCosts = rslts.PurchasingCost.HybridRound(4, 3).ToString();
-                    fdata.MoneyTiedUpCost = rslts.MoneyTiedUpCost.HybridRound(4, 3).ToString();
-                    fdata.StorageNMaintenanceCost = rslts.StorageAndMaintenanceCost.HybridRound(4, 3).ToString();
-                    fdata.DepreciationCost = rslts.DepreciationCost.HybridRound(4, 3).ToString();
-                    fdata.ServiceLevel = rslts.ServiceLevelPercent.HybridRound(4, 3).ToString();
-                    fdata.AvgStockLevel = rslts.AverageStock.HybridRound(4, 3).ToString();
-                    fdata.AvgAnnualUsage = rslts.AnnualUsage.HybridRound(4, 3).ToString();
-                    fdata.StockTurnover = rslts.StockTurnover.HybridRound(4, 3).ToString();
-                    fdata.SROccasionsPerYear = rslts.StockoutOccasionsPerYear.HybridRound(4, 3).ToString();
+                    fdata.StockoutRisksDC = MathTools.HybridRound(rslts.StockoutDirectCost, 4, 3).ToString(); // Direct cost 
+                    fdata.StockoutRisksPC = MathTools.HybridRound(rslts.StockoutPenaltyCost, 4, 3).ToString(); // Penalty  cost
+                    fdata.PurchasingCosts = MathTools.HybridRound(rslts.PurchasingCost, 4, 3).ToString();
+                    fdata.MoneyTiedUpCost = MathTools.HybridRound(rslts.MoneyTiedUpCost, 4, 3).ToString();
+                    fdata.StorageNMaintenanceCost = MathTools.HybridRound(rslts.StorageAndMaintenanceCost, 4, 3).ToString();
+                    fdata.DepreciationCost = MathTools.HybridRound(rslts.DepreciationCost, 4, 3).ToString();
+                    fdata.ServiceLevel = MathTools.HybridRound(rslts.ServiceLevelPercent, 4, 3).ToString();
+                    fdata.AvgStockLevel = MathTools.HybridRound(rslts.AverageStock, 4, 3).ToString();
+                    fdata.AvgAnnualUsage = MathTools.HybridRound(rslts.AnnualUsage, 4, 3).ToString();
+                    fdata.StockTurnover = MathTools.HybridRound(rslts.StockTurnover, 4, 3).ToString();
+                    fdata.SROccasionsPerYear = MathTools.HybridRound(rslts.StockoutOccasionsPerYear, 4, 3).ToString();
 
                     // Storage figures stay as dashes unless cubic metres per unit or items per
                     // container is positive; each pair is filled only by its own setting, so zero
@@ -137,15 +137,15 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         if (ioStudy.StorageCubicMetresPerUnit > 0)
                         {
-                            fdata.AvgStorageSpaceUsed = rslts.AverageStorageSpace.HybridRound(4, 3).ToString();
-                            fdata.MaxStorageSpaceNeeded = rslts.MaxStorageSpace.HybridRound(4, 3).ToString();
+                            fdata.AvgStorageSpaceUsed = MathTools.HybridRound(rslts.AverageStorageSpace, 4, 3).ToString();
+                            fdata.MaxStorageSpaceNeeded = MathTools.HybridRound(rslts.MaxStorageSpace, 4, 3).ToString();
                         }
                         if (ioStudy.StorageNumberOfItemsPerContainer > 0)
                         {
                             // Container counts carry the container name as a suffix, e.g. "12.5
                             // pallets", unlike the other bare numeric figures.
-                            fdata.AvgContainersUsed = $"{rslts.AverageStorageContainers.HybridRound(4, 3)} {ioStudy.StorageContainerName}";
-                            fdata.MaxContainersNeeded = $"{rslts.MaxStorageContainers.HybridRound(4, 3)} {ioStudy.StorageContainerName}";
+                            fdata.AvgContainersUsed = $"{MathTools.HybridRound(rslts.AverageStorageContainers, 4, 3)} {ioStudy.StorageContainerName}";
+                            fdata.MaxContainersNeeded = $"{MathTools.HybridRound(rslts.MaxStorageContainers, 4, 3)} {ioStudy.StorageContainerName}";
                         }
                     }
                 }

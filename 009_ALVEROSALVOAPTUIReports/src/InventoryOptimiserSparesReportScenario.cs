@@ -193,7 +193,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // the "cannot be used elsewhere" text.
                 switch (Study.RobbingOption)
                 {
-                    case InventoryOptimiserRobbingOptionEnum.Occasional:
+                    case InventoryOptimiserRobbingOptionEnum.Possible:
                         return TranslationManager.GetTranslation("InventoryOptimiser.Population.Robbing.StandbyCanBeUsedElsewhere") + Environment.NewLine + Study.RobbingPercentOfOccasions.ToString() + " " + TranslationManager.GetTranslation("InventoryOptimiser.Population.Robbing.PercentOfOccasions") + Environment.NewLine +
                             TranslationManager.GetTranslation("InventoryOptimiser.Population.Robbing.AverageRelocationLeadtime") + " " + Study.RobbingRelocationLeadtime.ToString() + " " + this.Defaults.TimeUnitPluralLabel + ".";
                     case InventoryOptimiserRobbingOptionEnum.Always:
@@ -253,14 +253,14 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     return this.ResultsDetailsManager.HasDetailsPredicted;
 
                 case ("HasRobbing"):
-                    return this.Study.RobbingOption != InventoryOptimiserRobbingOptionEnum.None;
+                    return this.Study.RobbingOption != InventoryOptimiserRobbingOptionEnum.Never;
                 case ("HasRobbingPercent"):
                     // Robbing percent, robbing cost and write-offs are checked against the
                     // expected-value named result, and only a strictly positive value shows the
                     // section.
-                    return this.Study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.ExpectedValue) && (this.Study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.ExpectedValue].RobbingUsedPercent > 0);
+                    return this.Study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected) && (this.Study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected].RobbingUsedPercent > 0);
                 case ("HasRobbingCost"):
-                    return this.Study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.ExpectedValue) && (this.Study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.ExpectedValue].RobbingCost > 0);
+                    return this.Study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected) && (this.Study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected].RobbingCost > 0);
 
                 // A null current spares count or a null target service level hides these sections;
                 // zero still shows them.
@@ -269,7 +269,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 case ("HasConstraints"):
                     return this.Study.TargetServiceLevelPercent != null;
                 case ("HasWriteOffsAndDeprec"):
-                    return this.Study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.ExpectedValue) && (this.Study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.ExpectedValue].WriteOffCost > 0);
+                    return this.Study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected) && (this.Study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected].WriteOffCost > 0);
                 case ("SensitivityCalculated"):
                     return Study.SparesSensitivityIsCalculated;
 

@@ -3,7 +3,6 @@ using ALVERO.SALVO.APT.UI.Core.Utilities;
 using ALVERO.SALVO.APT.UI.DecisionEditor;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
 using ALVERO.SALVO.Common;
-using ALVERO.SALVO.Common.Utilities;
 using ALVERO.SALVO.InventoryOptimiser;
 using System;
 using System.Collections.Generic;
@@ -15,11 +14,8 @@ using System.Text;
 using System.Windows;
 using ALVERO.SALVO.APT.DBase;
 using DevExpress.Xpo;
-using UserControl = DevExpress.XtraEditors.XtraUserControl;
-using DocumentPreviewControl =  DevExpress.XtraPrinting.Preview.DocumentPreviewControl;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpf.DocumentViewer;
-using DevExpress.Pdf;
 
 namespace ALVERO.SALVO.APT.UI.Reports
 {
@@ -318,9 +314,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
             else if (isDetailMode)
             {
                 // Detail mode works out the range on demand when nothing is stored. This call
-                // leaves the range type at the method's default, while the highest list passes
-                // Max.
-                lowestResults = study.CalculateSparesResultList(false, Decision);
+                // passes Min, as the highest list passes Max.
+                lowestResults = study.CalculateSparesResultList(false, Decision, SampleRangeValueType.Min);
             }
             
             if (study. SparesSensitivityIsCalculated)
@@ -349,9 +344,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // why the names below are only set after null checks.
                 summaryMinResult = InventoryOptimiserSparesResults.GetOptimumEntry(lowestResults, study.ServiceLevelIsRequired, study.TargetServiceLevelPercent);
 
-                if (study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.MostLikely))
+                if (study.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected))
                 {
-                    summaryExpectedResult = study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.MostLikely];
+                    summaryExpectedResult = study.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected];
                     summaryExpectedResult.ResultName = "Most likely";
                 }
 
@@ -452,7 +447,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         case "ShowResultTable":
                     return Scenarios.Count >= 1;
                 case "IsApproved":
-                    return Decision.DecisionStatus == DecisionStatusEnum.Approved;
+                    return Decision.DecisionStatus == DecisionStatusEnum.Authorised;
                 case "ShowParticipants":
                     return (!String.IsNullOrEmpty(Decision.DecisionAuthorID) ||
                             !String.IsNullOrEmpty(Decision.DecisionAuthorLastName) ||
@@ -763,7 +758,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     return Decision.DecisionStatusName;
                 }
 
-                if (Decision.DecisionStatus == DecisionStatusEnum.DecisionTemplate)
+                if (Decision.DecisionStatus == DecisionStatusEnum.Template)
                 {
                     return DefaultManager.DecisionStatusDefaults.TemplateLabel;
                 }

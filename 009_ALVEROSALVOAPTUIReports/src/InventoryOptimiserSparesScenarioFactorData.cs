@@ -75,11 +75,11 @@ namespace ALVERO.SALVO.APT.UI.Reports
             result.InventoryOptimiserStudy = istudy;
             result.ResultScenario = s;
             result.IsSelectedScenario = data.IsSelectedScenario;
-            // All figures come from the MIN_TOTAL entry, the spares level with the lowest total
+            // All figures come from the Optimum entry, the spares level with the lowest total
             // cost. The key must be present and its value non-null, or every field keeps "-".
-            if (s.Study.IsCalculated && istudy.SparesResults != null && istudy.SparesResults.NamedResultsExpected.ContainsKey(InventoryOptimiserSparesNamedResultEntryEnum.MIN_TOTAL) && istudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.MIN_TOTAL] != null)
+            if (s.Study.IsCalculated && istudy.SparesResults != null && istudy.SparesResults.NamedResultsExpected.ContainsKey(InventoryOptimiserSparesNamedResultEntryEnum.Optimum) && istudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Optimum] != null)
             {
-                InventoryOptimiserSparesResultEntry rEntryToShow = istudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.MIN_TOTAL];
+                InventoryOptimiserSparesResultEntry rEntryToShow = istudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Optimum];
                 result.TotalImpact = MathTools.Round(rEntryToShow.TotalImpact, 5).ToString();
                 result.SelectedNoOfSpares = rEntryToShow.NumberOfSpares.ToString();
                 result.SparesUnavailabilityRisk = MathTools.HybridRound(rEntryToShow.RiskCost, 4, 2).ToString();

@@ -15,11 +15,11 @@ namespace ALVERO.SALVO.APT.UI.Reports
         #region constructors
 
         /// <summary>
-        /// Passes hideParameters as false, so this summary keeps the parameters that the base class
-        /// can hide.
+        /// Passes isDetailMode as false, so the base builds the summary form (sensitivity results
+        /// only for the chosen scenario).
         /// </summary>
         public InventoryOptimiserSparesSummaryReportViewModel(IMainViewModel mainVM, UnitOfWork uow, int oid, IEnumerable<Scenario> selectedScenarios)
-            : base(mainVM, uow, oid, selectedScenarios, hideParameters: false)
+            : base(mainVM, uow, oid, selectedScenarios, isDetailMode: false)
         {
 
         }

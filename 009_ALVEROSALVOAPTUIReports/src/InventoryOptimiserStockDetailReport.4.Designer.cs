@@ -2,7 +2,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Collections.Generic;
 
-using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 

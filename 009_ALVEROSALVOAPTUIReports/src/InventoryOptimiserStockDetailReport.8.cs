@@ -6,9 +6,6 @@ using ALVERO.SALVO.Project;
 using System.Windows;
 using ALVERO.SALVO.APT.DBase;
 using LANTENO.Utils.UI.WPF.Controls;
-using ALVERO.SALVO.Common.Utils;
-using DevExpress.Data.ExpressionEditor;
-using ALVERO.SALVO.Project.Decisions.InventoryOptimisation;
 
 namespace ALVERO.SALVO.APT.UI.Reports
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraCharts;
 using DevExpress.XtraReports.Parameters;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;

@@ -776,7 +776,6 @@ namespace ALVERO.SALVO.APT.UI.Reports
             InitializeComponentPart10();
             InitializeComponentPart11();
             InitializeComponentPart12();
-            InitializeComponentPart13();
             InitializeComponentPart14();
             InitializeComponentPart15();
             InitializeComponentPart16();

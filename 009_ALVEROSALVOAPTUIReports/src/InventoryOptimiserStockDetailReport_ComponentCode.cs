@@ -4,7 +4,6 @@ namespace ALVERO.SALVO.APT.UI.Reports
 {
     using DevExpress.XtraReports.Parameters;
     using DevExpress.XtraReports.UI;
-    using ALVERO.SALVO.Common.ViewModel;
     using System;
     using System.Drawing.Printing;
 

@@ -65,7 +65,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 ResultEntryMatrix = ResultsDetailsManager.GetResultDetailMatrix();
 
-                if (Study.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.StaticTargetServiceLevel)
+                if (Study.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                 {
                     // The 2D results are built only for policies other than a static target
                     // service level, matching Stock2DTableVisible.
@@ -181,8 +181,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
         /// The 1D and 2D tables are mutually exclusive and both stay hidden until the study is
         /// calculated.
         /// </summary>
-        public bool Stock1DTableVisible => Study.IsCalculated && Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.StaticTargetServiceLevel;
-        public bool Stock2DTableVisible => Study.IsCalculated && Study.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.StaticTargetServiceLevel;
+        public bool Stock1DTableVisible => Study.IsCalculated && Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle;
+        public bool Stock2DTableVisible => Study.IsCalculated && Study.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle;
 
         /// <summary>
         /// Section names not listed here fall through to true, so a misspelt name shows its section
@@ -213,17 +213,17 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // The reorder level applies to the static reorder-level policy and the dynamic
                 // stock-level policy.
                 case "HasReOrderLevel":
-                    return Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.StaticReOrderLevel ||
-                           Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.DynamicStockLevelReOrderQTY;
+                    return Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel ||
+                           Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax;
 
                 case "HasReOrderQuantity":
-                    return Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.StaticReOrderLevel;
+                    return Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel;
 
                 // The reorder target applies to the static target-service-level policy and the
                 // dynamic stock-level policy.
                 case "HasReOrderTarget":
-                    return Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.StaticTargetServiceLevel ||
-                           Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.DynamicStockLevelReOrderQTY;
+                    return Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle ||
+                           Study.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax;
 
                 case "HasStorageSpaceUsed":
                     return Study.StorageCubicMetresPerUnit > 0;
@@ -252,7 +252,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // The null check on Decision matters here because ShowSection can be asked for
                 // this before other decision-based sections.
                 case "ShowResult2":
-                    return this.Decision != null && this.Decision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.StaticTargetServiceLevel;
+                    return this.Decision != null && this.Decision.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.ReorderCycle;
 
 
                 default:
@@ -278,17 +278,17 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // Hidden only when the policy is not periodic review with unlimited investment and
                 // the quantity type is not a fixed reorder level.
                 case "ReorderLevel":
-                    if (Decision.ReorderPolicy != InventoryOptimiserReorderPolicyEnum.PeriodicReviewWithReorderLevelAndUnlimitedStockInvestment && Decision.ReorderQuantityType != InventoryOptimiserReorderQuantityEnum.FixedReorderLevel)
+                    if (Decision.ReorderPolicy != InventoryOptimiserReorderPolicyEnum.ReorderLevel && Decision.ReorderQuantityType != InventoryOptimiserReorderQuantityEnum.Fixed)
                         return ReportShowSectionEnum.Hide;
                     return ReportShowSectionEnum.Show;
 
                 case "ReorderQuantity":
-                    if (Decision.ReorderQuantityType != InventoryOptimiserReorderQuantityEnum.FixedReorderLevel)
+                    if (Decision.ReorderQuantityType != InventoryOptimiserReorderQuantityEnum.Fixed)
                         return ReportShowSectionEnum.Hide;
                     return ReportShowSectionEnum.Show;
 
                 case "TargetLevel":
-                    if (Decision.ReorderQuantityType != InventoryOptimiserReorderQuantityEnum.FixedTargetLevel)
+                    if (Decision.ReorderQuantityType != InventoryOptimiserReorderQuantityEnum.Shortfall)
                         return ReportShowSectionEnum.Hide;
                     return ReportShowSectionEnum.Show;
 
@@ -328,7 +328,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     return ReportShowSectionEnum.Show;
 
                 case "ShowResult2":
-                    if (this.Decision == null || this.Decision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.StaticTargetServiceLevel)
+                    if (this.Decision == null || this.Decision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                         return ReportShowSectionEnum.Hide;
                     return ReportShowSectionEnum.Show;
 

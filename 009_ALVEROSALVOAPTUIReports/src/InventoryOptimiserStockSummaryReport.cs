@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ALVERO.SALVO.APT.UI.DecisionEditor;
-using ALVERO.SALVO.APT.UI.DecisionEditor.Charts;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
 using ALVERO.SALVO.Common;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using LANTENO.Utils.General.EncodeDecode;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;

@@ -3,7 +3,6 @@ namespace ALVERO.SALVO.APT.UI.Reports {
     using DevExpress.XtraReports.UI;
     using System.ComponentModel;
     using DevExpress.XtraReports;
-    using DevExpress.XtraCharts;
 
     /// <summary>
     /// Summary description for LifespanDetailReport

@@ -2,13 +2,11 @@ namespace ALVERO.SALVO.APT.UI.Reports {
     #region Using directives
 
     using System.Drawing.Printing;
-    using DevExpress.XtraPrinting.Native;
     using System.Drawing.Imaging;
     using System.ComponentModel;
     using DevExpress.XtraPrinting;
     using System.Collections.Generic;
     using System.Drawing;
-    using DevExpress.XtraReports.Serialization;
     using DevExpress.XtraReports.UI;
 
     #endregion

@@ -5,9 +5,6 @@ using System.Drawing.Printing;
 
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.DecisionEditor;
-using ALVERO.SALVO.APT.UI.Reports.DataSets;
-using ALVERO.SALVO.APT.UI.Reports.DataSets.DecisionAndLifespanDetailReportTableAdapters;
-using ALVERO.SALVO.APT.UI.Reports.TSReports;
 
 
 using DevExpress.XtraReports.UI;

@@ -8,23 +8,18 @@ using DevExpress.XtraReports.UI;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using DevExpress.LookAndFeel;
 
 
-using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
 using System.Windows.Controls.Primitives;
 
-using ALVERO.SALVO.Model;
 using ALVERO.SALVO.Maintenance;
 
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Core.APTCharts;
 
 
 
-using LANTENO.Utils.UI.WPF.StandardViews;
 
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Project;
@@ -33,7 +28,6 @@ using ALVERO.SALVO.Maths;
 using LANTENO.Utils.UI.WPF.Controls;
 
 
-using DevExpress.XtraCharts;
 using System.Resources;
 
 using DevExpress.Xpo;

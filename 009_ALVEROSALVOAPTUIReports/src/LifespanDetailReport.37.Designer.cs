@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Localization;
 using DevExpress.XtraPrinting;
 
 namespace ALVERO.SALVO.APT.UI.Reports

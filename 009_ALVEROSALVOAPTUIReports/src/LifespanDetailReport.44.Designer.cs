@@ -3,7 +3,6 @@ namespace ALVERO.SALVO.APT.UI.Reports
     using System;
     using System.ComponentModel;
 
-    using DevExpress.XtraCharts;
     using DevExpress.XtraReports.UI;
 
     public partial class LifespanDetailReport : XtraReport

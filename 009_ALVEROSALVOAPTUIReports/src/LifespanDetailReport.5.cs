@@ -1,7 +1,6 @@
 using DevExpress.XtraReports.UI;
 using ALVERO.SALVO.APT.DBase;
 using System.ComponentModel;
-using DevExpress.XtraPrinting.HtmlExport.Controls;
 using DevExpress.XtraReports.Parameters;
 
 namespace ALVERO.SALVO.APT.UI.Reports {

@@ -16,7 +16,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         public LifespanDetailReportViewModel(
             IMainViewModel mainVM,
             UnitOfWork uow,
-            int oid, IEnumerable<Scenario> selectedScenarios) : base(mainVM, uow, oid, selectedScenarios, forDetailedReport: true)
+            int oid, IEnumerable<Scenario> selectedScenarios) : base(mainVM, uow, oid, selectedScenarios, isDetailMode: true)
         {
         }
         #endregion

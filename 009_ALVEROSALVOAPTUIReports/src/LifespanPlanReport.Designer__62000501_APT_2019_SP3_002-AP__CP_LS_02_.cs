@@ -1,18 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Localization;
 using DevExpress.XtraPrinting;
-using ALVERO.SALVO.CurrentAssets;
-using ALVERO.SALVO.DataObjects.Project.AASPlus;
-using ALVERO.SALVO.DataObjects.Project.Decision;
-using ALVERO.SALVO.DataObjects.Project.Decision.Refurbished;
-using ALVERO.SALVO.DataObjects.Project.Definition;
-using ALVERO.SALVO.DataObjects.Project.Project;
-using ALVERO.SALVO.DataObjects.Project.Scenario;
-using ALVERO.SALVO.DataObjects.Project.Scenario.MR;
-using ALVERO.SALVO.Utility;
 namespace ALVERO.SALVO.APT.UI.Reports
 {
     #region LefspanRefurbishedCurrentAssetDetailReport

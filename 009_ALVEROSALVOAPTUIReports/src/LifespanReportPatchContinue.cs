@@ -78,10 +78,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
 			{
 				case "ByExample":
 					// Only show by example if ContinueFailureType == 0.
-					return this.PatchContinue.ContinueFailureType == ContinueFailuresType.ByExampleRate ? ReportShowSectionEnum.Show : ReportShowSectionEnum.Hide;
+					return this.PatchContinue.ContinueFailureType == ContinueFailuresType.ByExample ? ReportShowSectionEnum.Show : ReportShowSectionEnum.Hide;
 				case "ByPeriods":
 					// Only show by periods if ContinueFailureType == 1.
-					return this.PatchContinue.ContinueFailureType == ContinueFailuresType.ByPeriods ? ReportShowSectionEnum.Show : ReportShowSectionEnum.Hide;
+					return this.PatchContinue.ContinueFailureType == ContinueFailuresType.ByFailuresInPeriods ? ReportShowSectionEnum.Show : ReportShowSectionEnum.Hide;
 				case "NotStraightLine":
 					// Only show not straight line if the StraightLine property is false.
 					return this.PatchContinue.StraightLine ? ReportShowSectionEnum.Hide : ReportShowSectionEnum.Show;

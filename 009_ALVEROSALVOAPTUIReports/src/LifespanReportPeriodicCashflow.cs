@@ -1,4 +1,3 @@
-using ALVERO.SALVO.APT.UI.Core.Converters;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.Project;

@@ -12,7 +12,6 @@ namespace ALVERO.SALVO.APT.UI.Reports
 	using Lifespan;
 	using Maths;
 	using Project;
-	using Project.Helpers;
 	using ScenarioEditor;
 	using Core;
 
@@ -206,9 +205,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
 				// lowest or highest.
 				switch (Study.SensitivityType)
 				{
-					case SensitivityTypeEnum.Timing:
+					case SensitivityTypeEnum.ShortLong:
 						return TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Earliest");
-					case SensitivityTypeEnum.Parameter:
+					case SensitivityTypeEnum.MinMax:
 					default:
 						return TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Lowest");
 				}
@@ -221,9 +220,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
 			{
 				switch (Study.SensitivityType)
 				{
-					case SensitivityTypeEnum.Timing:
+					case SensitivityTypeEnum.ShortLong:
 						return TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Latest");
-					case SensitivityTypeEnum.Parameter:
+					case SensitivityTypeEnum.MinMax:
 					default:
 						return TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Highest");
 				}
@@ -250,9 +249,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
 				// is the length of a life cycle.
 				switch (Study.SensitivityType)
 				{
-					case SensitivityTypeEnum.Timing:
+					case SensitivityTypeEnum.ShortLong:
 						return TranslationManager.GetTranslation("Lifespan.SensitivityResults.Summary.Shortest");
-					case SensitivityTypeEnum.Parameter:
+					case SensitivityTypeEnum.MinMax:
 					default:
 						return TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Lowest");
 				}
@@ -265,9 +264,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
 			{
 				switch (Study.SensitivityType)
 				{
-					case SensitivityTypeEnum.Timing:
+					case SensitivityTypeEnum.ShortLong:
 						return TranslationManager.GetTranslation("Lifespan.SensitivityResults.Summary.Longest");
-					case SensitivityTypeEnum.Parameter:
+					case SensitivityTypeEnum.MinMax:
 					default:
 						return TranslationManager.GetTranslation("Lifespan.SensitivityResults.Results.Highest");
 				}

@@ -1,5 +1,4 @@
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Core.Converters;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Lifespan;

@@ -1,20 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using DatabaseObject = ALVERO.SALVO.Project.DatabaseObject;
 using VSTIB = DevExpress.XtraVerticalGrid;
-using DevExpress.XtraCharts;
 using ALVERO.SALVO.Stamp;
 using ALVERO.SALVO.Project;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
-using ALVERO.SALVO.Common.Exceptions;
 
 using LANTENO.Utils.UI.WPF.Controls;
 using System.Windows;
 using Rectangle = System.Windows.Shapes.Rectangle;
-using DevExpress.XtraEditors;
 
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Maintenance;
@@ -189,7 +185,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 var nonFinancialCostUnits = new Dictionary<string, string>();
                 foreach (FailureModeDetailedCost detailedCost in UnplannedReplace.FailureModeDetailedCosts)
                 {
-                    costsDictionary.Add(detailedCost.NonFinancialName, detailedCost.DirectCosts);
+                    costsDictionary.Add(detailedCost.NonFinancialName, detailedCost.DirectCosts1);
                     nonFinancialCostUnits.Add(detailedCost.NonFinancialName, detailedCost.NonFinancial?.Unit);
                 }
 

@@ -3,7 +3,6 @@ namespace ALVERO.SALVO.APT.UI.Reports
     using ALVERO.SALVO.APT.DBase;
     using ALVERO.SALVO.APT.UI.Core;
     using ALVERO.SALVO.APT.UI.DecisionEditor;
-    using ALVERO.SALVO.APT.UI.Reports.RDLC.Lifespan;
     using ALVERO.SALVO.APT.UI.ScenarioEditor;
     using ALVERO.SALVO.Common;
     using ALVERO.SALVO.Lifespan;
@@ -201,7 +200,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
             //for decision charts
             ChartView chartControlView = new ChartView();
-            ChartViewModel view_Model = new ChartViewModel(chartType: "Line");
+            ChartViewModel view_Model = new ChartViewModel("Line");
             view_Model.ModeForCopyOrSaveAs = true;// Set true for Copy/SaveAs images to be rendered. Else, empty images used.
             chartControlView.chart1.Height = 400;
             chartControlView.chart1.Width = 650;
@@ -221,7 +220,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
 
             ChartView chartControlViewStackChart = new ChartView();
-            view_Model = new ChartViewModel(chartType: "Stack");
+            view_Model = new ChartViewModel("Stack");
             view_Model.ModeForCopyOrSaveAs = true;// Set true for Copy/SaveAs images to be rendered. Else, empty images used.
             chartControlViewStackChart.chart1.Height = 400;
             chartControlViewStackChart.chart1.Width = 650;
@@ -328,7 +327,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 case "ShowScenarioList":
                     return Scenarios.Count > 1;
                 case "IsApproved":
-                    return Decision.DecisionStatus == DecisionStatusEnum.Approved;
+                    return Decision.DecisionStatus == DecisionStatusEnum.Authorised;
                 case "HasOPCostCA":
                     foreach (LifespanReportScenario scenario in Scenarios)
                     {
@@ -558,7 +557,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             SelectScenarioDetail = new List<SelectScenarioDetailRow>();
             //CA
             // OP
-            if (((Scenario)this.SelectedScenario.Scenario).HasStudy && this.SelectedScenario.Study.HasCurrentAsset && this.SelectedScenario.Study.CurrentAsset.HasOperatingCosts)
+            if (((Scenario)this.SelectedScenario.Scenario).Study != null && this.SelectedScenario.Study.HasCurrentAsset && this.SelectedScenario.Study.CurrentAsset.HasOperatingCosts)
             {
                 if (CASelectedScenarioResult?.OperatingCostTotal.Expected > 0)
                 {
@@ -566,7 +565,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         if (CASelectedScenarioResult?.SmoothCost.Expected > 0)
                         {
-                            foreach (SmoothCashflowSchedule schedule in ((Scenario)this.SelectedScenario.Scenario).Study.CurrentAsset.SmoothCashflowSchedules)
+                            foreach (SmoothCashflowSchedule schedule in this.SelectedScenario.Study.CurrentAsset.SmoothCashflowSchedules)
                             {
                                 // Cashflows tied to a non-financial are left out, so only
                                 // financial items are named.
@@ -582,7 +581,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         if (CASelectedScenarioResult?.LumpyCost.Expected > 0)
                         {
-                            foreach (LumpyCashflowSchedule schedule in ((Scenario)this.SelectedScenario.Scenario).Study.CurrentAsset.LumpyCashflows)
+                            foreach (LumpyCashflowSchedule schedule in this.SelectedScenario.Study.CurrentAsset.LumpyCashflows)
                             {
                                 if (schedule.NonFinancial == null)
                                 {
@@ -608,7 +607,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 if (CASelectedScenarioResult?.UnplannedCosts.Total.Expected > 0)
                 {
                     temp = "";
-                    foreach (UnplannedReplace schedule in ((Scenario)this.SelectedScenario.Scenario).Study.CurrentAsset.UnplannedReplaces)
+                    foreach (UnplannedReplace schedule in this.SelectedScenario.Study.CurrentAsset.UnplannedReplaces)
                     {
                         if (schedule.InUse)
                         {
@@ -631,7 +630,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 if (CASelectedScenarioResult?.PatchContinueCosts.Total.Expected > 0)
                 {
                     temp = "";
-                    foreach (PatchContinue schedule in ((Scenario)this.SelectedScenario.Scenario).Study.CurrentAsset.PatchContinues)
+                    foreach (PatchContinue schedule in this.SelectedScenario.Study.CurrentAsset.PatchContinues)
                     {
                         if (schedule.InUse)
                         {
@@ -649,7 +648,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             }
 
             // NA  OP
-            if (((Scenario)this.SelectedScenario.Scenario).HasStudy && ((LifespanAsset)this.SelectedScenario.Study.NewAsset).HasOperatingCosts)
+            if (((Scenario)this.SelectedScenario.Scenario).Study != null && ((LifespanAsset)this.SelectedScenario.Study.NewAsset).HasOperatingCosts)
             {
                 if (NASelectedScenarioResult?.OperatingCostTotal.Expected > 0)
                 {
@@ -658,7 +657,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         if (NASelectedScenarioResult?.SmoothCost.Expected > 0)
                         {
-                            foreach (SmoothCashflowSchedule schedule in ((Scenario)this.SelectedScenario.Scenario).Study.NewAsset.SmoothCashflowSchedules)
+                            foreach (SmoothCashflowSchedule schedule in this.SelectedScenario.Study.NewAsset.SmoothCashflowSchedules)
                             {
                                 if (schedule.NonFinancial == null)
                                 {
@@ -674,7 +673,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         if (NASelectedScenarioResult?.LumpyCost.Expected > 0)
                         {
-                            foreach (LumpyCashflowSchedule schedule in ((Scenario)this.SelectedScenario.Scenario).Study.NewAsset.LumpyCashflows)
+                            foreach (LumpyCashflowSchedule schedule in this.SelectedScenario.Study.NewAsset.LumpyCashflows)
                             {
                                 if (schedule.NonFinancial == null)
                                 {
@@ -698,7 +697,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 if (NASelectedScenarioResult?.UnplannedCosts.Total.Expected > 0)
                 {
                     temp = "";
-                    foreach (UnplannedReplace schedule in ((Scenario)this.SelectedScenario.Scenario).Study.NewAsset.UnplannedReplaces)
+                    foreach (UnplannedReplace schedule in this.SelectedScenario.Study.NewAsset.UnplannedReplaces)
                     {
                         if (schedule.InUse)
                         {
@@ -716,12 +715,12 @@ namespace ALVERO.SALVO.APT.UI.Reports
             }
 
             // Patch
-            if (((Scenario)this.SelectedScenario.Scenario).HasStudy && this.SelectedScenario.Study.NewAsset.HasPatchContinues)
+            if (((Scenario)this.SelectedScenario.Scenario).Study != null && this.SelectedScenario.Study.NewAsset.HasPatchContinues)
             {
                 if (NASelectedScenarioResult?.PatchContinueCosts.Total.Expected > 0)
                 {
                     temp = "";
-                    foreach (PatchContinue schedule in ((Scenario)this.SelectedScenario.Scenario).Study.NewAsset.PatchContinues)
+                    foreach (PatchContinue schedule in this.SelectedScenario.Study.NewAsset.PatchContinues)
                     {
                         if (schedule.InUse)
                         {

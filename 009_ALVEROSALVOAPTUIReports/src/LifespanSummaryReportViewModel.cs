@@ -18,7 +18,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         public LifespanSummaryReportViewModel(
             IMainViewModel mainVM,
             UnitOfWork uow,
-            int oid, IEnumerable<Scenario> selectedScenarios) : base(mainVM, uow, oid, selectedScenarios, forDetailedReport: false)
+            int oid, IEnumerable<Scenario> selectedScenarios) : base(mainVM, uow, oid, selectedScenarios, isDetailMode: false)
         {
         }
 

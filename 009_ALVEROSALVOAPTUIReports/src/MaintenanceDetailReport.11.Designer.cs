@@ -12,16 +12,10 @@ using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.Stamp;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;
-using ALVERO.SALVO.Utilities;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ALVERO.SALVO.APT.UI.WPF.Printing;
-using LANTENO.Utils.UI.WPF.Controls.Printing;
 using System.Windows.Media;
-using DevExpress.XtraCharts;
 using System.Windows;
-using DevExpress.XtraCharts.Native;
-using LANTENO.UI.Windows;
 
 #endregion
 

@@ -1,6 +1,5 @@
 namespace ALVERO.SALVO.APT.UI.Reports {
     using DevExpress.XtraReports.UI;
-    using ALVERO.SALVO.APT.UI.Reports.ReportCommon;
     
     
     public partial class MaintenanceDetailReport : DevExpress.XtraReports.UI.XtraReport {

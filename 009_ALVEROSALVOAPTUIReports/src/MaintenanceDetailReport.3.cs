@@ -4,14 +4,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Printing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Configuration;
 using DevExpress.XtraReports.UI; 
-using ALVERO.SALVO.Common.Project;
-using ALVERO.SALVO.Lifespan.Reports;
-using ALVERO.SALVO.Project.Domain.Plugins;
 
 namespace ALVERO.SALVO.APT.UI.Reports
 {

@@ -1,7 +1,5 @@
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Core.CodeBehind.Helpers;
 using ALVERO.SALVO.APT.UI.Reports;
-using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using System.Collections.Generic;
 using ALVERO.SALVO;
@@ -9,22 +7,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Text;
-using ALVERO.SALVO.APT.UI.Core.CodeBehind.Helpers.NaRating;
-using ALVERO.SALVO.APT.DomainObjects.DataAccess;
-using static ALVERO.SALVO.APT.UI.Reports.MaintenanceDetailReportData;
 using DevExpress.Xpo;
-using static ALVERO.SALVO.APT.UI.Reports.Common.Enums;
-using static ALVERO.SALVO.APT.UI.Reports.Helpers.BindingHelper;
-using ALVERO.SALVO.APT.UI.Reports.Logging;
-using ALVERO.SALVO.APT.UI.Reports.Common;
-using LANTENO.Utils.UI.WPF.Controls.Progress;
 using System.Drawing.Imaging;
-using static ALVERO.SALVO.APT.UI.Reports.Common.Constants;
-using static ALVERO.SALVO.APT.UI.Core.CodeBehind.Helpers.LocalizedMetaDataHelper;
 using DevExpress.Xpf.Printing;
-using ALVERO.SALVO.APT.UI.Reports.Providers;
 using System.Windows;
-using ALVERO.SALVO.APT.UI.Reports.Common.ReportData;
 namespace ALVERO.SALVO.APT.UI.Reports
 {
     public partial class MaintenanceDetailReport : DevExpress.XtraReports.UI.XtraReport

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using ALVERO.SALVO.APT.UI.Core.Utils;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.Utils;
-using ALVERO.SALVO.APT.UI.Core.Reports.Utils;
 using ALVERO.SALVO.Project;
 using ALVERO.SALVO.APT.UI.Core;
 

@@ -5,6 +5,15 @@ namespace ALVERO.SALVO.APT.UI.Reports
     /// </summary>
     public partial class MaintenanceDetailReport : DevExpress.XtraReports.UI.XtraReport
     {
+        public MaintenanceDetailReport(object dataSource)
+        {
+            InitializeComponent();
+
+            this.bindingSource1.DataSource = dataSource;
+            MaintenanceDetailReportViewModel viewModel = dataSource as MaintenanceDetailReportViewModel;
+            this.PopulateNotesAndTranslations(viewModel);
+        }
+
         /// <summary>
         /// Required designer variable.
         /// </summary>

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using LANTENO.Utils.UI.WPF.Controls;
-using LANTENO.Utils.UI.WPF.Controls.CodeProcessing;
-using LANTENO.Utils.UI.WPF.Controls.Initiate;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.DecisionEditor;
-using ALVERO.SALVO.APT.UI.ReportControls;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maintenance;

@@ -11,10 +11,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.Data.Filtering;
 
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Core.Utils;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.APT.DBase.Core;
-using ALVERO.SALVO.APT.DBase.Reports;
 using ALVERO.SALVO.Maintenance;
 using DevExpress.Utils;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using System.Collections.Generic;
-using DevExpress.XtraCharts;
-using DevExpress.XtraReports.UI.CrossTab;
 using System.Text;
 
 namespace ALVERO.SALVO.APT.UI.Reports

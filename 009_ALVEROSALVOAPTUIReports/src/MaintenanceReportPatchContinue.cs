@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maintenance;
-using LANTENO.Utils.UI.WPF.Controls.Initiate;
 using ALVERO.SALVO.APT.UI.Core;
-using LANTENO.Utils.UI.WPF.Controls.CodeProcessing;
-using ALVERO.SALVO.APT.UI.ReportControls;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
 using System.Windows.Controls;
 using System.Drawing;
-using LANTENO.Utils.UI.WPF.Controls.WPFTools;
 
 namespace ALVERO.SALVO.APT.UI.Reports
 {
@@ -56,9 +52,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // PatchContinue is dereferenced with no null check, so the item must be built with
                 // a non-null pc before sections are queried.
                 case "ByExample":
-                    return PatchContinue.ContinueFailureType == ContinueFailuresType.ByExampleRates ? ReportShowSectionEnum.Show : ReportShowSectionEnum.Hide;
+                    return PatchContinue.ContinueFailureType == ContinueFailuresType.ByExample ? ReportShowSectionEnum.Show : ReportShowSectionEnum.Hide;
                 case "ByPeriods":
-                    return PatchContinue.ContinueFailureType == ContinueFailuresType.ByPeriods ? ReportShowSectionEnum.Show : ReportShowSectionEnum.Hide;
+                    return PatchContinue.ContinueFailureType == ContinueFailuresType.ByFailuresInPeriods ? ReportShowSectionEnum.Show : ReportShowSectionEnum.Hide;
                 // The NotStraightLine section appears only when the failure pattern is not a
                 // straight line.
                 case "NotStraightLine":

@@ -12,7 +12,6 @@ using System.Windows;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.DBase;
-using ALVERO.SALVO.Common.ExceptionHandling;
 using Stamp=ALVERO.SALVO.Stamp;
 
 namespace ALVERO.SALVO.APT.UI.Reports
@@ -616,7 +615,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         {
             get
             {
-                if (Study.SensitivityType == SensitivityTypeEnum.Prolongation)
+                if (Study.SensitivityType == SensitivityTypeEnum.ShortLong)
                 {
                     return TranslationManager.GetTranslation("Maintenance.SensitivityResults.Summary.ShortestOptimal");
                 }
@@ -628,7 +627,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         {
             get
             {
-                if (Study.SensitivityType == SensitivityTypeEnum.Prolongation)
+                if (Study.SensitivityType == SensitivityTypeEnum.ShortLong)
                 {
                     return TranslationManager.GetTranslation("Maintenance.SensitivityResults.Summary.LongestOptimal");
                 }

@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.DecisionEditor;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
@@ -146,7 +145,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // or one named like a translated label above, will fail construction.
                 foreach (var fmc in this.UnplannedReplace.FailureModeDetailedCosts)
                 {
-                    costs.Add(fmc.NonFinancialName, fmc.DirectCosts);
+                    costs.Add(fmc.NonFinancialName, fmc.DirectCosts1);
                     unitsByNFName.Add(fmc.NonFinancialName, fmc.NonFinancial?.Unit);
                 }
 

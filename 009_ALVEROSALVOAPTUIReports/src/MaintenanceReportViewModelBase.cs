@@ -156,7 +156,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                             // necessarily the selected one. GetSelectedScenarioDetails reads it
                             // when the selected scenario is reached, so at that moment it reflects
                             // the most recent calculated scenario processed so far.
-                            selectedScenarioResult = studyData.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.BestOfLifespanFromOptimiser];
+                            selectedScenarioResult = studyData.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Optimum];
                         }
                     }
                 }
@@ -363,7 +363,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 case "ShowResultTable":
                     return (Scenarios.Count >= 1);
                 case "IsApproved":
-                    return (Decision.DecisionStatus == DecisionStatusEnum.Approved);
+                    return (Decision.DecisionStatus == DecisionStatusEnum.Authorised);
                 case "ShowParticipants":
                     return (!string.IsNullOrEmpty(Decision.DecisionAuthorID) || !string.IsNullOrEmpty(Decision.DecisionAuthorLastName) || !string.IsNullOrEmpty(Decision.DecisionAuthorRoleAndOrganisation) || Decision.StudyParticipants.Count > 0);
                 case "ShowAuthor":

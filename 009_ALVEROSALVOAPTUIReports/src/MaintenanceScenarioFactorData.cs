@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using LANTENO.Utils.UI.WPF.Controls.CodeProcessing;
-using LANTENO.Utils.UI.WPF.Controls.Initiate;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maintenance;
@@ -127,9 +125,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (!s.Study.IsCalculated) return ret;
             // Every figure below comes from the planned maintenance entry, so without it the row
             // keeps its dashes rather than showing partial results.
-            if (study.MaintenanceResults == null || !study.MaintenanceResults.NamedResultsExpected.ContainsKey(MaintenanceNamedResultEntryEnum.PlannedMaintenance) || study.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.PlannedMaintenance] == null) return ret;
+            if (study.MaintenanceResults == null || !study.MaintenanceResults.NamedResultsExpected.ContainsKey(MaintenanceNamedResultEntryEnum.Selected) || study.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Selected] == null) return ret;
             {
-                var main = study.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.PlannedMaintenance];
+                var main = study.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Selected];
                 ret.TotalImpact = MathTools.Round(main.Total.Expected, 3).ToString();
                 ret.CostOfUncertainty = MathTools.Round(main.MaintenanceResults.CostOfUncertainty, 3).ToString();
                 // Planned maintenance is the sum of direct, penalty and downtime penalty costs,
@@ -259,7 +257,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 // The indexer assumes the planned maintenance entry exists in the matched set and
                 // throws if it does not.
-                var pm = res.NamedResultsExpected[MaintenanceNamedResultEntryEnum.PlannedMaintenance];
+                var pm = res.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Selected];
                 // The total is rounded with HybridRound(3, 3), unlike the plain Round used for the
                 // total in the scenario summary.
                 ret.TotalImpact = MathTools.HybridRound(pm.Total.Expected, 3, 3).ToString();

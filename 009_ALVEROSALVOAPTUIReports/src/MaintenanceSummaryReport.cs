@@ -4,6 +4,15 @@ namespace ALVERO.SALVO.APT.UI.Reports
 {
 	public partial class MaintenanceSummaryReport : DevExpress.XtraReports.UI.XtraReport
 	{
+		public MaintenanceSummaryReport(object dataSource)
+		{
+			InitializeComponent();
+
+			this.bindingSource1.DataSource = dataSource;
+			MaintenanceSummaryReportViewModel viewModel = dataSource as MaintenanceSummaryReportViewModel;
+			this.PopulateNotesAndTranslations(viewModel);
+		}
+
 		/// <summary>
 		/// Every control field is private, so only code inside MaintenanceSummaryReport can reach
 		/// the bands and controls directly.

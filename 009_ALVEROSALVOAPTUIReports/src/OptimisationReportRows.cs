@@ -17,6 +17,16 @@ namespace ALVERO.SALVO.APT.UI.Reports
         public string CurrentSituation { get; set; }
         public string AfterSituation { get; set; }
         public string Unit { get; set; }
+        /// <summary>
+        /// Up to three runs of the row title printed in bold (the event's name, the measure's name
+        /// and its unit): start and length of each.
+        /// </summary>
+        public int BoldOffset { get; set; }
+        public int BoldLength { get; set; }
+        public int BoldOffset2 { get; set; }
+        public int BoldLength2 { get; set; }
+        public int BoldOffset3 { get; set; }
+        public int BoldLength3 { get; set; }
     }
     public class KeyResultsRow
     {

@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Media;
@@ -34,26 +33,26 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // Each category is summed only when its label is in use. A category that is switched
             // off stays at 0 rather than being left out of the row.
             if (Common.DefaultManager.StampDefaults.CapExLabelInUse)
-                row.CapEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.Financial_CapEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                row.CapEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CapEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             if (Common.DefaultManager.StampDefaults.OpExLabelInUse)
-                row.OpEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.Financial_OpEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                row.OpEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OpEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             if (Common.DefaultManager.StampDefaults.RiskExLabelInUse)
-                row.RiskEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.Financial_Risk && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                row.RiskEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.RiskEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             if (Common.DefaultManager.StampDefaults.OtherExLabelInUse)
-                row.OtherEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.Financial_OtherExpenses && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                row.OtherEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             //INF-11157 user defined expense categories
             if (Common.DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
-                row.CustomEx1 = result.PlanResults.Where(r => r.Category == StampCategoryEnum.Financial_OtherExpense_Custom1 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                row.CustomEx1 = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx1 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             if (Common.DefaultManager.StampDefaults.OtherExpenseLabel2InUse)
-                row.CustomEx2 = result.PlanResults.Where(r => r.Category == StampCategoryEnum.Financial_OtherExpense_Custom2 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                row.CustomEx2 = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx2 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             if (Common.DefaultManager.StampDefaults.OtherExpenseLabel3InUse)
-                row.CustomEx3 = result.PlanResults.Where(r => r.Category == StampCategoryEnum.Financial_OtherExpense_Custom3 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                row.CustomEx3 = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx3 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             // Custom categories 4 to 10 are picked by raw category codes 600 to 660, rising in
             // steps of 10, rather than by named enum members. Changing these codes moves spending

@@ -42,7 +42,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 case "ShowResultData":
                     return Scenarios.Count >= 1;
                 case "IsApproved":
-                    return Decision.DecisionStatus == DecisionStatusEnum.Approved;
+                    return Decision.DecisionStatus == DecisionStatusEnum.Authorised;
                 case "ShowAllParticipants":
                     return (!string.IsNullOrEmpty(Decision.DecisionAuthorID)) || (!string.IsNullOrEmpty(Decision.DecisionAuthorLastName)) || (!string.IsNullOrEmpty(Decision.DecisionAuthorRoleAndOrganisation)) || (Decision.StudyParticipants.Count > 0);
                 case "ShowDecisionAuthor":
@@ -295,7 +295,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         {
             get
             {
-                if (Decision.DecisionStatus == DecisionStatusEnum.CustomStatus)
+                if (Decision.DecisionStatus == DecisionStatusEnum.Custom)
                     return Decision.DecisionStatusName;
 
                 if (Decision.DecisionStatus == DecisionStatusEnum.Template)

@@ -60,13 +60,13 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 data.OtherEx = result.PlanResults.Where(r => r.Category == ALVERO.SALVO.Stamp.StampCategoryEnum.OtherEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             if (ALVERO.SALVO.Common.DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
-                data.CustomEx1 = result.PlanResults.Where(r => r.Category == ALVERO.SALVO.Stamp.StampCategoryEnum.OtherExpenseCategory1 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                data.CustomEx1 = result.PlanResults.Where(r => r.Category == ALVERO.SALVO.Stamp.StampCategoryEnum.CustomEx1 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             if (ALVERO.SALVO.Common.DefaultManager.StampDefaults.OtherExpenseLabel2InUse)
-                data.CustomEx2 = result.PlanResults.Where(r => r.Category == ALVERO.SALVO.Stamp.StampCategoryEnum.OtherExpenseCategory2 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                data.CustomEx2 = result.PlanResults.Where(r => r.Category == ALVERO.SALVO.Stamp.StampCategoryEnum.CustomEx2 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
             if (ALVERO.SALVO.Common.DefaultManager.StampDefaults.OtherExpenseLabel3InUse)
-                data.CustomEx3 = result.PlanResults.Where(r => r.Category == ALVERO.SALVO.Stamp.StampCategoryEnum.OtherExpenseCategory3 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
+                data.CustomEx3 = result.PlanResults.Where(r => r.Category == ALVERO.SALVO.Stamp.StampCategoryEnum.CustomEx3 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
 
             // Total comes from the result's own figures, not the category sums, so it can differ

@@ -31,25 +31,25 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // example, rows of 100 and 250 in the capital category with MetricId 0 give 350. No
             // matching rows sum to 0, which hides the related chart.
             TotalCCapEx = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.CapitalCost && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.CapEx && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCOpEx = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.OptionalCost && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.OpEx && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCRiskEx = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.RiskCost && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.RiskEx && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCOtherEx = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.OtherCost && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.OtherEx && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCCustomEx1 = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.Expenses1 && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.CustomEx1 && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCCustomEx2 = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.Expenses2 && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.CustomEx2 && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCCustomEx3 = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.Expenses3 && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.CustomEx3 && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             // Custom categories four to ten are matched by their raw integer values 600 to 660, in
             // steps of 10, rather than by named enum members.
@@ -75,13 +75,13 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 .Where(r => (int)r.Category == 660 && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCDirectCost = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.DirectCost && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.TotalDirect && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCDI = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.FailureDI && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.TotalDowntimeImpact && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
             TotalCPenaltyCost = scenario.StampResult.PlanResults
-                .Where(r => r.Category == StampCategoryEnum.Penalty && r.MetricId == 0)
+                .Where(r => r.Category == StampCategoryEnum.TotalPenalty && r.MetricId == 0)
                 .Sum(r => r.AmountUndiscounted);
         }
 

@@ -1,14 +1,11 @@
-using ALVERO.SALVO.APT.DBase.Helpers;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maths;
 using ALVERO.SALVO.Stamp;
-using ALVERO.SALVO.APT.UI.Core.Interfaces;
 using DevExpress.Xpo;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ALVERO.SALVO.APT.UI.Core;
-using ALVERO.SALVO.APT.UI.Reports.Reports.StampReports;
 namespace ALVERO.SALVO.APT.UI.Reports
 {
     internal class StampReportViewModel : ReportElementViewModelBase, IReportNoteProvider
@@ -25,7 +22,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.SelectedStampPlans = SelectedStampPlans.ToList();
 
             // Adds up the asset counts of every available asset group in the decision.
-            this.TotalAssets = StampDecision.AvailableAssetGroups.Sum(item => item.AssetCount);
+            this.TotalAssets = StampDecision.AvailableAssetGroups.Sum(item => item.NumberOfAssets);
 
             // When discounted values are used, the title gains the NPV fragment. Otherwise it is
             // the same text as BIWithDefaultCurrencyLabel.
@@ -739,10 +736,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
             string result2 = Environment.NewLine;
             if (!result.MeetsConstraints || !result.MeetsObjectives)
             {
-                // For constraints, the first result that is neither NotApplicable nor Numeric is
-                // taken. For objectives, No is also skipped.
-                StampResultRule stampResultRule = result.ConstraintResults.Where(r => r.RuleResult != StampRuleValueResultEnum.NotApplicable && r.RuleResult != StampRuleValueResultEnum.Numeric).FirstOrDefault();
-                StampResultRule stampResultRule2 = result.ObjectiveResults.Where(r => r.RuleResult != StampRuleValueResultEnum.NotApplicable && r.RuleResult != StampRuleValueResultEnum.No && r.RuleResult != StampRuleValueResultEnum.Numeric).FirstOrDefault();
+                // For constraints, the first result that is neither NA nor OK is
+                // taken. For objectives, EqualTarget is also skipped.
+                StampResultRule stampResultRule = result.ConstraintResults.Where(r => r.RuleResult != StampRuleValueResultEnum.NA && r.RuleResult != StampRuleValueResultEnum.OK).FirstOrDefault();
+                StampResultRule stampResultRule2 = result.ObjectiveResults.Where(r => r.RuleResult != StampRuleValueResultEnum.NA && r.RuleResult != StampRuleValueResultEnum.EqualTarget && r.RuleResult != StampRuleValueResultEnum.OK).FirstOrDefault();
                 if (stampResultRule != null)
                 {
                     // Counts how many constraint results share this outcome and category. The
@@ -903,72 +900,72 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // categories whose label is in use.
             if (DefaultManager.StampDefaults.CapExLabelInUse)
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.CapExLabel, StampCategoryEnum.CapitalExpenditures, useDiscountedValues, stampDecision, "DarkMagenta");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.CapExLabel, StampCategoryEnum.CapEx, useDiscountedValues, stampDecision, "DarkMagenta");
             }
 
             if (DefaultManager.StampDefaults.OpExLabelInUse)
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OpExLabel, StampCategoryEnum.OperatingExpenditures, useDiscountedValues, stampDecision, "MediumBlue");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OpExLabel, StampCategoryEnum.OpEx, useDiscountedValues, stampDecision, "MediumBlue");
             }
 
             if (DefaultManager.StampDefaults.RiskExLabelInUse)
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.RiskExLabel, StampCategoryEnum.RiskExpenditures, useDiscountedValues, stampDecision, "Red");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.RiskExLabel, StampCategoryEnum.RiskEx, useDiscountedValues, stampDecision, "Red");
             }
 
             if (DefaultManager.StampDefaults.OtherExLabelInUse)
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExLabel, StampCategoryEnum.OtherExpenditures, useDiscountedValues, stampDecision, "DeepSkyBlue");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExLabel, StampCategoryEnum.OtherEx, useDiscountedValues, stampDecision, "DeepSkyBlue");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabel1, StampCategoryEnum.OtherExpense1, useDiscountedValues, stampDecision, "Orange");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabel1, StampCategoryEnum.CustomEx1, useDiscountedValues, stampDecision, "Orange");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabel2InUse)
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabel2, StampCategoryEnum.OtherExpense2, useDiscountedValues, stampDecision, "Sienna");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabel2, StampCategoryEnum.CustomEx2, useDiscountedValues, stampDecision, "Sienna");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabel3InUse)
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabel3, StampCategoryEnum.OtherExpense3, useDiscountedValues, stampDecision, "Olive");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabel3, StampCategoryEnum.CustomEx3, useDiscountedValues, stampDecision, "Olive");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(4))
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(4), StampCategoryEnum.OtherExpense4, useDiscountedValues, stampDecision, "Green");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(4), StampCategoryEnum.CustomEx4, useDiscountedValues, stampDecision, "Green");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(5))
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(5), StampCategoryEnum.OtherExpense5, useDiscountedValues, stampDecision, "LightPink");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(5), StampCategoryEnum.CustomEx5, useDiscountedValues, stampDecision, "LightPink");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(6))
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(6), StampCategoryEnum.OtherExpense6, useDiscountedValues, stampDecision, "Brown");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(6), StampCategoryEnum.CustomEx6, useDiscountedValues, stampDecision, "Brown");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(7))
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(7), StampCategoryEnum.OtherExpense7, useDiscountedValues, stampDecision, "LightGreen");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(7), StampCategoryEnum.CustomEx7, useDiscountedValues, stampDecision, "LightGreen");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(8))
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(8), StampCategoryEnum.OtherExpense8, useDiscountedValues, stampDecision, "DarkGray");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(8), StampCategoryEnum.CustomEx8, useDiscountedValues, stampDecision, "DarkGray");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(9))
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(9), StampCategoryEnum.OtherExpense9, useDiscountedValues, stampDecision, "DeepPink");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(9), StampCategoryEnum.CustomEx9, useDiscountedValues, stampDecision, "DeepPink");
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(10))
             {
-                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(10), StampCategoryEnum.OtherExpense10, useDiscountedValues, stampDecision, "LightGray");
+                BuildPlanSummaryGraphData(firstPlan, secondPlan, thirdPlan, fourthPlan, DefaultManager.StampDefaults.OtherExpenseLabelN(10), StampCategoryEnum.CustomEx10, useDiscountedValues, stampDecision, "LightGray");
             }
             // The total row takes each plan's own Total and NPVHorizon rather than adding up the
             // category rows above, so it also holds amounts in categories whose labels are
@@ -1113,83 +1110,83 @@ namespace ALVERO.SALVO.APT.UI.Reports
             result.PlanResults.ToList().ForEach(b => b.PeriodNumberDisplay = StampDecision.GetPeriodName((int)b.PeriodNumber, PeriodDisplayTypeEnum.Calendar));
             aResult.PlanResults.ToList().ForEach(b => b.PeriodNumberDisplay = StampDecision.GetPeriodName((int)b.PeriodNumber, PeriodDisplayTypeEnum.Calendar));
 
-            TotalBIPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.BusinessImpact && dg.MetricId == 0).ToList();
+            TotalBIPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.TotalBusinessImpact && dg.MetricId == 0).ToList();
 
             if (DefaultManager.StampDefaults.CapExLabelInUse)
             {
-                CapExPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CapitalExpenditures && dg.MetricId == 0).ToList();
+                CapExPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CapEx && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OpExLabelInUse)
             {
-                OpExPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OperatingExpenditures && dg.MetricId == 0).ToList();
+                OpExPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OpEx && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.RiskExLabelInUse)
             {
-                RisksPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.RiskExpenditures && dg.MetricId == 0).ToList();
+                RisksPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.RiskEx && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExLabelInUse)
             {
-                OtherPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpenditures && dg.MetricId == 0).ToList();
+                OtherPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherEx && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
             {
-                CustomEx1PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense1 && dg.MetricId == 0).ToList();
+                CustomEx1PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx1 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabel2InUse)
             {
-                CustomEx2PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense2 && dg.MetricId == 0).ToList();
+                CustomEx2PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx2 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabel3InUse)
             {
-                CustomEx3PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense3 && dg.MetricId == 0).ToList();
+                CustomEx3PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx3 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(4))
             {
-                CustomEx4PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense4 && dg.MetricId == 0).ToList();
+                CustomEx4PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx4 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(5))
             {
-                CustomEx5PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense5 && dg.MetricId == 0).ToList();
+                CustomEx5PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx5 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(6))
             {
-                CustomEx6PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense6 && dg.MetricId == 0).ToList();
+                CustomEx6PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx6 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(7))
             {
-                CustomEx7PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense7 && dg.MetricId == 0).ToList();
+                CustomEx7PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx7 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(8))
             {
-                CustomEx8PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense8 && dg.MetricId == 0).ToList();
+                CustomEx8PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx8 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(9))
             {
-                CustomEx9PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense9 && dg.MetricId == 0).ToList();
+                CustomEx9PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx9 && dg.MetricId == 0).ToList();
             }
 
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(10))
             {
-                CustomEx10PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.OtherExpense10 && dg.MetricId == 0).ToList();
+                CustomEx10PlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.CustomEx10 && dg.MetricId == 0).ToList();
             }
 
             // Direct, penalty and defective intervention costs are always collected, whatever
             // labels are in use.
-            TotalDirectPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.DirectCost && dg.MetricId == 0).ToList();
-            TotalPenaltyPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.PenaltyCost && dg.MetricId == 0).ToList();
-            TotalDIPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.DefectiveInterventionCost && dg.MetricId == 0).ToList();
+            TotalDirectPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.TotalDirect && dg.MetricId == 0).ToList();
+            TotalPenaltyPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.TotalPenalty && dg.MetricId == 0).ToList();
+            TotalDIPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.TotalDowntimeImpact && dg.MetricId == 0).ToList();
 
             // Condition grade lists are filled only for scenarios with condition grades, and only
             // from a result that is both assembled and calculated. Otherwise they stay unset.
@@ -1198,21 +1195,21 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
                 if (result.IsAssembled && result.IsCalculated)
                 {
-                    ConditionGrade1 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade1Cost && dg.MetricId == 0).ToList();
-                    ConditionGrade2 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade2Cost && dg.MetricId == 0).ToList();
-                    ConditionGrade3 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade3Cost && dg.MetricId == 0).ToList();
-                    ConditionGrade4 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade4Cost && dg.MetricId == 0).ToList();
-                    ConditionGrade5 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade5Cost && dg.MetricId == 0).ToList();
-                    ConditionGradeAvg = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.ConditionGradeAverage && dg.MetricId == 0).ToList();
+                    ConditionGrade1 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade1Count && dg.MetricId == 0).ToList();
+                    ConditionGrade2 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade2Count && dg.MetricId == 0).ToList();
+                    ConditionGrade3 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade3Count && dg.MetricId == 0).ToList();
+                    ConditionGrade4 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade4Count && dg.MetricId == 0).ToList();
+                    ConditionGrade5 = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade5Count && dg.MetricId == 0).ToList();
+                    ConditionGradeAvg = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialAvgConditionGrade && dg.MetricId == 0).ToList();
                 }
                 if (aResult.IsAssembled && aResult.IsCalculated)
                 {
-                    UConditionGrade1 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade1Cost && dg.MetricId == 0).ToList();
-                    UConditionGrade2 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade2Cost && dg.MetricId == 0).ToList();
-                    UConditionGrade3 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade3Cost && dg.MetricId == 0).ToList();
-                    UConditionGrade4 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade4Cost && dg.MetricId == 0).ToList();
-                    UConditionGrade5 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.Grade5Cost && dg.MetricId == 0).ToList();
-                    UConditionGradeAvg = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.ConditionGradeAverage && dg.MetricId == 0).ToList();
+                    UConditionGrade1 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade1Count && dg.MetricId == 0).ToList();
+                    UConditionGrade2 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade2Count && dg.MetricId == 0).ToList();
+                    UConditionGrade3 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade3Count && dg.MetricId == 0).ToList();
+                    UConditionGrade4 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade4Count && dg.MetricId == 0).ToList();
+                    UConditionGrade5 = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialConditionGrade5Count && dg.MetricId == 0).ToList();
+                    UConditionGradeAvg = aResult.PlanResults.Where(dg => dg.Category == StampCategoryEnum.NonFinancialAvgConditionGrade && dg.MetricId == 0).ToList();
                 }
             }
         }
@@ -1239,7 +1236,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.CapExLabelInUse)
             {
                 cT = scenario.TotalCCapEx;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CapitalExpenditures && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CapEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCapEx = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCapEx = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 // The subtitle lists the cost labels in use, joined with " + ", in this fixed
@@ -1250,7 +1247,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OpExLabelInUse)
             {
                 cT = scenario.TotalCOpEx;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OperatingExpenditures && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OpEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCOpEx = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCOpEx = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OpExLabel;
@@ -1259,7 +1256,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.RiskExLabelInUse)
             {
                 cT = scenario.TotalCRiskEx;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.RiskExpenditures && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.RiskEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCRisk = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCRisk = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.RiskExLabel;
@@ -1268,7 +1265,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExLabelInUse)
             {
                 cT = scenario.TotalCOtherEx;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpenditures && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCOther = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCOther = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExLabel;
@@ -1277,7 +1274,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
             {
                 cT = scenario.TotalCCustomEx1;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense1 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx1 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx1 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx1 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabel1;
@@ -1286,7 +1283,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabel2InUse)
             {
                 cT = scenario.TotalCCustomEx2;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense2 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx2 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx2 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx2 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabel2;
@@ -1295,7 +1292,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabel3InUse)
             {
                 cT = scenario.TotalCCustomEx3;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense3 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx3 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx3 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx3 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabel3;
@@ -1304,7 +1301,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(4))
             {
                 cT = scenario.TotalCCustomEx4;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense4 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx4 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx4 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx4 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabelN(4);
@@ -1313,7 +1310,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(5))
             {
                 cT = scenario.TotalCCustomEx5;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense5 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx5 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx5 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx5 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabelN(5);
@@ -1322,7 +1319,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(6))
             {
                 cT = scenario.TotalCCustomEx6;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense6 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx6 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx6 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx6 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabelN(6);
@@ -1331,7 +1328,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(7))
             {
                 cT = scenario.TotalCCustomEx7;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense7 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx7 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx7 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx7 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabelN(7);
@@ -1340,7 +1337,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(8))
             {
                 cT = scenario.TotalCCustomEx8;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense8 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx8 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx8 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx8 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabelN(8);
@@ -1349,7 +1346,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(9))
             {
                 cT = scenario.TotalCCustomEx9;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense9 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx9 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx9 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx9 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabelN(9);
@@ -1358,7 +1355,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (DefaultManager.StampDefaults.OtherExpenseLabelNInUse(10))
             {
                 cT = scenario.TotalCCustomEx10;
-                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherExpense10 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
+                cD = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx10 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]);
                 TotalCCustomEx10 = StampDecision.DefaultCurrencySymbol + " " + cT.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
                 NPVCCustomEx10 = "(" + StampDecision.DefaultCurrencySymbol + " " + cD.ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
                 BIGraphSubTitle = BIGraphSubTitle + " + " + DefaultManager.StampDefaults.OtherExpenseLabelN(10);
@@ -1367,15 +1364,15 @@ namespace ALVERO.SALVO.APT.UI.Reports
             TotalCDirectCost = StampDecision.DefaultCurrencySymbol + " " + scenario.TotalCDirectCost.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
             // The direct, penalty and defective intervention strings are always set, and their
             // NPVs are computed the same way as the categories above.
-            NPVCDirectCost = "(" + StampDecision.DefaultCurrencySymbol + " " + result.PlanResults.Where(r => r.Category == StampCategoryEnum.DirectCost && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]).ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
+            NPVCDirectCost = "(" + StampDecision.DefaultCurrencySymbol + " " + result.PlanResults.Where(r => r.Category == StampCategoryEnum.TotalDirect && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]).ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
             DirectCostGraphTitle = Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.TotalUnplannedDC") + " (" + StampDecision.DefaultCurrencySymbol + ")";
 
             TotalCPenaltyCost = StampDecision.DefaultCurrencySymbol + " " + scenario.TotalCPenaltyCost.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
-            NPVCPenaltyCost = "(" + StampDecision.DefaultCurrencySymbol + " " + result.PlanResults.Where(r => r.Category == StampCategoryEnum.PenaltyCost && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]).ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
+            NPVCPenaltyCost = "(" + StampDecision.DefaultCurrencySymbol + " " + result.PlanResults.Where(r => r.Category == StampCategoryEnum.TotalPenalty && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]).ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
             PenaltyCostGraphTitle = Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.TotalUnplannedPC") + " (" + StampDecision.DefaultCurrencySymbol + ")";
 
             TotalCDI = StampDecision.DefaultCurrencySymbol + " " + scenario.TotalCDI.ToString("N0") + " " + Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.Total");
-            NPVCDI = "(" + StampDecision.DefaultCurrencySymbol + " " + result.PlanResults.Where(r => r.Category == StampCategoryEnum.DefectiveInterventionCost && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]).ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
+            NPVCDI = "(" + StampDecision.DefaultCurrencySymbol + " " + result.PlanResults.Where(r => r.Category == StampCategoryEnum.TotalDowntimeImpact && r.MetricId == 0).Sum(r => r.AmountUndiscounted * result.Objective.DiscountFactors[r.PeriodNumber]).ToString("N0") + " " + Common.TranslationManager.GetTranslation("General.Misc.Fragments.NPV") + ")";
             DIGraphTitle = Common.TranslationManager.GetTranslation("Stamp.ReportCommon.Report.TotalUnplannedDI") + " (" + StampDecision.DefaultCurrencySymbol + ")";
         }
     }

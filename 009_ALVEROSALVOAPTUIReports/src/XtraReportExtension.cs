@@ -411,7 +411,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                             // their raw name.
                             if (val is Enum)
                             {
-                                x.Text = EnumUtils.GetDescriptionLocalised(val);
+                                x.Text = EnumUtils.GetDescriptionLocalised((Enum)val);
                             }
                         }                        
                     }

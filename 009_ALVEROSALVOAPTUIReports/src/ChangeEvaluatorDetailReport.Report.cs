@@ -1,0 +1,18 @@
+namespace ALVERO.SALVO.APT.UI.Reports
+{
+    public partial class ChangeEvaluatorDetailReport : DevExpress.XtraReports.UI.XtraReport
+    {
+        /// <summary>
+        /// Built by ReportFactory over a ChangeEvaluatorDetailReportViewModel, as the other detail
+        /// reports are.
+        /// </summary>
+        public ChangeEvaluatorDetailReport(object dataSource)
+        {
+            InitializeComponent();
+
+            this.bindingSource1.DataSource = dataSource;
+            ChangeEvaluatorDetailReportViewModel viewModel = dataSource as ChangeEvaluatorDetailReportViewModel;
+            this.PopulateNotesAndTranslations(viewModel);
+        }
+    }
+}
