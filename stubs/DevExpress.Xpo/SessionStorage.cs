@@ -70,8 +70,9 @@ namespace DevExpress.Xpo
                         keys.Add(k);
                     }
                 }
+                // a row may have been loaded meanwhile as the reference of an object fetched before it
                 foreach (var pair in toFetch)
-                    Fetch(pair.Key, pair.Value, null);
+                    Fetch(pair.Key, pair.Value.Where(k => Lookup(root, k) == null).ToList(), null);
                 return order.Select(o => Lookup(root, o.Item1)).Where(o => o != null).Distinct(ReferenceComparer.Instance).ToList();
             }
         }

@@ -79,6 +79,27 @@ namespace SALVO.Tests.Common
             }
         }
 
+        /// <summary>
+        /// A version stored before its decision, read back in one query of the tree: the query
+        /// gives the very decision the version refers to, so the decision lists the version.
+        /// </summary>
+        [Fact]
+        public void AVersionStoredBeforeItsDecisionIsReadUnderThatDecision()
+        {
+            using (var uow = new UnitOfWork(layer))
+            {
+                var version = new DecisionVersion(uow, true) { DecisionName = "Replace feed pump" };
+                version.Decision = new Decision(uow, true) { DecisionRef = "D-1" };
+                uow.CommitChanges();
+            }
+
+            using (var uow = ReadBack())
+            {
+                var decision = uow.Query<OrganisationalObject>().ToList().OfType<Decision>().Single();
+                Assert.Equal(new[] { "Replace feed pump" }, decision.DecisionVersions.Cast<DecisionVersion>().Select(v => v.DecisionName));
+            }
+        }
+
         [Fact]
         public void CriteriaQuerySelectsStoredObjects()
         {

@@ -60,33 +60,50 @@ namespace SALVO.Tests.LibraryManager
         }
 
         /// <summary>
-        /// The secondary library's lifespan decision "Pumps-1" exported as decision existence CSV
-        /// and imported into the primary one: the version (with its decision) is made as a stub in
-        /// the asset group of the same name, marked Remote.
+        /// Imports the decision existence CSV into the primary library in a unit of work of its
+        /// own: the counts of matched and created rows.
+        /// </summary>
+        private static (int, int) Import(string csv)
+        {
+            using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                string msg = string.Empty;
+                int matched = 0, created = 0, changed = 0;
+                Assert.True(new DecisionExistenceCSVImportExporter(local, Roots(local)).ImportFromCSVString(csv, ref msg, ref matched, ref created, ref changed), msg);
+                local.CommitChanges();
+                return (matched, created);
+            }
+        }
+
+        /// <summary>
+        /// The secondary library's lifespan decision "Pumps-1", committed and read again by a new
+        /// unit of work, exported as decision existence CSV and imported into the primary one:
+        /// the version (with its decision) is made as a stub in the asset group of the same name,
+        /// marked Remote, and a second import matches that stub instead of making another.
         /// </summary>
         [Fact]
-        public void TheDecisionExistenceCsvBringsARemoteDecisionInAsAStub()
+        public void TheDecisionExistenceCsvBringsARemoteDecisionInAsAStubOnce()
         {
-            string csv;
             using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
             {
                 LifespanDecision sample = LifespanTest.GetSampleRefurbLifespanDecision(remote);
                 sample.Decision = new Decision(remote, true) { DecisionRef = "Pumps-1", ModuleType = ModuleTypeEnum.Lifespan, Parent = SALVODbUtilities.GetDefaultAssetGroup(remote, false) };
                 remote.CommitChanges();
+            }
+            string csv;
+            using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
+            {
                 string error = string.Empty;
                 int count = 0;
                 csv = new DecisionExistenceCSVImportExporter(remote, Roots(remote)).ExportToCSVString(ref error, ref count);
                 Assert.Contains("Pumps-1", csv);
             }
 
+            Assert.Equal((0, 1), Import(csv));
+            Assert.Equal((1, 0), Import(csv));
+
             using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
             {
-                string msg = string.Empty;
-                int matched = 0, created = 0, changed = 0;
-                Assert.True(new DecisionExistenceCSVImportExporter(local, Roots(local)).ImportFromCSVString(csv, ref msg, ref matched, ref created, ref changed), msg);
-                Assert.Equal((0, 1), (matched, created));
-                local.CommitChanges();
-
                 DecisionVersion stub = local.Query<OrganisationalObject>().ToList().OfType<DecisionVersion>().Single();
                 Assert.Equal(SyncStatusEnum.Remote, stub.SyncStatus);
                 Assert.Equal(("Pumps-1", "v1"), (stub.Decision.DecisionRef, stub.VersionRef));
