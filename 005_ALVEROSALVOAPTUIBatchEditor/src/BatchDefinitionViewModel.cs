@@ -163,8 +163,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             }
         }
         /// <summary>
-        /// Throws when SelectedBatch is null. The setter raises a change for "DecisionType", not
-        /// for "ModuleType".
+        /// Throws when SelectedBatch is null.
         /// </summary>
         public ModuleTypeEnum ModuleType
         {
@@ -175,7 +174,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             set
             {
                 SelectedBatch.ModuleType = value;
-                this.OnPropertyChanged("DecisionType");
+                this.OnPropertyChanged("ModuleType");
             }
         }
 

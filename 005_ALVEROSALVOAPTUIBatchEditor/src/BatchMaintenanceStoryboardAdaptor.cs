@@ -724,8 +724,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         break;
                     }
                 // Four fixed cost-pattern child pages are added under the smooth cashflow page.
-                // Each child is built with item type 4 and count 1, and SetupStoryboard builds its
-                // binding paths and header texts from those values.
+                // Each child is built with item type 4 and its count 1 to 4, and SetupStoryboard
+                // builds its binding paths and header texts from those values.
                 case (int)ALVERO.SALVO.Maintenance.MaintenanceStoryboardItemTypeEnum.OperatingCosts:
                     {
                         newChild = new ALVERO.SALVO.Common.StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow1",
@@ -735,19 +735,19 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         si.ChildPages.Add(newChild);
 
                         newChild = new ALVERO.SALVO.Common.StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow2",
-                            TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern") + " 2", 4, 1, sdi.Discriminator,
+                            TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern") + " 2", 4, 2, sdi.Discriminator,
                             "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
                         newChild.IsUserDefinedTitle = true;
                         si.ChildPages.Add(newChild);
 
                         newChild = new ALVERO.SALVO.Common.StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow3",
-                            TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern") + " 3", 4, 1, sdi.Discriminator,
+                            TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern") + " 3", 4, 3, sdi.Discriminator,
                             "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
                         newChild.IsUserDefinedTitle = true;
                         si.ChildPages.Add(newChild);
 
                         newChild = new ALVERO.SALVO.Common.StoryboardDefinitionItem(s, sdi.Discriminator + "SmoothCashflow4",
-                            TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern") + " 4", 4, 1, sdi.Discriminator,
+                            TranslationManager.GetTranslation("Lifespan.Batch.Fragments.CostsPattern") + " 4", 4, 4, sdi.Discriminator,
                             "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 100);
                         newChild.IsUserDefinedTitle = true;
                         si.ChildPages.Add(newChild);

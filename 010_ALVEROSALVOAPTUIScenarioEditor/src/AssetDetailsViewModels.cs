@@ -681,15 +681,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             set
             {
                 LifespanStudy.CurrentAsset.HasConstraints = value;
-                // The constraints flag is copied the same way as HasShine. It raises
-                // HasFallingPerformanceCashflows, not HasConstraints.
+                // The constraints flag is copied the same way as HasShine.
                 if (LifespanStudy.HasRefurbishedCurrentAsset && LifespanStudy.RefurbishedCurrentAsset != null)
                 {
                     LifespanStudy.RefurbishedCurrentAsset.HasConstraints = value;
                 }
-                // Only HasFallingPerformanceCashflows is raised here, so a binding to
-                // HasConstraints gets no change notice from this setter.
-                OnPropertyChanged("HasFallingPerformanceCashflows");
+                OnPropertyChanged("HasConstraints");
             }
         }
 

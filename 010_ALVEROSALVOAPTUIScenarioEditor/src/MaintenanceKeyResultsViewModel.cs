@@ -144,8 +144,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 (10,
                                 "Forecast",
                                 otherResult,
-                                currentResults,
                                 minimumResults,
+                                currentResults,
                                 "(" + (otherStudy.Scenario?.Name ?? otherStudy.Name) + ")",
                                 otherResult,
                                 comparatorResults
@@ -188,8 +188,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                             item.Name,
                                             otherResult.Interval,
                                             item.Total,
-                                            current,
                                             minimum,
+                                            current,
                                             item.Note,
                                             item.Total,
                                             comparator,
@@ -202,7 +202,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 else
                                 {
                                     var summaryEntry = new MaintenanceResultSummaryEntry(
-                                    10, item.Name, otherResult, currentResults, minimumResults, item.Note, otherResult, comparatorResults);
+                                    10, item.Name, otherResult, minimumResults, currentResults, item.Note, otherResult, comparatorResults);
                                     SelectedResultEntrySummaryCollectionWithUnit.Add(new KeyValuePair<MaintenanceResultSummaryEntry, string>(summaryEntry, ForecastScenarioTimeUnitPluralLabel));
 
                                 }

@@ -69,7 +69,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 foreach (var item in e.OldItems)
                 {
-                    var sd = (StampDecision)item;
+                    var sd = (FeederStamp)item;
                     // ToList takes a copy first, so removing items does not change the sequence
                     // being looped over.
                     foreach (var t in SelectedStampDecision.MasterWorkBankItems.Where(t => t.SourceID == sd.SourceID).ToList())

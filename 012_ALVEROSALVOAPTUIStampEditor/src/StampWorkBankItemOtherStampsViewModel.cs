@@ -328,12 +328,10 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 {
                     while (enumerator.MoveNext())
                     {
-                        var sd = (StampDecision)enumerator.Current;
+                        var sd = (FeederStamp)enumerator.Current;
                         {
                             // Any removal from FeederStamps, from the UI or elsewhere, deletes the
                             // tasks and cashflows imported from that plan, matched by SourceID.
-                            // OldItems are cast to StampDecision here, while
-                            // ApplySelectedFeederStampsExecute removes FeederStamp objects.
                             foreach (var t in this.SelectedStampDecision.MasterWorkBankItems.Where((StampCandidateWorkBankItem t) => t.SourceID == sd.SourceID).ToList())
                             {
                                 t.Delete();

@@ -162,8 +162,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             int i = 0;
 
             // The axis scale starts at no less than 0.1, so a zero or tiny threshold still gives
-            // the threshold marker a visible thickness. The loop below compares absolute values
-            // but stores the signed value, so a large negative result can become the scale.
+            // the threshold marker a visible thickness. The loop below keeps the largest absolute
+            // result as the scale.
             double yAxisMaxApprovalCriterion = Math.Max(0.1, changeEvaluatorDecision.ApprovalThreshold);
 
             foreach (ChangeEvaluatorResultsData rd in resultDataCollection)
@@ -180,7 +180,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             {
                                 if (Math.Abs(ces.ApprovalCriterionResult.Value) > yAxisMaxApprovalCriterion)
                                 {
-                                    yAxisMaxApprovalCriterion = ces.ApprovalCriterionResult.Value;
+                                    yAxisMaxApprovalCriterion = Math.Abs(ces.ApprovalCriterionResult.Value);
                                 }
                             }
                         }
