@@ -277,9 +277,15 @@ namespace ALVERO.SALVO.Common
             ClearErrorsAndWarnings();
             Cost.Validate();
             AddErrorRange(Cost.ValidationErrors, nameof(Cost));
-            if (CostType != CostsTypeEnum.LumpSum)
+            if (CostType == CostsTypeEnum.Increasing)
             {
                 AddErrorRange(TimeRate.SequenceValidate(RatePoints, new ALVERO.SALVO.Maths.Range<double>(double.MinValue, double.MaxValue), new ALVERO.SALVO.Maths.Range<double>(0, double.MaxValue)), nameof(Rate1));
+            }
+            else if (CostType == CostsTypeEnum.Varying)
+            {
+                // A varying cost's points are shares (in percent) of the occasions and their costs
+                // (VaryingRatesCost), in any order: the shares lie from 0 to 100 and need not rise.
+                AddErrorRange(TimeRate.SequenceValidate(RatePoints, new ALVERO.SALVO.Maths.Range<double>(double.MinValue, double.MaxValue), new ALVERO.SALVO.Maths.Range<double>(0, 100), false), nameof(Rate1));
             }
             if (CostType == CostsTypeEnum.Increasing && !IncreasesAllowsDecreasingValues)
             {

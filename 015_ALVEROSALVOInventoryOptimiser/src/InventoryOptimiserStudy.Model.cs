@@ -41,7 +41,9 @@ namespace ALVERO.SALVO.InventoryOptimiser
         private bool isColdStandby;
         private InventoryOptimiserRobbingOptionEnum robbingOption;
         private double robbingPercentOfOccasions;
+        [Persistent(nameof(RobbingRelocationLeadtime))]
         private SampleRange robbingRelocationLeadtime;
+        [Persistent(nameof(OperatingHoursPerYear))]
         private SampleRange operatingHoursPerYear;
         private DowntimeUnitEnum downtimeUnit = DowntimeUnitEnum.Hour;
         private DowntimeCosts downtimePenaltyCosts;
@@ -59,18 +61,25 @@ namespace ALVERO.SALVO.InventoryOptimiser
         private double plannedMaintenanceDurationOfPMNoSpare;
         private double plannedMaintenanceCost;
 
+        [Persistent(nameof(DirectCostEveryFailure))]
         private SampleRange directCostEveryFailure;
+        [Persistent(nameof(PenaltyCostEveryFailure))]
         private SampleRange penaltyCostEveryFailure;
         private double customCostEveryFailure;
+        [Persistent(nameof(DirectCostNoSpareFailure))]
         private SampleRange directCostNoSpareFailure;
+        [Persistent(nameof(PenaltyCostNoSpareFailure))]
         private SampleRange penaltyCostNoSpareFailure;
         private double customCostNoSpareFailure;
+        [Persistent(nameof(UnfulfilledDemandCostFirstFailure))]
         private SampleRange unfulfilledDemandCostFirstFailure;
+        [Persistent(nameof(UnfulfilledDemandCostAdditionalFailure))]
         private SampleRange unfulfilledDemandCostAdditionalFailure;
         private bool unfulfilledDemandUseDefaultRate;
         private bool unfulfilledDemandAdditionalUseDefaultRate;
         private bool includeResupplyInFailure;
 
+        [Persistent(nameof(PurchasePrice))]
         private SampleRange purchasePrice;
         private bool enablePurchaseQuantityDiscounts;
         private int purchaseInMultiplesOf = 1;
@@ -87,17 +96,23 @@ namespace ALVERO.SALVO.InventoryOptimiser
         private OccasionRate leadTimeManual1;
         private OccasionRate leadTimeManual2;
         private OccasionRate leadTimeManual3;
+        [Persistent(nameof(LeadTimeValueEmergency))]
         private SampleRange leadTimeValueEmergency;
 
+        [Persistent(nameof(RefurbishmentChancePercent))]
         private SampleRange refurbishmentChancePercent;
         private SampleRange refurbishmentLeadTime;
+        [Persistent(nameof(RefurbishmentCost))]
         private SampleRange refurbishmentCost;
+        [Persistent(nameof(RefurbishmentLeadTimeEmergency))]
         private SampleRange refurbishmentLeadTimeEmergency;
+        [Persistent(nameof(RefurbishmentCostEmergency))]
         private SampleRange refurbishmentCostEmergency;
         private bool alwaysPreferRefurbishmentOverReorder;
 
         private double costOfCapitalPercent;
         private bool storageCostIsPercentOfCapitalPerYear = true;
+        [Persistent(nameof(StorageCostPerYear))]
         private SampleRange storageCostPerYear;
         private SampleRange limitedLifeYears;
         private double limitedLifeDepreciationPercentPerYear;

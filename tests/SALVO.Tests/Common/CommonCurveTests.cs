@@ -114,6 +114,24 @@ namespace SALVO.Tests.Common
             Assert.Equal(gammaLife, BasicUnplannedReplace.GetGammaLife(10, percentFail, 20), 2);
         }
 
+        [Theory]
+        [InlineData(CostsTypeEnum.Varying, 90, 8, 2, true)]
+        [InlineData(CostsTypeEnum.Varying, 90, 120, 2, false)]
+        [InlineData(CostsTypeEnum.Increasing, 1, 2, 3, true)]
+        [InlineData(CostsTypeEnum.Increasing, 3, 2, 1, false)]
+        public void CostPointsAreValidatedAsTheCalculationReadsThem(CostsTypeEnum type, double point1, double point2, double point3, bool valid)
+        {
+            // Varying: shares in percent, in any order; increasing: rising times.
+            var costs = new BasicCosts(new UnitOfWork(), true) { CostType = type };
+            costs.Rate1.Reset(point1, 1000);
+            costs.Rate2.Reset(point2, 2000);
+            costs.Rate3.Reset(point3, 3000);
+
+            costs.Validate();
+
+            Assert.Equal(valid, costs.IsValid);
+        }
+
         [Fact]
         public void PatchContinueValidationRejectsAHighLowHighCurve()
         {

@@ -44,6 +44,10 @@ namespace SALVO.Tests.Inspection
         {
             InspectionStudy study = MotorFeederStudy();
 
+            // As the scenario editor calculates: validated first (its varying direct costs are
+            // shares and costs, not rising times), then calculated.
+            study.Validate();
+            Assert.True(study.IsValid, study.ValidationErrorsString);
             study.Calculate();
 
             Assert.True(study.IsCalculated);
