@@ -782,20 +782,21 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                         }
                         else
                         {
-                            // A stock policy outside the three handled adds no leading columns, so
-                            // the header count drops by two and no longer lines up with the row
-                            // layout.
+                            // A stock policy no branch below handles (the reorder level policy)
+                            // adds no leading columns, so the header count drops by two and no
+                            // longer lines up with the row layout; the EOQ branch repeats the
+                            // reorder cycle test of the first branch and is never reached.
                             if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                             {
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderTarget"), ""));
                                 resultsHeaders.Add(new DataGridHeaderObject("", ""));
                             }
-                            else if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)
+                            else if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
                             {
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderLevel"), ""));
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderQuantity"), ""));
                             }
-                            else if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax)
+                            else if (this.SelectedDecision.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderCycle)
                             {
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderLevel"), ""));
                                 resultsHeaders.Add(new DataGridHeaderObject(TranslationManager.GetTranslation("InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.ReorderTarget"), ""));

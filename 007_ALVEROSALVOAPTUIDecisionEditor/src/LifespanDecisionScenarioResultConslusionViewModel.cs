@@ -303,6 +303,9 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     resultData.IncludeInChart = true;
 
                     LifespanPreCyclicResultsEntry minEntry;
+                    // The Expected… keys read first (ExpectedRecommended, ExpectedConstrained,
+                    // ExpectedSelected, ExpectedCurrent) are never filled by the calculation
+                    // (LifespanStudyTests): the entries it fills under the plain names are read.
                     studyLC.CurrentAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.Optimum, out minEntry);
                     LifespanPreCyclicResultsEntry expectedCurrentEntry;
                     studyLC.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Optimum, out expectedCurrentEntry);

@@ -320,6 +320,9 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 				study.NewAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.Optimum, out nMin);
 				study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Optimum, out nExpOpt);
 				study.NewAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.Optimum, out nMax);
+				// OptimumInTimeTotalMaxImpact, OptimumConstraint and OptimumInTime, read first, are
+				// never filled by the calculation (LifespanStudyTests): the constrained, selected and
+				// optimum entries it fills are read.
 				study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Constrained, out nMaxExp);
 				study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Selected, out nTotalMaxImpact);
 

@@ -738,8 +738,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 // For constraints, the first result that is neither NA nor OK is
                 // taken. For objectives, EqualTarget is also skipped.
-                StampResultRule stampResultRule = result.ConstraintResults.Where(r => r.RuleResult != StampRuleValueResultEnum.NA && r.RuleResult != StampRuleValueResultEnum.OK).FirstOrDefault();
-                StampResultRule stampResultRule2 = result.ObjectiveResults.Where(r => r.RuleResult != StampRuleValueResultEnum.NA && r.RuleResult != StampRuleValueResultEnum.EqualTarget && r.RuleResult != StampRuleValueResultEnum.OK).FirstOrDefault();
+                StampResultRule stampResultRule = result.ConstraintResults.Where(r => r.RuleResult != StampRuleValueResultEnum.NA && r.RuleResult != StampRuleValueResultEnum.Numeric).FirstOrDefault();
+                StampResultRule stampResultRule2 = result.ObjectiveResults.Where(r => r.RuleResult != StampRuleValueResultEnum.NA && r.RuleResult != StampRuleValueResultEnum.No && r.RuleResult != StampRuleValueResultEnum.Numeric).FirstOrDefault();
                 if (stampResultRule != null)
                 {
                     // Counts how many constraint results share this outcome and category. The
@@ -1186,6 +1186,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // labels are in use.
             TotalDirectPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.TotalDirect && dg.MetricId == 0).ToList();
             TotalPenaltyPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.TotalPenalty && dg.MetricId == 0).ToList();
+            // The DI rows are the downtime impact: StampCategoryEnum can hold no separate
+            // defective intervention category, since every member needs a place in the plan's
+            // result vector (StampResultSet.c_CategoryEnumToIndex); StampPlanTests fail with one.
             TotalDIPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.TotalDowntimeImpact && dg.MetricId == 0).ToList();
 
             // Condition grade lists are filled only for scenarios with condition grades, and only

@@ -87,10 +87,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             // built later then receive null for that comparison.
                             currentEntry = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Current];
                         }
-                        // Constrained takes precedence over Optimum as the reference
-                        // "optimum" that every row is compared against. So when both results
-                        // exist, the row labelled Optimum at 114 still carries the constrained
-                        // result.
+                        // The reference optimum every row is compared against is the constrained
+                        // result where there is one, else the optimum, so when both exist the row
+                        // labelled Optimum below shows the constrained result.
                         if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Constrained))
                         {
                             studyOptimumResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Constrained];
@@ -125,9 +124,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         }
                         if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Selected))
                         {
-                            // The Selected result is kept as the last comparison argument of every
-                            // row, and it is also shown as the Selected row at 136. Rows built
-                            // before it exist get null for that argument.
+                            // The selected result is the last comparison argument of every row
+                            // and is also shown as the Selected row below; without one, every row
+                            // gets null for that argument.
                             studyResultNotConstrained = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Selected];
                         }
 
@@ -144,10 +143,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             summary.Add(item);
                         }
 
-                        // The Constrained result is shown under the Constrained label
-                        // while the Optimum row shows studyOptimumResult. The labels are tied to
-                        // the result keys exactly as written, so changing either side changes what
-                        // the user sees under each heading.
+                        // The constrained result is shown under the Constrained label, while the
+                        // Optimum row above shows the reference optimum (studyOptimumResult).
                         if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Constrained))
                         {
                             studyResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Constrained];
@@ -208,8 +205,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         {
                             currentEntry = InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Current];
                         }
-                        // The Optimum result serves
-                        // as the optimum reference for every row and for the row labelled Optimum.
+                        // The optimum result is the reference for every row and is shown as the
+                        // row labelled Optimum.
                         if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Optimum))
                         {
                             studyOptimumResult = InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Optimum];
@@ -230,9 +227,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 suffix = "(" + (predictedStudy.Scenario?.Name ?? predictedStudy.Name) + ")";
                             }
                         }
-                        // For stock studies, the Predicted result fills the role that Selected
-                        // fills for spares. It is the final comparison argument and is also shown
-                        // as the Selected row.
+                        // The predicted result is the final comparison argument of every row and
+                        // is also shown as the Selected row.
                         if (InventoryOptimiserStudy.StockResults.HasNamedResult(InventoryOptimiserStockNamedResultEntryEnum.Predicted))
                         {
                             studyResultPredicted = InventoryOptimiserStudy.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Predicted];

@@ -193,6 +193,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         { 
             get 
             {
+                // RecommendedTimingForReplacement, read first, is never filled by the calculation
+                // (LifespanStudyTests); the recommended entry it fills is read.
                 if (LifespanStudy.IsCalculated && LifespanStudy.CurrentAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.Recommended))
                 {
                     if (LifespanStudy.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.Recommended].IsRTF(SampleRangeValueType.Expected))
@@ -377,6 +379,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get
             {
+                // As above: RecommendedTimingForReplacement is never filled.
                 if (LifespanStudy.IsCalculated && LifespanStudy.NewAssetResults.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.Recommended))
                 {
                     if (LifespanStudy.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.Recommended].IsRTF(SampleRangeValueType.Expected))

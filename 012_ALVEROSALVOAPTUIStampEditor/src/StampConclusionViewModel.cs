@@ -901,6 +901,9 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     row.ObjectiveValues[n] = objectiveCategories[n].GetPlanAmount(SelectedStampDecision, plan, useFiltered, objectiveCategories[n].Category, objectiveCategories[n].MetricId, useDiscountedValues, minPeriodNum, maxPeriodNum);
                 }
 
+                // A non-financial metric's value is its total business impact under the metric's
+                // id: StampCategoryEnum can hold no separate non-financial category, since every
+                // member needs a place in the plan's result vector (StampResultSet).
                 for (int n = 0; n < numNFs; n++)
                 {
                     row.ScenarioNFCategoryValues[n] = GetCategoryValue(plan, useFiltered, StampCategoryEnum.TotalBusinessImpact, nfCategories[n], useDiscountedValues, minPeriodNum, maxPeriodNum);

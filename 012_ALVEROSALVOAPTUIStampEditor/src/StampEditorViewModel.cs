@@ -1805,10 +1805,11 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
         public bool ImportCSVCanExecute(object value)
         {
-            // Import is offered only under the Workbank-plus or Finals root page, and only for the
-            // specific child page types listed below.
+            // Import is offered only under the work bank root pages (Scenarios, WorkBank) or the
+            // Finals root page, and only for the specific child page types listed below.
             if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Scenarios ||
-                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBank)
+                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBank ||
+                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Finals)
             {
                 StoryboardPageInstance currentPageInstance = StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.SelectedPage;
                 if (currentPageInstance == null)
@@ -1825,11 +1826,16 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     case StampStoryboardItemTypeEnum.WorkBankItemSimpleDependencies:
 
 
+                    case StampStoryboardItemTypeEnum.TaskInformation:
+                    case StampStoryboardItemTypeEnum.TaskFinancials:
+                    case StampStoryboardItemTypeEnum.TaskResponses:
+                    case StampStoryboardItemTypeEnum.TaskDependencies:
+                    case StampStoryboardItemTypeEnum.TaskAdvanced:
 
                         return true;
                     case StampStoryboardItemTypeEnum.Scenarios:
                         break;
-                    case StampStoryboardItemTypeEnum.WorkBank:
+                    case StampStoryboardItemTypeEnum.Finals:
                         break;
                 }
             }
@@ -1874,6 +1880,12 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         case StampStoryboardItemTypeEnum.WorkBankItemSimpleDependencies:
                             csvIE = new WorkbankSimpleDependenciesCSVImportExporter(SelectedScenario);
                             break;
+                        case StampStoryboardItemTypeEnum.TaskInformation:
+                        // Task pages pass the can-execute check but have no importer, so nothing
+                        // is imported after confirming.
+                        case StampStoryboardItemTypeEnum.TaskFinancials:
+
+                            break;
                     }
 
                     if (csvIE != null)
@@ -1891,7 +1903,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                                 DXMessageBox.Show(msg, TranslationManager.GetTranslation("Stamp.Message.Editor.Error"));
                             }
                         }
-                        else if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBank)
+                        else if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Finals)
                         {
                             matrixVM?.BuildMatrix(false, true, true);
                             MessageBox.Show(
@@ -2007,7 +2019,9 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         public bool ExportCSVCanExecute(object value)
         {
             if (StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Scenarios ||
-                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBank)
+                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.WorkBank ||
+                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Finals ||
+                StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.StoryboardItem?.ItemType == (int)StampStoryboardItemTypeEnum.Charts)
             {
                 StoryboardPageInstance currentPageInstance = StoryboardAdaptor?.StoryboardInstance?.SelectedRootPage?.SelectedPage;
                 if (currentPageInstance == null)
@@ -2025,7 +2039,16 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     case StampStoryboardItemTypeEnum.WorkBankItemSimpleDependencies:
                     case StampStoryboardItemTypeEnum.ResultsPlan:
                     case StampStoryboardItemTypeEnum.ResultsPlanObjectiveHorizon:
+                    case StampStoryboardItemTypeEnum.TaskInformation:
+                    case StampStoryboardItemTypeEnum.TaskFinancials:
+                    case StampStoryboardItemTypeEnum.TaskResponses:
+                    case StampStoryboardItemTypeEnum.TaskDependencies:
+                    case StampStoryboardItemTypeEnum.TaskAdvanced:
                         return true;
+                    case StampStoryboardItemTypeEnum.Finals:
+                        return SelectedScenario.StampAssembledResult.IsCalculated;
+                    case StampStoryboardItemTypeEnum.Charts:
+                        return SelectedScenario.StampResult.IsCalculated;
                 }
             }
             return false;

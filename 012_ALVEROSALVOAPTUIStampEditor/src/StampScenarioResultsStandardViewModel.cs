@@ -362,46 +362,46 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         case StampCategoryTypeGroupEnum.FinancialBudget:
                             switch ((StampCategoryFinancialBudgetEnum)categoryId)
                             {
-                                case StampCategoryFinancialBudgetEnum.OpEx:
+                                case StampCategoryFinancialBudgetEnum.TotalEconomicImpact:
                                     col = Brushes.DarkMagenta;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CapEx:
+                                case StampCategoryFinancialBudgetEnum.TotalBasic:
                                     col = Brushes.MediumBlue;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.RiskEx:
+                                case StampCategoryFinancialBudgetEnum.TotalLostMarginGain:
                                     col = Brushes.Red;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.OtherEx:
+                                case StampCategoryFinancialBudgetEnum.TotalOffsetMarginGain:
                                     col = Brushes.DeepSkyBlue;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx1:
+                                case StampCategoryFinancialBudgetEnum.TotalDirectCost:
                                     col = Brushes.Orange;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx2:
+                                case StampCategoryFinancialBudgetEnum.TotalIndirectCosts:
                                     col = Brushes.Sienna;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx3:
+                                case StampCategoryFinancialBudgetEnum.TotalIntangibles:
                                     col = Brushes.Olive;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx4:
+                                case StampCategoryFinancialBudgetEnum.TotalPlanned:
                                     col = Brushes.Green;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx5:
+                                case StampCategoryFinancialBudgetEnum.TotalUnplanned:
                                     col = Brushes.LightPink;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx6:
+                                case StampCategoryFinancialBudgetEnum.TotalDnsMargin:
                                     col = Brushes.Brown;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx7:
+                                case StampCategoryFinancialBudgetEnum.TotalTakeOrPay:
                                     col = Brushes.LightGreen;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx8:
+                                case StampCategoryFinancialBudgetEnum.TotalLostCommodityMargin:
                                     col = Brushes.DarkGray;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx9:
+                                case StampCategoryFinancialBudgetEnum.TotalOffsetCommodityMargin:
                                     col = Brushes.DeepPink;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx10:
+                                case StampCategoryFinancialBudgetEnum.TotalCostOfCapital:
                                     col = Brushes.LightGray;
                                     break;
                             }
@@ -449,46 +449,46 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         case StampCategoryTypeGroupEnum.FinancialBudget:
                             switch ((StampCategoryFinancialBudgetEnum)categoryId)
                             {
-                                case StampCategoryFinancialBudgetEnum.OpEx:
+                                case StampCategoryFinancialBudgetEnum.TotalEconomicImpact:
                                     col = Brushes.Indigo;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CapEx:
+                                case StampCategoryFinancialBudgetEnum.TotalBasic:
                                     col = Brushes.Navy;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.RiskEx:
+                                case StampCategoryFinancialBudgetEnum.TotalLostMarginGain:
                                     col = Brushes.OrangeRed;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.OtherEx:
+                                case StampCategoryFinancialBudgetEnum.TotalOffsetMarginGain:
                                     col = Brushes.SkyBlue;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx1:
+                                case StampCategoryFinancialBudgetEnum.TotalDirectCost:
                                     col = Brushes.DarkOrange;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx2:
+                                case StampCategoryFinancialBudgetEnum.TotalIndirectCosts:
                                     col = Brushes.Chocolate;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx3:
+                                case StampCategoryFinancialBudgetEnum.TotalIntangibles:
                                     col = Brushes.DarkKhaki;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx4:
+                                case StampCategoryFinancialBudgetEnum.TotalPlanned:
                                     col = Brushes.DarkGreen;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx5:
+                                case StampCategoryFinancialBudgetEnum.TotalUnplanned:
                                     col = Brushes.Pink;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx6:
+                                case StampCategoryFinancialBudgetEnum.TotalDnsMargin:
                                     col = Brushes.SandyBrown;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx7:
+                                case StampCategoryFinancialBudgetEnum.TotalTakeOrPay:
                                     col = Brushes.ForestGreen;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx8:
+                                case StampCategoryFinancialBudgetEnum.TotalLostCommodityMargin:
                                     col = Brushes.DarkSlateGray;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx9:
+                                case StampCategoryFinancialBudgetEnum.TotalOffsetCommodityMargin:
                                     col = Brushes.IndianRed;
                                     break;
-                                case StampCategoryFinancialBudgetEnum.CustomEx10:
+                                case StampCategoryFinancialBudgetEnum.TotalCostOfCapital:
                                     col = Brushes.Silver;
                                     break;
                             }

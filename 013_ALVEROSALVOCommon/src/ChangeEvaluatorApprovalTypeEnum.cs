@@ -3,7 +3,7 @@ using System;
 namespace ALVERO.SALVO.Common
 {
     /// <summary>
-    /// Members are numbered 0 to 8 in declaration order. Each Description key is the member name
+    /// Members are numbered 0 to 9 in declaration order. Each Description key is the member name
     /// under ChangeEvaluator.Enum.ApprovalType; keep the two in step when adding a member.
     /// </summary>
     public enum ChangeEvaluatorApprovalTypeEnum
@@ -34,5 +34,10 @@ namespace ALVERO.SALVO.Common
 
         [System.ComponentModel.Description("ChangeEvaluator.Enum.ApprovalType.RequiredFYRR")]
         RequiredFYRR,
+
+        // Named by the confidence chart (ChangeEvaluatorCharts.UpdateConfidenceChart), which can
+        // chart the equivalent annual cost.
+        [System.ComponentModel.Description("ChangeEvaluator.Enum.ApprovalType.EAC")]
+        EAC,
     }
 }

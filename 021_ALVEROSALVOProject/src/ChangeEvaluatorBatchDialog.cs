@@ -286,7 +286,8 @@ namespace ALVERO.SALVO.Project
             {
                     case ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod:
                     // Payback sorts ascending because a shorter period ranks higher; every other
-                    // measure sorts descending.
+                    // measure sorts descending. This case reads the discounted payback period, also
+                    // where a simple payback is meant (the case once named SimplePayback).
                     sortedRows = sortedRows.OrderBy(r => r.ChangeEvaluatorStudy.ChangeEvaluatorResults.DiscountedPaybackPeriod.Expected).ToList();
                     break;
 

@@ -20,6 +20,23 @@ namespace ALVERO.SALVO.Stamp
         [DescriptionNeedsTranslation("CustomEx7")] CustomEx7 = 63,
         [DescriptionNeedsTranslation("CustomEx8")] CustomEx8 = 64,
         [DescriptionNeedsTranslation("CustomEx9")] CustomEx9 = 65,
-        [DescriptionNeedsTranslation("CustomEx10")] CustomEx10 = 66
+        [DescriptionNeedsTranslation("CustomEx10")] CustomEx10 = 66,
+
+        // The totals the standard results chart gives colours to (StampScenarioResultsStandardViewModel);
+        // no budget has these codes.
+        [DescriptionNeedsTranslation("Total Economic Impact")] TotalEconomicImpact = 100,
+        [DescriptionNeedsTranslation("Total Basic")] TotalBasic = 101,
+        [DescriptionNeedsTranslation("Total Lost Margin Gain")] TotalLostMarginGain = 102,
+        [DescriptionNeedsTranslation("Total Offset Margin Gain")] TotalOffsetMarginGain = 103,
+        [DescriptionNeedsTranslation("Total Direct Cost")] TotalDirectCost = 104,
+        [DescriptionNeedsTranslation("Total Indirect Costs")] TotalIndirectCosts = 105,
+        [DescriptionNeedsTranslation("Total Intangibles")] TotalIntangibles = 106,
+        [DescriptionNeedsTranslation("Total Planned")] TotalPlanned = 107,
+        [DescriptionNeedsTranslation("Total Unplanned")] TotalUnplanned = 108,
+        [DescriptionNeedsTranslation("Total Dns Margin")] TotalDnsMargin = 109,
+        [DescriptionNeedsTranslation("Total Take Or Pay")] TotalTakeOrPay = 110,
+        [DescriptionNeedsTranslation("Total Lost Commodity Margin")] TotalLostCommodityMargin = 111,
+        [DescriptionNeedsTranslation("Total Offset Commodity Margin")] TotalOffsetCommodityMargin = 112,
+        [DescriptionNeedsTranslation("Total Cost Of Capital")] TotalCostOfCapital = 113
     }
 }

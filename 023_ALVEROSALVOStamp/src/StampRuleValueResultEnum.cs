@@ -14,6 +14,8 @@ namespace ALVERO.SALVO.Stamp
         [DescriptionNeedsTranslation("Too high")] TooHigh = 4,
         [DescriptionNeedsTranslation("Above target")] AboveTarget = 5,
         [DescriptionNeedsTranslation("Below target")] BelowTarget = 6,
-        [DescriptionNeedsTranslation("Equal to target")] EqualTarget = 7
+        [DescriptionNeedsTranslation("Equal to target")] EqualTarget = 7,
+        [DescriptionNeedsTranslation("No")] No = 8,
+        [DescriptionNeedsTranslation("Numeric")] Numeric = 9
     }
 }

@@ -39,6 +39,16 @@ namespace ALVERO.SALVO.Stamp
         Conclusion = 91,                        // StampConclusion
         Auditing = 92,                          // StatusAndAuthorisation
         WorkBankDependencies = 100,
-        WorkBankValidation = 101
+        WorkBankValidation = 101,
+
+        // Named by the stamp editor's CSV import and export (StampEditorViewModel); no page of
+        // StampStoryboardDefinition has these types.
+        Finals = 60,
+        Charts = 61,
+        TaskInformation = 70,
+        TaskFinancials = 71,
+        TaskResponses = 72,
+        TaskDependencies = 73,
+        TaskAdvanced = 74
     }
 }

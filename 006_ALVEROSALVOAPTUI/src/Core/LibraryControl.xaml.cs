@@ -108,23 +108,24 @@ namespace ALVERO.SALVO.APT.UI.Core
         }
 
         /// <summary>
-        /// Unset, the start and end are DateTime's default.
+        /// The start and end default to the time the type is first initialised, shared by every
+        /// instance; changing either reruns the filter.
         /// </summary>
-        public static readonly DependencyProperty DateStartFilterDependencyProperty = DependencyProperty.Register("DateStartFilter", typeof(DateTime), typeof(LibraryControl), new UIPropertyMetadata(default(DateTime)));
+        public static readonly DependencyProperty DateStartFilterDependencyProperty = DependencyProperty.Register("DateStartFilter", typeof(DateTime), typeof(LibraryControl), new UIPropertyMetadata(DateTime.UtcNow, OnFilterChanged));
         public DateTime DateStartFilter
         {
             get { return (DateTime)GetValue(DateStartFilterDependencyProperty); }
             set { SetValue(DateStartFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DateEndFilterDependencyProperty = DependencyProperty.Register("DateEndFilter", typeof(DateTime), typeof(LibraryControl), new UIPropertyMetadata(default(DateTime)));
+        public static readonly DependencyProperty DateEndFilterDependencyProperty = DependencyProperty.Register("DateEndFilter", typeof(DateTime), typeof(LibraryControl), new UIPropertyMetadata(DateTime.UtcNow, OnFilterChanged));
         public DateTime DateEndFilter
         {
             get { return (DateTime)GetValue(DateEndFilterDependencyProperty); }
             set { SetValue(DateEndFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DateFilterTypeDependencyProperty = DependencyProperty.Register("DateFilterType", typeof(DateFilterTypeEnum?), typeof(LibraryControl), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty DateFilterTypeDependencyProperty = DependencyProperty.Register("DateFilterType", typeof(DateFilterTypeEnum?), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         /// <summary>
         /// Indclicates the currently visible date filter
         /// </summary>
@@ -134,7 +135,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             set { SetValue(DateFilterTypeDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty EnableDateFilterDependencyProperty = DependencyProperty.Register("EnableDateFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty EnableDateFilterDependencyProperty = DependencyProperty.Register("EnableDateFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false, OnFilterChanged));
         public bool EnableDateFilter
         {
             get { return (bool)GetValue(EnableDateFilterDependencyProperty); }

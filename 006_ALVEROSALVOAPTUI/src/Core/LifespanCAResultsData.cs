@@ -41,7 +41,9 @@ namespace ALVERO.SALVO.APT.UI.Core
                 LifespanPreCyclicResultsEntry minCyclicResults, expectedCyclicResults, maxCyclicResults, expectedConstrained, unRounded;
 
                 // Missing keys leave entries null; min and max are dereferenced unchecked in the
-                // ordering step.
+                // ordering step. The keys read first (MinimumTotalCost, ExpectedPenalty,
+                // ExpectedUnroundedTotal) are never filled by the calculation (LifespanStudyTests),
+                // so the optimum, constrained and selected entries that it does fill are read.
                 study.CurrentAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.Optimum, out minCyclicResults);
                 study.CurrentAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Optimum, out expectedCyclicResults);
                 study.CurrentAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.Optimum, out maxCyclicResults);

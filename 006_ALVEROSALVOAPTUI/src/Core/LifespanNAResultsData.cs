@@ -43,7 +43,9 @@ namespace ALVERO.SALVO.APT.UI.Core
 
                 // TryGetValue leaves an entry null when its key is absent; min and max are
                 // dereferenced below without a check, so both must exist once the study is
-                // calculated.
+                // calculated. The keys read first (MinimumTotalCost, ExpectedPenalty,
+                // ExpectedUnroundedTotal) are never filled by the calculation (LifespanStudyTests),
+                // so the optimum, constrained and selected entries that it does fill are read.
                 study.NewAssetResults.NamedResultsMin.TryGetValue(NamedResultEntryEnum.Optimum, out minCyclicResults);
                 study.NewAssetResults.NamedResultsExpected.TryGetValue(NamedResultEntryEnum.Optimum, out expectedCyclicResults);
                 study.NewAssetResults.NamedResultsMax.TryGetValue(NamedResultEntryEnum.Optimum, out maxCyclicResults);

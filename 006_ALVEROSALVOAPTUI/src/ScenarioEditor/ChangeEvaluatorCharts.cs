@@ -718,6 +718,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     src = selectedResultSet.ProfitabilityIndex.ForCalc();
                     criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.PI") + " (" + TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.Ratio") + ")";
                     break;
+                // EAC can be charted here even though the bar chart has no EAC case.
+                case (int)ChangeEvaluatorApprovalTypeEnum.EAC:
+                    inc = true;
+                    src = selectedResultSet.EAC.ForCalc();
+                    criterion = TranslationManager.GetTranslation("ChangeEvaluator.KeyResults.EAC") + " (" + defaults.CurrencySymbol + ")";
+                    break;
                 case (int)ChangeEvaluatorApprovalTypeEnum.RequiredBCR:
                 case (int)ChangeEvaluatorApprovalTypeEnum.RequiredBCRCompliance:
                     inc = true;

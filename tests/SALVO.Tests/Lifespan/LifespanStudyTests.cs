@@ -109,6 +109,22 @@ namespace SALVO.Tests.Lifespan
             }
             Assert.True(cheap.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.Optimum].Interval
                 < dear.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.Optimum].Interval);
+
+            // The results views read the named entries under the names the calculation fills;
+            // the other names the enum holds are never filled.
+            var neverFilled = new[]
+            {
+                NamedResultEntryEnum.MinimumTotalCost, NamedResultEntryEnum.ExpectedPenalty, NamedResultEntryEnum.ExpectedUnroundedTotal,
+                NamedResultEntryEnum.ExpectedRecommended, NamedResultEntryEnum.ExpectedConstrained, NamedResultEntryEnum.ExpectedSelected,
+                NamedResultEntryEnum.ExpectedCurrent, NamedResultEntryEnum.OptimumInTime, NamedResultEntryEnum.OptimumInTimeTotalMaxImpact,
+                NamedResultEntryEnum.OptimumConstraint, NamedResultEntryEnum.RecommendedTimingForReplacement
+            };
+            foreach (var named in new System.Collections.Generic.IEnumerable<NamedResultEntryEnum>[] { dear.CurrentAssetResults.NamedResultsMin.Keys, dear.CurrentAssetResults.NamedResultsExpected.Keys,
+                dear.CurrentAssetResults.NamedResultsMax.Keys, dear.NewAssetResults.NamedResultsMin.Keys, dear.NewAssetResults.NamedResultsExpected.Keys, dear.NewAssetResults.NamedResultsMax.Keys })
+            {
+                Assert.Contains(NamedResultEntryEnum.Optimum, named);
+                Assert.Empty(named.Intersect(neverFilled));
+            }
         }
 
         /// <summary>
