@@ -662,8 +662,8 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
         void selectedScheduleDecision_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // The list is rebuilt only when the whole ScheduleResults property is announced as
-            // changed; changes to the collection's contents raise no such event here.
+            // The list is rebuilt when ScheduleResults is announced as changed, which the decision
+            // does on each result it adds or removes.
             if (e.PropertyName == "ScheduleResults")
                 this.BuildResults();
         }

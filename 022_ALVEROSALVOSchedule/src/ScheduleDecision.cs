@@ -587,7 +587,8 @@ namespace ALVERO.SALVO.Schedule
 
         /// <summary>
         /// The result becomes one of this schedule's (selected when none is); a preserved result
-        /// survives ResetResults.
+        /// survives ResetResults. Adding or removing a result announces ScheduleResults, which the
+        /// editor's results list rebuilds on.
         /// </summary>
         public void AddResult(ScheduleResult result, bool isPreserve)
         {
@@ -597,6 +598,7 @@ namespace ALVERO.SALVO.Schedule
             {
                 SelectedScheduleResult = result;
             }
+            OnPropertyChanged(nameof(ScheduleResults), true, false);
         }
 
         public void RemoveResult(ScheduleResult result, bool deleteResult)
@@ -610,6 +612,7 @@ namespace ALVERO.SALVO.Schedule
             {
                 result.Delete();
             }
+            OnPropertyChanged(nameof(ScheduleResults), true, false);
         }
 
         /// <summary>

@@ -192,6 +192,23 @@ namespace SALVO.Tests.Schedule
             Assert.Equal(new[] { 3, 8, 13, 18, 23 }, Periods(result, task));
         }
 
+        [Fact]
+        public void ResultsAddedAndDroppedAreAnnouncedToTheEditorsResultsList()
+        {
+            ScheduleDecision schedule = NewSchedule();
+            AddService(schedule, "A", 4);
+            var announced = new System.Collections.Generic.List<string>();
+            schedule.PropertyChanged += (sender, e) => announced.Add(e.PropertyName);
+
+            schedule.AssembleSchedule(ScheduleSeedCandidateTimingEnum.Preferred);
+            Assert.Contains(nameof(ScheduleDecision.ScheduleResults), announced);
+
+            announced.Clear();
+            schedule.ResetResults(true);
+            Assert.Empty(schedule.ScheduleResults);
+            Assert.Contains(nameof(ScheduleDecision.ScheduleResults), announced);
+        }
+
         [Theory]
         [InlineData(false, 3 * 40.0)]
         [InlineData(true, 2 * 100.0 + 1 * 300)]
