@@ -385,10 +385,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
             XPCollection<AssetGroup> allAssetGroups = new XPCollection<AssetGroup>(uow);
             allAssetGroups.Load();
-            // This keeps groups with no member whose Parent is the group itself, so only leaf
-            // entries produce a row. A row carries the whole path of ancestors, so branches are
-            // not written separately.
-            foreach (AssetGroup assetGroup in allAssetGroups.Where(f => !f.IsDeleted && f.Members.All(a => a.Parent.Oid != f.Oid)).ToList())
+            // This keeps groups with no folder or asset group below them, so only leaf entries
+            // produce a row; Members also holds the group's decisions, which do not make it a
+            // branch. A row carries the whole path of ancestors, so branches are not written
+            // separately.
+            foreach (AssetGroup assetGroup in allAssetGroups.Where(f => !f.IsDeleted && f.Members.Where(a => a is OrganisationalUnit || a is AssetGroup).All(a => a.Parent.Oid != f.Oid)).ToList())
             {
                 int level = 1;
                 OrganisationalObject oo = assetGroup.Parent;
@@ -438,7 +439,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
             XPCollection<OrganisationalUnit> allFolders = new XPCollection<OrganisationalUnit>(uow);
             allFolders.Load();
-            foreach (OrganisationalUnit folder in allFolders.Where(f => !f.IsDeleted && f.Members.All(a => a.Parent.Oid != f.Oid)).ToList())
+            foreach (OrganisationalUnit folder in allFolders.Where(f => !f.IsDeleted && f.Members.Where(a => a is OrganisationalUnit || a is AssetGroup).All(a => a.Parent.Oid != f.Oid)).ToList())
             {
                 bool includeRow = true;
                 int level = 1;

@@ -181,6 +181,18 @@ namespace ALVERO.SALVO.Common
             }
         }
 
+        /// <summary>
+        /// The group is saved only with a name that is not blank.
+        /// </summary>
+        public override void Validate()
+        {
+            ClearErrorsAndWarnings();
+            if (string.IsNullOrWhiteSpace(Name))
+            {
+                AddErrorLocalised(nameof(Name), "General.Validation.AssetGroup.NameRequired");
+            }
+        }
+
         #region Exchange
         public XmlSchema GetSchema()
         {

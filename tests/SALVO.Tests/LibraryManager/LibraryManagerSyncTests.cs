@@ -110,5 +110,48 @@ namespace SALVO.Tests.LibraryManager
                 Assert.Equal("Decisions", ((AssetGroup)stub.Decision.Parent).Name);
             }
         }
+
+        /// <summary>
+        /// The secondary library's new asset group "P1 Pumps" under "My Studies" holds decision
+        /// "Pumps-2". The library structure export from the secondary, imported into the primary,
+        /// makes the group there, so the decision existence import then brings the decision into
+        /// that group.
+        /// </summary>
+        [Fact]
+        public void TheStructureExportKeepsAGroupHoldingADecisionSoTheDecisionArrives()
+        {
+            using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
+            {
+                OrganisationalUnit myStudies = remote.Query<OrganisationalUnit>().ToList().Single(f => f.Name == "My Studies");
+                AssetGroup pumps = new AssetGroup(remote, true) { GroupId = "P1", Name = "Pumps", Parent = myStudies };
+                LifespanDecision sample = LifespanTest.GetSampleRefurbLifespanDecision(remote);
+                sample.Decision = new Decision(remote, true) { DecisionRef = "Pumps-2", ModuleType = ModuleTypeEnum.Lifespan, Parent = pumps };
+                remote.CommitChanges();
+            }
+            string structure, csv;
+            using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
+            {
+                string error = string.Empty;
+                int count = 0;
+                structure = new ExternalLibrary10CSVImportExporter(remote, SALVODbUtilities.GetDefaultAssetGroup(remote, false), true, true, false).ExportToCSVString(ref error, ref count);
+                csv = new DecisionExistenceCSVImportExporter(remote, Roots(remote)).ExportToCSVString(ref error, ref count);
+            }
+            using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                string msg = string.Empty;
+                int imported = 0, existing = 0, jobs = 0;
+                Assert.True(new ExternalLibrary10CSVImportExporter(local, SALVODbUtilities.GetDefaultAssetGroup(local, false), true, true, false).ImportFromCSVString(structure, ref msg, ref imported, ref existing, ref jobs, true), msg);
+                local.CommitChanges();
+            }
+
+            Assert.Equal((0, 1), Import(csv));
+
+            using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                DecisionVersion stub = local.Query<OrganisationalObject>().ToList().OfType<DecisionVersion>().Single();
+                Assert.Equal("Pumps-2", stub.Decision.DecisionRef);
+                Assert.Equal(("P1", "My Studies"), (((AssetGroup)stub.Decision.Parent).GroupId, ((OrganisationalUnit)stub.Decision.Parent.Parent).Name));
+            }
+        }
     }
 }
