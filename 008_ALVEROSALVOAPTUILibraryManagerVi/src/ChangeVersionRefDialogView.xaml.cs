@@ -23,7 +23,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 		/// <param name="e"></param>
 		private void okButton_Click(object sender, RoutedEventArgs e)
 		{
-			// The text reaches VersionReference only here because the binding is explicit. Pushing
+			// The text reaches NewVersionRef only here because the binding is explicit. Pushing
 			// it before DialogResult is set means it is written before the dialog closes.
 			this.versionReferenceTextBox.GetBindingExpression(TextBox.TextProperty).UpdateSource();
 			this.DialogResult = true;
