@@ -5,6 +5,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 	using System.Collections.ObjectModel;
 	using System.ComponentModel;
 	using System.Linq;
+	using System.Windows;
 	using System.Windows.Input;
 
 	using DevExpress.Xpo;
@@ -906,8 +907,25 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 			return true;
 		}
 
+		/// <summary>
+		/// Calculates every scenario of the decision as the scenario's own results page does, then
+		/// rebuilds the rows, observations and charts. Scenarios that fail validation are named
+		/// with their errors.
+		/// </summary>
 		private void CalculateCommandExecute()
 		{
+			UIHelper.SetBusyState();
+			List<string> refused = DecisionCalculation.CalculateScenarios(this.SelectedDecision);
+			this.BuildResultsData();
+			this.UpdateSelectedScenarioResultsAndObservations();
+			this.SynchCharts();
+			this.UpdateChart("LINE");
+			this.UpdateChart("STACK");
+			this.OnPropertyChanged("ResultDataCollection");
+			if (refused.Any())
+			{
+				MessageBox.Show(TranslationManager.GetTranslation("MessageBox.DecisionEditor.Errors.CannotCalculate") + "\r\n" + string.Join("\r\n", refused), "Calculate", MessageBoxButton.OK, MessageBoxImage.Warning);
+			}
 		}
 		#endregion
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Windows.Input;
 using DevExpress.Xpo;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.Common;
@@ -16,6 +17,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
     {
         private DecisionVersion selectedDecision;
         private DecisionEditorViewModel decisionEditorVM;
+        private DelegateCommand calculateCommand;
 
         public DecisionBenefitsCalculationViewModel(ViewModelDefaults defaults, UnitOfWork uow, StoryboardPageInstance pageInstance, DecisionVersion decision, DecisionEditorViewModel decisionEditorVM)
             : base(defaults, uow, pageInstance)
@@ -70,6 +72,23 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         public Scenario SelectedScenario
         {
             get { return SelectedDecision?.SelectedScenario; }
+        }
+
+        /// <summary>
+        /// Works out the selected scenario's benefits against the base scenario and stores them on
+        /// the decision (DecisionCalculation.CalculateBenefits).
+        /// </summary>
+        public ICommand CalculateCommand => calculateCommand ?? (calculateCommand = new DelegateCommand(CalculateCommandExecute, CalculateCommandCanExecute));
+
+        public bool CalculateCommandCanExecute()
+        {
+            return SelectedScenario != null && BaseScenario != null;
+        }
+
+        private void CalculateCommandExecute()
+        {
+            UIHelper.SetBusyState();
+            DecisionCalculation.CalculateBenefits(SelectedDecision);
         }
 
         public override string ToolTip

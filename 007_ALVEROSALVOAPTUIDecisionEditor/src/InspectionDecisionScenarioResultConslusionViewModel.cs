@@ -1068,8 +1068,26 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             return true;
         }
 
+        /// <summary>
+        /// Calculates every scenario of the decision as the scenario's own results page does, then
+        /// rebuilds the rows, observations and charts. Scenarios that fail validation are named
+        /// with their errors.
+        /// </summary>
         private void CalculateCommandExecute()
         {
+            UIHelper.SetBusyState();
+            List<string> refused = DecisionCalculation.CalculateScenarios(SelectedDecision);
+            BuildResultsData();
+            UpdateSelectedScenarioResultsAndObservations();
+            SynchCharts();
+            if (this.SelectedChart != null)
+            {
+                this.UpdateChart(this.SelectedChart.Identifier);
+            }
+            if (refused.Any())
+            {
+                MessageBox.Show(TranslationManager.GetTranslation("MessageBox.DecisionEditor.Errors.CannotCalculate") + "\r\n" + string.Join("\r\n", refused), "Calculate", MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
         }
 
         /// <summary>

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
+using System.Windows;
 using System.Windows.Input;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
@@ -946,8 +947,26 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             return true;
         }
 
+        /// <summary>
+        /// Calculates every scenario of the decision as the scenario's own results page does, then
+        /// rebuilds the rows, observations and charts. Scenarios that fail validation are named
+        /// with their errors.
+        /// </summary>
         private void CalculateCommandExecute()
         {
+            UIHelper.SetBusyState();
+            List<string> refused = DecisionCalculation.CalculateScenarios(SelectedDecision);
+            BuildResultsData();
+            UpdateSelectedScenarioResultsAndObservations();
+            SynchCharts();
+            if (SelectedChart != null)
+            {
+                UpdateChart(SelectedChart.Identifier);
+            }
+            if (refused.Any())
+            {
+                MessageBox.Show(TranslationManager.GetTranslation("MessageBox.DecisionEditor.Errors.CannotCalculate") + "\r\n" + string.Join("\r\n", refused), "Calculate", MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
         }
 
         public int StoryboardOrder
