@@ -24,6 +24,7 @@ namespace ALVERO.SALVO.Common
         private BasicCosts directCosts;
         private BasicCosts perOccasionPenaltyCosts;
         private DowntimeCosts downtimePenaltyCost;
+        private LumpSum customCosts;
         private XPCollection<FailureMode> failureModes;
         private DetailedCostBaseCollection<FailureModeDetailedCost> failureModeDetailedCosts;
 
@@ -201,6 +202,17 @@ namespace ALVERO.SALVO.Common
         {
             get { return downtimePenaltyCost; }
             set { SetCosts(ref downtimePenaltyCost, value); OnPropertyChanged(nameof(DowntimePenaltyCost)); }
+        }
+
+        /// <summary>
+        /// The custom cost of each failure, held as the studies hold theirs: no longer set, and
+        /// named by the batch grids' custom cost columns.
+        /// </summary>
+        [Aggregated]
+        [Obsolete]
+        public LumpSum CustomCosts
+        {
+            get { return customCosts; }
         }
 
         private void SetCosts<T>(ref T field, T value) where T : class, INotifyPropertyChanged

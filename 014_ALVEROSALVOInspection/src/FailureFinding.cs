@@ -21,6 +21,7 @@ namespace ALVERO.SALVO.Inspection
         BasicCosts directCosts;
         BasicCosts penaltyCosts;
         DowntimeCosts downtimePenaltyCosts;
+        LumpSum customCosts;
         SampleRange reductionInRiskPercentage;
         SampleRange periodOfReducedRisk;
         bool secondaryOrBackupSystemInstalled;
@@ -513,6 +514,15 @@ namespace ALVERO.SALVO.Inspection
                     downtimePenaltyCosts = value;
                     OnPropertyChanged("DowntimePenaltyCosts");
                 }
+            }
+        }
+        [Aggregated]
+        [Obsolete]
+        public LumpSum CustomCosts
+        {
+            get
+            {
+                return customCosts;
             }
         }
         /// <summary>
