@@ -13,8 +13,9 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
     {
         /// <summary>
         /// Opens the database file named by the DBase settings before the main window shows. A
-        /// file not there yet is created with its schema and seeded (deployed). The docking host
-        /// then loads its tool panes (the synchronisation log) and the main window shows it.
+        /// file not there yet is created with its schema and seeded (deployed). A user then signs
+        /// in (PostDBCheck); the docking host loads its tool panes (the synchronisation log) and
+        /// the main window shows it.
         /// </summary>
         protected override void OnStartup(StartupEventArgs e)
         {
@@ -23,6 +24,15 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
             var mainVM = new MainViewModel();
             bool deployDb = !File.Exists(MainViewModel.DatabasePath(Settings.Default.DatabaseFile));
             mainVM.InitDatabase(deployDb, null);
+
+            // The sign-in window is the only one open while it asks; the program ends only when
+            // the sign-in is cancelled.
+            ShutdownMode = ShutdownMode.OnExplicitShutdown;
+            mainVM.PostDBCheck();
+            if (mainVM.LoggedInUser == null)
+                return;
+            ShutdownMode = ShutdownMode.OnLastWindowClose;
+
             mainVM.DockingHost.LoadPanes();
 
             MainWindow = new MainWindow { DataContext = mainVM };

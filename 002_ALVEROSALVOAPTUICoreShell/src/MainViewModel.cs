@@ -539,14 +539,47 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         }
 
         /// <summary>
-        /// Signs in the given user. The code has no sign-in view to ask for one, so without a user
-        /// nobody is signed in; creating or updating the user is not done here.
+        /// Signs in the given user; without one (unless skipLocalAuth) the local sign-in asks for
+        /// a user name and password. Creating or updating the user is not done here.
         /// </summary>
         public void PostDBCheck(bool skipLocalAuth = false, LogOnUser autoLogInAsUser = null, bool createIfMissing = false, bool updateUserInfo = false)
         {
             if (autoLogInAsUser != null)
                 LoggedInUser = autoLogInAsUser;
+            else if (!skipLocalAuth)
+                SignInLocally();
             NotifyContextChange();
+        }
+
+        /// <summary>
+        /// The local sign-in: the sign-in view asks (offering the stored user name) until the name
+        /// and password are those of a database user who may log in and is active
+        /// (LogOnUser.AuthenticateUser); that user is signed in, in a unit of work of its own, and
+        /// the name is stored. A refusal says so and asks again; cancelling ends the program.
+        /// </summary>
+        private void SignInLocally()
+        {
+            string userName = StoredUser;
+            while (true)
+            {
+                var view = new SignInView { Title = HeaderCaption, UserName = userName };
+                if (view.ShowDialog() != true)
+                {
+                    Application.Current?.Shutdown();
+                    return;
+                }
+                userName = view.UserName;
+                UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork();
+                LogOnUser user = uow.Query<LogOnUser>().FirstOrDefault(u => u.UserName == userName);
+                if (user != null && user.AuthenticateUser(view.Password))
+                {
+                    LoggedInUser = user;
+                    StoreUser(user.UserName);
+                    return;
+                }
+                uow.Dispose();
+                MessageBox.Show(TranslationManager.NeedsTranslation("The user name or password is not right, or the user may not sign in."), HeaderCaption, MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
         }
 
         public Guid? UserSessionId { get; set; }
