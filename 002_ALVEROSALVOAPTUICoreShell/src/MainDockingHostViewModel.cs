@@ -8,8 +8,9 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
 
     /// <summary>
     /// The main window's docking host: the editors open in it as documents; its tool panes are
-    /// the synchronisation log and a chart pane for the active document when that document
-    /// provides charts. The visibility flags add and remove the panes.
+    /// the synchronisation log, a chart pane for the active document when that document
+    /// provides charts, and the notes and guidance panes of the active notes provider. The
+    /// visibility flags add and remove the panes.
     /// </summary>
     public class MainDockingHostViewModel : DockingHostViewModel
     {
@@ -19,6 +20,8 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         private SynchronisationLogViewModel synchronisationLogPane;
         private ChartPaneViewPaneModel chartPane;
         private LibraryPaneViewModel libraryPane;
+        private NotesPaneViewModel notesPane;
+        private GuidancePaneViewModel guidancePane;
         protected DelegateCommand<DocumentPaneViewModel> closeDocumentCommand;
 
         #endregion
@@ -33,13 +36,18 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         #endregion
 
         /// <summary>
-        /// Creates the synchronisation log pane and shows it and the chart pane.
+        /// Creates the synchronisation log, notes and guidance panes and shows them and the chart
+        /// pane.
         /// </summary>
         public override void LoadPanes()
         {
             synchronisationLogPane = new SynchronisationLogViewModel(this, mainVm);
             IsSyncLogPaneVisible = true;
             IsChartPaneVisible = true;
+            notesPane = new NotesPaneViewModel(this);
+            guidancePane = new GuidancePaneViewModel(this);
+            IsNotesPaneVisible = true;
+            IsGuidancePaneVisible = true;
         }
 
         /// <summary>
@@ -72,6 +80,17 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
                 case nameof(ActiveDocument):
                     mainVm.SelectedContent = ActiveDocument?.Content;
                     ShowChartPane();
+                    ShowNotesProvider(ActiveDocument?.Content as INotesProvider);
+                    break;
+                case nameof(ActivePane):
+                    if (ActivePane is LibraryPaneViewModel library)
+                        ShowNotesProvider(library.Library);
+                    break;
+                case nameof(IsNotesPaneVisible):
+                    ShowToolPane(notesPane, IsNotesPaneVisible, TranslationManager.NeedsTranslation("Notes"));
+                    break;
+                case nameof(IsGuidancePaneVisible):
+                    ShowToolPane(guidancePane, IsGuidancePaneVisible, TranslationManager.NeedsTranslation("Guidance"));
                     break;
                 case nameof(IsChartPaneVisible):
                     ShowChartPane();
@@ -107,6 +126,28 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
                 AddPane(synchronisationLogPane, TranslationManager.NeedsTranslation("Synchronisation Log"));
             else if (!IsSyncLogPaneVisible)
                 DockablePanes.Remove(synchronisationLogPane);
+        }
+
+        /// <summary>
+        /// The notes and guidance panes show the notes provider last made active: the active
+        /// document's (none when it has no notes), or the library's when its pane is chosen.
+        /// </summary>
+        private void ShowNotesProvider(INotesProvider provider)
+        {
+            if (notesPane == null)
+                return;
+            notesPane.NotesProvider = provider;
+            guidancePane.NotesProvider = provider;
+        }
+
+        private void ShowToolPane(DockablePaneViewModel pane, bool visible, string title)
+        {
+            if (pane == null)
+                return;
+            if (visible && !DockablePanes.Contains(pane))
+                AddPane(pane, title);
+            else if (!visible)
+                DockablePanes.Remove(pane);
         }
 
         /// <summary>

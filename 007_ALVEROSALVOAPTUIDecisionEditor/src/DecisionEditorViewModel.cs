@@ -26,7 +26,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
     /// decision it first shows the header only (NewDecisionVersionStoryboardAdaptor) and makes the
     /// decision with CreateDecision.
     /// </summary>
-    public class DecisionEditorViewModel : DataViewModelBase, IDecisionEditorViewModel, IChartProvider
+    public class DecisionEditorViewModel : DataViewModelBase, IDecisionEditorViewModel, IChartProvider, INotesProvider
     {
         #region Fields
 
@@ -89,6 +89,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
             StoryboardAdaptor = new NewDecisionVersionStoryboardAdaptor(uow, sketch, Defaults, this);
             StoryboardAdaptor.SetupStoryboardInstance(false);
+            RefreshNotes();
             PageChanged();
         }
 
@@ -288,6 +289,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             OnPropertyChanged("Pages");
             OnPropertyChanged("ScenarioVM");
             OnPropertyChanged("ScenarioPages");
+            RefreshNotes();
             PageChanged();
         }
 
@@ -335,6 +337,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             OnPropertyChanged("ScenarioPages");
             OnPropertyChanged("Charts");
             OnPropertyChanged("ChartEnabled");
+            RefreshNotes();
             mainVM?.NotifyContextChange();
         }
 
@@ -348,6 +351,14 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             {
                 OnPropertyChanged("Charts");
             }
+            if (!NoteLocked)
+            {
+                var shown = AllNotesDict.FirstOrDefault(n => n.Key != null && n.Key == SelectedContentPage?.SelectedFrame);
+                if (shown.Key != null)
+                    SelectedFrameWithNoteTitle = shown;
+            }
+            OnPropertyChanged("GuidanceLanguageString");
+            OnPropertyChanged("FrameName");
         }
 
         #endregion
@@ -554,6 +565,129 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         public bool ChartEnabled
         {
             get { return Charts != null && Charts.Any(); }
+        }
+
+        #endregion
+
+        #region Notes
+
+        private ObservableCollection<KeyValuePair<StoryboardPageFrameInstance, string>> allNotesDict;
+        private KeyValuePair<StoryboardPageFrameInstance, string> selectedFrameWithNoteTitle;
+        private bool noteLocked;
+
+        /// <summary>
+        /// The notes the storyboards keep, in the order of NotesList: the frames that take a note
+        /// on the enabled pages of the scenario shown, then of the decision, each with its title.
+        /// </summary>
+        public ObservableCollection<KeyValuePair<StoryboardPageFrameInstance, string>> AllNotesDict
+        {
+            get
+            {
+                if (allNotesDict == null)
+                {
+                    allNotesDict = new ObservableCollection<KeyValuePair<StoryboardPageFrameInstance, string>>(
+                        new[] { ScenarioVM?.StoryboardAdaptor?.StoryboardInstance, StoryboardAdaptor?.StoryboardInstance }
+                            .Where(storyboard => storyboard != null)
+                            .SelectMany(storyboard => storyboard.StoryboardPageFrameInstances.OrderBy(f => f.StoryboardPageInstance?.StoryboardItem?.StoryboardOrder))
+                            .Where(f => f.StoryboardPageInstance != null && f.StoryboardPageInstance.IsEnabled && f.ShowNote)
+                            .Select(f => new KeyValuePair<StoryboardPageFrameInstance, string>(f, GetNoteTitle(f))));
+                }
+                return allNotesDict;
+            }
+        }
+
+        /// <summary>
+        /// The note shown; it follows the page shown unless NoteLocked.
+        /// </summary>
+        public KeyValuePair<StoryboardPageFrameInstance, string> SelectedFrameWithNoteTitle
+        {
+            get { return selectedFrameWithNoteTitle; }
+            set
+            {
+                selectedFrameWithNoteTitle = value;
+                OnPropertyChanged("SelectedFrameWithNoteTitle");
+                OnPropertyChanged("NoteTitle");
+                OnPropertyChanged("Note");
+                OnPropertyChanged("IsNoteAvailable");
+            }
+        }
+
+        public string FrameName
+        {
+            get { return SelectedContentPage?.SelectedFrame?.StoryboardFrameKey ?? string.Empty; }
+        }
+
+        public string NoteTitle
+        {
+            get { return SelectedFrameWithNoteTitle.Value ?? string.Empty; }
+        }
+
+        /// <summary>
+        /// The shown frame's note, saved with the decision.
+        /// </summary>
+        public string Note
+        {
+            get { return SelectedFrameWithNoteTitle.Key?.Note ?? string.Empty; }
+            set
+            {
+                if (SelectedFrameWithNoteTitle.Key != null && SelectedFrameWithNoteTitle.Key.Note != value)
+                {
+                    SelectedFrameWithNoteTitle.Key.Note = value;
+                    OnPropertyChanged("Note");
+                }
+            }
+        }
+
+        public bool IsNoteAvailable
+        {
+            get { return SelectedFrameWithNoteTitle.Key != null; }
+        }
+
+        /// <summary>
+        /// The guidance key of the frame of the page shown; guidance is read-only.
+        /// </summary>
+        public string GuidanceLanguageString
+        {
+            get { return SelectedContentPage?.SelectedFrame != null ? "GuidanceNotes." + SelectedContentPage.SelectedFrame.StoryboardFrameKey : string.Empty; }
+            set { }
+        }
+
+        public bool GuidanceOnly
+        {
+            get { return false; }
+        }
+
+        public bool IsGuidanceAvailable
+        {
+            get { return SelectedContentPage?.SelectedFrame != null; }
+        }
+
+        public bool NoteLocked
+        {
+            get { return noteLocked; }
+            set
+            {
+                noteLocked = value;
+                OnPropertyChanged("NoteLocked");
+            }
+        }
+
+        private static string GetNoteTitle(StoryboardPageFrameInstance frame)
+        {
+            string title = TranslationManager.GetTranslation("NoteTitle." + frame.LanguageStringKey);
+            return string.IsNullOrWhiteSpace(frame.StoryboardPageInstance.HeaderCaption) ? title : frame.StoryboardPageInstance.HeaderCaption + " > " + title;
+        }
+
+        /// <summary>
+        /// Another storyboard or scenario is shown: its notes are listed again and the note shown
+        /// is dropped unless it is still among them.
+        /// </summary>
+        private void RefreshNotes()
+        {
+            allNotesDict = null;
+            OnPropertyChanged("AllNotesDict");
+            if (!AllNotesDict.Contains(SelectedFrameWithNoteTitle))
+                SelectedFrameWithNoteTitle = new KeyValuePair<StoryboardPageFrameInstance, string>();
         }
 
         #endregion
