@@ -99,6 +99,24 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
             ActivePane = libraryPane;
         }
 
+        /// <summary>
+        /// Another database is opened: the documents are closed and the library pane is dropped,
+        /// to be made again over the new database.
+        /// </summary>
+        public void CloseDatabaseContent()
+        {
+            foreach (DocumentPaneViewModel document in DocumentPanes.ToList())
+            {
+                CloseDocument(document);
+            }
+            if (libraryPane != null)
+            {
+                DockablePanes.Remove(libraryPane);
+                libraryPane.Library.Cleanup();
+                libraryPane = null;
+            }
+        }
+
         private void ShowSynchronisationLogPane()
         {
             if (synchronisationLogPane == null)

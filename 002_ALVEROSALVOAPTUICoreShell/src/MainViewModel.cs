@@ -124,6 +124,9 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
 
         private void OpenSelectDatabaseExecute()
         {
+            SelectedDatabaseFile = databaseFile;
+            SelectedDatabaseFileLocal = databaseFileLocal;
+            RefreshDatabasesExecute();
             var window = new Window
             {
                 Title = TranslationManager.NeedsTranslation("Select database"),
@@ -133,6 +136,140 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
                 SizeToContent = SizeToContent.WidthAndHeight,
             };
             window.ShowDialog();
+        }
+
+        #endregion
+
+        #region Reports, licence manager, enterprise defaults and the active document
+
+        protected DelegateCommand openReportsCommand;
+        protected DelegateCommand openLicenseManagerCommand;
+        protected DelegateCommand openEnterpriseDefaultsCommand;
+        protected DelegateCommand saveDocumentCommand;
+        protected DelegateCommand importDocumentCSVCommand;
+        protected DelegateCommand exportDocumentCSVCommand;
+
+        private ALVERO.SALVO.APT.UI.Reports.ReportsReaderViewModel reportsReader;
+
+        /// <summary>
+        /// The reports picker (009) the main window shows while ShowReportWindow is true.
+        /// </summary>
+        public ALVERO.SALVO.APT.UI.Reports.ReportsReaderViewModel ReportsReader
+        {
+            get { return reportsReader; }
+            private set
+            {
+                reportsReader = value;
+                OnPropertyChanged(nameof(ReportsReader));
+            }
+        }
+
+        public ICommand OpenReportsCommand
+        {
+            get
+            {
+                if (this.openReportsCommand == null)
+                    this.openReportsCommand = new DelegateCommand(this.OpenReportsExecute, SALVODbUtilities.IsDBAvailable);
+                return this.openReportsCommand;
+            }
+        }
+
+        /// <summary>
+        /// Shows the reports picker, on a unit of work of its own, for what is active: the
+        /// version of the active decision editor, the decision of the active stamp editor, else
+        /// the decision list.
+        /// </summary>
+        private void OpenReportsExecute()
+        {
+            UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork();
+            if (SelectedContent is IDecisionEditorViewModel decisionEditor && decisionEditor.SelectedDecision != null)
+                ReportsReader = new ALVERO.SALVO.APT.UI.Reports.ReportsReaderViewModel(uow, this, decisionEditor.SelectedDecision);
+            else if (SelectedContent is ALVERO.SALVO.APT.UI.StampEditor.StampEditorViewModel stampEditor && stampEditor.SelectedStampDecision != null)
+                ReportsReader = new ALVERO.SALVO.APT.UI.Reports.ReportsReaderViewModel(uow, this, stampEditor.SelectedStampDecision);
+            else
+                ReportsReader = new ALVERO.SALVO.APT.UI.Reports.ReportsReaderViewModel(uow, this);
+            ShowReportWindow = true;
+        }
+
+        /// <summary>
+        /// Opens the licence manager (006) as a document.
+        /// </summary>
+        public ICommand OpenLicenseManagerCommand
+        {
+            get
+            {
+                if (this.openLicenseManagerCommand == null)
+                    this.openLicenseManagerCommand = new DelegateCommand(() => DockingHost.AddDocument(new LicenseManagerLimitedViewModel()));
+                return this.openLicenseManagerCommand;
+            }
+        }
+
+        /// <summary>
+        /// Opens the enterprise defaults (004), on a unit of work of its own, as a document.
+        /// </summary>
+        public ICommand OpenEnterpriseDefaultsCommand
+        {
+            get
+            {
+                if (this.openEnterpriseDefaultsCommand == null)
+                    this.openEnterpriseDefaultsCommand = new DelegateCommand(() => DockingHost.AddDocument(new ALVERO.SALVO.APT.UI.Administration.EnterpriseDefaultsViewModel(SALVODbUtilities.GetNewUnitOfWork())), SALVODbUtilities.IsDBAvailable);
+                return this.openEnterpriseDefaultsCommand;
+            }
+        }
+
+        /// <summary>
+        /// Saves the active document's changes.
+        /// </summary>
+        public ICommand SaveDocumentCommand
+        {
+            get
+            {
+                if (this.saveDocumentCommand == null)
+                    this.saveDocumentCommand = new DelegateCommand(() => ((DataViewModelBase)SelectedContent).SaveDBChanges(), () => SelectedContent is DataViewModelBase document && document.CanSaveDBChanges());
+                return this.saveDocumentCommand;
+            }
+        }
+
+        /// <summary>
+        /// Asks for a CSV file and imports it into the active document, where it supports import.
+        /// </summary>
+        public ICommand ImportDocumentCSVCommand
+        {
+            get
+            {
+                if (this.importDocumentCSVCommand == null)
+                    this.importDocumentCSVCommand = new DelegateCommand(this.ImportDocumentCSVExecute, () => SelectedContent is IImportExportCSV document && document.SupportsImportCSV && document.ImportCSVCommand != null && document.ImportCSVCommand.CanExecute(null));
+                return this.importDocumentCSVCommand;
+            }
+        }
+
+        private void ImportDocumentCSVExecute()
+        {
+            ICommand import = ((IImportExportCSV)SelectedContent).ImportCSVCommand;
+            var dialog = new Microsoft.Win32.OpenFileDialog { Filter = "CSV files (*.csv)|*.csv", DefaultExt = ".csv" };
+            if (dialog.ShowDialog() == true)
+                import.Execute(dialog.FileName);
+        }
+
+        /// <summary>
+        /// Asks for a CSV file and exports the active document to it, where it supports export.
+        /// </summary>
+        public ICommand ExportDocumentCSVCommand
+        {
+            get
+            {
+                if (this.exportDocumentCSVCommand == null)
+                    this.exportDocumentCSVCommand = new DelegateCommand(this.ExportDocumentCSVExecute, () => SelectedContent is IImportExportCSV document && document.SupportsExportCSV && document.ExportCSVCommand != null && document.ExportCSVCommand.CanExecute(null));
+                return this.exportDocumentCSVCommand;
+            }
+        }
+
+        private void ExportDocumentCSVExecute()
+        {
+            ICommand export = ((IImportExportCSV)SelectedContent).ExportCSVCommand;
+            var dialog = new Microsoft.Win32.SaveFileDialog { Filter = "CSV files (*.csv)|*.csv", DefaultExt = ".csv" };
+            if (dialog.ShowDialog() == true)
+                export.Execute(dialog.FileName);
         }
 
         #endregion
@@ -281,14 +418,15 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         #region Database
 
         /// <summary>
-        /// Opens the database file of the current connection (relative to the program's folder),
-        /// creating it with its schema where it is not there yet; with deploySchema the schema is
+        /// Opens the database file of the current connection (relative to the program's folder;
+        /// in multi-database mode the local one), creating it with its schema where it is not
+        /// there yet; with deploySchema the schema is
         /// updated and the missing reference data and default library folders are seeded. The
         /// optimise setting is no setting of this code, so setOptimiseSettingValue changes nothing.
         /// </summary>
         public void InitDatabase(bool deploySchema, bool? setOptimiseSettingValue)
         {
-            SALVODbUtilities.InitXPODatabase(new SQLiteConnectionHelper(DatabasePath(databaseFile)), AutoCreateOption.DatabaseAndSchema, deploySchema);
+            SALVODbUtilities.InitXPODatabase(new SQLiteConnectionHelper(DatabasePath(MultiDBMode ? databaseFileLocal : databaseFile)), AutoCreateOption.DatabaseAndSchema, deploySchema);
             using (UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork())
             {
                 SALVODbUtilities.InitDBDataIfMissing(uow);
@@ -411,6 +549,99 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         public bool ConnectionIsSiteDB { get; set; }
 
         public string SiteName { get; set; }
+
+        #endregion
+
+        #region Database selection
+
+        protected DelegateCommand refreshDatabasesCommand;
+        protected DelegateCommand openDatabaseCommand;
+        private string selectedDatabaseFile;
+        private string selectedDatabaseFileLocal;
+
+        /// <summary>
+        /// The databases the database configuration view offers: the SQLite files (*.db) in the
+        /// program's folder.
+        /// </summary>
+        public ObservableCollection<string> AvailableDatabases { get; } = new ObservableCollection<string>();
+
+        /// <summary>
+        /// The database to open; a file not there yet is created.
+        /// </summary>
+        public string SelectedDatabaseFile
+        {
+            get { return selectedDatabaseFile; }
+            set
+            {
+                selectedDatabaseFile = value;
+                OnPropertyChanged(nameof(SelectedDatabaseFile));
+            }
+        }
+
+        /// <summary>
+        /// A local database to open beside it (multi-database mode); empty for the one database.
+        /// </summary>
+        public string SelectedDatabaseFileLocal
+        {
+            get { return selectedDatabaseFileLocal; }
+            set
+            {
+                selectedDatabaseFileLocal = value;
+                OnPropertyChanged(nameof(SelectedDatabaseFileLocal));
+            }
+        }
+
+        public ICommand RefreshDatabasesCommand
+        {
+            get
+            {
+                if (this.refreshDatabasesCommand == null)
+                    this.refreshDatabasesCommand = new DelegateCommand(this.RefreshDatabasesExecute);
+                return this.refreshDatabasesCommand;
+            }
+        }
+
+        private void RefreshDatabasesExecute()
+        {
+            AvailableDatabases.Clear();
+            foreach (string file in Directory.GetFiles(DatabasePath(string.Empty), "*.db"))
+            {
+                AvailableDatabases.Add(Path.GetFileName(file));
+            }
+        }
+
+        public ICommand OpenDatabaseCommand
+        {
+            get
+            {
+                if (this.openDatabaseCommand == null)
+                    this.openDatabaseCommand = new DelegateCommand(this.OpenDatabaseExecute, () => !string.IsNullOrWhiteSpace(SelectedDatabaseFile));
+                return this.openDatabaseCommand;
+            }
+        }
+
+        /// <summary>
+        /// Closes the open database (its documents and library pane with it) and opens the chosen
+        /// one. With a local database named, the chosen one is opened as the remote database
+        /// beside it and the program works in multi-database mode, the local database being the
+        /// primary one.
+        /// </summary>
+        private void OpenDatabaseExecute()
+        {
+            ((MainDockingHostViewModel)DockingHost).CloseDatabaseContent();
+            SALVODbUtilities.DisposeXPODatabase();
+            if (MultiDBMode)
+                ExitMultiDBMode();
+
+            SetConnectionStringAndProvider(Path.GetFileNameWithoutExtension(SelectedDatabaseFile), XPOProviderEnum.SQLite.ToString(), SelectedDatabaseFile);
+            if (!string.IsNullOrWhiteSpace(SelectedDatabaseFileLocal))
+            {
+                SetConnectionStringLocal(Path.GetFileNameWithoutExtension(SelectedDatabaseFileLocal), SelectedDatabaseFileLocal);
+                InitSecondaryDatabase(ConnectionString);
+            }
+            InitDatabase(!File.Exists(DatabasePath(MultiDBMode ? databaseFileLocal : databaseFile)), null);
+            NotifyContextChange();
+        }
 
         #endregion
 

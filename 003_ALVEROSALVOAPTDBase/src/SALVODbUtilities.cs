@@ -148,6 +148,10 @@ and oo.Oid = sc.Oid;
             // one source.
             ALVERO.SALVO.Common.CommonUtilities.TimeProvider = TimeProvider;
 
+            // The defaults objects built over the previous XpoDefault.Session (a database opened
+            // before in this run) are dropped, so they are read from this database.
+            ALVERO.SALVO.Common.DefaultManager.RefreshDefaults();
+
             // stop gap - should be saved against the customer
             ALVERO.SALVO.Common.Permissions.Enabled = ALVERO.SALVO.Common.DefaultManager.EnterpriseDefaults.PermissionsEnabled;
         }

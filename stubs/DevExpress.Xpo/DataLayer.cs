@@ -57,6 +57,12 @@ namespace DevExpress.Xpo.DB
         }
 
         internal override SqliteStore Store => store;
+
+        public override void Dispose()
+        {
+            store.Disposed = true;
+            base.Dispose();
+        }
     }
 
     /// <summary>Plain stand-in: holds its connection, but no SQL Server is reachable here, so any data access throws.</summary>

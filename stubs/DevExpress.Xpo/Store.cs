@@ -33,7 +33,9 @@ namespace DevExpress.Xpo.DB
         }
 
         public object Sync => this;
-        public bool IsOpen => connection.State == ConnectionState.Open;
+        /// <summary>Set when its connection provider is disposed: the connection is closed for good.</summary>
+        public bool Disposed { get; set; }
+        public bool IsOpen => !Disposed && connection.State == ConnectionState.Open;
         bool CanCreate => option == AutoCreateOption.DatabaseAndSchema || option == AutoCreateOption.SchemaOnly;
 
         public void Open()

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.Common;
+using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Lifespan;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
@@ -175,6 +176,27 @@ namespace SALVO.Tests.DBase
                 Assert.Contains("pumps-1", names);
                 Assert.Contains("pumps-1/v1-refurbish or replace", names);
             }
+        }
+
+        /// <summary>
+        /// Select database: the open database closed and another opened in the same run, as the
+        /// main window does; the enterprise defaults then read the new database.
+        /// </summary>
+        [Fact]
+        public void AnotherDatabaseOpensAfterTheFirstIsClosedInTheSameRun()
+        {
+            Deploy();
+            DefaultManager.EnterpriseDefaults.DiscountRatePercentPerYear = 3;
+            XpoDefault.Session.CommitTransaction();
+            Assert.NotNull(InventoryOptimiserDefaultManager.EnterpriseDefaults);
+            SALVODbUtilities.DisposeXPODatabase();
+
+            SALVODbUtilities.InitXPODatabase(new SQLiteConnectionHelper(secondaryFile), AutoCreateOption.DatabaseAndSchema, true);
+
+            // The new file is not seeded: its discount rate is the default, not the first file's 3.
+            Assert.Equal(5, DefaultManager.EnterpriseDefaults.DiscountRatePercentPerYear);
+            // A module's defaults built over the closed database are built again over this one.
+            Assert.Same(XpoDefault.Session, InventoryOptimiserDefaultManager.EnterpriseDefaults.Uow);
         }
 
         /// <summary>
