@@ -62,11 +62,67 @@ namespace ALVERO.SALVO.Stamp
         public bool IsSelectionEnabled { get; set; } = true;
 
         #region Plan
+        private readonly MTObservableCollection<StampResultTaskOccurrence> stampResultTaskOccurrences = new MTObservableCollection<StampResultTaskOccurrence>();
+        private string occurrencesStore;
+        // A loaded plan reads its stored occurrences back when they are first asked for.
+        private bool occurrencesStoreRead = true;
+
         /// <summary>
         /// The occurrences of the work bank items in the plan.
         /// </summary>
         [NonPersistent]
-        public MTObservableCollection<StampResultTaskOccurrence> StampResultTaskOccurrences { get; } = new MTObservableCollection<StampResultTaskOccurrence>();
+        public MTObservableCollection<StampResultTaskOccurrence> StampResultTaskOccurrences
+        {
+            get
+            {
+                if (!occurrencesStoreRead)
+                {
+                    occurrencesStoreRead = true;
+                    ReadOccurrencesStore();
+                }
+                return stampResultTaskOccurrences;
+            }
+        }
+
+        /// <summary>
+        /// The occurrences as stored with the plan: the work bank item's UniqueID and the period of
+        /// each, "id:period" separated by ';'. Written when the plan is saved.
+        /// </summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string OccurrencesStore { get => occurrencesStore; set { occurrencesStore = value; OnPropertyChanged(nameof(OccurrencesStore), true, false); } }
+
+        protected override void OnLoaded()
+        {
+            base.OnLoaded();
+            occurrencesStoreRead = false;
+        }
+
+        protected override void OnSaving()
+        {
+            OccurrencesStore = string.Join(";", StampResultTaskOccurrences.Select(o => o.Task.UniqueID + ":" + o.PeriodNumber));
+            base.OnSaving();
+        }
+
+        /// <summary>
+        /// Gives each stored work bank item of the scenario its stored occurrences; items no longer
+        /// in the scenario are left out.
+        /// </summary>
+        private void ReadOccurrencesStore()
+        {
+            if (string.IsNullOrEmpty(OccurrencesStore) || StampScenario == null)
+            {
+                return;
+            }
+            var stored = OccurrencesStore.Split(';').Select(o => o.Split(':')).GroupBy(o => Guid.Parse(o[0]), o => int.Parse(o[1]));
+            foreach (var itemPeriods in stored)
+            {
+                StampWorkBankItem item = StampScenario.WorkBankItems.FirstOrDefault(wbi => wbi.UniqueID == itemPeriods.Key);
+                if (item != null)
+                {
+                    SetItemOccurrences(item, itemPeriods);
+                }
+            }
+        }
 
         /// <summary>
         /// The calculator of the plan's results, made for the scenario's decision.

@@ -1,5 +1,5 @@
 // Plain stand-in for DevExpress.Xpf.Bars (DevExpress's WPF control suite), written for this project:
-// the menu item that grid views list among their cell menu additions.
+// the menu item (and the command it runs) that grid views list among their cell menu additions.
 using System.Windows;
 using System.Windows.Input;
 
@@ -10,10 +10,20 @@ namespace DevExpress.Xpf.Bars
         public static readonly DependencyProperty ContentProperty =
             DependencyProperty.Register(nameof(Content), typeof(object), typeof(BarItem), new PropertyMetadata(null));
 
+        public static readonly DependencyProperty CommandProperty =
+            DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(BarItem), new PropertyMetadata(null));
+
         public object Content
         {
             get { return GetValue(ContentProperty); }
             set { SetValue(ContentProperty, value); }
+        }
+
+        /// <summary>The command the item runs when clicked.</summary>
+        public ICommand Command
+        {
+            get { return (ICommand)GetValue(CommandProperty); }
+            set { SetValue(CommandProperty, value); }
         }
     }
 

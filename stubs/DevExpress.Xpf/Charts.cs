@@ -1,6 +1,6 @@
 // Plain stand-in for DevExpress.Xpf.Charts (DevExpress's WPF control suite), written for this
-// project: a chart that holds its diagram and series, says when its series change, and exports
-// what WPF renders of it as a PNG image.
+// project: a chart that holds its diagram, series and the data members they are bound to, says when
+// its series change, and exports what WPF renders of it as a PNG image.
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Windows;
@@ -22,10 +22,20 @@ namespace DevExpress.Xpf.Charts
         public static readonly RoutedEvent BoundDataChangedEvent =
             EventManager.RegisterRoutedEvent(nameof(BoundDataChanged), RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(ChartControl));
 
+        public static readonly DependencyProperty DataSourceProperty =
+            DependencyProperty.Register(nameof(DataSource), typeof(object), typeof(ChartControl), new PropertyMetadata(null));
+
         public Diagram Diagram
         {
             get { return (Diagram)GetValue(DiagramProperty); }
             set { SetValue(DiagramProperty, value); }
+        }
+
+        /// <summary>The rows the diagram's series template draws, one series for each value of its SeriesDataMember.</summary>
+        public object DataSource
+        {
+            get { return GetValue(DataSourceProperty); }
+            set { SetValue(DataSourceProperty, value); }
         }
 
         public event RoutedEventHandler BoundDataChanged
@@ -75,7 +85,26 @@ namespace DevExpress.Xpf.Charts
             Series = new OwnedCollection<Series>(s => AddLogicalChild(s), s => RemoveLogicalChild(s));
         }
 
+        public static readonly DependencyProperty SeriesDataMemberProperty =
+            DependencyProperty.Register(nameof(SeriesDataMember), typeof(string), typeof(Diagram), new PropertyMetadata(null));
+
+        public static readonly DependencyProperty SeriesTemplateProperty =
+            DependencyProperty.Register(nameof(SeriesTemplate), typeof(Series), typeof(Diagram), new PropertyMetadata(null));
+
         public ObservableCollection<Series> Series { get; }
+
+        /// <summary>The row property whose values each get a series made from SeriesTemplate.</summary>
+        public string SeriesDataMember
+        {
+            get { return (string)GetValue(SeriesDataMemberProperty); }
+            set { SetValue(SeriesDataMemberProperty, value); }
+        }
+
+        public Series SeriesTemplate
+        {
+            get { return (Series)GetValue(SeriesTemplateProperty); }
+            set { SetValue(SeriesTemplateProperty, value); }
+        }
     }
 
     public class XYDiagram2D : Diagram
@@ -84,6 +113,34 @@ namespace DevExpress.Xpf.Charts
 
     public class Series : Control
     {
+        public static readonly DependencyProperty DataSourceProperty =
+            DependencyProperty.Register(nameof(DataSource), typeof(object), typeof(Series), new PropertyMetadata(null));
+
+        public static readonly DependencyProperty ArgumentDataMemberProperty =
+            DependencyProperty.Register(nameof(ArgumentDataMember), typeof(string), typeof(Series), new PropertyMetadata(null));
+
+        public static readonly DependencyProperty ValueDataMemberProperty =
+            DependencyProperty.Register(nameof(ValueDataMember), typeof(string), typeof(Series), new PropertyMetadata(null));
+
+        /// <summary>The series' own rows, when the chart's DataSource does not give them.</summary>
+        public object DataSource
+        {
+            get { return GetValue(DataSourceProperty); }
+            set { SetValue(DataSourceProperty, value); }
+        }
+
+        /// <summary>The row properties a point takes its argument and its value from.</summary>
+        public string ArgumentDataMember
+        {
+            get { return (string)GetValue(ArgumentDataMemberProperty); }
+            set { SetValue(ArgumentDataMemberProperty, value); }
+        }
+
+        public string ValueDataMember
+        {
+            get { return (string)GetValue(ValueDataMemberProperty); }
+            set { SetValue(ValueDataMemberProperty, value); }
+        }
     }
 
     public class BarSeries2D : Series

@@ -1,6 +1,6 @@
 // Plain stand-in for DevExpress.Xpf.Editors and DevExpress.Xpf.Editors.Settings (DevExpress's WPF
-// control suite), written for this project: editors that hold an edit value and say when it changes,
-// and the display settings a grid column carries.
+// control suite), written for this project: editors that hold an edit value (and the items to pick
+// it from) and say when it changes, and the display settings a grid column carries.
 using System.Windows;
 using System.Windows.Controls;
 
@@ -67,8 +67,26 @@ namespace DevExpress.Xpf.Editors
         }
     }
 
+    /// <summary>A drop-down of items whose edit value is the item chosen; DisplayMember names the shown property.</summary>
     public class ComboBoxEdit : BaseEdit
     {
+        public static readonly DependencyProperty ItemsSourceProperty =
+            DependencyProperty.Register(nameof(ItemsSource), typeof(System.Collections.IEnumerable), typeof(ComboBoxEdit), new PropertyMetadata(null));
+
+        public static readonly DependencyProperty DisplayMemberProperty =
+            DependencyProperty.Register(nameof(DisplayMember), typeof(string), typeof(ComboBoxEdit), new PropertyMetadata(null));
+
+        public System.Collections.IEnumerable ItemsSource
+        {
+            get { return (System.Collections.IEnumerable)GetValue(ItemsSourceProperty); }
+            set { SetValue(ItemsSourceProperty, value); }
+        }
+
+        public string DisplayMember
+        {
+            get { return (string)GetValue(DisplayMemberProperty); }
+            set { SetValue(DisplayMemberProperty, value); }
+        }
     }
 
     /// <summary>A list of items whose edit value is the item chosen; Clear drops the choice.</summary>

@@ -34,6 +34,14 @@ namespace ALVERO.SALVO.APT.UI.Core
             set { SetValue(AsynchCommandControllerProperty, value); }
         }
 
+        /// <summary>
+        /// Hides the progress, as a run that keeps its window open on completion leaves it.
+        /// </summary>
+        private void Close_Click(object sender, RoutedEventArgs e)
+        {
+            AsynchCommandController?.CloseWindow();
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
         /// The handler is copied to a local, so an unsubscribe between the check and the call
