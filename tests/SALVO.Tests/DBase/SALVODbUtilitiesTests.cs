@@ -188,7 +188,9 @@ namespace SALVO.Tests.DBase
             Deploy();
             DefaultManager.EnterpriseDefaults.DiscountRatePercentPerYear = 3;
             XpoDefault.Session.CommitTransaction();
-            Assert.NotNull(InventoryOptimiserDefaultManager.EnterpriseDefaults);
+            // The module's defaults built over this database, as at their first use in a run
+            // (another test's may still be cached).
+            InventoryOptimiserDefaultManager.RefreshDefaults();
             SALVODbUtilities.DisposeXPODatabase();
 
             SALVODbUtilities.InitXPODatabase(new SQLiteConnectionHelper(secondaryFile), AutoCreateOption.DatabaseAndSchema, true);
