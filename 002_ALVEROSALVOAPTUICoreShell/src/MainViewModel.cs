@@ -175,16 +175,16 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         }
 
         /// <summary>
-        /// Shows the reports picker, on a unit of work of its own, for what is active: the
-        /// version of the active decision editor, the decision of the active stamp editor, else
-        /// the decision list.
+        /// Shows the reports picker, on a unit of work of its own, for what is active: the stored
+        /// version of the active decision editor, the stored decision of the active stamp editor,
+        /// else the decision list.
         /// </summary>
         private void OpenReportsExecute()
         {
             UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork();
-            if (SelectedContent is IDecisionEditorViewModel decisionEditor && decisionEditor.SelectedDecision != null)
+            if (SelectedContent is IDecisionEditorViewModel decisionEditor && decisionEditor.SelectedDecision != null && decisionEditor.SelectedDecision.Oid >= 0)
                 ReportsReader = new ALVERO.SALVO.APT.UI.Reports.ReportsReaderViewModel(uow, this, decisionEditor.SelectedDecision);
-            else if (SelectedContent is ALVERO.SALVO.APT.UI.StampEditor.StampEditorViewModel stampEditor && stampEditor.SelectedStampDecision != null)
+            else if (SelectedContent is ALVERO.SALVO.APT.UI.StampEditor.StampEditorViewModel stampEditor && stampEditor.SelectedStampDecision != null && stampEditor.SelectedStampDecision.Oid >= 0)
                 ReportsReader = new ALVERO.SALVO.APT.UI.Reports.ReportsReaderViewModel(uow, this, stampEditor.SelectedStampDecision);
             else
                 ReportsReader = new ALVERO.SALVO.APT.UI.Reports.ReportsReaderViewModel(uow, this);
@@ -624,7 +624,7 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         /// Closes the open database (its documents and library pane with it) and opens the chosen
         /// one. With a local database named, the chosen one is opened as the remote database
         /// beside it and the program works in multi-database mode, the local database being the
-        /// primary one.
+        /// primary one. A user then signs in to it, as at the start.
         /// </summary>
         private void OpenDatabaseExecute()
         {
@@ -640,7 +640,7 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
                 InitSecondaryDatabase(ConnectionString);
             }
             InitDatabase(!File.Exists(DatabasePath(MultiDBMode ? databaseFileLocal : databaseFile)), null);
-            NotifyContextChange();
+            PostDBCheck();
         }
 
         #endregion
