@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -13,12 +14,14 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
     /// <summary>
     /// The editor of one schedule decision: loads it into the editor's unit of work, builds its
     /// storyboard pages (ScheduleStoryboardAdaptor) and runs the schedule assembly and optimiser
-    /// for the seed timings ticked on the results header.
+    /// for the seed timings ticked on the results header. Its charts are shown in the chart pane.
     /// </summary>
-    public class ScheduleEditorViewModel : DataViewModelBase, IScheduleEditorViewModel
+    public class ScheduleEditorViewModel : DataViewModelBase, IScheduleEditorViewModel, IChartProvider
     {
         private ScheduleDecision selectedScheduleDecision;
         private ObservableCollection<ChartViewModel> charts = new ObservableCollection<ChartViewModel>();
+        private ChartViewModel selectedChart;
+        private bool chartLocked;
         private bool assembleCurrent;
         private bool assemblePreferred = true;
         private bool assembleMin;
@@ -98,6 +101,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
         {
             StoryboardAdaptor = new ScheduleStoryboardAdaptor(Uow, Uow, SelectedScheduleDecision, MainVM, this, Defaults);
             StoryboardAdaptor.SetupStoryboardInstance(false);
+            StoryboardAdaptor.SelectedContentChanged += StoryboardAdaptor_SelectedContentChanged;
 
             StoryboardPageInstance resultsSection = StoryboardAdaptor.ResultsSectionPage;
             if (resultsSection != null && resultsSection.ContentViewModel is ScheduleResultsListViewModel resultsList)
@@ -106,6 +110,27 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             }
         }
 
+        private void StoryboardAdaptor_SelectedContentChanged(object sender, EventArgs e)
+        {
+            UpdateSelectedChartIfAvailable();
+        }
+
+        /// <summary>
+        /// Unless the chart is locked, the chart shown is the one of the page shown (a result's
+        /// stack chart, the conclusion's results chart), or none.
+        /// </summary>
+        private void UpdateSelectedChartIfAvailable()
+        {
+            if (ChartLocked)
+                return;
+            StoryboardPageInstance page = StoryboardAdaptor.StoryboardInstance.SelectedRootPage?.SelectedPage;
+            SelectedChart = (page?.ContentViewModel as IChartViewModelProvider)?.SelectedChart;
+        }
+
+        /// <summary>
+        /// A result page writes its charts here when it shows a result; its new stack chart is
+        /// then the one shown.
+        /// </summary>
         public ObservableCollection<ChartViewModel> Charts
         {
             get { return charts; }
@@ -113,7 +138,51 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             {
                 charts = value;
                 OnPropertyChanged("Charts");
+                UpdateSelectedChartIfAvailable();
             }
+        }
+
+        /// <summary>
+        /// The previous chart's scaling is reset and the new chart's data is refreshed on every
+        /// change.
+        /// </summary>
+        public ChartViewModel SelectedChart
+        {
+            get { return selectedChart; }
+            set
+            {
+                if (selectedChart != value)
+                {
+                    if (selectedChart != null)
+                        selectedChart.ChartSettings.ResetScaling();
+                    selectedChart = value;
+                    if (selectedChart != null)
+                        selectedChart.RefreshData();
+                    OnPropertyChanged("SelectedChart");
+                    OnPropertyChanged("ChartEnabled");
+                }
+            }
+        }
+
+        public bool ChartLocked
+        {
+            get { return chartLocked; }
+            set
+            {
+                if (chartLocked != value)
+                {
+                    chartLocked = value;
+                    OnPropertyChanged("ChartLocked");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The chart pane's chart choice, lock and export are open while a chart is shown.
+        /// </summary>
+        public bool ChartEnabled
+        {
+            get { return SelectedChart != null; }
         }
 
         #region Seed timings to assemble and optimise
