@@ -36,8 +36,9 @@ namespace ALVERO.SALVO.APT.UI.Core
         public ObservableCollection<BasicOrganisationalObject> RootObjects { get; set; } = new ObservableCollection<BasicOrganisationalObject>();
 
         /// <summary>
-        /// The tree shows RootObjects, each node its Members; a node's expanded and selected state
-        /// follow the object's.
+        /// The tree shows RootObjects, each node its Members; a node's expanded state follows the
+        /// object's. The selected node is SelectedObject; a node of a selectable kind has a tick
+        /// showing the object's IsSelected.
         /// </summary>
         private void BindTree()
         {
@@ -45,15 +46,23 @@ namespace ALVERO.SALVO.APT.UI.Core
             template.ItemsSource = new Binding(nameof(BasicOrganisationalObject.Members));
             FrameworkElementFactory text = new FrameworkElementFactory(typeof(TextBlock));
             text.SetBinding(TextBlock.TextProperty, new Binding(nameof(BasicOrganisationalObject.DisplayName)));
-            template.VisualTree = text;
+            FrameworkElementFactory tick = new FrameworkElementFactory(typeof(CheckBox));
+            tick.SetBinding(CheckBox.IsCheckedProperty, new Binding(nameof(BasicOrganisationalObject.IsSelected)) { Mode = BindingMode.TwoWay });
+            tick.AddHandler(LoadedEvent, new RoutedEventHandler((sender, e) => ((CheckBox)sender).Visibility = IsSelectable((BasicOrganisationalObject)((CheckBox)sender).DataContext) ? Visibility.Visible : Visibility.Collapsed));
+            tick.AddHandler(CheckBox.ClickEvent, new RoutedEventHandler(Tick_Click));
+            FrameworkElementFactory node = new FrameworkElementFactory(typeof(StackPanel));
+            node.SetValue(StackPanel.OrientationProperty, Orientation.Horizontal);
+            node.AppendChild(tick);
+            node.AppendChild(text);
+            template.VisualTree = node;
 
             Style itemStyle = new Style(typeof(TreeViewItem));
             itemStyle.Setters.Add(new Setter(TreeViewItem.IsExpandedProperty, new Binding(nameof(BasicOrganisationalObject.IsExpanded)) { Mode = BindingMode.TwoWay }));
-            itemStyle.Setters.Add(new Setter(TreeViewItem.IsSelectedProperty, new Binding(nameof(BasicOrganisationalObject.IsSelected)) { Mode = BindingMode.TwoWay }));
 
             library_AssetGroup_TreeView.ItemTemplate = template;
             library_AssetGroup_TreeView.ItemContainerStyle = itemStyle;
             library_AssetGroup_TreeView.ItemsSource = RootObjects;
+            library_AssetGroup_TreeView.SelectedItemChanged += (sender, e) => SelectedObject = e.NewValue;
             library_AssetGroup_TreeView.AddHandler(TreeViewItem.ExpandedEvent, new RoutedEventHandler(OnTreeViewItemExpanded));
             library_AssetGroup_TreeView.AddHandler(TreeViewItem.CollapsedEvent, new RoutedEventHandler(OnTreeViewItemCollapsed));
             selectAllCheckbox.Content = TranslationManager.NeedsTranslation("Select all");
@@ -119,6 +128,29 @@ namespace ALVERO.SALVO.APT.UI.Core
             }
         }
 
+        /// <summary>
+        /// A node ticked or unticked by the user is added to or removed from SelectedObjects, as
+        /// Select all does.
+        /// </summary>
+        private void Tick_Click(object sender, RoutedEventArgs e)
+        {
+            CheckBox tick = (CheckBox)sender;
+            BasicOrganisationalObject boo = (BasicOrganisationalObject)tick.DataContext;
+            if (SelectedObjects == null)
+            {
+                return;
+            }
+
+            if (tick.IsChecked == true && !SelectedObjects.Contains(boo))
+            {
+                SelectedObjects.Add(boo);
+            }
+            else if (tick.IsChecked != true)
+            {
+                SelectedObjects.Remove(boo);
+            }
+        }
+
         private bool IsSelectable(BasicOrganisationalObject boo)
         {
             return (boo.ObjectType == typeof(DecisionVersion) && DecisionVersionSelectable)
@@ -174,7 +206,16 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// </summary>
         private const string permittedObjects = "(select * from childrencte union select * from parentscte pp where not exists (select 1 from childrencte ch where ch.OID = pp.OID)) c";
 
-        private const string allObjects = "(select oo.OID, oo.UniqueId, oo.CreatedDate, oo.LastModifiedDate, oo.Parent, oo.Owner, oo.MarkedAsDeleted, oo.ObjectType, -1 as Explicit, -1 as Implicit, xpot.TypeName, xpot.AssemblyName, oo.SyncStatus from OrganisationalObject oo inner join XPObjectType xpot on xpot.OID = oo.ObjectType where oo.MarkedAsDeleted = 0 and oo.GCRecord is null) c";
+        private const string allObjects = "(select oo.OID, oo.UniqueId, oo.CreatedDate, oo.LastModifiedDate, " + versionParent + " as Parent, oo.Owner, oo.MarkedAsDeleted, oo.ObjectType, -1 as Explicit, -1 as Implicit, xpot.TypeName, xpot.AssemblyName, oo.SyncStatus from OrganisationalObject oo inner join XPObjectType xpot on xpot.OID = oo.ObjectType " + versionParentJoins + "where oo.MarkedAsDeleted = 0 and oo.GCRecord is null) c";
+
+        /// <summary>
+        /// The parent column over OrganisationalObject oo without permissions: a decision version
+        /// hangs under its decision's parent, as PreloadObjects hangs it for the permitted path
+        /// (its decision's oid is column 17).
+        /// </summary>
+        private const string versionParent = "coalesce(vdo.Parent, oo.Parent)";
+
+        private const string versionParentJoins = "left join DecisionVersion vdv on vdv.OID = oo.OID left join OrganisationalObject vdo on vdo.OID = vdv.Decision ";
 
         /// <summary>
         /// The object columns over the source c, in the other server's dialect ("+" and isnull;
@@ -241,7 +282,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// Every object's oid and parent (columns 0 and 4), for administrators and with
         /// permissions off.
         /// </summary>
-        private static string preloadQueryNoPermissions = "\nselect oo.OID, oo.UniqueId, oo.CreatedDate, oo.LastModifiedDate, oo.Parent, oo.Owner, oo.MarkedAsDeleted, oo.ObjectType from OrganisationalObject oo where oo.MarkedAsDeleted = 0 and oo.GCRecord is null\n";
+        private static string preloadQueryNoPermissions = "\nselect oo.OID, oo.UniqueId, oo.CreatedDate, oo.LastModifiedDate, " + versionParent + " as Parent, oo.Owner, oo.MarkedAsDeleted, oo.ObjectType from OrganisationalObject oo " + versionParentJoins + "where oo.MarkedAsDeleted = 0 and oo.GCRecord is null\n";
         #endregion
     }
 }

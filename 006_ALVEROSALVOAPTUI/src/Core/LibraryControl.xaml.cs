@@ -34,7 +34,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             }
         }
 
-        public static readonly DependencyProperty AllObjectsDependencyProperty = DependencyProperty.Register("AllObjects", typeof(ObservableCollection<BasicOrganisationalObject>), typeof(LibraryControl));
+        public static readonly DependencyProperty AllObjectsDependencyProperty = DependencyProperty.Register("AllObjects", typeof(ObservableCollection<BasicOrganisationalObject>), typeof(LibraryControl), new FrameworkPropertyMetadata(OnItemsSourceChanged));
         public ObservableCollection<BasicOrganisationalObject> AllObjects
         {
             get { return (ObservableCollection<BasicOrganisationalObject>)GetValue(AllObjectsDependencyProperty); }
@@ -70,37 +70,37 @@ namespace ALVERO.SALVO.APT.UI.Core
         }
 
         /// <summary>
-        /// No change callback, so editing this filter alone does not refresh the view.
+        /// Changing this filter, like the other filters, reruns the search.
         /// </summary>
-        public static readonly DependencyProperty MultiFilterDependencyProperty = DependencyProperty.Register("MultiFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, null));
+        public static readonly DependencyProperty MultiFilterDependencyProperty = DependencyProperty.Register("MultiFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public string MultiFilter
         {
             get { return (string)GetValue(MultiFilterDependencyProperty); }
             set { SetValue(MultiFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty ModuleTypeFilterDependencyProperty = DependencyProperty.Register("ModuleTypeFilter", typeof(ModuleTypeEnum?), typeof(LibraryControl), new UIPropertyMetadata(null, OnModuleFilterChanged));
+        public static readonly DependencyProperty ModuleTypeFilterDependencyProperty = DependencyProperty.Register("ModuleTypeFilter", typeof(ModuleTypeEnum?), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public ModuleTypeEnum? ModuleTypeFilter
         {
             get { return (ModuleTypeEnum?)GetValue(ModuleTypeFilterDependencyProperty); }
             set { SetValue(ModuleTypeFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty EnableModuleFilterDependencyProperty = DependencyProperty.Register("EnableModuleFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty EnableModuleFilterDependencyProperty = DependencyProperty.Register("EnableModuleFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false, OnFilterChanged));
         public bool EnableModuleFilter
         {
             get { return (bool)GetValue(EnableModuleFilterDependencyProperty); }
             set { SetValue(EnableModuleFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty ModuleSubTypeFilterDependencyProperty = DependencyProperty.Register("ModuleSubTypeFilter", typeof(ModuleSubTypeEnum?), typeof(LibraryControl), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty ModuleSubTypeFilterDependencyProperty = DependencyProperty.Register("ModuleSubTypeFilter", typeof(ModuleSubTypeEnum?), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public ModuleSubTypeEnum? ModuleSubTypeFilter
         {
             get { return (ModuleSubTypeEnum?)GetValue(ModuleSubTypeFilterDependencyProperty); }
             set { SetValue(ModuleSubTypeFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty EnableSubModuleFilterDependencyProperty = DependencyProperty.Register("EnableSubModuleFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty EnableSubModuleFilterDependencyProperty = DependencyProperty.Register("EnableSubModuleFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false, OnFilterChanged));
         public bool EnableSubModuleFilter
         {
             get { return (bool)GetValue(EnableSubModuleFilterDependencyProperty); }
@@ -142,84 +142,84 @@ namespace ALVERO.SALVO.APT.UI.Core
             set { SetValue(EnableDateFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty AssetGroupFilterDependencyProperty = DependencyProperty.Register("AssetGroupFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, null));
+        public static readonly DependencyProperty AssetGroupFilterDependencyProperty = DependencyProperty.Register("AssetGroupFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public string AssetGroupFilter
         {
             get { return (string)GetValue(AssetGroupFilterDependencyProperty); }
             set { SetValue(AssetGroupFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty EnableAssetGroupFilterDependencyProperty = DependencyProperty.Register("EnableAssetGroupFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty EnableAssetGroupFilterDependencyProperty = DependencyProperty.Register("EnableAssetGroupFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false, OnFilterChanged));
         public bool EnableAssetGroupFilter
         {
             get { return (bool)GetValue(EnableAssetGroupFilterDependencyProperty); }
             set { SetValue(EnableAssetGroupFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty AssetGroupIdFilterDependencyProperty = DependencyProperty.Register("AssetGroupIdFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, null));
+        public static readonly DependencyProperty AssetGroupIdFilterDependencyProperty = DependencyProperty.Register("AssetGroupIdFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public string AssetGroupIdFilter
         {
             get { return (string)GetValue(AssetGroupIdFilterDependencyProperty); }
             set { SetValue(AssetGroupIdFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty EnableAssetGroupIdFilterDependencyProperty = DependencyProperty.Register("EnableAssetGroupIdFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty EnableAssetGroupIdFilterDependencyProperty = DependencyProperty.Register("EnableAssetGroupIdFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false, OnFilterChanged));
         public bool EnableAssetGroupIdFilter
         {
             get { return (bool)GetValue(EnableAssetGroupIdFilterDependencyProperty); }
             set { SetValue(EnableAssetGroupIdFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty AuthorFilterDependencyProperty = DependencyProperty.Register("AuthorFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, null));
+        public static readonly DependencyProperty AuthorFilterDependencyProperty = DependencyProperty.Register("AuthorFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public string AuthorFilter
         {
             get { return (string)GetValue(AuthorFilterDependencyProperty); }
             set { SetValue(AuthorFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty EnableAuthorFilterDependencyProperty = DependencyProperty.Register("EnableAuthorFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty EnableAuthorFilterDependencyProperty = DependencyProperty.Register("EnableAuthorFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false, OnFilterChanged));
         public bool EnableAuthorFilter
         {
             get { return (bool)GetValue(EnableAuthorFilterDependencyProperty); }
             set { SetValue(EnableAuthorFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DecisionNameFilterDependencyProperty = DependencyProperty.Register("DecisionNameFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, null));
+        public static readonly DependencyProperty DecisionNameFilterDependencyProperty = DependencyProperty.Register("DecisionNameFilter", typeof(string), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public string DecisionNameFilter
         {
             get { return (string)GetValue(DecisionNameFilterDependencyProperty); }
             set { SetValue(DecisionNameFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty EnableDecisionNameFilterDependencyProperty = DependencyProperty.Register("EnableDecisionNameFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty EnableDecisionNameFilterDependencyProperty = DependencyProperty.Register("EnableDecisionNameFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false, OnFilterChanged));
         public bool EnableDecisionNameFilter
         {
             get { return (bool)GetValue(EnableDecisionNameFilterDependencyProperty); }
             set { SetValue(EnableDecisionNameFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DecisionStatusFilterDependencyProperty = DependencyProperty.Register("DecisionStatusFilter", typeof(int?), typeof(LibraryControl), new UIPropertyMetadata(null, null));
+        public static readonly DependencyProperty DecisionStatusFilterDependencyProperty = DependencyProperty.Register("DecisionStatusFilter", typeof(int?), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public int? DecisionStatusFilter
         {
             get { return (int?)GetValue(DecisionStatusFilterDependencyProperty); }
             set { SetValue(DecisionStatusFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DecisionStatusesFilterDependencyProperty = DependencyProperty.Register("DecisionStatusesFilter", typeof(IEnumerable<int>), typeof(LibraryControl), new UIPropertyMetadata(null, null));
+        public static readonly DependencyProperty DecisionStatusesFilterDependencyProperty = DependencyProperty.Register("DecisionStatusesFilter", typeof(IEnumerable<int>), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public IEnumerable<int> DecisionStatusesFilter
         {
             get { return (IEnumerable<int>)GetValue(DecisionStatusesFilterDependencyProperty); }
             set { SetValue(DecisionStatusesFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty InvestmentDriversFilterDependencyProperty = DependencyProperty.Register("InvestmentDriversFilter", typeof(IEnumerable<string>), typeof(LibraryControl), new UIPropertyMetadata(null, null));
+        public static readonly DependencyProperty InvestmentDriversFilterDependencyProperty = DependencyProperty.Register("InvestmentDriversFilter", typeof(IEnumerable<string>), typeof(LibraryControl), new UIPropertyMetadata(null, OnFilterChanged));
         public IEnumerable<string> InvestmentDriversFilter
         {
             get { return (IEnumerable<string>)GetValue(InvestmentDriversFilterDependencyProperty); }
             set { SetValue(InvestmentDriversFilterDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty EnableDecisionStatusFilterDependencyProperty = DependencyProperty.Register("EnableDecisionStatusFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty EnableDecisionStatusFilterDependencyProperty = DependencyProperty.Register("EnableDecisionStatusFilter", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false, OnFilterChanged));
         public bool EnableDecisionStatusFilter
         {
             get { return (bool)GetValue(EnableDecisionStatusFilterDependencyProperty); }
@@ -237,69 +237,69 @@ namespace ALVERO.SALVO.APT.UI.Core
             set { SetValue(SelectedObjectDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty SelectedObjectsDependencyProperty = DependencyProperty.Register("SelectedObjects", typeof(IList<BasicOrganisationalObject>), typeof(LibraryControl), new UIPropertyMetadata(null, OnSelectedObjectsChanged));
+        public static readonly DependencyProperty SelectedObjectsDependencyProperty = DependencyProperty.Register("SelectedObjects", typeof(IList<BasicOrganisationalObject>), typeof(LibraryControl), new UIPropertyMetadata(new ObservableCollection<BasicOrganisationalObject>(), OnSelectedObjectsChanged));
         public IList<BasicOrganisationalObject> SelectedObjects
         {
             get { return (IList<BasicOrganisationalObject>)GetValue(SelectedObjectsDependencyProperty); }
             set { SetValue(SelectedObjectsDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DisplayScenariosDependencyProperty = DependencyProperty.Register("DisplayScenarios", typeof(bool), typeof(LibraryControl));
+        public static readonly DependencyProperty DisplayScenariosDependencyProperty = DependencyProperty.Register("DisplayScenarios", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplayScenarios
         {
             get { return (bool)GetValue(DisplayScenariosDependencyProperty); }
             set { SetValue(DisplayScenariosDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DisplayDecisionVersionsDependencyProperty = DependencyProperty.Register("DisplayDecisionVersions", typeof(bool), typeof(LibraryControl));
+        public static readonly DependencyProperty DisplayDecisionVersionsDependencyProperty = DependencyProperty.Register("DisplayDecisionVersions", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplayDecisionVersions
         {
             get { return (bool)GetValue(DisplayDecisionVersionsDependencyProperty); }
             set { SetValue(DisplayDecisionVersionsDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DisplayInventoryOptimiserDependencyProperty = DependencyProperty.Register("DisplayInventoryOptimiser", typeof(bool), typeof(LibraryControl));
+        public static readonly DependencyProperty DisplayInventoryOptimiserDependencyProperty = DependencyProperty.Register("DisplayInventoryOptimiser", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplayInventoryOptimiser
         {
             get { return (bool)GetValue(DisplayInventoryOptimiserDependencyProperty); }
             set { SetValue(DisplayInventoryOptimiserDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DisplayBatchDependencyProperty = DependencyProperty.Register("DisplayBatch", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true));
+        public static readonly DependencyProperty DisplayBatchDependencyProperty = DependencyProperty.Register("DisplayBatch", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplayBatch
         {
             get { return (bool)GetValue(DisplayBatchDependencyProperty); }
             set { SetValue(DisplayBatchDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DisplayScheduleDependencyProperty = DependencyProperty.Register("DisplaySchedule", typeof(bool), typeof(LibraryControl));
+        public static readonly DependencyProperty DisplayScheduleDependencyProperty = DependencyProperty.Register("DisplaySchedule", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplaySchedule
         {
             get { return (bool)GetValue(DisplayScheduleDependencyProperty); }
             set { SetValue(DisplayScheduleDependencyProperty, value); }
         }
-        public static readonly DependencyProperty DisplayStampDependencyProperty = DependencyProperty.Register("DisplayStamp", typeof(bool), typeof(LibraryControl));
+        public static readonly DependencyProperty DisplayStampDependencyProperty = DependencyProperty.Register("DisplayStamp", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplayStamp
         {
             get { return (bool)GetValue(DisplayStampDependencyProperty); }
             set { SetValue(DisplayStampDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DisplayDecisionsDependencyProperty = DependencyProperty.Register("DisplayDecisions", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true));
+        public static readonly DependencyProperty DisplayDecisionsDependencyProperty = DependencyProperty.Register("DisplayDecisions", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplayDecisions
         {
             get { return (bool)GetValue(DisplayDecisionsDependencyProperty); }
             set { SetValue(DisplayDecisionsDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DisplayRemoteDecisionsDependencyProperty = DependencyProperty.Register("DisplayRemoteDecisions", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty DisplayRemoteDecisionsDependencyProperty = DependencyProperty.Register("DisplayRemoteDecisions", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplayRemoteDecisions
         {
             get { return (bool)GetValue(DisplayRemoteDecisionsDependencyProperty); }
             set { SetValue(DisplayRemoteDecisionsDependencyProperty, value); }
         }
 
-        public static readonly DependencyProperty DisplayClashResolveDecisionsDependencyProperty = DependencyProperty.Register("DisplayClashResolveDecisions", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty DisplayClashResolveDecisionsDependencyProperty = DependencyProperty.Register("DisplayClashResolveDecisions", typeof(bool), typeof(LibraryControl), new UIPropertyMetadata(true, OnFilterChanged));
         public bool DisplayClashResolveDecisions
         {
             get { return (bool)GetValue(DisplayClashResolveDecisionsDependencyProperty); }
@@ -694,7 +694,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         }
 
         /// <summary>
-        /// Shared callback for SubLibraryFilter, HideEmpty and OnlyLatestVersion. e.NewValue is
+        /// Shared callback of the filter and display properties. e.NewValue is
         /// cast to a predicate, so for the bool properties each object's Filter becomes null; only
         /// a SubLibraryFilter change hands the new predicate to the objects. The select-all box is
         /// cleared even when there is no ItemsSource. AllObjects must be non-null once ItemsSource
