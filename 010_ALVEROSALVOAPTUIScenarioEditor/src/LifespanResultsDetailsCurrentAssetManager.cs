@@ -247,46 +247,46 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.BusinessImpact"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.PenaltyCosts));
                 resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.DirectCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.DirectCosts));
                 
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PenaltyCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.OPCost));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PenaltyCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.PenaltyCosts));
 
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.DowntimeImpact"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.DowntimeImpact));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.DowntimeImpact"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.DowntimeCosts));
                 #endregion
 
                 #region Operating Costs
 
                 resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.OperatingCostsHeader")));
                 
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.OperatingCost"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.OperatingCost));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.OperatingCost"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.OperatingCostTotal));
 
                 
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.ExpenditureRateAtPlannedReplace"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.PerCycleMaint));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.DiscreteExpendituresAvg"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.MaintEquiv));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.ExpenditureRateAtPlannedReplace"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.OperatingCostAtReplacement));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.DiscreteExpendituresAvg"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.LumpyCost));
                 #endregion
 
                 #region Risk Reliability
 
                 resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.RiskReliabilityHeader")));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.UnplannedDirectCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.MaintUnplanned));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.UnplannedPenaltyCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.PenaltyUnplanned));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.UnplannedDowntimeImpact"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.DowntimeImpactUnplanned));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.UnplannedDirectCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.UnplannedDirectCosts));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.UnplannedPenaltyCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.UnplannedPenaltyCosts));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.UnplannedDowntimeImpact"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.UnplannedDowntimeCosts));
 
                 // Percentage and time rows pass an empty left unit and put their unit on the
                 // right.
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PercentSurviving"), "", "%", CurrentAssetResultEntryComponentEnum.FaultRate));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PercentSurviving"), "", "%", CurrentAssetResultEntryComponentEnum.SurvivalPercent));
 
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.MeanTimeBetweenPatchContinue"), "", Defaults.TimeUnitPluralLabel, CurrentAssetResultEntryComponentEnum.MIBF));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PatchContinueDirectCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.MaintenancePatchContinue));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PatchContinuePenaltyCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.PenaltyPatchContinue));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PatchContinueDowntimeImpact"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.DowntimeImpactPatchContinue));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.MeanTimeBetweenPatchContinue"), "", Defaults.TimeUnitPluralLabel, CurrentAssetResultEntryComponentEnum.Mtbf));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PatchContinueDirectCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.PatchContinueDirectCosts));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PatchContinuePenaltyCosts"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.PatchContinuePenaltyCosts));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.PatchContinueDowntimeImpact"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.PatchContinueDowntimeCosts));
                 #endregion
 
                 #region Asset Performance
 
                 resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.AsetPerformanceHeader")));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.FallingPerformanceCost"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.CPCost));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.FallingPerformanceEffPercentage"), "", "%", CurrentAssetResultEntryComponentEnum.CompliancePassFail));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.FallingPerformanceAtReplaceCost"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.ReplacementCPCost));
-                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.FallingPerforamnceAtReplaceEff"), "", "%", CurrentAssetResultEntryComponentEnum.RepEfficiency));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.FallingPerformanceCost"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.FallingPerformance));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.FallingPerformanceEffPercentage"), "", "%", CurrentAssetResultEntryComponentEnum.FallingPerformanceEfficiencyPercentage));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.FallingPerformanceAtReplaceCost"), nonFinancialUnits, CurrentAssetResultEntryComponentEnum.FallingPerformanceAtReplacement));
+                resultDetailsOutput.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.CurrentAssetResults.ResultsDetails.FallingPerforamnceAtReplaceEff"), "", "%", CurrentAssetResultEntryComponentEnum.FallingPerformanceAtReplacementEfficiencyPercentage));
 
                 #endregion
 

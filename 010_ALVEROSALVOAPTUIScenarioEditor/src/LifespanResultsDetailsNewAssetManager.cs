@@ -204,25 +204,25 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.BusinessImpact"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedCombinedImpactsOnly));
+                        NewAssetResultEntryComponentEnum.Total));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.DirectCosts"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedDirectCostsOnly));
+                        NewAssetResultEntryComponentEnum.DirectCosts));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PenaltyCosts"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedOperationalImpactOnly));
+                        NewAssetResultEntryComponentEnum.PenaltyCosts));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.DowntimeImpact"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedLostProductionOnly));
+                        NewAssetResultEntryComponentEnum.DowntimeCosts));
 
                 // Second block of rows
                 detailResults.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PlannedReplacementsHeader")));
@@ -231,19 +231,19 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PlannedDirectCosts"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedContinueDirectCosts));
+                        NewAssetResultEntryComponentEnum.PlannedDirectCosts));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PlannedPenaltyCosts"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedContinueOperationalPenalty));
+                        NewAssetResultEntryComponentEnum.PlannedPenaltyCosts));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PlannedDowntimeImpact"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedContinueDowntimeImpact));
+                        NewAssetResultEntryComponentEnum.PlannedDowntimeCosts));
 
                 // Third block of rows
                 detailResults.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.OperatingCostsHeader")));
@@ -252,19 +252,19 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.AverageOperatingCost"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageOperatingCost));
+                        NewAssetResultEntryComponentEnum.OperatingCostTotal));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.ExpenditureRateAtPlannedReplace"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedPlannedReplacementExpenditureRate));
+                        NewAssetResultEntryComponentEnum.OperatingCostAtReplacement));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.DiscreteExpendituresAvg"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedReplacementDiscreteExpenditure));
+                        NewAssetResultEntryComponentEnum.LumpyCost));
 
                 // Fourth block of rows
                 detailResults.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.RiskReliabilityHeader")));
@@ -273,50 +273,50 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.UnplannedDirectCosts"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedReplaceUnplannedDirectCosts));
+                        NewAssetResultEntryComponentEnum.UnplannedDirectCosts));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.UnplannedPenaltyCosts"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedReplaceUnplannedOperationalPenalty));
+                        NewAssetResultEntryComponentEnum.UnplannedPenaltyCosts));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.UnplannedDowntimeImpact"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedReplaceUnplannedDowntimeImpact));
+                        NewAssetResultEntryComponentEnum.UnplannedDowntimeCosts));
 
                 // Fifth block of rows
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PercentSurviving"),
                         "",
                         "%",
-                        NewAssetResultEntryComponentEnum.AverageExpectedSurvivor));
+                        NewAssetResultEntryComponentEnum.SurvivalPercent));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.MeanTimeBetweenPatchContinue"),
                         "",
                         Defaults.TimeUnitPluralLabel,
-                        NewAssetResultEntryComponentEnum.AverageExpectedPatchContinueIntervalMean));
+                        NewAssetResultEntryComponentEnum.Mtbf));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PatchContinueDirectCosts"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AveExpectedPatchContinueDirectCosts));
+                        NewAssetResultEntryComponentEnum.PatchContinueDirectCosts));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PatchContinuePenaltyCosts"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AveExpectedPatchContinueOperationalPenalty));
+                        NewAssetResultEntryComponentEnum.PatchContinuePenaltyCosts));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PatchContinueDowntimeImpact"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AveExpectedPatchContinueDowntimeImpact));
+                        NewAssetResultEntryComponentEnum.PatchContinueDowntimeCosts));
 
                 // Sixt block of rows
                 detailResults.Add(GetDetailRow(TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.AsetPerformanceHeader")));
@@ -327,25 +327,25 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PerformanceLossAvgRate"),
                         "",
                         "%",
-                        NewAssetResultEntryComponentEnum.AveExpectedAgedNormalisedProductionLoss));
+                        NewAssetResultEntryComponentEnum.FallingPerformanceEfficiencyPercentage));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PerformanceLossAvgCost"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AveExpectedPerformanceQualityImpact));
+                        NewAssetResultEntryComponentEnum.FallingPerformance));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PerformanceLossAtPlannedMaint"),
                         "",
                         "%",
-                        NewAssetResultEntryComponentEnum.AveExpectedPlannedReplacementPerformanceRate));
+                        NewAssetResultEntryComponentEnum.FallingPerformanceAtReplacementEfficiencyPercentage));
 
                 detailResults.Add(GetDetailRow(
                         TranslationManager.GetTranslation("Lifespan.NewAssetResults.ResultsDetails.PerformanceCostAtPlannedMaint"),
                         unit,
                         Defaults.PerTimeUnitLabel,
-                        NewAssetResultEntryComponentEnum.AveExpectedPlannedReplacementPerformanceQuality));
+                        NewAssetResultEntryComponentEnum.FallingPerformanceAtReplacement));
             }
 
             // These notifications are raised whether or not the matrix was built. This way the

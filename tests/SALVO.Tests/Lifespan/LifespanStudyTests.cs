@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using ALVERO.SALVO.APT.UI.Core;
+using ALVERO.SALVO.APT.UI.ScenarioEditor;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Lifespan;
 using DevExpress.Xpo;
@@ -125,6 +127,40 @@ namespace SALVO.Tests.Lifespan
                 Assert.Contains(NamedResultEntryEnum.Optimum, named);
                 Assert.Empty(named.Intersect(neverFilled));
             }
+        }
+
+        /// <summary>
+        /// The results pages' detail rows of a calculated study, as their managers build them after
+        /// Calculate: each row shows the figure of its kind that the named entry holds.
+        /// </summary>
+        [Fact]
+        public void TheResultsDetailRowsShowTheFiguresTheNamedEntriesHold()
+        {
+            LifespanStudy study = CurrentAssetStudy(15000);
+            var defaults = new ViewModelDefaults { CurrencySymbol = "$", TimeUnitSingularLabel = "year", TimeUnitPluralLabel = "years" };
+            string Shown(double value) => ALVERO.SALVO.Maths.MathTools.HybridRound(value, 4, 4).ToString();
+
+            var newAssetRows = new LifespanResultsDetailsNewAssetManager(defaults, study).GetResultDetailMatrix(study.NewAssetResults);
+            string NewAsset(string row) => newAssetRows.Single(r => r.Name == "Lifespan.NewAssetResults.ResultsDetails." + row).Optimum;
+            LifespanCyclicResultsEntry cyclic = study.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.Optimum];
+            Assert.Equal(Shown(cyclic.Total.Expected), NewAsset("BusinessImpact"));
+            Assert.Equal(Shown(cyclic.DirectCost.Expected), NewAsset("DirectCosts"));
+            Assert.Equal(Shown(cyclic.PlannedCosts.DirectCost.Expected), NewAsset("PlannedDirectCosts"));
+            Assert.Equal(Shown(cyclic.OperatingCostTotal.Expected), NewAsset("AverageOperatingCost"));
+            Assert.Equal(Shown(cyclic.UnplannedCosts.DirectCost.Expected), NewAsset("UnplannedDirectCosts"));
+            Assert.Equal(Shown(cyclic.SurvivalPercent.Expected), NewAsset("PercentSurviving"));
+            Assert.Equal(Shown(cyclic.Mtbf.Expected), NewAsset("MeanTimeBetweenPatchContinue"));
+            Assert.Equal(Shown(cyclic.FallingPerformanceCost.Expected), NewAsset("PerformanceLossAvgCost"));
+
+            var currentAssetRows = new LifespanResultsDetailsCurrentAssetManager(defaults, study).GetResultDetailMatrix(study.CurrentAssetResults);
+            string CurrentAsset(string row) => currentAssetRows.Single(r => r.Name == "Lifespan.CurrentAssetResults.ResultsDetails." + row).Optimum;
+            LifespanPreCyclicResultsEntry preCyclic = study.CurrentAssetResults.NamedResultsExpected[NamedResultEntryEnum.Optimum];
+            Assert.Equal(Shown(preCyclic.PenaltyCost.Expected), CurrentAsset("PenaltyCosts"));
+            Assert.Equal(Shown(preCyclic.LumpyCost.Expected), CurrentAsset("DiscreteExpendituresAvg"));
+            Assert.Equal(Shown(preCyclic.UnplannedCosts.DirectCost.Expected), CurrentAsset("UnplannedDirectCosts"));
+            Assert.Equal(Shown(preCyclic.PatchContinueCosts.PerOccasionPenaltyCost.Expected), CurrentAsset("PatchContinuePenaltyCosts"));
+            Assert.Equal(Shown(preCyclic.SurvivalPercent.Expected), CurrentAsset("PercentSurviving"));
+            Assert.Equal(Shown(preCyclic.FallingPerformanceCost.Expected), CurrentAsset("FallingPerformanceCost"));
         }
 
         /// <summary>
