@@ -151,6 +151,10 @@ namespace ALVERO.SALVO.Common
                 Add(fm);
             }
         }
+        /// <summary>
+        /// A failure mode joined or left a pattern, which changes whether the pattern is in use:
+        /// the owner of the collection (asset or study) is told so ("InUse").
+        /// </summary>
         private void FailureModes_CollectionChanged(object sender, XPCollectionChangedEventArgs e)
         {
             switch (e.CollectionChangedType)
@@ -159,10 +163,12 @@ namespace ALVERO.SALVO.Common
                     // The "as" cast gives null for objects that are not T, and Add would then
                     // throw.
                     Add(e.ChangedObject as T);
+                    OnPropertyChanged(new ALVEROPropertyChangedEventArgs("InUse", true, true, false));
                     break;
 
                 case XPCollectionChangedType.AfterRemove:
                     Remove(e.ChangedObject as T);
+                    OnPropertyChanged(new ALVEROPropertyChangedEventArgs("InUse", true, true, false));
                     break;
 
                 default:

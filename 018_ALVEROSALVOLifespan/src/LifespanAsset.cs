@@ -902,6 +902,7 @@ namespace ALVERO.SALVO.Lifespan
                 if (failureModes == null)
                 {
                     failureModes = new FailureModesManagedCollection<FailureMode, PatchContinue, UnplannedReplace>(PatchContinues, UnplannedReplaces);
+                    ((System.ComponentModel.INotifyPropertyChanged)failureModes).PropertyChanged += FailureModes_PropertyChanged;
                 }
                 return failureModes;
             }
@@ -913,8 +914,25 @@ namespace ALVERO.SALVO.Lifespan
         /// </summary>
         public void ResetFailureModesManager()
         {
+            if (failureModes != null)
+            {
+                ((System.ComponentModel.INotifyPropertyChanged)failureModes).PropertyChanged -= FailureModes_PropertyChanged;
+            }
             failureModes = new FailureModesManagedCollection<FailureMode, PatchContinue, UnplannedReplace>(PatchContinues, UnplannedReplaces);
+            ((System.ComponentModel.INotifyPropertyChanged)failureModes).PropertyChanged += FailureModes_PropertyChanged;
             OnPropertyChanged("FailureModes", false, false, false);
+        }
+
+        /// <summary>
+        /// A change of a pattern's use ("InUse") reaches the asset's listeners as the asset's own
+        /// change.
+        /// </summary>
+        private void FailureModes_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "InUse")
+            {
+                OnObjectChanged(sender, e);
+            }
         }
 
         [Association(typeof(UnplannedReplace))]

@@ -298,14 +298,32 @@ namespace ALVERO.SALVO.Maintenance
                 if (failureModes == null)
                 {
                     failureModes = new FailureModesManagedCollection<FailureMode, MaintenancePatchContinue, MaintenanceUnplannedReplace>(PatchContinues, UnplannedReplaces);
+                    ((INotifyPropertyChanged)failureModes).PropertyChanged += FailureModes_PropertyChanged;
                 }
                 return failureModes;
             }
         }
         public void ResetFailureModesManager()
         {
+            if (failureModes != null)
+            {
+                ((INotifyPropertyChanged)failureModes).PropertyChanged -= FailureModes_PropertyChanged;
+            }
             failureModes = new FailureModesManagedCollection<FailureMode, MaintenancePatchContinue, MaintenanceUnplannedReplace>(PatchContinues, UnplannedReplaces);
+            ((INotifyPropertyChanged)failureModes).PropertyChanged += FailureModes_PropertyChanged;
             MaintenancePropertyChanged(nameof(FailureModes), false, false);
+        }
+
+        /// <summary>
+        /// A change of a pattern's use ("InUse") reaches the study's listeners as the study's own
+        /// change.
+        /// </summary>
+        private void FailureModes_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "InUse")
+            {
+                OnObjectChanged(sender, e);
+            }
         }
 
         /// <summary>

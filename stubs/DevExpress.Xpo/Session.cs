@@ -520,9 +520,10 @@ namespace DevExpress.Xpo
             if (member == null || !member.IsReference || !member.IsAssociation)
                 return;
             object owner = member.GetValue(obj);
-            foreach (var collection in associationCollections.ToList())
-                if (collection.AssociatedReference == member)
-                    collection.SyncFromReference(obj, owner);
+            // as XPO does, the object leaves its old owner's collection before it joins the new one's
+            var collections = associationCollections.Where(c => c.AssociatedReference == member).ToList();
+            foreach (var collection in collections.OrderBy(c => ReferenceEquals(c.OwnerObject, owner)))
+                collection.SyncFromReference(obj, owner);
         }
 
         internal void RegisterCollection(XPBaseCollection collection)
