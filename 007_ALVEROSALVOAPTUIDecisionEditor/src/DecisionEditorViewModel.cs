@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
@@ -41,6 +42,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         private OrganisationalObject newDecisionParent;
         private DecisionStatusEnum savedStatus;
         private ChartViewModel selectedChart;
+        private ObservableCollection<StoryboardPageInstance> followedScenarioRootPages;
         private bool chartLocked;
         public bool isDisposed;
 
@@ -246,6 +248,48 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             get { return ScenarioVM?.StoryboardAdaptor?.StoryboardInstance?.RootPages.SelectMany(p => new[] { p }.Concat(p.DescendantPages)).ToList(); }
         }
 
+        /// <summary>
+        /// Follows the page tree of the scenario shown (its root pages and their child pages), so
+        /// pages its adaptor adds or drops later (e.g. the refurbished asset's) are announced.
+        /// </summary>
+        private void FollowScenarioPages()
+        {
+            if (followedScenarioRootPages != null)
+            {
+                FollowPages(followedScenarioRootPages, false);
+            }
+            followedScenarioRootPages = ScenarioVM?.StoryboardAdaptor?.StoryboardInstance?.RootPages;
+            if (followedScenarioRootPages != null)
+            {
+                FollowPages(followedScenarioRootPages, true);
+            }
+        }
+
+        private void FollowPages(ObservableCollection<StoryboardPageInstance> pages, bool follow)
+        {
+            pages.CollectionChanged -= ScenarioPageList_CollectionChanged;
+            if (follow)
+            {
+                pages.CollectionChanged += ScenarioPageList_CollectionChanged;
+            }
+            foreach (StoryboardPageInstance page in pages)
+            {
+                FollowPages(page.ChildPages, follow);
+            }
+        }
+
+        private void ScenarioPageList_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (e.NewItems != null)
+            {
+                foreach (StoryboardPageInstance page in e.NewItems)
+                {
+                    FollowPages(page.ChildPages, true);
+                }
+            }
+            OnPropertyChanged("ScenarioPages");
+        }
+
         #endregion
 
         #region Storyboard
@@ -288,6 +332,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             }
             OnPropertyChanged("Pages");
             OnPropertyChanged("ScenarioVM");
+            FollowScenarioPages();
             OnPropertyChanged("ScenarioPages");
             RefreshNotes();
             PageChanged();
@@ -334,6 +379,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         /// </summary>
         public void ScenarioChanged()
         {
+            FollowScenarioPages();
             OnPropertyChanged("ScenarioPages");
             OnPropertyChanged("Charts");
             OnPropertyChanged("ChartEnabled");
