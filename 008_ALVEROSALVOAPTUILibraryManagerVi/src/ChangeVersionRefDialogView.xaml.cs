@@ -23,8 +23,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 		/// <param name="e"></param>
 		private void okButton_Click(object sender, RoutedEventArgs e)
 		{
-			// The text reaches NewVersionRef only here because the binding is explicit. Pushing
-			// it before DialogResult is set means it is written before the dialog closes.
+			// The text reaches NewVersionRef on every edit, so OK is enabled only while OKCanExecute
+			// holds; pushing it again before DialogResult is set writes it before the dialog closes.
 			this.versionReferenceTextBox.GetBindingExpression(TextBox.TextProperty).UpdateSource();
 			this.DialogResult = true;
 		}
@@ -36,7 +36,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 		/// <param name="e"></param>
 		private void cancelButton_Click(object sender, RoutedEventArgs e)
 		{
-			// The text is not pushed, so the source keeps its earlier value.
+			// The caller takes NewVersionRef only when the dialog is accepted.
 			DialogResult = false;
 		}
 	}

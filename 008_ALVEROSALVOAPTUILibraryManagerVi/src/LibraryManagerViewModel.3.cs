@@ -437,8 +437,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       MoveAllObjects = new ObservableCollection<BasicOrganisationalObject>();
       MoveRootObjects = new ObservableCollection<BasicOrganisationalObject>();
 
-      // The move-target collections are recreated empty, so this lookup finds nothing and the
-      // initial target is null until one is chosen.
+      // The move-target collections are recreated; the popup's library control, bound to them,
+      // reads the library into them, so the current parent (when loaded) is the initial target.
       MoveSelectedParentObject = MoveAllObjects.FirstOrDefault(o => o.Oid == SelectedBasicOrganisationalObject.ParentId);
 
       MoveObjectPopupOpen = true;

@@ -370,8 +370,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 AssetGroup ag = Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
                 // The edited display name is truncated before it is stored, so the saved name may
-                // be shorter than what was typed.
-                ag.Name = CommonUtilities.Truncate(SelectedBasicOrganisationalObject.DisplayName, 100);
+                // be shorter than what was typed. The tree shows the group as "GroupId Name", so
+                // the group ID is kept apart from the name.
+                string name = SelectedBasicOrganisationalObject.DisplayName, groupPrefix = ag.GroupId + " ";
+                ag.Name = CommonUtilities.Truncate(name != null && name.StartsWith(groupPrefix) ? name.Substring(groupPrefix.Length) : name, 100);
                 SaveDBChanges();
                 // origName is taken from the stored, truncated value after the save, so later
                 // change checks compare against what was persisted.
@@ -888,13 +890,13 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         private void SetFilters()
         {
-            // Each node recomputes its own visibility first. The root collection is then
-            // re-announced so the bound tree picks up the changes.
+            // Each node announces its filter again; the control then refreshes the views of the
+            // root and member collections, which the pane's tree shows, so the filters apply at once.
             foreach(BasicOrganisationalObject o in libraryControl.AllObjects)
             {
                 o.RefreshFilter();
             }
-            OnPropertyChanged("RootOrganisationalUnits");
+            libraryControl.RefreshFilters();
         }
 
         /// <summary>

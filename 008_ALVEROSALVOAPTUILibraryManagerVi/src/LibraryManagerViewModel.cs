@@ -332,6 +332,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     UIHelper.SetBusyState();
                     selectedTreeViewObject = value;
+                    // The tree binds IsSelected, so the node the code selects is the one it shows.
+                    if (value is BasicOrganisationalObject selectedNode)
+                    {
+                        selectedNode.IsSelected = true;
+                    }
 
                     // Every property derived from the selection is raised here, because none of
                     // them has its own backing field to notify from.
@@ -580,7 +585,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             var uow2 = Uow;
 
             // The default asset group is read before the tree is loaded, and then matched to a
-            // tree node by key once AllObjects is filled.
+            // tree node by key once AllObjects is filled; while its node is not loaded yet (it
+            // lies in an unexpanded folder), the guards know it from the database's group.
             var dag = SALVODbUtilities.GetDefaultAssetGroup(uow2, !mainVM.MultiDBMode);
 
             // Runs as the initial load without resetting the saved expansion state.
@@ -588,7 +594,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
             if (dag != null)
             {
-                DefaultAssetGroup = libraryControl.AllObjects.FirstOrDefault(o => o.Oid == dag.Oid);
+                DefaultAssetGroup = libraryControl.AllObjects.FirstOrDefault(o => o.Oid == dag.Oid) ?? new BasicOrganisationalObject(dag.Name, dag.Oid) { UniqueId = dag.UniqueID, ObjectType = typeof(AssetGroup) };
             }
 
             // The last created instance is kept in a static field so RefreshCurrentLibrary can

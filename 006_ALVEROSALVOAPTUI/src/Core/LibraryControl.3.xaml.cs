@@ -261,15 +261,16 @@ namespace ALVERO.SALVO.APT.UI.Core {
 								int oid = Convert.ToInt32(record.Values[0].ToString());
 								var boo = AllObjects.FirstOrDefault(o => o.Oid == oid);
 								rowResults.Add(oid);
+								// Every user gets the match's ancestors (GetAllParents walks the
+								// loaded tree or, for the others, the preloaded rows).
+								if (record.Values[4] != null) {
+									var ancestors = GetAllParents(Convert.ToInt32(record.Values[4].ToString()));
+									foreach (var res in ancestors) {
+										rowResults.Add(res);
+									}
+								}
 								if (Permissions.Enabled) {
 									if (Permissions.LoggedInUserStatic == null || Permissions.LoggedInUserStatic.Role != PermissionRoleEnum.EnterpriseAdmin) {
-										if (record.Values[4] != null) {
-											var ancestors = GetAllParents(Convert.ToInt32(record.Values[4].ToString()));
-											foreach (var res in ancestors) {
-												rowResults.Add(res);
-											}
-										}
-
 										// boo can be null here when the Oid is not loaded.
 										var children = GetAllChildren(boo);
 										foreach (var child in children) {
