@@ -1,8 +1,12 @@
-// Plain stand-in for DevExpress.Xpf.Editors and DevExpress.Xpf.Editors.Settings (DevExpress's WPF
-// control suite), written for this project: editors that hold an edit value (and the items to pick
-// it from) and say when it changes, and the display settings a grid column carries.
+// Stand-in for DevExpress.Xpf.Editors and DevExpress.Xpf.Editors.Settings (DevExpress's WPF control
+// suite), written for this project: editors that hold an edit value (and the items to pick it from),
+// say when it changes, and show as the WPF control of the same kind (CheckBox, ComboBox, ListBox) kept
+// in step with it; and the display settings a grid column carries.
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
+using System.Windows.Media;
 
 namespace DevExpress.Xpf.Editors
 {
@@ -22,6 +26,7 @@ namespace DevExpress.Xpf.Editors
 
     public class BaseEdit : Control
     {
+        private FrameworkElement editor;
         public static readonly DependencyProperty EditValueProperty =
             DependencyProperty.Register(nameof(EditValue), typeof(object), typeof(BaseEdit),
                 new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
@@ -34,6 +39,29 @@ namespace DevExpress.Xpf.Editors
         }
 
         public event EditValueChangedEventHandler EditValueChanged;
+
+        protected override int VisualChildrenCount
+        {
+            get { return editor != null ? 1 : 0; }
+        }
+
+        protected override Visual GetVisualChild(int index)
+        {
+            return editor;
+        }
+
+        /// <summary>Shows the WPF control that stands for the editor.</summary>
+        protected void ShowEditor(FrameworkElement element)
+        {
+            editor = element;
+            AddVisualChild(element);
+        }
+
+        /// <summary>Shows the editor's property on the WPF control (one way: the control's changes come back through its events).</summary>
+        protected void ShowProperty(FrameworkElement element, DependencyProperty target, string path)
+        {
+            element.SetBinding(target, new Binding(path) { Source = this, Mode = BindingMode.OneWay });
+        }
 
         protected virtual void OnEditValueChanged(object oldValue, object newValue)
         {
@@ -52,6 +80,13 @@ namespace DevExpress.Xpf.Editors
         public CheckEdit()
         {
             SetCurrentValue(EditValueProperty, false);
+            var box = new CheckBox();
+            ShowProperty(box, ToggleButton.IsCheckedProperty, nameof(IsChecked));
+            RoutedEventHandler toggled = (s, e) => SetCurrentValue(IsCheckedProperty, box.IsChecked);
+            box.Checked += toggled;
+            box.Unchecked += toggled;
+            box.Indeterminate += toggled;
+            ShowEditor(box);
         }
 
         public bool? IsChecked
@@ -76,6 +111,16 @@ namespace DevExpress.Xpf.Editors
         public static readonly DependencyProperty DisplayMemberProperty =
             DependencyProperty.Register(nameof(DisplayMember), typeof(string), typeof(ComboBoxEdit), new PropertyMetadata(null));
 
+        public ComboBoxEdit()
+        {
+            var box = new ComboBox();
+            ShowProperty(box, ItemsControl.ItemsSourceProperty, nameof(ItemsSource));
+            ShowProperty(box, ItemsControl.DisplayMemberPathProperty, nameof(DisplayMember));
+            ShowProperty(box, Selector.SelectedItemProperty, nameof(EditValue));
+            box.SelectionChanged += (s, e) => SetCurrentValue(EditValueProperty, box.SelectedItem);
+            ShowEditor(box);
+        }
+
         public System.Collections.IEnumerable ItemsSource
         {
             get { return (System.Collections.IEnumerable)GetValue(ItemsSourceProperty); }
@@ -94,6 +139,15 @@ namespace DevExpress.Xpf.Editors
     {
         public static readonly DependencyProperty ItemsSourceProperty =
             DependencyProperty.Register(nameof(ItemsSource), typeof(System.Collections.IEnumerable), typeof(ListBoxEdit), new PropertyMetadata(null));
+
+        public ListBoxEdit()
+        {
+            var list = new ListBox();
+            ShowProperty(list, ItemsControl.ItemsSourceProperty, nameof(ItemsSource));
+            ShowProperty(list, Selector.SelectedItemProperty, nameof(EditValue));
+            list.SelectionChanged += (s, e) => SetCurrentValue(EditValueProperty, list.SelectedItem);
+            ShowEditor(list);
+        }
 
         public System.Collections.IEnumerable ItemsSource
         {

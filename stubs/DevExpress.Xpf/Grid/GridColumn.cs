@@ -1,5 +1,6 @@
-// Plain stand-in for DevExpress.Xpf.Grid (DevExpress's WPF control suite), written for this project:
-// grid columns, bands and summaries, which hold the settings the views give them.
+// Stand-in for DevExpress.Xpf.Grid (DevExpress's WPF control suite), written for this project: grid
+// columns, bands and summaries, which hold the settings the views give them; a change to a column or a
+// band's columns has the grid remake the DataGrid columns it shows them with.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -62,7 +63,14 @@ namespace DevExpress.Xpf.Grid
 
         private static DependencyProperty Register(string name, System.Type type, object defaultValue)
         {
-            return DependencyProperty.Register(name, type, typeof(GridColumn), new PropertyMetadata(defaultValue));
+            return DependencyProperty.Register(name, type, typeof(GridColumn),
+                new PropertyMetadata(defaultValue, (d, e) => ((GridColumn)d).Grid?.ScheduleColumns()));
+        }
+
+        /// <summary>The grid that shows the column, itself or through its band.</summary>
+        internal GridControl Grid
+        {
+            get { return Parent as GridControl ?? (Parent as GridControlBand)?.Parent as GridControl; }
         }
 
         /// <summary>The name of the row property whose value the column shows.</summary>
@@ -173,6 +181,7 @@ namespace DevExpress.Xpf.Grid
         public GridControlBand()
         {
             Columns = new OwnedCollection<GridColumn>(c => AddLogicalChild(c), c => RemoveLogicalChild(c));
+            Columns.CollectionChanged += (s, e) => (Parent as GridControl)?.ScheduleColumns();
         }
 
         public ObservableCollection<GridColumn> Columns { get; }

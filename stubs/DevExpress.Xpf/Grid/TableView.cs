@@ -1,6 +1,6 @@
-// Plain stand-in for DevExpress.Xpf.Grid (DevExpress's WPF control suite), written for this project:
-// the table view a grid shows its rows through, which holds the editing flags, the cell selection
-// and the cell menu additions, and raises the view events.
+// Stand-in for DevExpress.Xpf.Grid (DevExpress's WPF control suite), written for this project: the
+// table view a grid shows its rows through, which holds the editing flags, the cells chosen in the
+// grid's DataGrid and the cell menu additions, scrolls the grid's rows, and raises the view events.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -15,8 +15,6 @@ namespace DevExpress.Xpf.Grid
         public static readonly DependencyProperty AllowEditingProperty =
             DependencyProperty.Register(nameof(AllowEditing), typeof(bool), typeof(DataViewBase), new PropertyMetadata(true));
 
-        private double horizontalScrollOffset;
-
         public bool AllowEditing
         {
             get { return (bool)GetValue(AllowEditingProperty); }
@@ -26,13 +24,17 @@ namespace DevExpress.Xpf.Grid
         /// <summary>The grid this view belongs to.</summary>
         internal GridControl Grid { get; set; }
 
-        /// <summary>Moves the horizontal scroll position by the offset; here the position is only held.</summary>
+        /// <summary>Scrolls the grid's rows sideways by the offset.</summary>
         public void ChangeHorizontalScrollOffsetBy(double offset)
         {
-            horizontalScrollOffset = System.Math.Max(0, horizontalScrollOffset + offset);
+            Grid?.ScrollHorizontallyBy(offset);
         }
 
-        internal virtual void OnRowsSelected(IEnumerable<int> rowHandles)
+        internal virtual void OnCellsSelected(IEnumerable<GridCell> cells)
+        {
+        }
+
+        internal virtual void RaiseSelectionChanged()
         {
         }
 
@@ -85,15 +87,17 @@ namespace DevExpress.Xpf.Grid
         public void UnselectCell(int rowHandle, GridColumn column)
         {
             selectedCells.RemoveAll(c => c.RowHandle == rowHandle && c.Column == column);
+            Grid?.UnselectCell(rowHandle, column);
         }
 
-        internal override void OnRowsSelected(IEnumerable<int> rowHandles)
+        internal override void OnCellsSelected(IEnumerable<GridCell> cells)
         {
             selectedCells.Clear();
-            var columns = Grid.AllColumns().Where(c => c.Visible).ToList();
-            foreach (int rowHandle in rowHandles)
-                foreach (GridColumn column in columns)
-                    selectedCells.Add(new GridCell(rowHandle, column, Grid.GetRow(rowHandle)));
+            selectedCells.AddRange(cells);
+        }
+
+        internal override void RaiseSelectionChanged()
+        {
             SelectionChanged?.Invoke(this, new GridSelectionChangedEventArgs(this));
         }
 
