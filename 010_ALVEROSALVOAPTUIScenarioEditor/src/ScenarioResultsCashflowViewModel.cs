@@ -128,11 +128,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         {
                             if (LifespanStudy.NewAsset.DirectCosts.CostType == CostsTypeEnum.Periodic)
                             {
-                                results_planned_direct.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.directProBack) * this.DiscountAtTime(LS, (double)period));
+                                results_planned_direct.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.OneOffCost) * this.DiscountAtTime(LS, (double)period));
                             }
                             else
                             {
-                                results_planned_direct.Add((double)period, (currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.directCapitalProv) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.directProBack)) * this.DiscountAtTime(LS, (double)period));
+                                results_planned_direct.Add((double)period, (currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.PlannedDirectCosts) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.OneOffCost)) * this.DiscountAtTime(LS, (double)period));
                             }
                             double penaltyCosts = 0;
                             // One opportunity fraction is shared by the penalty and downtime
@@ -150,7 +150,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 // drops the cost.
                                 if (!opportunityAffectsPenalty || opportunityFraction != 0)
                                 {
-                                    penaltyCosts = penaltyCosts + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.planningPenDirectCosts);
+                                    penaltyCosts = penaltyCosts + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.PlannedPenaltyCosts);
                                 }
                             }
                             if (LifespanStudy.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.Periodic)
@@ -161,7 +161,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 }
                                 if (!opportunityAffectsDowntime || opportunityFraction != 0)
                                 {
-                                    penaltyCosts = penaltyCosts + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.planningPenCostDownDuration);
+                                    penaltyCosts = penaltyCosts + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.PlannedDowntimeCosts);
                                 }
                             }
                             results_planned_penalty.Add((double)period, penaltyCosts * this.DiscountAtTime(LS, (double)period));
@@ -176,7 +176,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // replacementLength is a whole number.
                         if (period == replacementInterval + 1 + replacementLength)
                         {
-                            results_end_of_life.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.endOfLifeCapitalDisp) * this.DiscountAtTime(LS, (double)period));
+                            results_end_of_life.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.EndOfLifeCost) * this.DiscountAtTime(LS, (double)period));
                         }
                         else
                         {
@@ -186,16 +186,16 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // has finished. Later years come from the new-asset loop.
                         if ((double)period <= replacementInterval + replacementLength)
                         {
-                            results_end_of_life.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.endOfLifeProBack) * this.DiscountAtTime(LS, (double)period));
-                            results_operating.Add((double)period, (currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.operatingCostsPreventative) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.operatingCostsReactive)) * this.DiscountAtTime(LS, (double)period));
-                            results_unplanned.Add((double)period, (currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.unplannedCorrectiveCosts) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.unplannedOpportCostSparesDowntime) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.unplannedProductionCostsDowntime)) * this.DiscountAtTime(LS, (double)period));
-                            results_patch_continue.Add((double)period, (currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.patchContinueCorrectiveCosts) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.patchContinueOpportCostSparesDowntime) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.patchContinueProductionCostDowntime)) * this.DiscountAtTime(LS, (double)period));
-                            results_performance.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.performanceCost) * this.DiscountAtTime(LS, (double)period));
+                            results_end_of_life.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.UnplannedEndOfLife) * this.DiscountAtTime(LS, (double)period));
+                            results_operating.Add((double)period, (currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.SmoothCost) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.LumpyCost)) * this.DiscountAtTime(LS, (double)period));
+                            results_unplanned.Add((double)period, (currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.UnplannedDirectCosts) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.UnplannedPenaltyCosts) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.UnplannedDowntimeCosts)) * this.DiscountAtTime(LS, (double)period));
+                            results_patch_continue.Add((double)period, (currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.PatchContinueDirectCosts) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.PatchContinuePenaltyCosts) + currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.PatchContinueDowntimeCosts)) * this.DiscountAtTime(LS, (double)period));
+                            results_performance.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.FallingPerformance) * this.DiscountAtTime(LS, (double)period));
                             // A refurbishment cost is added only in the entry whose replacement
                             // period equals the refurbishment time point shown in the UI.
                             if (LS.RefurbishmentWillOccur && currentAssetEntry.ReplacementPeriod == (double)LS.CurrentAsset.RefurbishTimePointUI)
                             {
-                                results_planned_direct.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.mtnceRefurbDirectCost) * this.DiscountAtTime(LS, (double)period));
+                                results_planned_direct.Add((double)period, currentAssetEntry.GetResult(CurrentAssetResultEntryComponentEnum.RefurbCost) * this.DiscountAtTime(LS, (double)period));
                             }
                         }
                         period++;
@@ -220,7 +220,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // intervalIndex + 1, and are limited to the horizon.
                         if (LS.NewAsset.DirectCosts.CostType == CostsTypeEnum.Periodic && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
                         {
-                            results_planned_direct.Add((double)(i + intervalIndex + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.directProBack) * this.DiscountAtTime(LS, (double)(i + intervalIndex + 1)));
+                            results_planned_direct.Add((double)(i + intervalIndex + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PlannedDirectLumpyCosts) * this.DiscountAtTime(LS, (double)(i + intervalIndex + 1)));
                         }
                         if (LS.NewAsset.PenaltyCosts.CostType == CostsTypeEnum.Periodic && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
                         {
@@ -233,7 +233,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             }
                             if (!opportunityAffectsPenalty || opportunityFraction != 0)
                             {
-                                results_planned_penalty.Add((double)(i + intervalIndex + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.planningPenDirectProBack) * this.DiscountAtTime(LS, (double)(i + intervalIndex + 1)));
+                                results_planned_penalty.Add((double)(i + intervalIndex + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PlannedPenaltyLumpyCosts) * this.DiscountAtTime(LS, (double)(i + intervalIndex + 1)));
                             }
                         }
                         if (LS.NewAsset.DowntimePenaltyCosts.Duration.CostType == CostsTypeEnum.Periodic && i >= replacementInterval && (double)(i + intervalIndex + 1) <= horizon)
@@ -244,7 +244,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             }
                             if (!opportunityAffectsDowntime || opportunityFraction != 0)
                             {
-                                results_planned_penalty.Add((double)(i + intervalIndex + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.planningPenDownDurationProBack) * this.DiscountAtTime(LS, (double)(i + intervalIndex + 1)));
+                                results_planned_penalty.Add((double)(i + intervalIndex + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PlannedDowntimeLumpyCosts) * this.DiscountAtTime(LS, (double)(i + intervalIndex + 1)));
                             }
                         }
                         // When there is a current asset, the first cycle's lump costs were already
@@ -259,7 +259,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             {
                                 if (LS.NewAsset.DirectCosts.CostType != CostsTypeEnum.Periodic)
                                 {
-                                    results_planned_direct.Add((double)(i + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.capitalProvision) * this.DiscountAtTime(LS, (double)(i + 1)));
+                                    results_planned_direct.Add((double)(i + 1), newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PlannedDirectCosts) * this.DiscountAtTime(LS, (double)(i + 1)));
                                 }
                                 double penaltyCosts = 0;
                                 if (LS.NewAsset.PenaltyCosts.CostType != CostsTypeEnum.Periodic)
@@ -270,7 +270,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                     }
                                     if (!opportunityAffectsPenalty || opportunityFraction != 0)
                                     {
-                                        penaltyCosts = penaltyCosts + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.planningPenDirectCosts);
+                                        penaltyCosts = penaltyCosts + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PlannedPenaltyCosts);
                                     }
                                 }
                                 if (LS.NewAsset.DowntimePenaltyCosts.Duration.CostType != CostsTypeEnum.Periodic)
@@ -281,7 +281,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                     }
                                     if (!opportunityAffectsDowntime || opportunityFraction != 0)
                                     {
-                                        penaltyCosts = penaltyCosts + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.planningPenCostDownDuration);
+                                        penaltyCosts = penaltyCosts + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PlannedDowntimeCosts);
                                     }
                                 }
                                 results_planned_penalty.Add((double)(i + 1), penaltyCosts * this.DiscountAtTime(LS, (double)(i + 1)));
@@ -290,7 +290,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 // horizon.
                                 if ((double)(i + 1) + replacementLength <= horizon)
                                 {
-                                    results_end_of_life.Add((double)(i + 1) + replacementLength, newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.endOfLifeCapitalDisp) * this.DiscountAtTime(LS, (double)(i + 1) + replacementLength));
+                                    results_end_of_life.Add((double)(i + 1) + replacementLength, newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.EndOfLife) * this.DiscountAtTime(LS, (double)(i + 1) + replacementLength));
                                 }
                             }
                         }
@@ -316,11 +316,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // the asset starts working only once the replacement is done.
                         if ((double)(intervalIndex + i + 1) + replacementLength <= horizon)
                         {
-                            results_end_of_life.Add((double)(intervalIndex + i + 1) + replacementLength, newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.endOfLifeProBack) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
-                            results_operating.Add((double)(intervalIndex + i + 1) + replacementLength, (newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.operatingCostsPreventative) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.operatingCostsReactive)) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
-                            results_unplanned.Add((double)(intervalIndex + i + 1) + replacementLength, (newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.unplannedCorrectiveCosts) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.unplannedOpportCostSparesDowntime) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.unplannedProductionCostsDowntime)) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
-                            results_patch_continue.Add((double)(intervalIndex + i + 1) + replacementLength, (newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.patchContinueCorrectiveCosts) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.patchContinueOpportCostSparesDowntime) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.patchContinueProductionCostDowntime)) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
-                            results_performance.Add((double)(intervalIndex + i + 1) + replacementLength, newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.performanceCost) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
+                            results_end_of_life.Add((double)(intervalIndex + i + 1) + replacementLength, newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.UnplannedEndOfLife) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
+                            results_operating.Add((double)(intervalIndex + i + 1) + replacementLength, (newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.SmoothCost) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.LumpyCost)) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
+                            results_unplanned.Add((double)(intervalIndex + i + 1) + replacementLength, (newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.UnplannedDirectCosts) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.UnplannedPenaltyCosts) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.UnplannedDowntimeCosts)) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
+                            results_patch_continue.Add((double)(intervalIndex + i + 1) + replacementLength, (newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PatchContinueDirectCosts) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PatchContinuePenaltyCosts) + newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.PatchContinueDowntimeCosts)) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
+                            results_performance.Add((double)(intervalIndex + i + 1) + replacementLength, newAssetEntry.GetResult(NewAssetResultEntryComponentEnum.FallingPerformance) * this.DiscountAtTime(LS, (double)(intervalIndex + i + 1) + replacementLength));
                         }
                         intervalIndex++;
                     }
