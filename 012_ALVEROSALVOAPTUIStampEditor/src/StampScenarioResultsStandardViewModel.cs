@@ -270,13 +270,13 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 // the direct / indirect categories
                 foreach (var category in StampObjective.c_allFinancialSubTotalCategoriesDirectIndirect)
                 {
-                    BuildChartRow(GraphDataDI, groupsDI, thisPeriod, periodName, StampCategoryTypeGroupEnum.FinancialDirectIndirect, (int)category, discountFactors[thisPeriod]);
+                    BuildChartRow(GraphDataDI, groupsDI, thisPeriod, periodName, StampCategoryTypeGroupEnum.FinancialSubTotalDirectIndirect, (int)category, discountFactors[thisPeriod]);
                 }
 
                 // the planned/unplanned categories
                 foreach (var category in StampObjective.c_allFinancialSubTotalCategoriesPlannedUnplanned)
                 {
-                    BuildChartRow(GraphDataPU, groupsPU, thisPeriod, periodName, StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned, (int)category, discountFactors[thisPeriod]);
+                    BuildChartRow(GraphDataPU, groupsPU, thisPeriod, periodName, StampCategoryTypeGroupEnum.FinancialSubTotalPlanDowntime, (int)category, discountFactors[thisPeriod]);
                 }
             }
 
@@ -340,10 +340,10 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 case StampCategoryTypeGroupEnum.FinancialBudget:
                     desc = StampBusiness.GetBudgetLabel((StampCategoryFinancialBudgetEnum)categoryId);
                     break;
-                case StampCategoryTypeGroupEnum.FinancialDirectIndirect:
+                case StampCategoryTypeGroupEnum.FinancialSubTotalDirectIndirect:
                     desc = ((StampCategoryDirectIndirectEnum)categoryId).GetDescriptionLocalised();
                     break;
-                case StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned:
+                case StampCategoryTypeGroupEnum.FinancialSubTotalPlanDowntime:
                     desc = ((StampCategoryPlannedUnplannedEnum)categoryId).GetDescriptionLocalised();
                     break;
             }
@@ -406,36 +406,36 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                                     break;
                             }
                             break;
-                        case StampCategoryTypeGroupEnum.FinancialDirectIndirect:
+                        case StampCategoryTypeGroupEnum.FinancialSubTotalDirectIndirect:
                             switch ((StampCategoryDirectIndirectEnum)categoryId)
                             {
-                                case StampCategoryDirectIndirectEnum.TotalDirect:
+                                case StampCategoryDirectIndirectEnum.SubTotalDirectMargin:
                                     col = Brushes.Teal;
                                     break;
-                                case StampCategoryDirectIndirectEnum.TotalPenalty:
+                                case StampCategoryDirectIndirectEnum.SubTotalOperatingCost:
                                     col = Brushes.DarkRed;
                                     break;
-                                case StampCategoryDirectIndirectEnum.TotalDowntimeImpact:
+                                case StampCategoryDirectIndirectEnum.SubTotalAssetMaintenance:
                                     col = Brushes.LightSalmon;
                                     break;
                             }
                             break;
-                        case StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned:
+                        case StampCategoryTypeGroupEnum.FinancialSubTotalPlanDowntime:
                             switch ((StampCategoryPlannedUnplannedEnum)categoryId)
                             {
-                                case StampCategoryPlannedUnplannedEnum.TotalPlanned:
+                                case StampCategoryPlannedUnplannedEnum.SubTotalPlanned:
                                     col = Brushes.Gold;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.TotalRisk:
+                                case StampCategoryPlannedUnplannedEnum.SubTotalUnplanned:
                                     col = Brushes.Aqua;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.TotalPerformance:
+                                case StampCategoryPlannedUnplannedEnum.SubTotalHSE:
                                     // LightSalmon is also used for SubTotalAssetMaintenance in the
                                     // direct/indirect chart, so these two are told apart only by
                                     // their legend text.
                                     col = Brushes.LightSalmon;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.TotalOperating:
+                                case StampCategoryPlannedUnplannedEnum.SubTotalOtherCosts:
                                     col = Brushes.Silver;
                                     break;
                             }
@@ -493,33 +493,33 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                                     break;
                             }
                             break;
-                        case StampCategoryTypeGroupEnum.FinancialDirectIndirect:
+                        case StampCategoryTypeGroupEnum.FinancialSubTotalDirectIndirect:
                             switch ((StampCategoryDirectIndirectEnum)categoryId)
                             {
-                                case StampCategoryDirectIndirectEnum.TotalDirect:
+                                case StampCategoryDirectIndirectEnum.SubTotalDirectMargin:
                                     col = Brushes.Goldenrod;
                                     break;
-                                case StampCategoryDirectIndirectEnum.TotalPenalty:
+                                case StampCategoryDirectIndirectEnum.SubTotalOperatingCost:
                                     col = Brushes.DarkTurquoise;
                                     break;
-                                case StampCategoryDirectIndirectEnum.TotalDowntimeImpact:
+                                case StampCategoryDirectIndirectEnum.SubTotalAssetMaintenance:
                                     col = Brushes.DarkSalmon;
                                     break;
                             }
                             break;
-                        case StampCategoryTypeGroupEnum.FinancialPlannedVsUnplanned:
+                        case StampCategoryTypeGroupEnum.FinancialSubTotalPlanDowntime:
                             switch ((StampCategoryPlannedUnplannedEnum)categoryId)
                             {
-                                case StampCategoryPlannedUnplannedEnum.TotalPlanned:
+                                case StampCategoryPlannedUnplannedEnum.SubTotalPlanned:
                                     col = Brushes.Goldenrod;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.TotalRisk:
+                                case StampCategoryPlannedUnplannedEnum.SubTotalUnplanned:
                                     col = Brushes.DarkTurquoise;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.TotalPerformance:
+                                case StampCategoryPlannedUnplannedEnum.SubTotalHSE:
                                     col = Brushes.DarkSalmon;
                                     break;
-                                case StampCategoryPlannedUnplannedEnum.TotalOperating:
+                                case StampCategoryPlannedUnplannedEnum.SubTotalOtherCosts:
                                     col = Brushes.Gray;
                                     break;
                             }

@@ -10,5 +10,11 @@ namespace ALVERO.SALVO.Stamp
         [DescriptionNeedsTranslation("Total Direct")] TotalDirect = 31,
         [DescriptionNeedsTranslation("Total Penalty")] TotalPenalty = 32,
         [DescriptionNeedsTranslation("Total Downtime Impact")] TotalDowntimeImpact = 33,
+
+        // The subtotals the standard results chart gives colours to (StampScenarioResultsStandardViewModel);
+        // no category has these codes.
+        [DescriptionNeedsTranslation("Sub Total Direct Margin")] SubTotalDirectMargin = 120,
+        [DescriptionNeedsTranslation("Sub Total Operating Cost")] SubTotalOperatingCost = 121,
+        [DescriptionNeedsTranslation("Sub Total Asset Maintenance")] SubTotalAssetMaintenance = 122,
     }
 }

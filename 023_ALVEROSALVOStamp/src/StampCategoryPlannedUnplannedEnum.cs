@@ -11,5 +11,12 @@ namespace ALVERO.SALVO.Stamp
         [DescriptionNeedsTranslation("Total Operating")] TotalOperating = 21,
         [DescriptionNeedsTranslation("Total Performance")] TotalPerformance = 22,
         [DescriptionNeedsTranslation("Total Risk")] TotalRisk = 23,
+
+        // The subtotals the standard results chart gives colours to (StampScenarioResultsStandardViewModel);
+        // no category has these codes.
+        [DescriptionNeedsTranslation("Sub Total Planned")] SubTotalPlanned = 130,
+        [DescriptionNeedsTranslation("Sub Total Unplanned")] SubTotalUnplanned = 131,
+        [DescriptionNeedsTranslation("Sub Total HSE")] SubTotalHSE = 132,
+        [DescriptionNeedsTranslation("Sub Total Other Costs")] SubTotalOtherCosts = 133,
     }
 }

@@ -13,6 +13,10 @@ namespace ALVERO.SALVO.Stamp
         [DescriptionNeedsTranslation("FinancialBudget")] FinancialBudget = 12,
         [DescriptionNeedsTranslation("FinancialGrandTotal")] FinancialGrandTotal = 13,
         [DescriptionNeedsTranslation("Non Financial")] NonFinancial = 1,
-        [DescriptionNeedsTranslation("Special")] Special = 2
+        [DescriptionNeedsTranslation("Special")] Special = 2,
+
+        // The groups of the standard results chart's subtotals (StampScenarioResultsStandardViewModel).
+        [DescriptionNeedsTranslation("FinancialSubTotalDirectIndirect")] FinancialSubTotalDirectIndirect = 14,
+        [DescriptionNeedsTranslation("FinancialSubTotalPlanDowntime")] FinancialSubTotalPlanDowntime = 15
     }
 }
