@@ -66,6 +66,8 @@ namespace ALVERO.SALVO.Stamp
         private string occurrencesStore;
         // A loaded plan reads its stored occurrences back when they are first asked for.
         private bool occurrencesStoreRead = true;
+        // A loaded, calculated plan works its results out again when they are first asked for.
+        private bool resultsStoreRead = true;
 
         /// <summary>
         /// The occurrences of the work bank items in the plan.
@@ -95,6 +97,7 @@ namespace ALVERO.SALVO.Stamp
         {
             base.OnLoaded();
             occurrencesStoreRead = false;
+            resultsStoreRead = false;
         }
 
         protected override void OnSaving()
@@ -132,33 +135,54 @@ namespace ALVERO.SALVO.Stamp
         #endregion
 
         #region Results
-        [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanResults { get; } = new ObservableCollection<StampPlanResultEntry>();
-        [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanResultsCumulative { get; } = new ObservableCollection<StampPlanResultEntry>();
+        private readonly ObservableCollection<StampPlanResultEntry> planResults = new ObservableCollection<StampPlanResultEntry>();
+        private readonly ObservableCollection<StampPlanResultEntry> planResultsCumulative = new ObservableCollection<StampPlanResultEntry>();
+        private readonly MTObservableCollection<StampResultRule> objectiveResults = new MTObservableCollection<StampResultRule>();
+        private readonly MTObservableCollection<StampResultRule> constraintResults = new MTObservableCollection<StampResultRule>();
+        private readonly MTObservableCollection<StampResultDependency> dependencyResults = new MTObservableCollection<StampResultDependency>();
+        private readonly MTObservableCollection<StampResultSimpleDependency> dependencySimpleResults = new MTObservableCollection<StampResultSimpleDependency>();
+        private decimal total, npvHorizon;
+        private int itemCount;
+
+        /// <summary>
+        /// The results of a plan read back calculated: worked out from its stored occurrences and
+        /// the item results and dependencies stored with its scenario, the ones it was calculated with.
+        /// </summary>
+        private void ReadStoredResults()
+        {
+            if (!resultsStoreRead && IsCalculated && StampScenario != null)
+            {
+                CalculateFullPlan(false, false, true, false, false);
+            }
+        }
+
+        [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanResults { get { ReadStoredResults(); return planResults; } }
+        [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanResultsCumulative { get { ReadStoredResults(); return planResultsCumulative; } }
         [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanFilteredResults { get; } = new ObservableCollection<StampPlanResultEntry>();
         [NonPersistent] public ObservableCollection<StampPlanResultEntry> PlanFilteredResultsCumulative { get; } = new ObservableCollection<StampPlanResultEntry>();
 
-        [NonPersistent] public MTObservableCollection<StampResultRule> ObjectiveResults { get; } = new MTObservableCollection<StampResultRule>();
+        [NonPersistent] public MTObservableCollection<StampResultRule> ObjectiveResults { get { ReadStoredResults(); return objectiveResults; } }
         [NonPersistent] public MTObservableCollection<StampResultRule> ObjectiveResultsFiltered { get; } = new MTObservableCollection<StampResultRule>();
-        [NonPersistent] public MTObservableCollection<StampResultRule> ConstraintResults { get; } = new MTObservableCollection<StampResultRule>();
+        [NonPersistent] public MTObservableCollection<StampResultRule> ConstraintResults { get { ReadStoredResults(); return constraintResults; } }
         [NonPersistent] public MTObservableCollection<StampResultRule> ConstraintResultsFiltered { get; } = new MTObservableCollection<StampResultRule>();
-        [NonPersistent] public MTObservableCollection<StampResultDependency> DependencyResults { get; } = new MTObservableCollection<StampResultDependency>();
+        [NonPersistent] public MTObservableCollection<StampResultDependency> DependencyResults { get { ReadStoredResults(); return dependencyResults; } }
         [NonPersistent] public MTObservableCollection<StampResultDependency> DependencyResultsFiltered { get; } = new MTObservableCollection<StampResultDependency>();
-        [NonPersistent] public MTObservableCollection<StampResultSimpleDependency> DependencySimpleResults { get; } = new MTObservableCollection<StampResultSimpleDependency>();
+        [NonPersistent] public MTObservableCollection<StampResultSimpleDependency> DependencySimpleResults { get { ReadStoredResults(); return dependencySimpleResults; } }
         [NonPersistent] public MTObservableCollection<StampResultSimpleDependency> DependencySimpleResultsFiltered { get; } = new MTObservableCollection<StampResultSimpleDependency>();
 
         /// <summary>
         /// The total business impact over the horizon, undiscounted and discounted (NPV), of the
         /// whole plan and of the pre-filtered items.
         /// </summary>
-        [NonPersistent] public decimal Total { get; set; }
-        [NonPersistent] public decimal NPVHorizon { get; set; }
+        [NonPersistent] public decimal Total { get { ReadStoredResults(); return total; } set => total = value; }
+        [NonPersistent] public decimal NPVHorizon { get { ReadStoredResults(); return npvHorizon; } set => npvHorizon = value; }
         [NonPersistent] public decimal TotalFiltered { get; set; }
         [NonPersistent] public decimal NPVHorizonFiltered { get; set; }
 
         /// <summary>
         /// The number of work bank items planned, in the whole plan and pre-filtered.
         /// </summary>
-        [NonPersistent] public int ItemCount { get; set; }
+        [NonPersistent] public int ItemCount { get { ReadStoredResults(); return itemCount; } set => itemCount = value; }
         [NonPersistent] public int ItemCountFiltered { get; set; }
 
         /// <summary>
@@ -180,6 +204,7 @@ namespace ALVERO.SALVO.Stamp
         /// </summary>
         public void CalculateFullPlan(bool firePlanChanged, bool fireTotalsChanged, bool fullRefresh, bool calcCumulative, bool calcCumulativeDiscounted)
         {
+            resultsStoreRead = true;
             Objective.CalculateObjectiveFull(StampScenario.WorkBankItems, StampResultTaskOccurrences, calcCumulative, calcCumulativeDiscounted);
             IsCalculated = true;
             if (firePlanChanged)
@@ -205,6 +230,7 @@ namespace ALVERO.SALVO.Stamp
         /// </summary>
         public void ResetResults()
         {
+            resultsStoreRead = true;
             PlanResults.Clear();
             PlanResultsCumulative.Clear();
             ObjectiveResults.Clear();

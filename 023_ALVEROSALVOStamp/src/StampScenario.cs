@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Text.Json;
 using DevExpress.Xpo;
 using ALVERO.SALVO.Common;
 
@@ -103,6 +104,31 @@ namespace ALVERO.SALVO.Stamp
 
         [NonPersistent]
         public StampTaskResultSetCollection TaskResultsResidual { get; } = new StampTaskResultSetCollection();
+
+        /// <summary>
+        /// The items' results as stored with the scenario (StampTaskResultSetCollection.SerialiseP),
+        /// read back into the collections above when the scenario is loaded.
+        /// </summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string TaskResultsPreStore { get => TaskResultsPre.SerialiseP(); set => ReadTaskResultsStore(TaskResultsPre, value); }
+
+        [Size(SizeAttribute.Unlimited)]
+        public string TaskResultsPostStore { get => TaskResultsPost.SerialiseP(); set => ReadTaskResultsStore(TaskResultsPost, value); }
+
+        [Size(SizeAttribute.Unlimited)]
+        public string TaskResultsResidualStore { get => TaskResultsResidual.SerialiseP(); set => ReadTaskResultsStore(TaskResultsResidual, value); }
+
+        private static void ReadTaskResultsStore(StampTaskResultSetCollection results, string store)
+        {
+            results.Clear();
+            if (!string.IsNullOrEmpty(store))
+            {
+                foreach (var stored in StampTaskResultSetCollection.StampTaskResultSetCollectionDeserialiseP(store))
+                {
+                    results.Add(stored.Key, stored.Value);
+                }
+            }
+        }
         #endregion
 
         #region Rules and dependencies
@@ -119,11 +145,45 @@ namespace ALVERO.SALVO.Stamp
         [Association("DependencyGroups"), Aggregated]
         public XPCollection<StampDependencyGroup> DependencyGroups => GetCollection<StampDependencyGroup>(nameof(DependencyGroups));
 
+        private readonly ObservableCollection<StampSimpleDependency> workbankSimpleDependencies = new ObservableCollection<StampSimpleDependency>();
+        private string simpleDependenciesStore;
+        // A loaded scenario reads its stored simple dependencies back when they are first asked for.
+        private bool simpleDependenciesStoreRead = true;
+
         /// <summary>
         /// The pairwise dependencies between items (one occurs before, with or after the other).
         /// </summary>
         [NonPersistent]
-        public ObservableCollection<StampSimpleDependency> WorkbankSimpleDependencies { get; } = new ObservableCollection<StampSimpleDependency>();
+        public ObservableCollection<StampSimpleDependency> WorkbankSimpleDependencies
+        {
+            get
+            {
+                if (!simpleDependenciesStoreRead)
+                {
+                    simpleDependenciesStoreRead = true;
+                    workbankSimpleDependencies.Clear();
+                    foreach (var stored in JsonSerializer.Deserialize<List<StampSimpleDependencyJsonObject>>(simpleDependenciesStore))
+                    {
+                        workbankSimpleDependencies.Add(new StampSimpleDependency(StoredItem(stored.ItemID), stored.Type, StoredItem(stored.DependsOnItemID)));
+                    }
+                }
+                return workbankSimpleDependencies;
+            }
+        }
+
+        /// <summary>
+        /// The simple dependencies as stored with the scenario: the JSON of their
+        /// StampSimpleDependencyJsonObject, naming the items by DependencySimpleID.
+        /// </summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string SimpleDependenciesStore
+        {
+            get => simpleDependenciesStoreRead ? JsonSerializer.Serialize(workbankSimpleDependencies.Select(d => new StampSimpleDependencyJsonObject(d)).ToList()) : simpleDependenciesStore;
+            set { simpleDependenciesStore = value; simpleDependenciesStoreRead = string.IsNullOrEmpty(value); }
+        }
+
+        private StampWorkBankItem StoredItem(string dependencySimpleID) =>
+            dependencySimpleID == null ? null : WorkBankItems.FirstOrDefault(wbi => wbi.DependencySimpleID == dependencySimpleID);
         #endregion
 
         #region Plans

@@ -11,9 +11,9 @@ namespace SALVO.Tests.StampEditor
 {
     /// <summary>
     /// A plan the stamp editor calculated and saved, read back in a new unit of work (a reopened
-    /// stamp): its occurrences come back with it, so once its items are calculated again (as the
-    /// editor's calculation does) the plan's totals, and the stamp report made from them, are the
-    /// calculated ones.
+    /// stamp, as Tools > Reports reads it): its occurrences, and its scenario's item results,
+    /// signatures and simple dependencies, come back with it, so the stamp report made from it,
+    /// with nothing calculated again, shows the totals it was calculated with.
     /// </summary>
     public class StampEditorStoredPlanTests : IDisposable
     {
@@ -59,7 +59,7 @@ namespace SALVO.Tests.StampEditor
         {
             // A decision over 6 years: a one-off item A costing 100 (earliest in year 3), waiting
             // for which costs 7 a year, and a cyclic B costing 30 every 2 to 4 years; at most 100
-            // a year, so the optimiser moves them apart.
+            // a year, so the optimiser moves them apart; B is to come before A.
             var uow = new UnitOfWork(layer);
             XpoDefault.Session = uow;
             var decision = new StampDecision(uow, true)
@@ -77,6 +77,7 @@ namespace SALVO.Tests.StampEditor
                     MinInterval = minInterval, MaxInterval = maxInterval, PreferredInterval = minInterval, DependencySimpleID = id, ImpactOfDelay = delay
                 });
             }
+            scenario.WorkbankSimpleDependencies.Add(new StampSimpleDependency(scenario.WorkBankItems[1], StampDependencySimpleTypeEnum.Before, scenario.WorkBankItems[0]));
             scenario.Constraints.Add(new StampRule(uow, true)
             {
                 Category = StampCategoryEnum.CapEx, RuleType = StampRuleValueTypeOverallEnum.Max, ValueMax = 100,
@@ -96,12 +97,11 @@ namespace SALVO.Tests.StampEditor
             XpoDefault.Session = reopened;
             var readBack = reopened.GetObjectByKey<StampDecision>(decision.Oid);
             Assert.NotSame(decision, readBack);
-            CalculateItems(readBack.Scenarios[0]);
-            readBack.Scenarios[0].StampResult.CalculateFullPlan(false, false, true, false, false);
 
             var reported = Reported(reopened, readBack);
             Assert.Equal((calculated.Total, calculated.CapEx, calculated.RiskEx), (reported.Total, reported.CapEx, reported.RiskEx));
             Assert.Equal(160m, reported.CapEx);
+            Assert.Equal(scenario.StampResult.DependencySimpleResults.Select(d => d.DependencyStatement), readBack.Scenarios[0].StampResult.DependencySimpleResults.Select(d => d.DependencyStatement));
         }
     }
 }
