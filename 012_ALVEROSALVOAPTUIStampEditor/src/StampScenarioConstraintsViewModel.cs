@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Controls;
+using System.Windows.Input;
 
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.APT.UI.Core;
@@ -16,6 +17,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 	public class StampScenarioConstraintsViewModel : StampWorkBankVM
 	{
         private StampRule selectedRow;
+        private DelegateCommand addRuleCommand;
 
 		///<summary>
 		///Basic View Model constructor
@@ -77,6 +79,26 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         public List<IDecisionNonFinancial> DecisionNonFinancials
         {
             get { return SelectedStampDecision.AvailableNonFinancialsWithCurrencyDefault; }
+        }
+
+        /// <summary>
+        /// The measure, from UIMeasureList, a new constraint is given.
+        /// </summary>
+        public StampMeasureItem SelectedMeasure { get; set; }
+
+        /// <summary>
+        /// Adds a constraint on the selected measure to the scenario's constraints (a new row of the grid).
+        /// </summary>
+        public ICommand AddRuleCommand => addRuleCommand ??= new DelegateCommand(AddRuleExecute, () => SelectedScenario != null && SelectedMeasure != null && SelectedMeasure.IsSelectable);
+
+        private void AddRuleExecute()
+        {
+            SelectedScenario.Constraints.Add(new StampRule(Uow, true)
+            {
+                Category = (StampCategoryEnum)(int)SelectedMeasure.Measure,
+                MetricId = SelectedMeasure.MetricId,
+                IsConstraint = true, RuleType = StampRuleValueTypeOverallEnum.Max
+            });
         }
 
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Input;
 
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.APT.UI.Core;
@@ -13,6 +14,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 	///</summary>
 	public class StampScenarioObjectivesViewModel : StampWorkBankVM
 	{
+        private DelegateCommand addRuleCommand;
+
 		///<summary>
 		///Basic View Model constructor
 		///</summary>
@@ -71,6 +74,26 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         public List<IDecisionNonFinancial> DecisionNonFinancials
         {
             get { return SelectedStampDecision.AvailableNonFinancialsWithCurrencyDefault; }
+        }
+
+        /// <summary>
+        /// The measure, from UIMeasureList, a new objective is given.
+        /// </summary>
+        public StampMeasureItem SelectedMeasure { get; set; }
+
+        /// <summary>
+        /// Adds an objective on the selected measure to the scenario's objectives (a new row of the grid).
+        /// </summary>
+        public ICommand AddRuleCommand => addRuleCommand ??= new DelegateCommand(AddRuleExecute, () => SelectedScenario != null && SelectedMeasure != null && SelectedMeasure.IsSelectable);
+
+        private void AddRuleExecute()
+        {
+            SelectedScenario.Objectives.Add(new StampRule(Uow, true)
+            {
+                Category = (StampCategoryEnum)(int)SelectedMeasure.Measure,
+                MetricId = SelectedMeasure.MetricId,
+                IsConstraint = false
+            });
         }
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel;
 using System.Windows;
 using ALVERO.SALVO.APT.UI.Core;
 using DevExpress.Xpf.Grid;
@@ -20,6 +22,56 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         public StampScenarioResultsPlanView()
         {
             this.InitializeComponent();
+            DataContextChanged += View_DataContextChanged;
+        }
+
+        private void View_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            if (e.OldValue is INotifyPropertyChanged oldPlan)
+            {
+                oldPlan.PropertyChanged -= Plan_PropertyChanged;
+            }
+            if (e.NewValue is INotifyPropertyChanged newPlan)
+            {
+                newPlan.PropertyChanged += Plan_PropertyChanged;
+            }
+            BuildPeriodColumns();
+        }
+
+        private void Plan_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(StampScenarioResultsPlanViewModel.TotalsColumns))
+            {
+                // The plan may be rebuilt off the UI thread.
+                Dispatcher.BeginInvoke(new Action(BuildPeriodColumns));
+            }
+        }
+
+        /// <summary>
+        /// The period columns of the view model's TotalsColumns: the totals grid shows them all
+        /// (the row description, then one per period), and the plan grid a blob column per period
+        /// after its five fixed columns, so visible index 5 is PeriodBlobs[0].
+        /// </summary>
+        private void BuildPeriodColumns()
+        {
+            if (VM == null || blobGridDX == null || totalsGridDX == null)
+            {
+                return;
+            }
+            while (blobGridDX.Columns.Count > 5)
+            {
+                blobGridDX.Columns.RemoveAt(5);
+            }
+            totalsGridDX.Columns.Clear();
+            for (int i = 0; i < VM.TotalsColumns.Count; i++)
+            {
+                DynamicGridColumn column = VM.TotalsColumns[i];
+                totalsGridDX.Columns.Add(new GridColumn { FieldName = column.FieldName, Header = column.Header, ReadOnly = !column.CanEdit });
+                if (i > 0)
+                {
+                    blobGridDX.Columns.Add(new GridColumn { FieldName = "PeriodBlobs[" + (i - 1) + "].Value1", Header = column.Header, ReadOnly = true });
+                }
+            }
         }
 
         private StampScenarioResultsPlanViewModel VM
