@@ -84,13 +84,16 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             IsCosts = isCosts;
             IsEnabled = isCosts ? study.IsStudyChangesOperatingCostsAny : study.IsStudyChangesOperatingIncomesAny;
 
-            string property = (isCurrentSituation ? "Current" : "After") + (isCosts ? "OperatingCosts" : "OperatingIncomes");
+            // The study reports its errors under "{Current|After}Operating{Costs|Incomes}.Cost"
+            // and "{Current|After}Lumpy{Costs|Incomes}"; they are shown against the two grids.
+            string situation = isCurrentSituation ? "Current" : "After";
+            string type = isCosts ? "Costs" : "Incomes";
             System.Action validation;
             if (isCurrentSituation)
                 validation = isCosts ? (System.Action)study.ValidateCurrentOperatingCosts : study.ValidateCurrentOperatingIncomes;
             else
                 validation = isCosts ? (System.Action)study.ValidateAfterOperatingCosts : study.ValidateAfterOperatingIncomes;
-            bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, study, validation, new Dictionary<string, string> { { property, property } }));
+            bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, study, validation, new Dictionary<string, string> { { situation + "Operating" + type + ".Cost", "OperatingCosts" }, { situation + "Lumpy" + type, "LumpyCashflows" } }));
             bindingGroup.Items.Add(new BindingGroupItem(study, false, true));
             bindingGroup.Validate();
         }
@@ -103,13 +106,38 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
         public bool IsCosts { get; }
 
-        public XPCollection<ChangeEvaluatorNamedCost> OperatingCosts => IsCurrentSituation
+        /// <summary>
+        /// The study's named amounts of this page; a row added in the grid is made in the study's
+        /// session and goes straight into the study's list.
+        /// </summary>
+        public TypedListCollectionView<ChangeEvaluatorNamedCost> OperatingCosts => operatingCosts ?? (operatingCosts = new TypedListCollectionView<ChangeEvaluatorNamedCost>(IsCurrentSituation
             ? (IsCosts ? ChangeEvaluatorStudy.CurrentOperatingCosts : ChangeEvaluatorStudy.CurrentOperatingIncomes)
-            : (IsCosts ? ChangeEvaluatorStudy.AfterOperatingCosts : ChangeEvaluatorStudy.AfterOperatingIncomes);
+            : (IsCosts ? ChangeEvaluatorStudy.AfterOperatingCosts : ChangeEvaluatorStudy.AfterOperatingIncomes), NewOperatingCost));
+        private TypedListCollectionView<ChangeEvaluatorNamedCost> operatingCosts;
 
-        public XPCollection<ChangeEvaluatorLumpyCashflowSchedule> LumpyCashflows => IsCurrentSituation
+        /// <summary>
+        /// The study's discrete schedules of this page, with rows made as for OperatingCosts.
+        /// </summary>
+        public TypedListCollectionView<ChangeEvaluatorLumpyCashflowSchedule> LumpyCashflows => lumpyCashflows ?? (lumpyCashflows = new TypedListCollectionView<ChangeEvaluatorLumpyCashflowSchedule>(IsCurrentSituation
             ? (IsCosts ? ChangeEvaluatorStudy.CurrentLumpyCosts : ChangeEvaluatorStudy.CurrentLumpyIncomes)
-            : (IsCosts ? ChangeEvaluatorStudy.AfterLumpyCosts : ChangeEvaluatorStudy.AfterLumpyIncomes);
+            : (IsCosts ? ChangeEvaluatorStudy.AfterLumpyCosts : ChangeEvaluatorStudy.AfterLumpyIncomes), NewLumpyCashflow));
+        private TypedListCollectionView<ChangeEvaluatorLumpyCashflowSchedule> lumpyCashflows;
+
+        private ChangeEvaluatorNamedCost NewOperatingCost()
+        {
+            return new ChangeEvaluatorNamedCost(ChangeEvaluatorStudy.Session, true);
+        }
+
+        /// <summary>
+        /// A new schedule has a zero amount for each year of the planning horizon, as the study
+        /// gives its schedules when the horizon is set.
+        /// </summary>
+        private ChangeEvaluatorLumpyCashflowSchedule NewLumpyCashflow()
+        {
+            var schedule = new ChangeEvaluatorLumpyCashflowSchedule(ChangeEvaluatorStudy.Session, true);
+            schedule.SetupCashflows(ChangeEvaluatorStudy.PlanningHorizon);
+            return schedule;
+        }
 
         public LumpSum CustomAmount => IsCurrentSituation
             ? (IsCosts ? ChangeEvaluatorStudy.CurrentOperatingCustomCost : ChangeEvaluatorStudy.CurrentOperatingCustomIncome)

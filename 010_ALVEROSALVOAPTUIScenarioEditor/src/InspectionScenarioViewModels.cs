@@ -30,7 +30,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 { "CurrentInterval", "CurrentInterval" },
                 { "PredictedInterval", "PredictedInterval" },
                 { "CustomTimeUnitName", "CustomTimeUnitName" },
-                { "CustomTimeUnitsPerYear", "CustomTimeUnitsPerYear" }
+                { "CustomTimeUnitsPerYear", "CustomTimeUnitsPerYear" },
+                { "HasFindingHiddenFailures", "HasFindingHiddenFailures" }
             }));
             bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, InspectionStudy, InspectionStudy.ValidateCosts, new Dictionary<string, string>
             {
@@ -75,7 +76,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     { "FailurePermissibleLimit", "FailurePermissibleLimit" },
                     { "FailureAveragePointOfFailure", "FailureAveragePointOfFailure" },
-                    { "FailureFailurePointUncertaintyFactor", "FailureFailurePointUncertaintyFactor" }
+                    { "FailureFailurePointUncertaintyFactor", "FailureFailurePointUncertaintyFactor" },
+                    { "FailureAveragePointOfFailureUncertainty", "FailureAveragePointOfFailureUncertainty" }
                 }));
                 bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, prediction, prediction.ValidateOpCosts, new Dictionary<string, string>
                 {

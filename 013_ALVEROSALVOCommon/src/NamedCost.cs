@@ -92,9 +92,15 @@ namespace ALVERO.SALVO.Common
 
         /// <summary>
         /// The measure as the UI shows it: the shared default (currency) when none is defined.
+        /// Setting it keeps only a measure with a definition; the default (currency) clears
+        /// NonFinancial, so the cost stays in the money totals.
         /// </summary>
         [NonPersistent]
-        public IDecisionNonFinancial NonFinancialForUI => NonFinancial != null && NonFinancial.NonFinancialDefinition != null ? NonFinancial : DecisionNonFinancial.DefaultDecisionNonFinancial;
+        public IDecisionNonFinancial NonFinancialForUI
+        {
+            get => NonFinancial != null && NonFinancial.NonFinancialDefinition != null ? NonFinancial : DecisionNonFinancial.DefaultDecisionNonFinancial;
+            set => NonFinancial = value is DecisionNonFinancial dnf && dnf.NonFinancialDefinition != null ? dnf : null;
+        }
 
         #region ISerializable
 

@@ -312,8 +312,100 @@ namespace ALVERO.SALVO.InventoryOptimiser
 					this.SelectedNumberOfSpares = 0;
 				}
 			}
+			// The breakpoints are shown on the scenario's breakpoint page; a batch run has none.
+			if (!batchMode)
+			{
+				CalculateSparesBreakpoints(decision);
+			}
+
 			// Notify, that the Section, with regards to above, have been set
 			this.OnPropertyChanged("SparesResults", true, true, true, true, true);
+		}
+
+		/// <summary>
+		/// Fills SparesResults.Breakpoints: for each input the simulation reads with an offset, the
+		/// value at which one spare more (PlusOne) or one fewer (MinusOne) than the optimum becomes
+		/// the optimum. The results are calculated in breakpoints mode, first as they are and then
+		/// with the input scaled by 2, 4 and 8 (and by a half, a quarter and an eighth) until the
+		/// optimum moves; the input's value, as the simulation reads it, is interpolated where the
+		/// total impact of the neighbouring level falls to that of the optimum. Null where the
+		/// optimum does not move that way (no level below 0 spares) or the input is zero.
+		/// </summary>
+		private void CalculateSparesBreakpoints(InventoryOptimiserDecision decision)
+		{
+			string currency = decision.DefaultCurrencySymbol;
+			string time = decision.DefaultCustomTimeUnitName;
+			var inputs = new (InventoryOptimiserSensitivitiesFieldEnum Field, string Title, string Unit)[]
+			{
+				(InventoryOptimiserSensitivitiesFieldEnum.DemandRate, "InventoryOptimiser.Field.Demand.DemandRate", ""),
+				(InventoryOptimiserSensitivitiesFieldEnum.PMFrequency, "InventoryOptimiser.Field.Demand.PlannedMaintenanceFrequency", ""),
+				(InventoryOptimiserSensitivitiesFieldEnum.AnnualOperatingHours, "InventoryOptimiser.Field.Population.OperatingHoursPerYear", ""),
+				(InventoryOptimiserSensitivitiesFieldEnum.PurchasePrice, "InventoryOptimiser.Field.Purchasing.PurchasePrice", currency),
+				(InventoryOptimiserSensitivitiesFieldEnum.NormalProcurementLeadtime, "InventoryOptimiser.Field.Purchasing.LeadTimeValue", time),
+				(InventoryOptimiserSensitivitiesFieldEnum.EmergencyLeadtime, "InventoryOptimiser.Field.Purchasing.LeadTimeValueEmergency", time),
+				(InventoryOptimiserSensitivitiesFieldEnum.CostOfCapital, "InventoryOptimiser.Field.HoldingCosts.CostOfCapitalPercent", "%"),
+				(InventoryOptimiserSensitivitiesFieldEnum.StorageAndMaintenance, "InventoryOptimiser.Field.HoldingCosts.StorageCostPerYear", StorageCostIsPercentOfCapitalPerYear ? "%" : currency),
+				(InventoryOptimiserSensitivitiesFieldEnum.ChanceOfRefurbishment, "InventoryOptimiser.Field.InventoryOptimiser.RefurbishmentChancePercent", "%"),
+				(InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentLeadTime, "InventoryOptimiser.Field.Refurbishment.RefurbishmentLeadTime", time),
+				(InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentLeadTimeEmergency, "InventoryOptimiser.Field.Refurbishment.RefurbishmentLeadTimeEmergency", time),
+				(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, "InventoryOptimiser.Field.Consequences.UnfulfilledDemandCostFirstFailure", currency),
+				(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfSubsequentFailure, "InventoryOptimiser.Field.Consequences.UnfulfilledDemandCostAdditionalFailure", currency),
+				(InventoryOptimiserSensitivitiesFieldEnum.DirectCostEveryFailure, "InventoryOptimiser.Field.Consequences.DirectCostEveryFailure", currency),
+				(InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostEveryFailure, "InventoryOptimiser.Field.Consequences.PenaltyCostEveryFailure", currency),
+				(InventoryOptimiserSensitivitiesFieldEnum.DirectCostNoSpareFailure, "InventoryOptimiser.Field.Consequences.DirectCostNoSpareFailure", currency),
+				(InventoryOptimiserSensitivitiesFieldEnum.PenaltyCostNoSpareFailure, "InventoryOptimiser.Field.Consequences.PenaltyCostNoSpareFailure", currency),
+			};
+
+			Func<InventoryOptimiserSensitivitiesFieldEnum, double, List<InventoryOptimiserSparesResultEntryBase>> calculate = (field, factor) =>
+				CalculateSparesResultList(false, decision, SampleRangeValueType.Expected, field != InventoryOptimiserSensitivitiesFieldEnum.None, field, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, factor, false, true);
+			List<InventoryOptimiserSparesResultEntryBase> unchanged = calculate(InventoryOptimiserSensitivitiesFieldEnum.None, 1.0);
+			InventoryOptimiserSparesResultEntryBase optimum = InventoryOptimiserSparesResults.GetOptimumEntry(unchanged, ServiceLevelIsRequired, TargetServiceLevelPercent);
+			if (optimum == null)
+			{
+				return;
+			}
+			int level = optimum.NumberOfSpares;
+			// The total impact of the given level less that of the optimum, where both were calculated.
+			Func<List<InventoryOptimiserSparesResultEntryBase>, int, double?> difference = (results, other) =>
+				results.FirstOrDefault(r => r.NumberOfSpares == other)?.TotalImpact - results.FirstOrDefault(r => r.NumberOfSpares == level)?.TotalImpact;
+			// The input's value where the difference reaches 0 between two values, or the second value.
+			Func<double, double?, double, double?, double> crossing = (value0, difference0, value1, difference1) =>
+				difference0 > 0 && difference1 <= 0 ? value0 + (value1 - value0) * difference0.Value / (difference0.Value - difference1.Value) : value1;
+
+			foreach (var input in inputs)
+			{
+				double current = GetFieldValue(input.Field, SampleRangeValueType.Expected, false, this, InventoryOptimiserSensitivitiesFieldEnum.None, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 1.0);
+				var row = new InventoryOptimiserBreakpointRow(this.Session, true) { Title = TranslationManager.GetTranslation(input.Title), Unit = input.Unit, Current = current };
+				// A zero input stays zero whatever it is scaled by.
+				for (int direction = 0; direction < 2 && current != 0; direction++)
+				{
+					double previousValue = current;
+					List<InventoryOptimiserSparesResultEntryBase> previous = unchanged;
+					for (int step = 1; step <= 3; step++)
+					{
+						double factor = Math.Pow(direction == 0 ? 2.0 : 0.5, step);
+						List<InventoryOptimiserSparesResultEntryBase> results = calculate(input.Field, factor);
+						double value = GetFieldValue(input.Field, SampleRangeValueType.Expected, true, this, input.Field, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, factor);
+						int moved = (InventoryOptimiserSparesResults.GetOptimumEntry(results, ServiceLevelIsRequired, TargetServiceLevelPercent)?.NumberOfSpares ?? level) - level;
+						if (moved > 0 && row.PlusOne == null)
+						{
+							row.PlusOne = crossing(previousValue, difference(previous, level + 1), value, difference(results, level + 1));
+						}
+						else if (moved < 0 && row.MinusOne == null)
+						{
+							row.MinusOne = crossing(previousValue, difference(previous, level - 1), value, difference(results, level - 1));
+						}
+						if (moved != 0)
+						{
+							break;
+						}
+						previousValue = value;
+						previous = results;
+					}
+				}
+				this.SparesResults.Breakpoints.Add(row);
+				this.Session.Save(row);
+			}
 		}
         
 		/// <summary>

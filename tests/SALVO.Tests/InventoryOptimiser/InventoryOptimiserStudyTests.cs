@@ -160,6 +160,38 @@ namespace SALVO.Tests.InventoryOptimiser
             Assert.True(study.MaxOptimumSpares > study.MinOptimumSpares);
         }
 
+        /// <summary>
+        /// After the spares calculation each input the simulation reads has its breakpoints: the
+        /// value at which one spare more, or one fewer, becomes the optimum.
+        /// </summary>
+        [Fact]
+        public void SparesCalculationGivesTheBreakpointsOfEachInput()
+        {
+            var decision = Pump();
+            var study = decision.SelectedInventoryOptimiserStudy;
+            study.DemandRate.Reset(1);
+            study.Calculate(decision);
+
+            var rows = study.SparesResults.Breakpoints.ToDictionary(r => r.Title);
+            Assert.Equal(17, rows.Count);
+            // More demand asks for more spares, a dearer spare for fewer.
+            var demand = rows["InventoryOptimiser.Field.Demand.DemandRate"];
+            Assert.Equal(1, demand.Current);
+            Assert.True(demand.PlusOne > 1 && demand.MinusOne < 1);
+            var price = rows["InventoryOptimiser.Field.Purchasing.PurchasePrice"];
+            Assert.Equal("£", price.Unit);
+            Assert.True(price.PlusOne < 85000 && price.MinusOne > 85000);
+            // A percentage is given as the simulation reads it, at most 100; an input of zero has none.
+            Assert.InRange(rows["InventoryOptimiser.Field.InventoryOptimiser.RefurbishmentChancePercent"].MinusOne.Value, 20, 100);
+            var direct = rows["InventoryOptimiser.Field.Consequences.DirectCostEveryFailure"];
+            Assert.Null(direct.PlusOne);
+            Assert.Null(direct.MinusOne);
+
+            // A new calculation replaces them.
+            study.Calculate(decision);
+            Assert.Equal(17, study.SparesResults.Breakpoints.Count);
+        }
+
         [Fact]
         public void ShelfLifeWriteOffsAreReportedAsShelfLifeCost()
         {

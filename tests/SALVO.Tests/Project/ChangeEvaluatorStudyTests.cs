@@ -137,6 +137,37 @@ namespace SALVO.Tests.Project
             Assert.Equal(study.ChangeEvaluatorResults.NPV.Expected, discounted.Last().CumulativeNPV.Expected, 6);
         }
 
+        /// <summary>
+        /// An operating cost row added on its page (made in the study's session, the currency
+        /// picked as its measure) and a risk ticked in use count when the study is validated and
+        /// calculated: 200 + 50 a year of current operating costs and a risk of 1000 half a year,
+        /// against 100 a year after the change.
+        /// </summary>
+        [Fact]
+        public void AnAddedOperatingCostAndATickedRiskCountInTheResults()
+        {
+            var study = ChangeEvaluatorTestData.GetSimpleExampleStudy(session);
+            study.PlanningHorizon = 10;
+            var cost = new ChangeEvaluatorNamedCost(study.Session, true) { Name = "Inspection" };
+            cost.Cost.Reset(50);
+            cost.NonFinancialForUI = DecisionNonFinancial.DefaultDecisionNonFinancial;
+            study.CurrentOperatingCosts.Add(cost);
+            study.IsStudyChangesRisk = true;
+            study.IsStudyChangesCurrentRisk1 = true;
+            study.CurrentRisk1.Frequency.Reset(0.5);
+            study.CurrentRisk1.Cost1.Reset(1000);
+            study.CurrentRisk1.DowntimeCost.UseDefaultRate = false;
+            study.CurrentRisk1.DowntimeCost.Duration.Reset(0);
+
+            Assert.Null(cost.NonFinancial);
+            study.Validate();
+            Assert.True(study.IsValid, study.ValidationErrorsString);
+            var results = Calculated(study).ChangeEvaluatorResults;
+            Assert.Equal(250, results.CurrentOperatingCostsTotal.Expected, 9);
+            Assert.Equal(500, results.CurrentRiskedCostsTotal.Expected, 9);
+            Assert.Equal(250 + 500 - 100, results.BenefitsOfChange.Expected, 9);
+        }
+
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
