@@ -769,7 +769,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 }
                 return calculateCommandAsynch;
             }
-            private set { calculateCommandAsynch = value; }
+            private set { calculateCommandAsynch = value; OnPropertyChanged("CalculateCommandAsynch"); }
         }
 
         private bool calcIsExecuting = false;

@@ -72,6 +72,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         KeyResultsVM = new ChangeEvaluatorKeyResultsViewModel(Defaults, Uow, null, null);
                         break;
                 }
+                OnPropertyChanged("KeyResultsVM");
             }
         }
 

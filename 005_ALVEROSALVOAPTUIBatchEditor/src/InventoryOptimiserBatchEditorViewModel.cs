@@ -1104,11 +1104,26 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 if (this.SaveSelectedDecisions || this.SaveAllDecisions)
                 {
-                    int resultCode = 0;
                     // true saves every row; false saves only the selected rows.
                     this.BatchGridEditorViewModel.SaveBatchRows(this.SaveAllDecisions);
+
+                    // Rows whose saved decision version is not yet in the batch (added with "Add a
+                    // decision") are linked to it through the batch's Uow.
+                    var foundNew = false;
+                    foreach (InventoryOptimiserBatchRow br in this.BatchGridEditorViewModel.BatchRows)
+                    {
+                        if (this.SelectedBatch.Decisions.All(d => d.Oid != br.DecisionVersion.Oid))
+                        {
+                            var db = this.Uow.GetObjectByKey<DecisionVersion>(br.DecisionVersion.Oid);
+                            if (db != null)
+                            {
+                                foundNew = true;
+                                this.SelectedBatch.Decisions.Add(db);
+                            }
+                        }
+                    }
                     
-                    if (resultCode != 0)
+                    if (foundNew)
                     {
                         SaveBatchWrapperCommand.Execute(null);
                     }

@@ -45,6 +45,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 	        ColumnsToPresentToUser = new ObservableCollection<ColumnLayoutPattern> ();
 	        MainVM = mainVM;
 	        BatchEditorViewModel = batchEditorViewModel;
+	        KeyResultsVM = new ScenarioResultsCurrentAssetKeyResultsViewModel(Defaults, Uow, null, null);
 	        HandlesOwnEnabledFields = true;
 
 	        BatchRows.CollectionChanged += BatchRows_CollectionChanged;
@@ -642,8 +643,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         }
 		/// <summary>
 		/// Points the key results view at the selected row's scenario and copies that decision's
-		/// currency and unit labels into new defaults. KeyResultsVM must be set and be a
-		/// ScenarioResultsCurrentAssetKeyResultsViewModel, or this throws.
+		/// currency and unit labels into new defaults. KeyResultsVM, a
+		/// ScenarioResultsCurrentAssetKeyResultsViewModel, is made in the constructor.
 		/// </summary>
 		private void SelectedBatchRowChanged ()
 		{

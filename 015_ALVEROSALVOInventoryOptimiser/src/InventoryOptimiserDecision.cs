@@ -476,6 +476,16 @@ namespace ALVERO.SALVO.InventoryOptimiser
             }
         }
 
+        /// <summary>
+        /// On loading (SALVODbUtilities.LoadDecisionVersion) the studies take the default downtime
+        /// rates, which they do not store.
+        /// </summary>
+        public override void UpgradeFields()
+        {
+            base.UpgradeFields();
+            SetDefaultDowntimeRates();
+        }
+
         #endregion Studies and links
 
         #region ISerializable and IXmlSerializable

@@ -22,6 +22,7 @@ namespace ALVERO.SALVO.Project
 		private BasicCosts cost2;
 		private BasicCosts cost3;
 		private DowntimeCosts downtimeCost;
+		private LumpSum customCost;
 		private DetailedCostBaseCollection<ChangeEvaluatorDetailedCost> riskedCosts;
 
 		#region Constructors
@@ -39,6 +40,7 @@ namespace ALVERO.SALVO.Project
 			Cost2 = new BasicCosts(session, true);
 			Cost3 = new BasicCosts(session, true);
 			DowntimeCost = new DowntimeCosts(session, true);
+			CustomCost = new LumpSum(session);
 			IsLoaded = initialise;
 		}
 
@@ -96,6 +98,13 @@ namespace ALVERO.SALVO.Project
 		{
 			get { return downtimeCost; }
 			set { downtimeCost = Hook(downtimeCost, value); OnPropertyChanged(nameof(DowntimeCost)); }
+		}
+
+		[Aggregated]
+		public LumpSum CustomCost
+		{
+			get { return customCost; }
+			set { customCost = Hook(customCost, value); OnPropertyChanged(nameof(CustomCost)); }
 		}
 
 		/// <summary>

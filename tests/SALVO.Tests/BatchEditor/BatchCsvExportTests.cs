@@ -4,6 +4,7 @@ using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Inspection;
 using ALVERO.SALVO.Lifespan;
 using ALVERO.SALVO.Maintenance;
+using ALVERO.SALVO.Project;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
@@ -13,7 +14,8 @@ namespace SALVO.Tests.BatchEditor
     /// <summary>
     /// The batch CSV export writes a selected row's cell for each column by the path the column
     /// names, read on the row by reflection (the grid editor that reads it needs WPF): the failure
-    /// patterns' and failure finding's custom cost columns read a cell, empty as they are not set.
+    /// patterns' and failure finding's custom cost columns read a cell, empty as they are not set;
+    /// so do the Change Evaluator risk columns.
     /// </summary>
     [Collection("Lifespan studies")]
     public class BatchCsvExportTests : IDisposable
@@ -68,6 +70,22 @@ namespace SALVO.Tests.BatchEditor
             Assert.Equal(string.Empty, Cell(maintenance, "Study.UnplannedReplaces[0].CustomCosts.Expected"));
             Assert.Equal(string.Empty, Cell(maintenance, "Study.PatchContinues[0].CustomCosts.Expected"));
             Assert.Equal(string.Empty, Cell(inspection, "Study.FailureFinding.CustomCosts.Expected"));
+        }
+
+        [Fact]
+        public void AChangeEvaluatorRowExportsACellForEachRiskColumn()
+        {
+            var row = new ChangeEvaluatorBatchRow(ChangeEvaluatorTestData.GetReplaceControlSystemExampleDecision(uow), uow);
+
+            // The columns of BatchChangeEvaluatorStoryboardAdaptor's six risk pages.
+            foreach (string risk in new[] { "CurrentRisk1", "CurrentRisk2", "CurrentRisk3", "AfterRisk1", "AfterRisk2", "AfterRisk3" })
+            {
+                foreach (string column in new[] { "Name", "Frequency", "Cost1", "Cost2", "Cost3", "DowntimeCost.Duration", "DowntimeCost.UseDefaultRate", "DowntimeCost.Rate", "DowntimeCost.Total" })
+                {
+                    Assert.NotNull(Cell(row, "ChangeEvaluatorStudy." + risk + "." + column).ToString());
+                }
+                Assert.Equal(0.0, Cell(row, "ChangeEvaluatorStudy." + risk + ".CustomCost.Expected"));
+            }
         }
     }
 }
