@@ -509,8 +509,9 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
 		
 		/// <summary>
-		/// Keeps the binding group in step with BatchRows. Rows removed from the collection are
-		/// also flagged IsRemoved, so SaveBatchRows and VisibleBatchRows treat them as gone.
+		/// Keeps the binding group in step with BatchRows; added rows are shown at once. Rows removed
+		/// from the collection are also flagged IsRemoved, so SaveBatchRows and VisibleBatchRows
+		/// treat them as gone.
 		/// </summary>
 		private void BatchRows_CollectionChanged (object sender, NotifyCollectionChangedEventArgs e)
 		{
@@ -521,6 +522,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 					bindingGroup.Items.Add(new BindingGroupItem(br));
 				}
 				RefreshCurrency();
+				OnPropertyChanged(nameof(VisibleBatchRows));
 			}
 			if (e.Action == NotifyCollectionChangedAction.Remove)
 			{
