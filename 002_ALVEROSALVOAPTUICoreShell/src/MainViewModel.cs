@@ -621,7 +621,7 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         }
 
         /// <summary>
-        /// Closes the open database (its documents and library pane with it) and opens the chosen
+        /// Closes the open database (its documents, library pane and reports picker with it) and opens the chosen
         /// one. With a local database named, the chosen one is opened as the remote database
         /// beside it and the program works in multi-database mode, the local database being the
         /// primary one. A user then signs in to it, as at the start.
@@ -629,6 +629,7 @@ namespace ALVERO.SALVO.APT.UI.CoreShell
         private void OpenDatabaseExecute()
         {
             ((MainDockingHostViewModel)DockingHost).CloseDatabaseContent();
+            ShowReportWindow = false;
             SALVODbUtilities.DisposeXPODatabase();
             if (MultiDBMode)
                 ExitMultiDBMode();
