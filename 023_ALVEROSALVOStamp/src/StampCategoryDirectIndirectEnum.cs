@@ -12,9 +12,9 @@ namespace ALVERO.SALVO.Stamp
         [DescriptionNeedsTranslation("Total Downtime Impact")] TotalDowntimeImpact = 33,
 
         // The subtotals the standard results chart gives colours to (StampScenarioResultsStandardViewModel);
-        // no category has these codes.
-        [DescriptionNeedsTranslation("Sub Total Direct Margin")] SubTotalDirectMargin = 120,
-        [DescriptionNeedsTranslation("Sub Total Operating Cost")] SubTotalOperatingCost = 121,
-        [DescriptionNeedsTranslation("Sub Total Asset Maintenance")] SubTotalAssetMaintenance = 122,
+        // their series come with the codes above, in this order.
+        [DescriptionNeedsTranslation("Sub Total Direct Margin")] SubTotalDirectMargin = 31,
+        [DescriptionNeedsTranslation("Sub Total Operating Cost")] SubTotalOperatingCost = 32,
+        [DescriptionNeedsTranslation("Sub Total Asset Maintenance")] SubTotalAssetMaintenance = 33,
     }
 }

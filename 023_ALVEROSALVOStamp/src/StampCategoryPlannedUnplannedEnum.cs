@@ -13,10 +13,10 @@ namespace ALVERO.SALVO.Stamp
         [DescriptionNeedsTranslation("Total Risk")] TotalRisk = 23,
 
         // The subtotals the standard results chart gives colours to (StampScenarioResultsStandardViewModel);
-        // no category has these codes.
-        [DescriptionNeedsTranslation("Sub Total Planned")] SubTotalPlanned = 130,
-        [DescriptionNeedsTranslation("Sub Total Unplanned")] SubTotalUnplanned = 131,
-        [DescriptionNeedsTranslation("Sub Total HSE")] SubTotalHSE = 132,
-        [DescriptionNeedsTranslation("Sub Total Other Costs")] SubTotalOtherCosts = 133,
+        // their series come with the codes above, in this order.
+        [DescriptionNeedsTranslation("Sub Total Planned")] SubTotalPlanned = 20,
+        [DescriptionNeedsTranslation("Sub Total Unplanned")] SubTotalUnplanned = 21,
+        [DescriptionNeedsTranslation("Sub Total HSE")] SubTotalHSE = 22,
+        [DescriptionNeedsTranslation("Sub Total Other Costs")] SubTotalOtherCosts = 23,
     }
 }
