@@ -80,7 +80,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             if (e.PropertyName == "IsCalculated" || e.PropertyName == "IsNewAssetCalculated" || e.PropertyName == "IsCurrentAssetCalculated"
                 || e.PropertyName == "NewAssetResults" || e.PropertyName == "CurrentAssetResults" || e.PropertyName == "HasCurrentAsset")
             {
-                BuildSummaryTable();
+                UIDispatcher.Invoke(() => BuildSummaryTable());
             }
         }
 

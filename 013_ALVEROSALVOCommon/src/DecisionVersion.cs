@@ -64,6 +64,8 @@ namespace ALVERO.SALVO.Common
         private XPCollection<DecisionNonFinancial> nonFinancials;
         private XPCollection<DecisionAudit> auditHistory;
         private XPCollection<Person> studyParticipants;
+        private XPCollection<Batch> batches;
+        private XPCollection<InventoryOptimiserBatch> inventoryOptimiserBatches;
 
         protected DecisionVersion()
         {
@@ -716,6 +718,18 @@ namespace ALVERO.SALVO.Common
 
         [Association]
         public XPCollection<Person> StudyParticipants => studyParticipants ?? (studyParticipants = GetCollection<Person>(nameof(StudyParticipants)));
+
+        /// <summary>
+        /// The batches the version is in (the other side of Batch.Decisions).
+        /// </summary>
+        [Association("BatchDecisions")]
+        public XPCollection<Batch> Batches => batches ?? (batches = GetCollection<Batch>(nameof(Batches)));
+
+        /// <summary>
+        /// The inventory optimiser batches the version is in (the other side of InventoryOptimiserBatch.Decisions).
+        /// </summary>
+        [Association("InventoryOptimiserBatchDecisions")]
+        public XPCollection<InventoryOptimiserBatch> InventoryOptimiserBatches => inventoryOptimiserBatches ?? (inventoryOptimiserBatches = GetCollection<InventoryOptimiserBatch>(nameof(InventoryOptimiserBatches)));
 
         /// <summary>
         /// Brings the non-financial entries of the scenario's study in line with those of the
