@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 
 namespace ALVERO.SALVO.Common
 {
@@ -11,7 +12,8 @@ namespace ALVERO.SALVO.Common
     public static class EnumUtils
     {
         /// <summary>
-        /// The Description of the value, or its name when it has none.
+        /// The Description of the value, or its name when it has none; where members share the value,
+        /// the first declared one's.
         /// </summary>
         public static string GetDescription(this Enum value)
         {
@@ -19,7 +21,7 @@ namespace ALVERO.SALVO.Common
             {
                 return null;
             }
-            var field = value.GetType().GetField(value.ToString());
+            var field = value.GetType().GetFields(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(f => Equals(f.GetValue(null), value));
             var attribute = field?.GetCustomAttributes(typeof(DescriptionAttribute), false).OfType<DescriptionAttribute>().FirstOrDefault();
             return attribute != null ? attribute.Description : value.ToString();
         }
