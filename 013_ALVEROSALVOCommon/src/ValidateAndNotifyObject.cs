@@ -33,10 +33,12 @@ namespace ALVERO.SALVO.Common
         }
 
         /// <summary>
-        /// Checks the object, filling its errors and warnings.
+        /// Checks the object, filling its errors and warnings; those of a previous check are
+        /// cleared first.
         /// </summary>
         public virtual void Validate()
         {
+            ClearErrorsAndWarnings();
         }
 
         #region IValidateAndNotify

@@ -30,7 +30,13 @@ namespace ALVERO.SALVO.Project
 
             // A risk slot is checked only when risk changes are studied and that slot is switched
             // on. Errors are tagged with the slot name and the risk's own name so they can be
-            // traced.
+            // traced; those of the last run are cleared first.
+            ClearErrors(nameof(CurrentRisk1));
+            ClearErrors(nameof(CurrentRisk2));
+            ClearErrors(nameof(CurrentRisk3));
+            ClearErrors(nameof(AfterRisk1));
+            ClearErrors(nameof(AfterRisk2));
+            ClearErrors(nameof(AfterRisk3));
             if (IsStudyChangesRisk && IsStudyChangesCurrentRisk1)
             {
                 CurrentRisk1.Validate();

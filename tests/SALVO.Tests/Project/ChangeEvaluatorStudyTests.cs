@@ -168,6 +168,32 @@ namespace SALVO.Tests.Project
             Assert.Equal(250 + 500 - 100, results.BenefitsOfChange.Expected, 9);
         }
 
+        /// <summary>
+        /// A negative operating cost and a negative risk frequency make the study invalid; once
+        /// corrected (120, 0.5) it validates clean again and calculates.
+        /// </summary>
+        [Fact]
+        public void ACorrectedCostAndRiskFrequencyValidateCleanAndCalculate()
+        {
+            var study = ChangeEvaluatorTestData.GetSimpleExampleStudy(session);
+            study.PlanningHorizon = 10;
+            study.IsStudyChangesRisk = true;
+            study.IsStudyChangesCurrentRisk1 = true;
+            study.CurrentRisk1.Cost1.Reset(1000);
+            study.CurrentRisk1.DowntimeCost.UseDefaultRate = false;
+            study.CurrentRisk1.DowntimeCost.Duration.Reset(0);
+            study.CurrentOperatingCosts.Objects[0].Cost.Reset(-5);
+            study.CurrentRisk1.Frequency.Reset(-1);
+            study.Validate();
+            Assert.False(study.IsValid);
+
+            study.CurrentOperatingCosts.Objects[0].Cost.Reset(120);
+            study.CurrentRisk1.Frequency.Reset(0.5);
+            study.Validate();
+            Assert.True(study.IsValid, study.ValidationErrorsString);
+            Assert.True(Calculated(study).IsCalculated);
+        }
+
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
