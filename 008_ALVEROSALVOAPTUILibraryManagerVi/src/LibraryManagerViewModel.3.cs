@@ -342,6 +342,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
     private void RenameAssetGroupExecute()
     {
+      // The selected folder or asset group shows its name for editing, as a new folder does; the
+      // pane's Rename saves it.
+      SelectedBasicOrganisationalObject.IsRenaming = true;
     }
     #endregion
 

@@ -290,6 +290,11 @@ namespace ALVERO.SALVO.APT.UI.Core {
 						}
 					}
 
+					// The rows are loaded before the matches are marked, as ExpandAll does, so a
+					// match below a folder not yet expanded is found and shown.
+					FetchAllPermittedItems();
+					RefreshAllObjectsViews();
+
 					foreach (var oid in SearchResults) {
 						var node = AllObjects.FirstOrDefault(o => o.Oid == oid);
 						if (node != null) {

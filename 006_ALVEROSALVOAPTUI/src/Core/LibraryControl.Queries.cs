@@ -2,8 +2,11 @@ using ALVERO.SALVO.APT.DBase;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Schedule;
 using ALVERO.SALVO.Stamp;
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -49,7 +52,6 @@ namespace ALVERO.SALVO.APT.UI.Core
             FrameworkElementFactory tick = new FrameworkElementFactory(typeof(CheckBox));
             tick.SetBinding(CheckBox.IsCheckedProperty, new Binding(nameof(BasicOrganisationalObject.IsSelected)) { Mode = BindingMode.TwoWay });
             tick.AddHandler(LoadedEvent, new RoutedEventHandler((sender, e) => ((CheckBox)sender).Visibility = IsSelectable((BasicOrganisationalObject)((CheckBox)sender).DataContext) ? Visibility.Visible : Visibility.Collapsed));
-            tick.AddHandler(CheckBox.ClickEvent, new RoutedEventHandler(Tick_Click));
             FrameworkElementFactory node = new FrameworkElementFactory(typeof(StackPanel));
             node.SetValue(StackPanel.OrientationProperty, Orientation.Horizontal);
             node.AppendChild(tick);
@@ -106,10 +108,6 @@ namespace ALVERO.SALVO.APT.UI.Core
 
             foreach (BasicOrganisationalObject boo in AllObjects.Where(o => IsSelectable(o) && LibraryFilter(o)).ToList())
             {
-                if (!SelectedObjects.Contains(boo))
-                {
-                    SelectedObjects.Add(boo);
-                }
                 boo.IsSelected = true;
             }
         }
@@ -123,32 +121,57 @@ namespace ALVERO.SALVO.APT.UI.Core
 
             foreach (BasicOrganisationalObject boo in AllObjects.Where(o => IsSelectable(o) && LibraryFilter(o)).ToList())
             {
-                SelectedObjects.Remove(boo);
                 boo.IsSelected = false;
             }
         }
 
         /// <summary>
-        /// A node ticked or unticked by the user is added to or removed from SelectedObjects, as
-        /// Select all does.
+        /// A selectable node of AllObjects ticked or unticked, however (by the user, Select all or
+        /// a view model), is added to or removed from SelectedObjects, matched by Oid as
+        /// OnSelectedObjectsChanged matches: the list may hold another object for the same Oid.
+        /// Not while OnSelectedObjectsChanged unticks the old list's items.
         /// </summary>
-        private void Tick_Click(object sender, RoutedEventArgs e)
+        private void Node_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            CheckBox tick = (CheckBox)sender;
-            BasicOrganisationalObject boo = (BasicOrganisationalObject)tick.DataContext;
-            if (SelectedObjects == null)
+            BasicOrganisationalObject boo = (BasicOrganisationalObject)sender;
+            if (e.PropertyName != nameof(BasicOrganisationalObject.IsSelected) || SelectedObjects == null || unselectingOldObjects || !IsSelectable(boo))
             {
                 return;
             }
 
-            if (tick.IsChecked == true && !SelectedObjects.Contains(boo))
+            BasicOrganisationalObject held = SelectedObjects.FirstOrDefault(o => o != null && o.Oid == boo.Oid);
+            if (boo.IsSelected && held == null)
             {
                 SelectedObjects.Add(boo);
             }
-            else if (tick.IsChecked != true)
+            else if (!boo.IsSelected && held != null)
             {
-                SelectedObjects.Remove(boo);
+                SelectedObjects.Remove(held);
             }
+        }
+
+        private bool unselectingOldObjects;
+
+        /// <summary>
+        /// The nodes of AllObjects, those added to it and those taken out of it, are followed or
+        /// no longer followed by Node_PropertyChanged.
+        /// </summary>
+        private void WatchNodes(IList nodes, bool watch)
+        {
+            foreach (BasicOrganisationalObject boo in nodes ?? new BasicOrganisationalObject[0])
+            {
+                boo.PropertyChanged -= Node_PropertyChanged;
+                if (watch)
+                {
+                    boo.PropertyChanged += Node_PropertyChanged;
+                }
+            }
+        }
+
+        private void AllObjects_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            WatchNodes(e.OldItems, false);
+            WatchNodes(e.NewItems, true);
         }
 
         private bool IsSelectable(BasicOrganisationalObject boo)

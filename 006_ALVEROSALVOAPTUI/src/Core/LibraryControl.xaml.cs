@@ -725,6 +725,21 @@ namespace ALVERO.SALVO.APT.UI.Core
             LibraryControl ctrl = d as LibraryControl;
             ctrl.OnPropertyChanged("ItemsSource");
 
+            // The ticks of AllObjects' nodes are followed into SelectedObjects.
+            if (e.Property == AllObjectsDependencyProperty)
+            {
+                if (e.OldValue is ObservableCollection<BasicOrganisationalObject> oldObjects)
+                {
+                    oldObjects.CollectionChanged -= ctrl.AllObjects_CollectionChanged;
+                    ctrl.WatchNodes(oldObjects, false);
+                }
+                if (e.NewValue is ObservableCollection<BasicOrganisationalObject> newObjects)
+                {
+                    newObjects.CollectionChanged += ctrl.AllObjects_CollectionChanged;
+                    ctrl.WatchNodes(newObjects, true);
+                }
+            }
+
             if (e.NewValue == null) return;
 
             if (ctrl.AllObjects == null) return;
@@ -790,6 +805,8 @@ namespace ALVERO.SALVO.APT.UI.Core
                 // enumerating while it changes is swallowed, which may leave some items still
                 // selected.
                 oldItems.CollectionChanged -= SelectedObjects_CollectionChanged;
+                // Unticking the old items takes nothing out of the new list.
+                ctrl.unselectingOldObjects = true;
                 try
                 {
                     foreach (BasicOrganisationalObject oo in oldItems)
@@ -801,6 +818,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                     }
                 }
                 catch (InvalidOperationException) { }
+                finally { ctrl.unselectingOldObjects = false; }
             }
 
             // Select new
