@@ -4,7 +4,8 @@
 // its chosen item(s) and cells in step with the DataGrid's selection both ways; it holds its items,
 // columns, bands, summaries and view, makes columns from the item type when asked, reads and writes cell
 // values, copies the selected rows as text, saves and restores the column layout, and raises the grid
-// events (edits go through the view's ShowingEditor and CellValueChanged).
+// events (edits go through the view's ShowingEditor and CellValueChanged, a template cell's through its
+// bindings' SourceUpdated; a read-only column's template cells are disabled).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -87,6 +88,7 @@ namespace DevExpress.Xpf.Grid
                 if (e.EditAction == DataGridEditAction.Commit)
                     OnCellEditEnding(e.Row.Item, shownColumns[e.Column]);
             };
+            dataGrid.AddHandler(Binding.SourceUpdatedEvent, new EventHandler<DataTransferEventArgs>((s, e) => OnTemplateCellUpdated(e.TargetObject)));
             AddVisualChild(dataGrid);
         }
 
@@ -360,7 +362,7 @@ namespace DevExpress.Xpf.Grid
         private DataGridColumn MakeColumn(GridColumn column)
         {
             if (column.CellTemplate != null)
-                return new DataGridTemplateColumn { CellTemplate = column.CellTemplate };
+                return new DataGridTemplateColumn { CellTemplate = column.CellTemplate, CellStyle = column.ReadOnly ? ReadOnlyTemplateCell : null };
             bool readOnly = false;
             Type type = column.FieldName != null ? FieldType(column.FieldName, out readOnly) : null;
             bool check = type == typeof(bool) || type == typeof(bool?);
@@ -430,6 +432,25 @@ namespace DevExpress.Xpf.Grid
                 if (!Equals(value, oldValue))
                     View?.RaiseCellValueChanged(rowHandle, column, row, value);
             }));
+        }
+
+        /// <summary>A read-only column's template cells are shown disabled, so their controls can't change the row.</summary>
+        private static readonly Style ReadOnlyTemplateCell = new Style(typeof(DataGridCell)) { Setters = { new Setter(IsEnabledProperty, false) } };
+
+        /// <summary>
+        /// A control in a template cell wrote its value to the row (through a binding with
+        /// NotifyOnSourceUpdated): the view's CellValueChanged follows, as for an edited text cell.
+        /// </summary>
+        private void OnTemplateCellUpdated(DependencyObject element)
+        {
+            while (element != null && !(element is DataGridCell))
+                element = VisualTreeHelper.GetParent(element);
+            var cell = element as DataGridCell;
+            if (cell == null || !(cell.Column is DataGridTemplateColumn) || !shownColumns.TryGetValue(cell.Column, out GridColumn column))
+                return;
+            object row = cell.DataContext;
+            int rowHandle = RowHandle(row);
+            View?.RaiseCellValueChanged(rowHandle, column, row, GetCellValue(rowHandle, column.FieldName));
         }
 
         private int RowHandle(object row)
