@@ -850,7 +850,7 @@ namespace LANTENO.Utils.UI.WPF.Controls
 
                                 // The stacked series is added when its first member arrives, so
                                 // the group takes that member's place in the chart order.
-                                this.Series.Add(existingSeries);
+                                this.Series.Insert(Math.Min(index, this.Series.Count), existingSeries);
 
                                 if (existingSeries != null && existingSeries.SeriesHost != null && existingSeries.SeriesHost.Axes != null)
                                 {
@@ -924,7 +924,7 @@ namespace LANTENO.Utils.UI.WPF.Controls
                         }
                         else
                         {
-                            this.Series.Add(s);
+                            this.Series.Insert(Math.Min(index, this.Series.Count), s);
                         }
                     }
 
@@ -944,6 +944,39 @@ namespace LANTENO.Utils.UI.WPF.Controls
         protected override void OnInitialized(EventArgs e)
         {
             base.OnInitialized(e);
+        }
+
+        /// <summary>
+        /// Removes the series or group member created for the given settings item.
+        /// </summary>
+        private void RemoveSeries(IChartSeriesSettings item)
+        {
+            if (item == null)
+            {
+                return;
+            }
+
+            if (item.MemberOfGroup && this.seriesGrps != null && item.GroupMemberName != null && this.seriesGrps.ContainsKey(item.GroupMemberName))
+            {
+                StackedColumnSeries grp = (StackedColumnSeries)this.seriesGrps[item.GroupMemberName];
+                SeriesDefinition def = grp.SeriesDefinitions.FirstOrDefault(d => ReferenceEquals(d.DataContext, item));
+                if (def != null)
+                {
+                    grp.SeriesDefinitions.Remove(def);
+                }
+                if (grp.SeriesDefinitions.Count == 0)
+                {
+                    this.Series.Remove(grp);
+                    this.seriesGrps.Remove(item.GroupMemberName);
+                }
+                return;
+            }
+
+            ISeries s = this.Series.FirstOrDefault(x => x is FrameworkElement && ReferenceEquals(((FrameworkElement)x).DataContext, item));
+            if (s != null)
+            {
+                this.Series.Remove(s);
+            }
         }
 
         /// <summary>
@@ -1175,13 +1208,11 @@ namespace LANTENO.Utils.UI.WPF.Controls
                 case NotifyCollectionChangedAction.Remove:
                     if (e.OldItems != null)
                     {
-                        // Removal is by position and counts down from the highest index, so one
-                        // removal never shifts the next. Example: OldStartingIndex 2 with 3 old
-                        // items removes index 4, then 3, then 2. This relies on chart series
-                        // positions matching source item positions.
+                        // Removal is by the settings item each series was created for, so it does
+                        // not depend on chart series positions matching source item positions.
                         for (int j = e.OldItems.Count; j > 0; j--)
                         {
-                            this.Series.RemoveAt(j + e.OldStartingIndex - 1);
+                            RemoveSeries(e.OldItems[j - 1] as IChartSeriesSettings);
                         }
                     }
                     break;
