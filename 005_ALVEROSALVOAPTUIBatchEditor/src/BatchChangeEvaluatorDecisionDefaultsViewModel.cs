@@ -72,7 +72,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     Defaults.DowntimeUnitPluralLabel = SelectedBatch.DowntimeUnitPluralLabel;
                     Defaults.DowntimeUnitSingularLabel = SelectedBatch.DowntimeUnitSingularLabel;
                     OnPropertyChanged("DefaultDowntimeUnit");
-                    OnPropertyChanged("SelectedChangeEvaluatorDecisionOptionsOptions");
+                    OnPropertyChanged("SelectedChangeEvaluatorDecisionOptions");
                 }
             }
         }
