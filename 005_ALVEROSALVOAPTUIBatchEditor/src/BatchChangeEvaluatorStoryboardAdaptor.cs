@@ -446,7 +446,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredBCR2
                         && ChangeEvaluatorDefaultManager.EnterpriseDefaults.ApprovalType != ChangeEvaluatorApprovalTypeEnum.RequiredBCR2Compliance)
                     {
-                        columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.BCR", "ChangeEvaluatorStudy.ChangeEvaluatorResults.BCR2.Expected", ColumnDataType.Decimal, false, header));
+                        columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.BCR2", "ChangeEvaluatorStudy.ChangeEvaluatorResults.BCR2.Expected", ColumnDataType.Decimal, false, header));
                     }
                     break;
 
