@@ -1038,7 +1038,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         }
         private void CalcCumulativeExecute()
         {
-            ChangeEvaluatorBatchRow.CalcCumulative(BatchRows, CumulativeSourceRankColumn,true, true);
+            ChangeEvaluatorBatchRow.CalcCumulative(BatchRows, CumulativeSourceRankColumn, CumulativePrioritiseCompliance, CumulativePrioritiseShine);
             IsRanked = true;
             RefreshChartData(this.SelectedChart);
             // Setting SelectedChart to null and then back forces a change notification, because
@@ -1763,6 +1763,11 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                             ss = n;
                             //just set the collection to the current one one
                             crntObj = t.GetProperty(ss).GetValue(crntObj, null);
+                            if (crntObj == null)
+                            {
+                                t = null;
+                                break;
+                            }
                             t = crntObj.GetType();
                         }
                         else
@@ -1811,6 +1816,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                             }
                         }
                     }
+                    if (crntObj == null)
+                    {
+                        break;
+                    }
                 }
                 else
                 {
@@ -1819,6 +1828,11 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         object intObject = t.GetProperty(ss).GetValue(crntObj, null);
                         if (intObject is IList)
                         {
+                            if ((intObject as IList).Count == 0)
+                            {
+                                crntObj = null;
+                                break;
+                            }
                             crntObj = (intObject as IList)[0];
                             t = crntObj.GetType();
                         }
