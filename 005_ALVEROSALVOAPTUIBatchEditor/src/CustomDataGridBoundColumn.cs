@@ -20,13 +20,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             // The binding gets the row item as its source only when no source is set, so that the
             // binding can be evaluated outside the cell's data context.
-            if (((System.Windows.Data.Binding)Binding).Source == null)
+            var binding = (System.Windows.Data.Binding)Binding;
+            if (binding.Source == null)
             {
-                ((System.Windows.Data.Binding)Binding).Source = dataItem;
+                binding = new System.Windows.Data.Binding { Path = binding.Path, Converter = binding.Converter, ConverterParameter = binding.ConverterParameter, Source = dataItem };
             }
-            // The value is null when the bound property is null. In that case the switch below
-            // throws a null reference exception when it calls GetType.
-            var obj = BindingEvaluator.GetValue(((System.Windows.Data.Binding)Binding));
+            // The value is null when the bound property is null. In that case the cell shows an
+            // empty button.
+            var obj = BindingEvaluator.GetValue(binding);
             var control = new DropDownButton();
             if (obj is ObservableCollection<SmoothCashflowSchedule>)
             {
@@ -41,7 +42,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             }
             // The match is on the short type name only, so a subclass of BasicCosts or SampleRange
             // falls through and shows an empty button.
-            switch (obj.GetType().Name)
+            switch (obj?.GetType().Name)
             {
                 case "BasicCosts":
                     var bcc = new VariableCostControl();
