@@ -181,7 +181,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         /// </summary>
         public bool ShowCurrentReorderLevel
         {
-            get => !SelectedBatch.IsSpares && SelectedBatch.StockPolicyType != InventoryOptimiserStockOrderPolicyEnum.MinMax;
+            get => !SelectedBatch.IsSpares && (SelectedBatch.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.ReorderLevel || SelectedBatch.StockPolicyType == InventoryOptimiserStockOrderPolicyEnum.MinMax);
         }
         public bool ShowCurrentReorderQuantity
         {
