@@ -957,6 +957,13 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     
                     bool saved;
                     saved = SALVODbUtilities.SaveDBChanges( this.Uow, out string errorString);
+                    if (!saved)
+                    {
+                        this.Uow = (UnitOfWork)oldBatch.Session;
+                        this.SelectedBatch = oldBatch;
+                        MessageBox.Show(errorString);
+                        return;
+                    }
                     
                     this.savedStatus = this.SelectedBatch.BatchStatus;
                     this.UpdateDefaultsObject();
@@ -977,6 +984,11 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 bool saved;
                 saved = SALVODbUtilities.SaveDBChanges((UnitOfWork)this.SelectedBatch.Session, out string errorString);
+                if (!saved)
+                {
+                    MessageBox.Show(errorString);
+                    return;
+                }
                 this.SelectedBatch.HasChanged = false;
                 this.ReviewDateChanged = false;
             }
@@ -1486,7 +1498,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         public bool AddNewRowCanExecute()
         {
             var x = this.StoryboardAdaptor.ColumnChooserVM;
-            return this.BatchGridEditorViewModel.AddNewRowCanExecute();
+            return this.BatchGridEditorViewModel != null && this.BatchGridEditorViewModel.AddNewRowCanExecute();
         }
 
         private void AddNewRowExecute()
