@@ -68,8 +68,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             if (fieldName.EndsWith("ReorderLevel"))
             {
                 // Reorder level depends on values[1] being "Y"; anything else, including "N",
-                // disables it. A null values[1] would throw here.
-                if (values[1].ToString().Equals("Y"))
+                // disables it. A null values[1] also disables it.
+                if ((values[1] ?? string.Empty).ToString().Equals("Y"))
                     return result;
                 else
                     return disabledBrush;
@@ -77,7 +77,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
             if (fieldName.EndsWith("ReorderQuantity"))
             {
-                if (values[2].ToString().Equals("Y"))
+                if ((values[2] ?? string.Empty).ToString().Equals("Y"))
                     return result;
                 else
                     return disabledBrush;
@@ -87,7 +87,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             // "N", so at most one of the two is active.
             if (fieldName.EndsWith("TargetLevel"))
             {
-                if (values[2].ToString().Equals("N"))
+                if ((values[2] ?? string.Empty).ToString().Equals("N"))
                     return result;
                 else
                     return disabledBrush;
