@@ -409,7 +409,7 @@ namespace ALVERO.SALVO.APT.UI.Core
             // Pivot table keyed first by the X value's text, then by series name. Every series
             // that plots a point at the same X lands in the same row.
             Dictionary<string, Dictionary<string, string>> yValueBySeriesName = new Dictionary<string, Dictionary<string, string>>();
-            // Used only as an ordered set of series names that produced at least one point. Its
+            // Used only as an ordered set of the exported series names, one per header cell. Its
             // keys fix the column order of the data rows.
             Dictionary<string, string> yValueInitialForSeriesName = new Dictionary<string, string>();
             StringBuilder fileString = new StringBuilder();
@@ -420,12 +420,16 @@ namespace ALVERO.SALVO.APT.UI.Core
                 fileString.Append(",");
                 foreach (var chartSeriesViewModel in ChartSettings.Series)
                 {
-                    // Only series shown in the legend are exported. Each one adds a header cell,
-                    // whether or not it has data.
+                    // Only series shown in the legend are exported. Each distinct name adds a header
+                    // cell, whether or not it has data.
                     if (chartSeriesViewModel.ShowInLegend)
                     {
-                        fileString.Append(CSVUtils.StringToCSVCell(chartSeriesViewModel.SeriesName));
-                        fileString.Append(",");
+                        if (!yValueInitialForSeriesName.ContainsKey(chartSeriesViewModel.SeriesName))
+                        {
+                            yValueInitialForSeriesName.Add(chartSeriesViewModel.SeriesName, "");
+                            fileString.Append(CSVUtils.StringToCSVCell(chartSeriesViewModel.SeriesName));
+                            fileString.Append(",");
+                        }
                         foreach (var dataObject in chartSeriesViewModel.DataForSeries)
                         {
                             var xValue = CommonUtilities.GetValueFromObject(dataObject, chartSeriesViewModel.IndependentValueBinding);
