@@ -56,7 +56,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                     return Colors.MediumSlateBlue;
                 default:
                     {
-                        Random rng = new Random(69); //Repeatable in case new curves appear
+                        Random rng = new Random(unchecked(69 + sequenceNo)); //Repeatable in case new curves appear
                         byte r = (byte)rng.Next(0, 200);
                         byte g = (byte)rng.Next(0, 200);
                         byte b = (byte)rng.Next(0, 200);
