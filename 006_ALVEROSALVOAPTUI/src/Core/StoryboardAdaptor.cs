@@ -368,8 +368,8 @@ namespace ALVERO.SALVO.APT.UI.Core
             {
                 RefreshStoryboardInstances(StoryboardInstance, rootPage, reValidateVMs);
             }
-            // The first root page is selected on every setup, whatever was selected before.
-            if (StoryboardInstance.RootPages.Count > 0)
+            // The first root page is selected when no root page among the current ones is selected.
+            if (StoryboardInstance.RootPages.Count > 0 && (StoryboardInstance.SelectedRootPage == null || !StoryboardInstance.RootPages.Contains(StoryboardInstance.SelectedRootPage)))
             {
                 StoryboardInstance.SelectedRootPage = StoryboardInstance.RootPages[0];
             }
