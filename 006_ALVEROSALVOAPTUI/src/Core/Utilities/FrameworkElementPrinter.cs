@@ -46,7 +46,7 @@ namespace ALVERO.SALVO.APT.UI.Core.Utilities
                 using (var stream = new MemoryStream())
                 {
                     encoder.Save(stream);
-                        return Image.FromStream(stream);
+                        using (var img = Image.FromStream(stream)) return new Bitmap(img);
                 }
             }
             finally
