@@ -82,13 +82,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
 					System.Collections.Generic.Dictionary<string, double> results2 = new System.Collections.Generic.Dictionary<string, double>();
 
-					// The weights are truncated to whole numbers before they are summed, while
-					// each entry below divides its untruncated weight. If the sum is 0, the
+					// The weights are summed as given, and each entry below divides its weight
+					// by that sum. If the sum is 0, the
 					// division gives infinity or NaN instead of throwing.
-					int totalWeights = 0;
+					double totalWeights = 0;
 					foreach (InventoryOptimiserTimeRate timeRate in invOptStudy.ManualDemandPattern)
 					{
-						totalWeights += Convert.ToInt32(timeRate.Condition.Expected);
+						totalWeights += timeRate.Condition.Expected;
 					}
 
 					foreach (InventoryOptimiserTimeRate timeRate in invOptStudy.ManualDemandPattern)
