@@ -17,9 +17,9 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             ChangeEvaluatorModuleOptions = options as ChangeEvaluatorModuleOptions;
 
 
-            // Runs before the null check below and reads selectedDecision.Decision, so a null
-            // decision fails here.
-            UpdateOptions(selectedDecision.Decision.DecisionType, false);
+            // Reads selectedDecision.Decision, so it runs only when a decision is selected.
+            if (selectedDecision != null)
+                UpdateOptions(selectedDecision.Decision.DecisionType, false);
 
             if (selectedDecision != null && selectedDecision is ChangeEvaluatorDecision)
             {
