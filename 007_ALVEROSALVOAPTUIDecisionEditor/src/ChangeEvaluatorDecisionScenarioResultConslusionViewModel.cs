@@ -86,10 +86,13 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 			propertyChangeMappings.Add("LatestProjectStartDate", "LatestProjectStartDate");
 
 			// Only the three project start date properties are validated here, against the study
-			// of the selected scenario. That study must already be set by the SelectedDecision
+			// of the selected scenario. That study, when present, is set by the SelectedDecision
 			// setter above.
-			this.bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, this.SelectedChangeEvaluatorStudy, this.SelectedChangeEvaluatorStudy.ValidateTaskDates, propertyChangeMappings));
-			this.bindingGroup.Items.Add(new BindingGroupItem(this.SelectedChangeEvaluatorStudy, false, true));
+			if (this.SelectedChangeEvaluatorStudy != null)
+			{
+				this.bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, this.SelectedChangeEvaluatorStudy, this.SelectedChangeEvaluatorStudy.ValidateTaskDates, propertyChangeMappings));
+				this.bindingGroup.Items.Add(new BindingGroupItem(this.SelectedChangeEvaluatorStudy, false, true));
+			}
 			// Validates once at construction so date errors are flagged before the user edits
 			// anything.
 			this.bindingGroup.Validate(null);
@@ -323,9 +326,12 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 		private void BuildResultsData()
 		{
 			this.ResultDataCollection.Clear();
-			foreach (Scenario s in this.SelectedDecision.Scenarios)
+			if (this.SelectedDecision != null)
 			{
-				this.AddResultsDataRow(s);
+				foreach (Scenario s in this.SelectedDecision.Scenarios)
+				{
+					this.AddResultsDataRow(s);
+				}
 			}
 
 			// A lone scenario is always charted, even if it is not calculated, because there is
@@ -546,11 +552,14 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 			{
 				foreach (Scenario s in e.OldItems)
 				{
-					((ChangeEvaluatorStudy)s.Study).PropertyChanged -= new PropertyChangedEventHandler(ResultsData_Study_PropertyChanged);
+					if (s.Study != null)
+					{
+						((ChangeEvaluatorStudy)s.Study).PropertyChanged -= new PropertyChangedEventHandler(ResultsData_Study_PropertyChanged);
+					}
 
 					ChangeEvaluatorResultsData resultsData = this.ResultDataCollection.FirstOrDefault(o => o.ResultScenario == s);
 
-					if (resultsData.ResultScenario != null)
+					if (resultsData != null && resultsData.ResultScenario != null)
 					{
 						resultsData.PropertyChanged -= new PropertyChangedEventHandler(this.resultsData_PropertyChanged);
 						this.ResultDataCollection.Remove(resultsData);
@@ -661,7 +670,10 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 					{
 						foreach (Scenario scenario in this.selectedDecision.Scenarios)
 						{
-							((ChangeEvaluatorStudy)scenario.Study).PropertyChanged -= new PropertyChangedEventHandler(ResultsData_Study_PropertyChanged);
+							if (scenario.Study != null)
+							{
+								((ChangeEvaluatorStudy)scenario.Study).PropertyChanged -= new PropertyChangedEventHandler(ResultsData_Study_PropertyChanged);
+							}
 						}
 
 						this.SelectedDecision.PropertyChanged -= new PropertyChangedEventHandler(SelectedDecision_PropertyChanged);
@@ -677,7 +689,10 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
 						foreach (Scenario scenario in this.selectedDecision.Scenarios)
 						{
-							((ChangeEvaluatorStudy)scenario.Study).PropertyChanged += new PropertyChangedEventHandler(ResultsData_Study_PropertyChanged);
+							if (scenario.Study != null)
+							{
+								((ChangeEvaluatorStudy)scenario.Study).PropertyChanged += new PropertyChangedEventHandler(ResultsData_Study_PropertyChanged);
+							}
 						}
 
 						this.SelectedScenario = this.selectedDecision.SelectedScenario;
@@ -722,7 +737,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
 					// The key results model is built from the decision's selected scenario rather
 					// than from the value just stored.
-					this.KeyResultsVM = new ChangeEvaluatorKeyResultsViewModel(this.Defaults, this.Uow, null, this.SelectedDecision.SelectedScenario);
+					this.KeyResultsVM = new ChangeEvaluatorKeyResultsViewModel(this.Defaults, this.Uow, null, this.SelectedDecision != null ? this.SelectedDecision.SelectedScenario : null);
 
 					this.OnPropertyChanged("SelectedScenario");
 				}
@@ -737,19 +752,19 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 			}
 			set
 			{
-				// Moves the study handler from the old study to the new one, so only the current
-				// study's changes refresh this page through it.
+				// Moves the study handler from the old study to the new one, unless the decision's
+				// scenario list already subscribes that study, so each study is subscribed once.
 				if (this.study != value)
 				{
 					// Need to add and remove property changed listners
-					if (this.study != null)
+					if (this.study != null && !this.IsDecisionStudy(this.study))
 					{
 						this.study.PropertyChanged -= new PropertyChangedEventHandler(ResultsData_Study_PropertyChanged);
 					}
 
 					this.study = value;
 
-					if (this.study != null)
+					if (this.study != null && !this.IsDecisionStudy(this.study))
 					{
 						this.study.PropertyChanged += new PropertyChangedEventHandler(ResultsData_Study_PropertyChanged);
 					}
@@ -758,6 +773,11 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 					this.OnPropertyChanged("ShowDiffToCurrent");
 				}
 			}
+		}
+
+		private bool IsDecisionStudy(ChangeEvaluatorStudy changeEvaluatorStudy)
+		{
+			return this.selectedDecision != null && this.selectedDecision.Scenarios.Cast<Scenario>().Any(s => s.Study == changeEvaluatorStudy);
 		}
 
 		public bool HasConstraint
