@@ -26,6 +26,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         private Scenario selectedScenario = null;
         protected DecisionScenarioListViewModel scenarioVM = null;
         private StudyStoryboardAdaptor studyStoryboardAdaptor = null;
+        private StudyStoryboardAdaptor notesStoryboardAdaptor = null;
         protected ObservableCollection<ChartViewModel> combinedCharts = null;
         protected ObservableCollection<string> notesList = null;
 
@@ -285,28 +286,29 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             }
             if (e.Action == NotifyCollectionChangedAction.Reset)
             {
-                // Reset on the study side clears the whole combined list, including this
+                // Reset on the study side rebuilds the combined list, keeping this
                 // storyboard's own charts.
-                CombinedCharts.Clear();
+                RefreshCombinedCharts();
             }
             OnPropertyChanged("CombinedCharts");
         }
 
         /// <summary>
         /// Works like RefreshCombinedCharts, but for notes. Both methods reassign
-        /// studyStoryboardAdaptor, so each one unhooks only its own handler from the old adaptor.
+        /// studyStoryboardAdaptor, so notes keep their own record of the adaptor they are hooked to.
         /// </summary>
         protected void RefreshNotesList()
         {
             if (scenarioVM != null)
             {
-                if (studyStoryboardAdaptor != null && studyStoryboardAdaptor.StoryboardNotes != null)
+                if (notesStoryboardAdaptor != null && notesStoryboardAdaptor.StoryboardNotes != null)
                 {
                     // Unregister from old storyboardAdaptor
-                    studyStoryboardAdaptor.StoryboardNotes.CollectionChanged -= this.scenarioVM_AvailableNotes_CollectionChanged;
+                    notesStoryboardAdaptor.StoryboardNotes.CollectionChanged -= this.scenarioVM_AvailableNotes_CollectionChanged;
                 }
 
                 studyStoryboardAdaptor = scenarioVM.StoryboardAdaptor;
+                notesStoryboardAdaptor = studyStoryboardAdaptor;
                 if (studyStoryboardAdaptor != null && studyStoryboardAdaptor.StoryboardNotes != null)
                 {
                     studyStoryboardAdaptor.StoryboardNotes.CollectionChanged += this.scenarioVM_AvailableNotes_CollectionChanged;
@@ -376,7 +378,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             }
             if (e.Action == NotifyCollectionChangedAction.Reset)
             {
-                NotesList.Clear();
+                RefreshNotesList();
             }
             OnPropertyChanged("NotesList");
         }
