@@ -124,10 +124,13 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             attribs.Add("SelectedMaxInterval", "SelectedMaxInterval");
 
             // Setup the required validation
-            this.bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, this.SelectedInspectionStudy,
-                        SelectedInspectionStudy.ValidateSelectedIntervals, attribs));
-            this.bindingGroup.Items.Add(new BindingGroupItem(this.SelectedInspectionStudy, false, true)); // Add this object to binding group
-            this.bindingGroup.Validate(null); // Force a validation
+            if (this.SelectedInspectionStudy != null)
+            {
+                this.bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, this.SelectedInspectionStudy,
+                            SelectedInspectionStudy.ValidateSelectedIntervals, attribs));
+                this.bindingGroup.Items.Add(new BindingGroupItem(this.SelectedInspectionStudy, false, true)); // Add this object to binding group
+                this.bindingGroup.Validate(null); // Force a validation
+            }
         }
 
         /// <summary>
