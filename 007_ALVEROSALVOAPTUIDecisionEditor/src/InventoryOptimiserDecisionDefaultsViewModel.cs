@@ -54,6 +54,16 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                 if (value != null)
                 {
                     selectedInventoryOptimiserDecision.PropertyChanged += selectedInventoryOptimiserDecision_PropertyChanged;
+                    OnPropertyChanged("TimeUnitLabel");
+                    OnPropertyChanged("CustomTimeUnitName");
+                    OnPropertyChanged("DefaultDowntimeUnit");
+                    OnPropertyChanged("IsSpares");
+                    OnPropertyChanged("ShowCurrentReorderLevel");
+                    OnPropertyChanged("ShowCurrentReorderQuantity");
+                    OnPropertyChanged("ShowCurrentReorderTarget");
+                    OnPropertyChanged("CurrentReorderLevelLabel");
+                    OnPropertyChanged("CurrentReorderTargetLabel");
+                    OnPropertyChanged("BackorderingLabel");
                 }
 
                 OnPropertyChanged("SelectedInventoryOptimiserDecision");
