@@ -227,6 +227,10 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                         // Only an actual change of decision type resets the demand to spares.
                         // Reloading keeps the stored demand type.
                         InventoryOptimiserModuleOptions.DemandType = (byte)DemandTypeEnum.SparesType;
+                        if (SelectedDecision != null && SelectedDecision is InventoryOptimiserDecision)
+                        {
+                            ((InventoryOptimiserDecision)SelectedDecision).DemandType = (byte)DemandTypeEnum.SparesType;
+                        }
                     }
 
                     switch (InventoryOptimiserModuleOptions.DemandType)
