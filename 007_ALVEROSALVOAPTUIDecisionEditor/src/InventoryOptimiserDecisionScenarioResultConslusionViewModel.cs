@@ -75,8 +75,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             StackChart = new ChartViewModel("Stack");
             StackChart.Reset(this, string.Format("{0} {1}", TranslationManager.GetTranslation("General.Graphs.DecisionResultsPrefix"), "Scenario comparison"), "", "");
             // The stack chart is the only chart created here; LineChart stays null, so turning
-            // ShowStackGraph off leaves SelectedChart null and any later
-            // UpdateChart(SelectedChart.Identifier) call would throw.
+            // ShowStackGraph off keeps the stack chart as SelectedChart.
             this.SelectedChart = StackChart;
 
             // Assigns the backing field directly because the Charts getter would also create it
@@ -373,7 +372,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                 }
                 else
                 {
-                    SelectedChart = LineChart;
+                    SelectedChart = LineChart ?? StackChart;
                 }
                 OnPropertyChanged("ShowStackGraph");
                 OnPropertyChanged("GraphToggleLabel");
