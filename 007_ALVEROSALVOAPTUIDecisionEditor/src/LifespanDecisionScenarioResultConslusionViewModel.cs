@@ -82,11 +82,14 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                 {"SelectedMaxCyclicInterval", "SelectedMaxCyclicInterval"},
             };
             // Validates the selected interval bounds of the selected study straight away, so any
-            // invalid values are flagged as soon as the screen opens. SelectedLifespanStudy must
-            // already be set at this point, through the SelectedDecision setter.
-            bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, SelectedLifespanStudy, SelectedLifespanStudy.ValidateSelectedIntervals, propertyNameLookup));
-            BindingGroupItem item = new BindingGroupItem(SelectedLifespanStudy, false, true);
-            bindingGroup.Items.Add(item);
+            // invalid values are flagged as soon as the screen opens. SelectedLifespanStudy is set
+            // at this point, when there is one, through the SelectedDecision setter.
+            if (SelectedLifespanStudy != null)
+            {
+                bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, SelectedLifespanStudy, SelectedLifespanStudy.ValidateSelectedIntervals, propertyNameLookup));
+                BindingGroupItem item = new BindingGroupItem(SelectedLifespanStudy, false, true);
+                bindingGroup.Items.Add(item);
+            }
             bindingGroup.Validate(null);
         }
 
@@ -790,7 +793,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
         {
             get
             {
-                if (SelectedDecision.SelectedScenario != null)
+                if (SelectedDecision.SelectedScenario != null && SelectedDecision.SelectedScenario.Study is LifespanStudy)
                 {
                     LifespanStudy studyLC = SelectedDecision.SelectedScenario.Study as LifespanStudy;
 
