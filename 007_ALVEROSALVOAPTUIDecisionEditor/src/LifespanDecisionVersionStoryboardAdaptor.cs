@@ -74,7 +74,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
             // A change to AllowRefurbishedCurrentAsset affects the scenario pages, so their cached
             // adaptors are reset. ScenarioVM is null until a DecisionScenarioList page has been
             // created.
-            if (e.PropertyName == "AllowRefurbishedCurrentAsset")
+            if (e.PropertyName == "AllowRefurbishedCurrentAsset" && ScenarioVM != null)
             {
                 ScenarioVM.ResetAdaptorCache();
             }
