@@ -96,8 +96,11 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 			// The three selected cyclic intervals are validated together against the selected
 			// study through its ValidateSelectedIntervals. The first Validate call shows any
 			// existing interval errors as soon as the page opens.
-			this.bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, SelectedLifespanStudy, new Action(SelectedLifespanStudy.ValidateSelectedIntervals), propertiesToValidate));
-			this.bindingGroup.Items.Add(new BindingGroupItem(SelectedLifespanStudy, false, true));
+			if (SelectedLifespanStudy != null)
+			{
+				this.bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, SelectedLifespanStudy, new Action(SelectedLifespanStudy.ValidateSelectedIntervals), propertiesToValidate));
+				this.bindingGroup.Items.Add(new BindingGroupItem(SelectedLifespanStudy, false, true));
+			}
 
 			this.bindingGroup.Validate(null);
 		}
