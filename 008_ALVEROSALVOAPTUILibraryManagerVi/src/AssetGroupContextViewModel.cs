@@ -106,12 +106,12 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         public bool AddCommandCanExecute()
         {
-            return true;
+            return SelectedAssetGroup != null;
         }
 
         private void AddCommandExecute()
         {
-            // The new asset joins the selected group only; this throws if no group is selected.
+            // The new asset joins the selected group only; the command is disabled while no group is selected.
             var assetEntity = new AssetEntity(Uow, true);
             SelectedAssetGroup.Assets.Add(assetEntity);
         }
@@ -176,13 +176,13 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         public bool AddGroupingCriterionCommandCanExecute()
         {
-            return true;
+            return SelectedAssetGroup != null;
         }
 
         private void AddGroupingCriterionCommandExecute()
         {
             var gc = new AssetGroupCriteria(Uow);
-            // Throws if no group is selected, since only SelectedAssetGroup is used.
+            // Only SelectedAssetGroup is used; the command is disabled while no group is selected.
             SelectedAssetGroup.GroupingCriterion.Add(gc);
         }
 
