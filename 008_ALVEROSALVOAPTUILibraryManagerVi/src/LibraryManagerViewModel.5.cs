@@ -83,7 +83,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         public bool UploadObjectCanExecute()
         {
-            return true;
+            return SelectedBasicOrganisationalObject != null;
         }
 
         private void UploadObjectExecute()
@@ -150,7 +150,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         public bool SyncWithAllBelowCanExecute()
         {
-            return true;
+            return SelectedBasicOrganisationalObject != null;
         }
 
         private void SyncWithAllBelowExecute()
