@@ -62,7 +62,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             ((DevExpress.XtraReports.UI.XRControl)xrLabel353).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             ((DevExpress.XtraReports.UI.XRControl)xrCheckBox14).Borders = DevExpress.XtraPrinting.BorderSide.None;
             ((DevExpress.XtraReports.UI.XRControl)xrCheckBox14).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("CheckBoxState", null, "Scenarios.AfterPeriodicCashflowIncomeSchedules.PeriodicSchedule.IsBCR")});
+            new DevExpress.XtraReports.UI.XRBinding("CheckBoxState", null, "Scenarios.AfterPeriodicCashflowCostSchedules.PeriodicSchedule.IsBCR")});
             ((DevExpress.XtraReports.UI.XRControl)xrCheckBox14).Dpi = 254F;
             ((DevExpress.XtraReports.UI.XRControl)xrCheckBox14).LocationFloat = new DevExpress.Utils.PointFloat(471.9037F, 75.20279F);
             ((DevExpress.XtraReports.UI.XRControl)xrCheckBox14).Name = "xrCheckBox14";
@@ -401,7 +401,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             ((DevExpress.XtraReports.UI.XRControl)this.xrLabel359).SizeF = new System.Drawing.SizeF(252.6474F, 63.5F);
             ((DevExpress.XtraReports.UI.XRControl)this.xrLabel359).StyleName = "styleTableCellGrayFontWithBorders";
             ((DevExpress.XtraReports.UI.XRControl)this.xrLabel359).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.HideIfAfterIncomeCashflowIsZero.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0)";
+            this.HideIfAfterIncomeCashflowIsZero.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0, True, False)";
             ((DevExpress.XtraReports.UI.DataContainerComponent)(this.HideIfAfterIncomeCashflowIsZero)).DataMember = "Scenarios.AfterPeriodicCashflowIncomeSchedules.Cashflows";
             this.HideIfAfterIncomeCashflowIsZero.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
             this.HideIfAfterIncomeCashflowIsZero.Name = "HideIfAfterIncomeCashflowIsZero";
