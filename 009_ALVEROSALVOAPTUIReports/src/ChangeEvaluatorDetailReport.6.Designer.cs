@@ -604,7 +604,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // 
             // HideIfAfterCostCashflowIsZero
             // 
-            this.HideIfAfterCostCashflowIsZero.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0)";
+            this.HideIfAfterCostCashflowIsZero.Condition = "[Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0";
             this.HideIfAfterCostCashflowIsZero.DataMember = "Scenarios.AfterPeriodicCashflowCostSchedules.Cashflows";
             this.HideIfAfterCostCashflowIsZero.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
             this.HideIfAfterCostCashflowIsZero.Name = "HideIfAfterCostCashflowIsZero";
