@@ -193,7 +193,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
             // Factor lists are built only for the decision's selected scenario. For any other
             // scenario, FactorConsideredList and FactorConsideredNFList stay null.
-            if (Decision.SelectedScenario.Oid == Study.Scenario.Oid)
+            if (Decision.SelectedScenario?.Oid == Study.Scenario.Oid)
             {
                 // need to set the Factors Considered data
 
@@ -388,7 +388,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // Present value of an annual amount spread as twelve equal monthly payments over
             // PlanningHorizon years: v(1 - v^(12N)) / (12(1 - v)). Example: at 10% and N = 1, v ≈
             // 0.99209, and the factor is about 0.950, so an annual 1000 shows as about 950.
-            double monthlyDiscountFactor = monthlyrate * (1 - Math.Pow(monthlyrate, (Study?.PlanningHorizon ?? 0) * 12)) / (12 * (1 - monthlyrate));
+            // At a zero rate the factor is its limit, PlanningHorizon.
+            double monthlyDiscountFactor = monthlyrate == 1 ? (Study?.PlanningHorizon ?? 0) : monthlyrate * (1 - Math.Pow(monthlyrate, (Study?.PlanningHorizon ?? 0) * 12)) / (12 * (1 - monthlyrate));
             var riskMin = MathTools.Round((crsR?.RiskedTotalMin ?? 0 )* monthlyDiscountFactor, 3);
             var riskExpec = MathTools.Round((crsR?.RiskedTotalExpected ?? 0)* monthlyDiscountFactor, 3);
             var riskMax = MathTools.Round((crsR?.RiskedTotalMax ?? 0) * monthlyDiscountFactor, 3);
@@ -602,7 +603,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             
        
             double monthlyrate = 1 / Math.Pow(1 + rate, 1 / 12d);
-            double monthlyDiscountFactor = monthlyrate * (1 - Math.Pow(monthlyrate, (Study?.PlanningHorizon ?? 0) * 12)) / (12 * (1 - monthlyrate));
+            double monthlyDiscountFactor = monthlyrate == 1 ? (Study?.PlanningHorizon ?? 0) : monthlyrate * (1 - Math.Pow(monthlyrate, (Study?.PlanningHorizon ?? 0) * 12)) / (12 * (1 - monthlyrate));
 
             foreach (ChangeEvaluatorNamedCost nc in currentCost)
             {
@@ -906,7 +907,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                 }
                                 else
                                 {
-                                    costRow2 = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", maxRow2, minRow2, expectedRow2) : String.Format("{0} < {1} < {2}", maxRow2, minRow2, expectedRow2);
+                                    costRow2 = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", maxRow2, minRow2, expectedRow2) : String.Format("{0} < {1} < {2}", expectedRow2, minRow2, maxRow2);
                                 }
                                 if (expectedRow1 == 0 && maxRow1 == 0 && minRow1 == 0 && minRow2 == 0 && maxRow2 == 0 && expectedRow2 == 0)
                                 {
@@ -967,7 +968,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                 }
                                 else
                                 {
-                                    costRow2 = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", maxRow2, minRow2, expectedRow2) : String.Format("{0} < {1} < {2}", maxRow2, minRow2, expectedRow2);
+                                    costRow2 = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", maxRow2, minRow2, expectedRow2) : String.Format("{0} < {1} < {2}", expectedRow2, minRow2, maxRow2);
                                 }
 
 
@@ -1026,7 +1027,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 }
                 else
                 {
-                    costRow = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", maxRow2, minRow2, expectedRow2) : String.Format("{0} < {1} < {2}", maxRow2, minRow2, expectedRow2);
+                    costRow = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", maxRow2, minRow2, expectedRow2) : String.Format("{0} < {1} < {2}", expectedRow2, minRow2, maxRow2);
                 }
                 rowTitle = (type == "Cost") ? (TranslationManager.GetTranslation("ChangeEvaluator.ReportCommon.SummaryFactor.CostsLabel") + " " + lumpy.Description) : (TranslationManager.GetTranslation("ChangeEvaluator.ReportCommon.SummaryFactor.PerformanceLabel") + " " + lumpy.Description);
 
@@ -1201,7 +1202,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     return 
                         ((Study.IsStudyChangesCompliance && !String.IsNullOrEmpty(Study.LegalConstraintDescription)) ||
                          (Study.IsStudyChangesShine && !String.IsNullOrEmpty(Study.ShineDescription)) ||
-                          FactorConsideredNFList.Count > 0) && Study.IsCalculated;
+                          (FactorConsideredNFList?.Count ?? 0) > 0) && Study.IsCalculated;
 
                 case "ShowConstraints":
                     return Study.IsStudyChangesCompliance 
