@@ -58,7 +58,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 this.Scenarios.Add(rs);
 
                 // If no selected scenario is the decision's chosen one, SelectedScenario stays
-                // null and PVLabel will throw.
+                // null.
                 if (Decision.SelectedScenario != null && Decision.SelectedScenario.Oid == scenario.Oid)
                 {
                     this.SelectedScenario = rs;
@@ -322,9 +322,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
         {
             get
             {
-                // Reads SelectedScenario without a null check, so this throws when the chosen
-                // scenario was not among those selected.
-                return TranslationManager.GetTranslation("ChangeEvaluator.ReportCommon.DecisionDefinition.PV", Decision.PlanningHorizon, Decision.TimeUnitPluralLabel, SelectedScenario.Study.DiscountRatePercentPerYear);
+                // The discount rate is left empty when the chosen scenario was not among those
+                // selected.
+                return TranslationManager.GetTranslation("ChangeEvaluator.ReportCommon.DecisionDefinition.PV", Decision.PlanningHorizon, Decision.TimeUnitPluralLabel, SelectedScenario?.Study?.DiscountRatePercentPerYear);
             }
         }
         public string PVLabelNoDiscount
