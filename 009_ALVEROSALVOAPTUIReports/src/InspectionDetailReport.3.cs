@@ -302,7 +302,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // 
             // HighlightIfIsSelectedScenario
             // 
-            this.HighlightIfIsSelectedScenario.Condition = "Iif ([IsSelectedScenario])";
+            this.HighlightIfIsSelectedScenario.Condition = "Iif ([IsSelectedScenario], True, False)";
             this.HighlightIfIsSelectedScenario.DataMember = "ResultDataCollection";
             this.HighlightIfIsSelectedScenario.Formatting.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(181)))), ((int)(((byte)(221)))), ((int)(((byte)(218)))));
             this.HighlightIfIsSelectedScenario.Formatting.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Bold);
