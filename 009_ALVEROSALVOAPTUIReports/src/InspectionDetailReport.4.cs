@@ -210,7 +210,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // xrTableCell121
             // 
             this.xrTableCell121.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenario.ExpectedResultsTable.OutsideLimitsRiskCosts.Expected", "{0:f2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SelectedScenario.ExpectedResultsTable.OutsideLimitsRiskCosts.Expected", "{0:f2}")});
             this.xrTableCell121.Dpi = 254F;
             this.xrTableCell121.Name = "xrTableCell121";
             this.xrTableCell121.StyleName = "styleTableCellGrayFont";
@@ -221,7 +221,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // xrTableCell122
             // 
             this.xrTableCell122.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenario.ExpectedResultsTable.OperationalFailureRiskCosts.Expected", "{0:f2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SelectedScenario.ExpectedResultsTable.OperationalFailureRiskCosts.Expected", "{0:f2}")});
             this.xrTableCell122.Dpi = 254F;
             this.xrTableCell122.Name = "xrTableCell122";
             this.xrTableCell122.StyleName = "styleTableCellGrayFont";
@@ -232,7 +232,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // xrTableCell124
             // 
             this.xrTableCell124.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenario.ExpectedResultsTable.TotalCustomCosts.Expected", "{0:f2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SelectedScenario.ExpectedResultsTable.TotalCustomCosts.Expected", "{0:f2}")});
             this.xrTableCell124.Dpi = 254F;
             this.xrTableCell124.Name = "xrTableCell124";
             this.xrTableCell124.Tag = "?CustomCosts";
