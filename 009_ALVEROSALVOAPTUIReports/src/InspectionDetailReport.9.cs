@@ -13,7 +13,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         /// </summary>
         private void InitializeComponentPart20()
         {
-            this.ChangeBackgroundIfIsSelectedScenarioNF.Condition = "Iif ([IsSelectedScenario])";
+            this.ChangeBackgroundIfIsSelectedScenarioNF.Condition = "Iif ([IsSelectedScenario], True, False)";
             this.ChangeBackgroundIfIsSelectedScenarioNF.DataMember = "ScenarioFactorsNF.InspectionScenarioFactorDataNFRows";
             this.ChangeBackgroundIfIsSelectedScenarioNF.Formatting.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(181)))), ((int)(((byte)(221)))), ((int)(((byte)(218)))));
             this.ChangeBackgroundIfIsSelectedScenarioNF.Name = "ChangeBackgroundIfIsSelectedScenarioNF";
