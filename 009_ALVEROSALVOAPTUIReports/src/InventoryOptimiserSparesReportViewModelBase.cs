@@ -70,7 +70,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 {
                     DecisionCalculatedObservationList = Observation.ProcessRawObservations(Decision.GetRawConclusionObservations(true, true), Defaults.CurrencySymbol, (Decision.SelectedScenario.DecisionVersion as InventoryOptimiserDecision).TimeUnitPluralLabel, (Decision.SelectedScenario.DecisionVersion as InventoryOptimiserDecision).TimeUnitSingularLabel);
 
-                    DecisionCalculatedObservationList = Observation.ProcessRawObservations((Decision.SelectedScenario.Study as InventoryOptimiserStudy).GetRawObservations(), Defaults.CurrencySymbol, (Decision.SelectedScenario.DecisionVersion as InventoryOptimiserDecision).TimeUnitPluralLabel, (Decision.SelectedScenario.DecisionVersion as InventoryOptimiserDecision).TimeUnitSingularLabel);
+                    ScenarioCalculatedObservationList = Observation.ProcessRawObservations((Decision.SelectedScenario.Study as InventoryOptimiserStudy).GetRawObservations(), Defaults.CurrencySymbol, (Decision.SelectedScenario.DecisionVersion as InventoryOptimiserDecision).TimeUnitPluralLabel, (Decision.SelectedScenario.DecisionVersion as InventoryOptimiserDecision).TimeUnitSingularLabel);
 
                     ScenarioUserObservations = Decision.SelectedScenario.UserConclusion;
                     DecisionUserObservations = "Decision user observations - NYI";
@@ -269,7 +269,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             
             InventoryOptimiserResultsData data = new InventoryOptimiserResultsData();
             // The last argument marks whether this scenario is the decision's chosen one.
-            data.SetResults(s, study, Decision.SelectedScenario.Oid == s.Oid);
+            data.SetResults(s, study, Decision.SelectedScenario != null && Decision.SelectedScenario.Oid == s.Oid);
             // Every scenario with results is included in the comparison chart.
             data.IncludeInChart = true;
             ResultDataCollection.Add(data);
