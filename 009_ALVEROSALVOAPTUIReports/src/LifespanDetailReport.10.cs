@@ -586,7 +586,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // 
             // HideIfCashflowIsZeroNA
             // 
-            this.HideIfCashflowIsZeroNA.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0)";
+            this.HideIfCashflowIsZeroNA.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0, True, False)";
             this.HideIfCashflowIsZeroNA.DataMember = "Scenarios.NALumpyCashflows.Cashflows";
             this.HideIfCashflowIsZeroNA.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
             this.HideIfCashflowIsZeroNA.Name = "HideIfCashflowIsZeroNA";
