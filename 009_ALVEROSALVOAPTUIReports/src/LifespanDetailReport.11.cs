@@ -238,7 +238,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.NAFailureModesDetail,
             this.GroupHeader4,
             this.GroupFooter2});
-			this.NewFailureModes.DataMember = "Scenarios.NewAsset.FailureModes";
+			this.NewFailureModes.DataMember = "Scenarios.NAFailureModes";
 			this.NewFailureModes.DataSource = this.bindingSource1;
 			this.NewFailureModes.Dpi = 254F;
 			this.NewFailureModes.Expanded = false;
