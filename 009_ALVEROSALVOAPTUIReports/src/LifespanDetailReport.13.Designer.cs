@@ -351,7 +351,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.SubBand7.HeightF = 470.1541F;
             this.SubBand7.KeepTogether = true;
             this.SubBand7.Name = "SubBand7";
-            this.SubBand7.Tag = "?CAShine";
+            this.SubBand7.Tag = "?CAConstraints";
             // xrLabel1545
             this.xrLabel1545.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel1545.Dpi = 254F;
@@ -455,7 +455,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.SubBand8.HeightF = 490.4076F;
             this.SubBand8.KeepTogether = true;
             this.SubBand8.Name = "SubBand8";
-            this.SubBand8.Tag = "?CAConstraints";
+            this.SubBand8.Tag = "?CAShine";
             // xrLabel1546
             this.xrLabel1546.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel1546.Dpi = 254F;
