@@ -263,7 +263,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.xrLabel1195.SizeF = new System.Drawing.SizeF(250F, 63.5F);
             this.xrLabel1195.StyleName = "styleTableCellBlackFontWithGrayBlueBorders";
             this.xrLabel1195.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.HideIfCashflowIsZeroRA.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0)";
+            this.HideIfCashflowIsZeroRA.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0, True, False)";
             this.HideIfCashflowIsZeroRA.DataMember = "Scenarios.RALumpyCashflows.Cashflows";
             this.HideIfCashflowIsZeroRA.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
             this.HideIfCashflowIsZeroRA.Name = "HideIfCashflowIsZeroRA";
