@@ -413,7 +413,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.SubBand9.HeightF = 482.4815F;
             this.SubBand9.KeepTogether = true;
             this.SubBand9.Name = "SubBand9";
-            this.SubBand9.Tag = "?NAShine";
+            this.SubBand9.Tag = "?NAConstraints";
             // 
             // xrLabel1586
             // 
@@ -535,7 +535,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.SubBand10.HeightF = 468.1685F;
             this.SubBand10.KeepTogether = true;
             this.SubBand10.Name = "SubBand10";
-            this.SubBand10.Tag = "?NAConstraints";
+            this.SubBand10.Tag = "?NAShine";
             // 
             // xrLabel1587
             // 
