@@ -48,7 +48,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 			this.xrTableCell577.StylePriority.UseBackColor = false;
 			this.xrTableCell577.Tag = "?HasEndOfLifeNA";
 			this.xrTableCell577.TextFitMode = DevExpress.XtraReports.UI.TextFitMode.ShrinkOnly;
-			this.xrTableCell577.TextFormatString = "{0:,}";
+			this.xrTableCell577.TextFormatString = "{0:n0} ";
 			this.xrTableCell577.Weight = 0.5137795275590551D;
 			// 
 			// xrLabel1163
