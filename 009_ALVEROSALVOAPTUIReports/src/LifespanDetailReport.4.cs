@@ -259,7 +259,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.xrLabel593.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrLabel594.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrLabel594.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.CAUnplannedReplaces.UnplannedReplace.DowntimePenaltyCost.EffectiveRateReportMin")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.CAUnplannedReplaces.UnplannedReplace.DowntimePenaltyCost.EffectiveRateReportMax")});
             this.xrLabel594.Dpi = 254F;
             this.xrLabel594.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel594.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 368.076F);
