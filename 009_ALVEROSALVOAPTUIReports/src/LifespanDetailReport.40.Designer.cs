@@ -489,7 +489,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.xrTableCell617.Tag = "?HasCurrentAsset";
             this.xrTableCell617.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell617.TextFitMode = DevExpress.XtraReports.UI.TextFitMode.ShrinkOnly;
-            this.xrTableCell617.TextFormatString = "{0:0:n0 }";
+            this.xrTableCell617.TextFormatString = "{0:n0}";
             this.xrTableCell617.Weight = 0.5137795275590551D;
             this.xrTableRow212.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
             this.xrTableCell618});
