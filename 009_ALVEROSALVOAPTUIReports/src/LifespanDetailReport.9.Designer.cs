@@ -136,7 +136,7 @@ public partial class LifespanDetailReport
         // 
         // HideIfCashflowIsZeroCA
         // 
-        this.HideIfCashflowIsZeroCA.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0)";
+        this.HideIfCashflowIsZeroCA.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0, True, False)";
         this.HideIfCashflowIsZeroCA.DataMember = "Scenarios.CALumpyCashflows.Cashflows";
         this.HideIfCashflowIsZeroCA.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
         this.HideIfCashflowIsZeroCA.Name = "HideIfCashflowIsZeroCA";
