@@ -162,7 +162,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 		/// Reads the downtime penalty cost without a null check, unlike the cost list, which
 		/// tolerates it being null.
 		/// </summary>
-		public bool CostsDowntimeUseDefaultRate => this.PatchContinue.DowntimePenaltyCost.UseDefaultRate;
+		public bool CostsDowntimeUseDefaultRate => this.PatchContinue.DowntimePenaltyCost?.UseDefaultRate ?? false;
 
 		/// <summary>
 		/// For example, section "4" and item 2 give "4.2".
@@ -183,25 +183,25 @@ namespace ALVERO.SALVO.APT.UI.Reports
 			if (this.PatchContinue != null)
 			{
 				// First build a list of cost categories with the actual cost objects.
-				Dictionary<string, BasicCosts> nonLumpSumCosts = new ();
+				List<KeyValuePair<string, BasicCosts>> nonLumpSumCosts = new ();
 				{
-					nonLumpSumCosts.Add(TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), this.PatchContinue.DirectCosts);
+					nonLumpSumCosts.Add(new (TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), this.PatchContinue.DirectCosts));
 					// A null downtime penalty cost stores null here, and that category is skipped
 					// later.
-					nonLumpSumCosts.Add(TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), this.PatchContinue.DowntimePenaltyCost?.Duration);
-					nonLumpSumCosts.Add(TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), this.PatchContinue.DowntimePenaltyCost?.Rate);
-					nonLumpSumCosts.Add(TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), this.PatchContinue.PerOccasionPenaltyCosts);
+					nonLumpSumCosts.Add(new (TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), this.PatchContinue.DowntimePenaltyCost?.Duration));
+					nonLumpSumCosts.Add(new (TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), this.PatchContinue.DowntimePenaltyCost?.Rate));
+					nonLumpSumCosts.Add(new (TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), this.PatchContinue.PerOccasionPenaltyCosts));
 				}
 				
 				// Add the non-financial detailed costs.
 				Dictionary<string, string> nonFinancialCategoryNamesToUnits = new Dictionary<string, string>();
 				{
-					// Each detailed cost is keyed by its non-financial name, so a name that
-					// matches another category or repeats throws.
+					// Each detailed cost is listed under its non-financial name; a repeated name
+					// keeps a single unit entry.
 					foreach (FailureModeDetailedCost detailedCost in this.PatchContinue.FailureModeDetailedCosts)
 					{
-						nonLumpSumCosts.Add(detailedCost.NonFinancialName, detailedCost.DirectCosts1);
-						nonFinancialCategoryNamesToUnits.Add(detailedCost.NonFinancialName, detailedCost.NonFinancial?.Unit);
+						nonLumpSumCosts.Add(new (detailedCost.NonFinancialName, detailedCost.DirectCosts1));
+						nonFinancialCategoryNamesToUnits[detailedCost.NonFinancialName] = detailedCost.NonFinancial?.Unit;
 					}
 				}
 				
