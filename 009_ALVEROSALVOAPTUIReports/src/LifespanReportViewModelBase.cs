@@ -94,7 +94,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     }
                     // The second argument marks whether this scenario is the decision's selected
                     // one, by Oid.
-                    LifespanCAResultsData entry = LifespanCAResultsData.GetResultsData(tempScenario, this.Decision.SelectedScenario.Oid == tempScenario.Oid);
+                    LifespanCAResultsData entry = LifespanCAResultsData.GetResultsData(tempScenario, this.Decision.SelectedScenario?.Oid == tempScenario.Oid);
                     // A null entry skips this scenario's factor rows and selected results,
                     // although the scenario is still added to Scenarios and can still become
                     // SelectedScenario below.
@@ -116,7 +116,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         }
                         if (tempScenario.Study != null)
                         {
-                            if (this.Decision.SelectedScenario.Oid == tempScenario.Oid)
+                            if (this.Decision.SelectedScenario?.Oid == tempScenario.Oid)
                             {
                                 LifespanStudy selects = tempScenario.Study as LifespanStudy;
                                 // Both total impact results are copied only when the study is
@@ -151,7 +151,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         this.HasCustomImpactNA = true;
                     }
-                    LifespanNAResultsData entry = LifespanNAResultsData.GetResultsData(tempScenario, this.Decision.SelectedScenario.Oid == tempScenario.Oid);
+                    LifespanNAResultsData entry = LifespanNAResultsData.GetResultsData(tempScenario, this.Decision.SelectedScenario?.Oid == tempScenario.Oid);
                     if (entry != null)
                     {
                         this.ResultDataCollectionNewAsset.Add(entry);
@@ -167,7 +167,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
                         if (tempScenario.Study != null)
                         {
-                            if (this.Decision.SelectedScenario.Oid == tempScenario.Oid)
+                            if (this.Decision.SelectedScenario?.Oid == tempScenario.Oid)
                             {
                                 LifespanStudy selects = tempScenario.Study as LifespanStudy;
                                 // Only the new asset total impact is taken in this branch;
@@ -321,9 +321,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 case "ShowScenarioListCA":
                     // The list sections need more than one scenario; with a single scenario they
                     // are hidden.
-                    return Scenarios.Count > 1 && SelectedScenario.Study.HasCurrentAsset;
+                    return Scenarios.Count > 1 && (SelectedScenario != null ? SelectedScenario.Study.HasCurrentAsset : Decision.HasCurrentAsset);
                 case "ShowScenarioListNA":
-                    return Scenarios.Count > 1 && !SelectedScenario.Study.HasCurrentAsset;
+                    return Scenarios.Count > 1 && !(SelectedScenario != null ? SelectedScenario.Study.HasCurrentAsset : Decision.HasCurrentAsset);
                 case "ShowScenarioList":
                     return Scenarios.Count > 1;
                 case "IsApproved":
