@@ -113,9 +113,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
       else // New Asset
       {
         sfd.IsSelectedScenario = naData.IsSelectedScenario;
-        // With no current asset, NewAssetResults must be non-null here even before the calculated
-        // check below.
-        sfd.CostOfUncertainty = MathTools.Round(study.NewAssetResults.CostOfUncertainty, 4).ToString();
+        // With no current asset, cost of uncertainty is set whenever NewAssetResults exist, even
+        // before the calculated check below.
+        if (study.NewAssetResults != null)
+          sfd.CostOfUncertainty = MathTools.Round(study.NewAssetResults.CostOfUncertainty, 4).ToString();
       }
 
       // New-asset figures are also filled for current-asset studies whenever new-asset results
@@ -345,10 +346,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
         // matches, the row keeps its "-" values.
         var nr = study.NewAssetResultSets?.Where(r => r.ResultSetName == name).FirstOrDefault();
         var car = study.CurrentAssetResultSets?.Where(r => r.ResultSetName == name).FirstOrDefault();
-        if (nr != null)
+        if (nr != null && nr.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.Composite))
         {
-          // The indexer throws if the matched set has no Composite entry, unlike the guarded
-          // lookup in GetScenaroFactorsData.
+          // A matched set with no Composite entry is skipped, as in the guarded lookup in
+          // GetScenaroFactorsData.
           var complete = nr.NamedResultsExpected[NamedResultEntryEnum.Composite];
           sfdr.NAReplacementInterval = complete.DisplayInterval + " " + timeUnit;
           sfdr.TotalLifeCycleImpact = MathTools.Round(complete.PVInfinityCyclic.Expected, 4).ToString();
@@ -357,7 +358,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
         }
 
-        if (car != null)
+        if (car != null && car.NamedResultsExpected.ContainsKey(NamedResultEntryEnum.Composite))
         {
           var complete = car.NamedResultsExpected[NamedResultEntryEnum.Composite];
           sfdr.TotalImpact = MathTools.Round(complete.Total.Expected, 4).ToString();
