@@ -44,7 +44,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.UnplannedReplaces.UnplannedReplace.AgeRelatedDeteriorationPercentFail.Max")});
             this.xrLabel221.Dpi = 254F;
             this.xrLabel221.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel221.LocationFloat = new DevExpress.Utils.PointFloat(775F, 333.5F);
+            this.xrLabel221.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 333.5F);
             this.xrLabel221.Name = "xrLabel221";
             this.xrLabel221.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,254F);
             this.xrLabel221.SizeF = new System.Drawing.SizeF(210F, 63.5F);
@@ -88,7 +88,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "Scenarios.UnplannedReplaces.UnplannedReplace.AgeRelatedDeteriorationPercentFail.Min")});
             this.xrLabel211.Dpi = 254F;
             this.xrLabel211.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel211.LocationFloat = new DevExpress.Utils.PointFloat(1195F, 333.5F);
+            this.xrLabel211.LocationFloat = new DevExpress.Utils.PointFloat(775F, 333.5F);
             this.xrLabel211.Name = "xrLabel211";
             this.xrLabel211.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,254F);
             this.xrLabel211.SizeF = new System.Drawing.SizeF(210F, 63.5F);
