@@ -167,7 +167,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         /// <summary>
         /// True if the downtime cost is copied from scenario (and shouldnt be listed in the user defined costs - which would be 0)
         /// </summary>
-        public bool CostsDowntimeUseDefaultRate => PatchContinue.DowntimePenaltyCost.UseDefaultRate;
+        public bool CostsDowntimeUseDefaultRate => PatchContinue.DowntimePenaltyCost?.UseDefaultRate ?? false;
 
         /// <summary>
         /// Produces the lists of varying, increasing and user defined costs for the patch and continue, for display in the relevant text boxes of the results page
@@ -182,22 +182,22 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
                 // The fixed entries come first, so their tables precede the non-financial ones in
                 // the report; a null cost (for example, no downtime penalty) is skipped below.
-                var NonLumpSums = new Dictionary<string, BasicCosts>
+                var NonLumpSums = new List<KeyValuePair<string, BasicCosts>>
                 {
-                    {TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), PatchContinue.DirectCosts },
-                    {TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), PatchContinue.DowntimePenaltyCost?.Duration},
-                    {TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), PatchContinue.DowntimePenaltyCost?.Rate },
-                    {TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), PatchContinue.PerOccasionPenaltyCosts }
+                    new (TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), PatchContinue.DirectCosts),
+                    new (TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), PatchContinue.DowntimePenaltyCost?.Duration),
+                    new (TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), PatchContinue.DowntimePenaltyCost?.Rate),
+                    new (TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), PatchContinue.PerOccasionPenaltyCosts)
                     };
                 var NonLumpUnits = new Dictionary<string, string>();
-                // Each non-financial is keyed by name in both dictionaries; a repeated name, or
-                // one that matches a fixed label, makes Add throw.
+                // Each non-financial is listed by name; a repeated name, or one that matches a
+                // fixed label, is listed again and keeps a single unit entry.
                 foreach (var nf in PatchContinue.FailureModeDetailedCosts) // add all varying non financial into the two lists
                 {
-                    NonLumpSums.Add(nf.NonFinancialName, nf.DirectCosts1);
+                    NonLumpSums.Add(new (nf.NonFinancialName, nf.DirectCosts1));
                     // Only non-financial entries get their own unit; the fixed costs fall back to
                     // the currency symbol below.
-                    NonLumpUnits.Add(nf.NonFinancialName, nf.NonFinancial?.Unit);
+                    NonLumpUnits[nf.NonFinancialName] = nf.NonFinancial?.Unit;
                 }
                 foreach (var NonLumpSum in NonLumpSums)
                 {
