@@ -106,7 +106,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         {
             get
             {
-                return this.UnplannedReplace.DowntimePenaltyCost.UseDefaultRate;
+                return this.UnplannedReplace?.DowntimePenaltyCost?.UseDefaultRate ?? false;
             }
         }
 
@@ -132,21 +132,21 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // Keys are translated labels and become the table names. A value may be null when
                 // DowntimePenaltyCost is null; such entries are skipped below.
                 var costs =
-                    new Dictionary<string, BasicCosts>()
+                    new List<KeyValuePair<string, BasicCosts>>()
                     {
-                        {TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), this.UnplannedReplace.DirectCosts },
-                        {TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), this.UnplannedReplace.DowntimePenaltyCost?.Duration },
-                        {TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), this.UnplannedReplace.DowntimePenaltyCost?.Rate },
-                        {TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), this.UnplannedReplace.PerOccasionPenaltyCosts },
+                        new (TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), this.UnplannedReplace.DirectCosts),
+                        new (TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), this.UnplannedReplace.DowntimePenaltyCost?.Duration),
+                        new (TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), this.UnplannedReplace.DowntimePenaltyCost?.Rate),
+                        new (TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), this.UnplannedReplace.PerOccasionPenaltyCosts),
                     };
 
                 var unitsByNFName = new Dictionary<string, string>();
-                // Add throws on a repeated key. Two failure modes with the same NonFinancialName,
-                // or one named like a translated label above, will fail construction.
+                // Two failure modes with the same NonFinancialName, or one named like a translated
+                // label above, are each listed under that name.
                 foreach (var fmc in this.UnplannedReplace.FailureModeDetailedCosts)
                 {
-                    costs.Add(fmc.NonFinancialName, fmc.DirectCosts1);
-                    unitsByNFName.Add(fmc.NonFinancialName, fmc.NonFinancial?.Unit);
+                    costs.Add(new (fmc.NonFinancialName, fmc.DirectCosts1));
+                    unitsByNFName[fmc.NonFinancialName] = fmc.NonFinancial?.Unit;
                 }
 
                 foreach (var cost in costs)
