@@ -84,10 +84,10 @@ namespace ALVERO.SALVO.APT.UI.Reports
             foreach (var nf in Decision.AvailableNonFinancials)
             {
                 // One non-financial block is created per available non-financial before any
-                // scenario is processed; each scenario later appends one row to every block. The
-                // cast of ScenariosHaveCommonUnits throws if it is null.
+                // scenario is processed; each scenario later appends one row to every block. A null
+                // ScenariosHaveCommonUnits is treated as false.
                 ScenarioFactorsNF.Add(
-                    MaintenanceScenarioFactorDataNF.GetNFData(nf.Name, nf.Unit, Decision.SelectedMaintenanceStudy.TimeUnitSingularLabel, (bool)Decision.ScenariosHaveCommonUnits));
+                    MaintenanceScenarioFactorDataNF.GetNFData(nf.Name, nf.Unit, Decision.SelectedMaintenanceStudy.TimeUnitSingularLabel, Decision.ScenariosHaveCommonUnits == true));
             }
 
             // One-based position of each scenario in the report, passed to the report scenario and
@@ -124,9 +124,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     HasCustomImpact = true;
 
                 // The second argument marks whether this scenario is the decision's selected one.
-                // This dereferences Decision.SelectedScenario, unlike the null-checked test
-                // further down.
-                MaintenanceResultsData resultData = MaintenanceResultsData.GetResultsData(s1, Decision.SelectedScenario.Oid == scenario.Oid);
+                // A decision without a selected scenario marks no scenario as selected.
+                MaintenanceResultsData resultData = MaintenanceResultsData.GetResultsData(s1, Decision.SelectedScenario?.Oid == scenario.Oid);
                 // Scenarios without result data still appear in Scenarios but add nothing to the
                 // result, factor or non-financial lists, so those lists can be shorter than
                 // Scenarios.
@@ -149,13 +148,12 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         var studyData = scenario.Study as MaintenanceStudy;
 
-                        if (studyData.IsCalculated == true)
+                        if (studyData.IsCalculated == true && Decision.SelectedScenario?.Oid == scenario.Oid)
                         {
-                            // This field is overwritten by every calculated scenario with results,
-                            // so it ends up holding the last such scenario in the loop, not
-                            // necessarily the selected one. GetSelectedScenarioDetails reads it
-                            // when the selected scenario is reached, so at that moment it reflects
-                            // the most recent calculated scenario processed so far.
+                            // This field is set only for the decision's selected scenario, so it
+                            // stays null when that scenario is not calculated or has no results.
+                            // GetSelectedScenarioDetails reads it when the selected scenario is
+                            // reached.
                             selectedScenarioResult = studyData.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Optimum];
                         }
                     }
