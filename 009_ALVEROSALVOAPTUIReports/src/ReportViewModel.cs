@@ -175,7 +175,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 InspectionStudy study = rsr.Study;
 
                 // if a constraint is found, flags the report
-                if (study.InspectionResults.ConstrainedSeries.Count > 0)
+                if (study.InspectionResults?.ConstrainedSeries.Count > 0)
                     HasConstraint = true;
                 if (study.PreferredIntervalForShine.HasValue == true)
                 {
@@ -191,7 +191,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // A scenario whose results row is null is still listed in Scenarios, but it gets
                 // no result row, no factor row and no non-financial rows. The tables can therefore
                 // be shorter than the scenario list.
-                InspectionResultsData rrd = InspectionResultsData.GetResultsData(s, Decision.SelectedScenario.Oid == scenario.Oid);
+                InspectionResultsData rrd = InspectionResultsData.GetResultsData(s, Decision.SelectedScenario?.Oid == scenario.Oid);
                 if (rrd != null)
                 {
                     ResultDataCollection.Add(rrd);
