@@ -254,11 +254,16 @@ namespace ALVERO.SALVO.APT.UI.Reports
                             {
                                 control1.AfterPrint += SenderControl_AfterPrint;
                                 // Hidden and shrinkable so the space is reclaimed; the AfterPrint
-                                // handler only resets colours, so Visible stays false afterwards.
+                                // handler only resets colours, so Visible is restored below when a
+                                // later row shows the section.
                                 control1.Visible = false;
                                 control1.CanShrink = true;
                                 e.Cancel = true;
                             }
+                        }
+                        else
+                        {
+                            control1.Visible = true;
                         }
                     }
                 }                
@@ -553,7 +558,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         /// </summary>
         private static void Control_EvaluateBinding_InfConverter(object sender, BindingEventArgs e)
         {
-            string v = e.Value.ToString();
+            string v = Convert.ToString(e.Value);
             double d;
             string s = String.Empty;
 
