@@ -731,10 +731,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
         private void PopulateCashflowExecute()
         {
-            if (IsSeeding)
+            if (IsSeeding && this.SelectedLumpyCashflowSchedule != null)
             {
-                // Assumes a schedule is selected; CanExecute checks only the seed settings, not
-                // the selection.
+                // CanExecute checks only the seed settings, not the selection, so the selection
+                // is checked here.
                 this.SelectedLumpyCashflowSchedule.SeedCashflows(this.PlanningHorizon, this.SeedStart, this.SeedInterval, this.SeedValue.Min, this.SeedValue.Expected, this.SeedValue.Max, false);
                 IsSeeding = false;
                 this.IsSeedingExisting = false;
