@@ -317,8 +317,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             // preferred. If there is none, the first cost chart is used. If there are no cost
             // charts, the selection becomes null.
             var chart = string.IsNullOrWhiteSpace(FocussedCostElementNF) ?
-                        Charts.FirstOrDefault(c => c != pcChart && c.Identifier == FocussedCostElement) :
-                        Charts.FirstOrDefault(c => c != pcChart && c.Identifier == (FocussedCostElementNF + FocussedCostElement));
+                        Charts.FirstOrDefault(c => c != pcChart && c.Identifier == CanonicalChartId(FocussedCostElement)) :
+                        Charts.FirstOrDefault(c => c != pcChart && c.Identifier == (FocussedCostElementNF + CanonicalChartId(FocussedCostElement)));
             chart = chart ?? Charts.FirstOrDefault(c => c != pcChart);
             selectedChart = chart;
           }
@@ -554,6 +554,23 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
     }
 
 
+
+    /// <summary>
+    /// Maps a UI cost element id to the canonical chart id used by RefreshIncreasingChart.
+    /// </summary>
+    internal static string CanonicalChartId(string internalID)
+    {
+      switch (internalID)
+      {
+      case "DirectCosts":
+        return "DirectCosts1";
+      case "Downtime":
+      case "DowntimePenaltyCosts":
+        return "DowntimeDuration";
+      default:
+        return internalID;
+      }
+    }
 
     /// <summary>
     /// Updates the increasing rate chart based on the currently focused element
