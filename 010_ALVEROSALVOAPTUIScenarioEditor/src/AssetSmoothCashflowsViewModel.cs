@@ -140,8 +140,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         }
 
         /// <summary>
-        /// A whole new schedule collection resets selection and binding items and then selects its
-        /// first schedule, or null when it is empty. Charts are not rebuilt here.
+        /// A whole new schedule collection resets selection, charts and binding items and then selects
+        /// its first schedule, or null when it is empty.
         /// </summary>
         private void SelectedAsset_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -149,13 +149,24 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             {
                 case nameof(LifespanAsset.SmoothCashflowSchedules):
                     SelectedSmoothCashflowSchedule = null;
+                    foreach (ChartViewModel oldChart in this.Charts)
+                    {
+                        SmoothCashflowSchedule oldScs = oldChart.SubIdentifier as SmoothCashflowSchedule;
+                        if (oldScs != null)
+                        {
+                            oldScs.PropertyChanged -= cashflowSchedule_PropertyChanged;
+                        }
+                    }
+                    this.Charts.Clear();
+                    this.SelectedChart = null;
                     bindingGroup.Items.Clear();
                     foreach (SmoothCashflowSchedule scs in SelectedAsset.SmoothCashflowSchedules)
                     {
+                        SetupCashflowChart(scs);
                         bindingGroup.Items.Add(new BindingGroupItem(scs, true, false));
                     }
-                    // Charts for the new collection are made later, by its AfterAdd events, once
-                    // this handler is attached.
+                    // Charts for schedules added later to the new collection are made by its
+                    // AfterAdd events, once this handler is attached.
                     SelectedAsset.SmoothCashflowSchedules.CollectionChanged += SmoothCashflowSchedules_CollectionChanged;
                     bindingGroup.Validate(null);
                     SelectedSmoothCashflowSchedule = SelectedAsset.SmoothCashflowSchedules.FirstOrDefault();
