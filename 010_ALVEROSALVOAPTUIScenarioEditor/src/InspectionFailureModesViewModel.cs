@@ -90,7 +90,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor {
             // so filters do not pile up on one view.
             view.Filter += IsAvailable;
 
-            availableFailureModes.Clear();
+            availableFailureModes = new Dictionary<InspectionFailureModeTypeEnum, string>();
             var flist = new List<InspectionFailureModeTypeEnum>();
             // Hidden is allowed by HasFindingHiddenFailures, and Evident by
             // HasMonitoringToPredictFailure.
@@ -184,12 +184,17 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor {
                             TranslationManager.GetTranslation("Inspection.Message.ConfirmDeleteFailureModeTitle"),
                             MessageBoxButton.YesNo, MessageBoxImage.Question);
             if (result == MessageBoxResult.Yes) {
-                // If nothing is selected as current, the last mode in the study's collection is
-                // removed.
+                // Every selected mode is removed. Without a selection list, the current mode is
+                // removed, or the last mode in the study's collection if nothing is current.
                 if (items == null || items.Count > 0) {
                     XPCollection<InspectionFailureMode> modes = SelectedStudy.FailureModes;
 
-                    if (CurrentFailureMode != null) {
+                    if (items != null) {
+                        foreach (InspectionFailureMode mode in items.Cast<InspectionFailureMode>().ToList()) {
+                            modes.Remove(mode);
+                            SelectedStudyFailureModes.Remove(mode);
+                        }
+                    } else if (CurrentFailureMode != null) {
                         // brute deletion here is fine because the user has been warned
                         modes.Remove(CurrentFailureMode);
                         SelectedStudyFailureModes.Remove(CurrentFailureMode);
