@@ -107,7 +107,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     if (expectedResults.ContainsKey(InspectionNamedResultEntryEnum.Selected))
                         expectedSafety = expectedResults[InspectionNamedResultEntryEnum.Selected];
                     //If we have a predicted version as the current, don't show it as a row, we already have the current version being calculated with the interval back into the form, so original values will not be correct. Will show the note if we remove it, so why bother
-                    if (InspectionStudy.PredictedInterval.HasValue && SelectedScenario.Name == SelectedScenario.DecisionVersion.PredictedScenario?.Name)
+                    if (InspectionStudy.PredictedInterval.HasValue && SelectedScenario.Name == SelectedScenario.DecisionVersion?.PredictedScenario?.Name)
                     {
                         SelectedResultEntrySummaryCollection.Add(InspectionResults.PredictedResultSummary);
                     }
