@@ -45,9 +45,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor {
             properties_to_validate.Add("DeteriorationExtremeExceededPercentage", "DeteriorationExtremeExceededPercentage");
             // Only the listed deterioration properties are checked by ValidateDeterioration. The
             // validation rule and binding item capture FailurePrediction as it is at this point,
-            // so it must already be assigned.
-            bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, FailurePrediction, FailurePrediction.ValidateDeterioration, properties_to_validate));
-            bindingGroup.Items.Add(new BindingGroupItem(FailurePrediction, false, true));
+            // so they are only added when it is assigned.
+            if (FailurePrediction != null) {
+                bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, FailurePrediction, FailurePrediction.ValidateDeterioration, properties_to_validate));
+                bindingGroup.Items.Add(new BindingGroupItem(FailurePrediction, false, true));
+            }
             // Validating once here shows any existing errors as soon as the page opens, before the
             // user edits anything.
             bindingGroup.Validate(null);
@@ -321,9 +323,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor {
                 this.hardDataDeltaList = FailurePrediction.ProcessRawDeteriorationRecords();
             }
 
+            if (this.hardDataDeltaList == null || this.hardDataDeltaList.Count == 0) {
+                return;
+            }
+
             double minVal = 0.0 ;
             // The lower bound is fixed at 0, so the range runs from 0 to the largest rate. An
-            // empty list makes Max() throw, and if every rate is 0 the interval becomes 0.
+            // empty list returns early above, and if every rate is 0 the interval becomes 0.
             double maxVal = this.hardDataDeltaList.Max() - minVal;
 
             // The bucket count is the number of rates divided by 5, kept between 5 and 10. For
