@@ -31,10 +31,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             columns.Add("MeasurementAccuracy", Utils.GetObjPropertyName<FailurePrediction>(x => x.MeasurementAccuracy));
             columns.Add("MeasurementNumberOfAssets", Utils.GetObjPropertyName<FailurePrediction>(x => x.MeasurementNumberOfAssets));
             // The validation rule and binding item are built from FailurePrediction as it stands
-            // here; a later reassignment through the setter does not re-register them, and a null
-            // value would throw on the ValidateMeasurement delegate.
-            bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, FailurePrediction, new Action(FailurePrediction.ValidateMeasurement), columns));
-            bindingGroup.Items.Add(new BindingGroupItem(FailurePrediction, false, true));
+            // here; a later reassignment through the setter does not re-register them, and nothing
+            // is registered when it is null.
+            if (FailurePrediction != null)
+            {
+                bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, FailurePrediction, new Action(FailurePrediction.ValidateMeasurement), columns));
+                bindingGroup.Items.Add(new BindingGroupItem(FailurePrediction, false, true));
+            }
             // Validating once at construction shows any existing accuracy or asset-count errors as
             // soon as the page opens, before the user edits anything.
             bindingGroup.Validate((IValidateAndNotify)null);
