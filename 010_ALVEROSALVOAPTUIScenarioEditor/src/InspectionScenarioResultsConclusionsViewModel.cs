@@ -52,8 +52,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             if (e.PropertyName == nameof(InspectionStudy.IsCalculated) || e.PropertyName == nameof(InspectionStudy.IsValid) || e.PropertyName == nameof(InspectionStudy.InspectionResults))
             {
-                // This handler, unlike the constructor, does not take IsValid into account.
-                IsEnabled = InspectionStudy.IsCalculated;
+                // This handler, like the constructor, takes IsValid into account.
+                IsEnabled = InspectionStudy.IsCalculated && InspectionStudy.IsValid;
                 RefreshObservations();
             }
                 
