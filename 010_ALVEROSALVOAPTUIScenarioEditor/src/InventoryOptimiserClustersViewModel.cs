@@ -20,6 +20,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
 		private IHasChildPopupViewModel parentWindow;
 
+		private Dictionary<AssetCluster, List<ValidationRule>> clusterRules = new Dictionary<AssetCluster, List<ValidationRule>>();
+
 		private InventoryOptimiserStudy inventoryOptimiserStudy;
 
 		private bool definitionEnabled;
@@ -58,12 +60,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 		/// </summary>
 		private void AddClusterValidation(Dictionary<string, string> errMap, AssetCluster cluster)
 		{
+			List<ValidationRule> rules = new List<ValidationRule>();
 			if (DefinitionEnabled)
-				bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, cluster, cluster.ValidatePopulation, errMap));
+				rules.Add(new ViewModelPartialObjectValidation(this, cluster, cluster.ValidatePopulation, errMap));
 			if (ShowDemand)
-				bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, cluster, cluster.ValidateDemand, errMap));
+				rules.Add(new ViewModelPartialObjectValidation(this, cluster, cluster.ValidateDemand, errMap));
 			if (ShowConsequences)
-				bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, cluster, cluster.ValidateConsequences, errMap));
+				rules.Add(new ViewModelPartialObjectValidation(this, cluster, cluster.ValidateConsequences, errMap));
+			foreach (ValidationRule rule in rules) bindingGroup.ValidationRules.Add(rule);
+			clusterRules[cluster] = rules;
 			bindingGroup.Items.Add(new BindingGroupItem(cluster));
 		}
 
@@ -100,8 +105,15 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 			else if (e.CollectionChangedType == XPCollectionChangedType.AfterRemove)
 			{
 				// If no binding item matches the cluster, null is passed to Remove. The cluster's
-				// validation rules stay in the binding group after it is removed.
+				// validation rules are taken out of the binding group as well.
 				this.bindingGroup.Items.Remove(this.bindingGroup.Items.FirstOrDefault(i => i.Item == e.ChangedObject));
+				AssetCluster removedCluster = e.ChangedObject as AssetCluster;
+				List<ValidationRule> removedRules;
+				if (removedCluster != null && clusterRules.TryGetValue(removedCluster, out removedRules))
+				{
+					foreach (ValidationRule rule in removedRules) this.bindingGroup.ValidationRules.Remove(rule);
+					clusterRules.Remove(removedCluster);
+				}
 				// For some reason the first time a deletion occurs a "fake" validation error appears, this resolves it.
 				if (!this.InventoryOptimiserStudy.IsLoading) this.bindingGroup.Validate(null);
 			}
