@@ -83,17 +83,20 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             switch (e.CollectionChangedType)
             {
                 case XPCollectionChangedType.AfterAdd:
-                    // A cluster item is added here even when the study uses study-wide costs.
-                    AddSystemValidation(errMap, e.ChangedObject as AssetCluster);
+                    // A cluster item is added only when the study uses per-cluster costs.
+                    if (InventoryOptimiserStudy.ClustersHaveIndividualCosts)
+                        AddSystemValidation(errMap, e.ChangedObject as AssetCluster);
                     // Validation is skipped while the study is loading so that each cluster added
                     // during a load does not trigger a full pass.
                     if (!InventoryOptimiserStudy.IsLoading) bindingGroup.Validate();
                     break;
 
                 case XPCollectionChangedType.AfterRemove:
-                    // Only the binding item is removed. The validation rule added for that cluster
-                    // stays in ValidationRules. If no item matches, Remove receives null.
+                    // The binding item and the validation rule added for that cluster are removed.
+                    // If no item matches, Remove receives null.
                     bindingGroup.Items.Remove(bindingGroup.Items.FirstOrDefault(i => i.Item == e.ChangedObject));
+                    foreach (ViewModelPartialObjectValidation rule in bindingGroup.ValidationRules.OfType<ViewModelPartialObjectValidation>().Where(r => r.ValidatedObject == e.ChangedObject).ToList())
+                        bindingGroup.ValidationRules.Remove(rule);
                     if (!InventoryOptimiserStudy.IsLoading) bindingGroup.Validate();
                     break;
 
