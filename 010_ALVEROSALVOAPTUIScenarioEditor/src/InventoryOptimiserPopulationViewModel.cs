@@ -115,10 +115,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             i.SetFieldNameValidated("NumberOfRequiredUnits");
 			bindingGroup.Items.Add(i);
 
+			foreach (AssetCluster cl in InventoryOptimiserStudy.Clusters)
+				if (cl != e.ChangedObject) AddSystemValidation(errMap, cl);
+
 			switch (e.CollectionChangedType)
 			{
 				// Only add and remove events are handled; any other change type leaves the rebuilt
-				// rule set holding the study rule alone, with no cluster rules.
+				// rule set holding the study rule and the remaining cluster rules, without validating.
 				case XPCollectionChangedType.AfterAdd:
 					AddSystemValidation(errMap, e.ChangedObject as AssetCluster);
 					// Validation is skipped while the study is loading, so clusters added during a
