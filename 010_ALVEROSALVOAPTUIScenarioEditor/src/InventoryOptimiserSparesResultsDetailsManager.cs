@@ -153,7 +153,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 			{
 
 				// Each named result is copied into its field only when present; a result set that
-				// has since gone keeps the entry from an earlier call in its field.
+				// has since gone leaves its field cleared.
+				current = optimum = constrained = targetServiceLevel = selected = predicted = null;
 				if (HasDetailsCurrent) current = this.InventoryOptimiserResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Current];
 				if (HasDetailsOptimum) optimum = this.InventoryOptimiserResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Optimum];
 				if (HasDetailsConstrained) constrained = this.InventoryOptimiserResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Constrained];
@@ -280,10 +281,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 				}
 			}
 
-			// HasDetailsConstrained is not raised here, so anything bound to it is not told to
+			// Every HasDetails flag is raised here, so anything bound to one is told to
 			// refresh by this method.
 			OnPropertyChanged("HasDetailsCurrent");
 				OnPropertyChanged("HasDetailsOptimum");
+				OnPropertyChanged("HasDetailsConstrained");
 				OnPropertyChanged("HasDetailsTargetServiceLevel");
 				OnPropertyChanged("HasDetailsSelected");
 				OnPropertyChanged("HasDetailsPredicted");
