@@ -141,22 +141,32 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             if (ShowResultDetailMatrix)
             {
                 // Each named result is cached in a field because the GetDetailRow overloads read
-                // the five entries from fields rather than parameters. An entry is only assigned
-                // when present; a missing one leaves the field as it was.
+                // the five entries from fields rather than parameters. An entry is assigned
+                // when present; a missing one clears the field.
                 if (HasDetailsCurrent)
                     this.current = this.InventoryOptimiserResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Current];
+                else
+                    this.current = null;
 
                 if (HasDetailsOptimum)
                     this.optimum = this.InventoryOptimiserResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Optimum];
+                else
+                    this.optimum = null;
 
                 if (HasDetailsTargetServiceLevel)
                     this.targetServiceLevel = this.InventoryOptimiserResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.TargetServiceLevel];
+                else
+                    this.targetServiceLevel = null;
 
                 if (HasDetailsSelected)
                     this.selected = this.InventoryOptimiserResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Selected];
+                else
+                    this.selected = null;
 
                 if (HasDetailsPredicted)
                     this.predicted = this.InventoryOptimiserResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Predicted];
+                else
+                    this.predicted = null;
 
 
                 // Shared unit suffix for every per-year row, built once from the translated
