@@ -81,6 +81,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 case "NewAsset":
                     // Replacing the new asset rebuilds the storyboard instance before its pages
                     // are refreshed, so refreshing finds the current definitions.
+                    if (LifespanStudy.NewAsset != null)
+                    {
+                        LifespanStudy.NewAsset.PropertyChanged += NewAsset_PropertyChanged;
+                    }
                     SetupStoryboardInstance(true);
                     RefreshVMs("NA");
                     break;
