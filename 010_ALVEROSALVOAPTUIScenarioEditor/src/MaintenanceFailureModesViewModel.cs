@@ -212,9 +212,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
             if (result == MessageBoxResult.Yes)
             {
-                // With a null or non-empty selection, one mode is removed: the current one, or the
+                // With a null or empty selection, one mode is removed: the current one, or the
                 // last one if nothing is current.
-                if (items == null || items.Count > 0)
+                if (items == null || items.Count == 0)
                 {
                     var fc = SelectedStudyFailureModes;
                     if (CurrentFailureMode != null)
@@ -228,7 +228,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 }
                 else
                 {
-                    FailureModes_CollectionChanged(items, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, items));
+                    foreach (FailureMode fm in items.Cast<FailureMode>().ToList())
+                    {
+                        SelectedStudyFailureModes.Remove(fm);
+                    }
                 }
             }
         }
