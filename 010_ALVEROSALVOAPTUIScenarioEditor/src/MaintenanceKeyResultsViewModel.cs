@@ -47,7 +47,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         /// </summary>
         private void MaintenanceStudy_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == "MaintenanceResults" || e.PropertyName == "IsCalculated" || e.PropertyName == "ResultsForSummary" || e.PropertyName == "SelectedResultSummary")
+            if (e.PropertyName == "MaintenanceResults" || e.PropertyName == "ResultsForSummary" || e.PropertyName == "SelectedResultSummary")
             {
                 BuildSummaryTable();
                 // Never true inside this branch, since "SelectedInterval" is not one of the names
