@@ -47,6 +47,11 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         /// </summary>
         private MaintenanceOperatingCosts selectedSmoothCashflowSchedule;
 
+        /// <summary>
+        /// Detaches the collection handler from the schedule collection it was last attached to.
+        /// </summary>
+        private Action detachSchedulesCollection;
+
         #endregion
 
         #region Constructors
@@ -216,16 +221,17 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     //The Collection has been refreshed, so we need to refresh the smooth cashflow shcedules within this storyboard page.
                     SelectedSmoothCashflowSchedule = null;
                     bindingGroup.Items.Clear();
+                    ClearCashflowCharts();
 
                     foreach (var cashflowSchedule in SelectedStudy.SmoothCashflowSchedules)
                     {
+                        SetupCashflowChart(cashflowSchedule);
                         bindingGroup.Items.Add(new BindingGroupItem(cashflowSchedule, true, false));
                     }
 
-                    // The study's collection has been replaced, so the handler is attached to the
-                    // new collection. The old collection's handler is never detached in this case,
-                    // and charts of the old schedules are neither removed nor rebuilt.
-                    SelectedStudy.SmoothCashflowSchedules.CollectionChanged += SmoothCashflowSchedules_CollectionChanged;
+                    // The study's collection has been replaced, so the handler is detached from the
+                    // previous collection and attached to the new one, and the charts are rebuilt.
+                    AttachSchedulesCollection();
                     bindingGroup.Validate();
 
                     // FirstOrDefault leaves the selection null when the refreshed collection is
@@ -241,6 +247,34 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     OnPropertyChanged("HasRangePattern");
                     break;
             }
+        }
+
+        /// <summary>
+        /// Removes every chart and detaches the handlers of the schedules they show.
+        /// </summary>
+        private void ClearCashflowCharts()
+        {
+            foreach (ChartViewModel chart in Charts)
+            {
+                MaintenanceOperatingCosts scs = chart.SubIdentifier as MaintenanceOperatingCosts;
+                if (scs != null)
+                {
+                    scs.PropertyChanged -= cashflowSchedule_PropertyChanged;
+                }
+            }
+            Charts.Clear();
+            SelectedChart = null;
+        }
+
+        /// <summary>
+        /// Attaches the collection handler to the study's current schedule collection only.
+        /// </summary>
+        private void AttachSchedulesCollection()
+        {
+            detachSchedulesCollection?.Invoke();
+            var schedules = selectedStudy.SmoothCashflowSchedules;
+            schedules.CollectionChanged += SmoothCashflowSchedules_CollectionChanged;
+            detachSchedulesCollection = () => { schedules.CollectionChanged -= SmoothCashflowSchedules_CollectionChanged; };
         }
         #endregion
 
@@ -288,12 +322,14 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 {
                     // Handlers on the outgoing study and its schedule collection are detached
                     // first, so a replaced study no longer raises page events. Its charts and
-                    // binding items are not cleared here.
+                    // binding items are cleared here.
                     selectedStudy.PropertyChanged -= SelectedStudy_PropertyChanged;
                     if (selectedStudy.SmoothCashflowSchedules != null)
                     {
                         selectedStudy.SmoothCashflowSchedules.CollectionChanged -= SmoothCashflowSchedules_CollectionChanged;
                     }
+                    ClearCashflowCharts();
+                    bindingGroup.Items.Clear();
                 }
 
                 selectedStudy = value;
@@ -312,7 +348,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     selectedStudy.PropertyChanged += SelectedStudy_PropertyChanged;
                     if (selectedStudy.SmoothCashflowSchedules != null)
                     {
-                        selectedStudy.SmoothCashflowSchedules.CollectionChanged += SmoothCashflowSchedules_CollectionChanged;
+                        AttachSchedulesCollection();
                         SelectedSmoothCashflowSchedule = selectedStudy.SmoothCashflowSchedules.FirstOrDefault();
                     }
                 }
@@ -343,6 +379,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 OnPropertyChanged("CurrencySymbol");
                 OnPropertyChanged("HasSelectedSmoothCashflowSchedule");
                 OnPropertyChanged("GuidanceNotes");
+                OnPropertyChanged("BaseCostVisible");
+                OnPropertyChanged("BaseCostVisible3");
+                OnPropertyChanged("HasRangePattern");
             }
         }
 
