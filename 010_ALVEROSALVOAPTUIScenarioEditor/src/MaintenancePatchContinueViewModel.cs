@@ -276,7 +276,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         }
                         else if (sfKey == "CostsAndConsequences")
                         {
-                            var tempSelectedChart = string.IsNullOrWhiteSpace(FocussedCostElementNF) ? this.Charts.FirstOrDefault(c => c != PCChart && c.Identifier == FocussedCostElement) : this.Charts.FirstOrDefault(c => c != PCChart && c.Identifier == FocussedCostElementNF + FocussedCostElement);
+                            var tempSelectedChart = string.IsNullOrWhiteSpace(FocussedCostElementNF) ? this.Charts.FirstOrDefault(c => c != PCChart && c.Identifier == AssetPatchContinueViewModel.CanonicalChartId(FocussedCostElement)) : this.Charts.FirstOrDefault(c => c != PCChart && c.Identifier == FocussedCostElementNF + AssetPatchContinueViewModel.CanonicalChartId(FocussedCostElement));
                             if (tempSelectedChart == null)
                             {
                                 tempSelectedChart = this.Charts.FirstOrDefault(c => c != PCChart);
@@ -567,7 +567,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 else
                 {
                     detailedCost = PatchContinue.GetDetailedCostByName(this.MaintenanceDecision.AvailableNonFinancials, nfName);
-                    yUnit = detailedCost.NonFinancial.Unit;
+                    yUnit = detailedCost != null ? detailedCost.NonFinancial.Unit : yUnit;
                 }
 
                 if (detailedCost != null)
