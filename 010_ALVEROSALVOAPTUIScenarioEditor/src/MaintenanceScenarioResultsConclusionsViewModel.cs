@@ -54,7 +54,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             propertyPropertyPaths.Add("ConditionGrade4Threshold", "ConditionGrade4Threshold");
             propertyPropertyPaths.Add("ConditionGrade5Threshold", "ConditionGrade5Threshold");
 
-            bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, MaintenanceStudy, MaintenanceStudy.ValidateConditionGrade, propertyPropertyPaths));
+            if (MaintenanceStudy != null)
+                bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, MaintenanceStudy, MaintenanceStudy.ValidateConditionGrade, propertyPropertyPaths));
             bindingGroup.Items.Add(new BindingGroupItem(MaintenanceStudy, false, true));
 
             // Runs validation immediately so threshold errors in the stored study are visible when
@@ -85,7 +86,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 case "IsValid":
                 case "MaintenanceResults":
                 case "SelectedInterval":
-                    IsEnabled = MaintenanceStudy.IsCalculated;
+                    IsEnabled = MaintenanceStudy.IsCalculated && MaintenanceStudy.IsValid;
                     RefreshObservations();
                     break;
 
