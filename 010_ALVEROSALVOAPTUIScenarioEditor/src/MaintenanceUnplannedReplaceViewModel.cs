@@ -621,7 +621,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     detailedCost = UnplannedReplace.GetDetailedCostByName(this.MaintenanceDecision.AvailableNonFinancials, nfName);
                     // A named non-financial cost is charted in that item's own unit rather than
                     // currency.
-                    yUnit = detailedCost.NonFinancial.Unit;
+                    if (detailedCost != null)
+                        yUnit = detailedCost.NonFinancial.Unit;
                 }
 
                 if (detailedCost != null)
