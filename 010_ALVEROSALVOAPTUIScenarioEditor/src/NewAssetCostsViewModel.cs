@@ -52,9 +52,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     //recursion risk
                     PageInstance.PropertyChanged -= PageInstance_PropertyChanged;
                     // Unsubscribing first stops the SelectedFrame change below from re-entering
-                    // this handler. The handler stays detached after this, so later frame changes
-                    // are not checked here.
+                    // this handler. The handler is attached again afterwards, so later frame changes
+                    // are still checked here.
                     PageInstance.SelectedFrame = PageInstance.ChildFrames.FirstOrDefault(f => f.StoryboardFrameKey != "NewAsset_Acquisition_FirstPlannedOnly");
+                    PageInstance.PropertyChanged += PageInstance_PropertyChanged;
                 }
             }
         }
