@@ -56,7 +56,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get 
             {
-                return (ConditionGradeDefaults.ConditionGradeEnabled && SelectedLifespanDecision.ConditionGradeInUse) && LifespanStudy.HasCurrentAsset;
+                return (ConditionGradeDefaults.ConditionGradeEnabled && SelectedLifespanDecision.ConditionGradeInUse) && LifespanStudy != null && LifespanStudy.HasCurrentAsset;
             }
         }
 
@@ -64,7 +64,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             get 
             {
-                return (ConditionGradeDefaults.ConditionGradeEnabled && SelectedLifespanDecision.ConditionGradeInUse) && LifespanStudy.HasRefurbishedCurrentAsset;
+                return (ConditionGradeDefaults.ConditionGradeEnabled && SelectedLifespanDecision.ConditionGradeInUse) && LifespanStudy != null && LifespanStudy.HasRefurbishedCurrentAsset;
             }
         }
 
