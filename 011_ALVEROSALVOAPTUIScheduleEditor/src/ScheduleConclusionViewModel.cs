@@ -127,11 +127,10 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                                 discountRatePerTimeUnit *= 100;
 
                                 var discountFacts = new Dictionary<int, double>();
-                                // Factors are built for t from 0 up to and including the horizon,
-                                // capped at 256. The summing loop below reads discountFacts[t] for
-                                // every t below PlanningHorizon, so a horizon above 257 would ask
-                                // for a key that is not present and throw.
-                                for (int t = 0; t <= Math.Min(SelectedScheduleDecision.PlanningHorizon, 256); t++)
+                                // Factors are built for t from 0 up to and including the horizon.
+                                // The summing loop below reads discountFacts[t] for every t below
+                                // PlanningHorizon, so every key it asks for is present.
+                                for (int t = 0; t <= SelectedScheduleDecision.PlanningHorizon; t++)
                                     discountFacts.Add(t, Objective.DiscountFact(t, discountRatePerTimeUnit));
 
                                 // The seven slots match the seven stacked series added below, in
