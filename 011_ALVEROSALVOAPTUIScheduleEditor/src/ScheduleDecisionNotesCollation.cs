@@ -97,8 +97,8 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             new XPCollection<StoryboardInstance>(uow).Add(ssa.StoryboardInstance);
 
             // Maps each rebuilt page's result ID to the saved page's result ID, so frames can
-            // later find their saved counterpart. Add throws if two rebuilt pages share a result
-            // ID.
+            // later find their saved counterpart. If two rebuilt pages share a result ID, the
+            // last one's mapping is kept.
             Dictionary<Guid, Guid> idMappings = new Dictionary<Guid, Guid>();
 
             string[] sepChar = { "||" };
@@ -148,7 +148,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     // If we have found a matching Page from the resotred, select the associated link id if we have one, and porividing that's not null update its corresponding Page Instance
                     if (restoredPageInstance != null)
                     {
-                        // A saved page with no result ID contributes neither a mapping nor its
+                        // A saved page with no result ID contributes no mapping, but still its
                         // note.
                         if (restoredPageInstance.AssociatedSubID != null)
                         {
@@ -156,14 +156,14 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                             if(restoredPageInstance.AssociatedSubID != null)
                             {
                                 if (spi.AssociatedSubID.HasValue)
-                                    idMappings.Add(spi.AssociatedSubID.Value, restoredPageInstance.AssociatedSubID.Value);
+                                    idMappings[spi.AssociatedSubID.Value] = restoredPageInstance.AssociatedSubID.Value;
                             }
-                            
-                            // Empty or null saved notes never overwrite a note already on the
-                            // rebuilt page.
-                            if (restoredPageInstance.Note != null && restoredPageInstance.Note.Length > 0)
-                                spi.Note = restoredPageInstance.Note;
                         }
+                            
+                        // Empty or null saved notes never overwrite a note already on the
+                        // rebuilt page.
+                        if (restoredPageInstance.Note != null && restoredPageInstance.Note.Length > 0)
+                            spi.Note = restoredPageInstance.Note;
                     }
                 }
             }
