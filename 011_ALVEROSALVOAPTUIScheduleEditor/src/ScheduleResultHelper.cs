@@ -105,7 +105,10 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
       }
 
       List<ScheduledResourceRow> resultRows = new List<ScheduledResourceRow>();
-      AddResourcesFromScheduleToList(scheduleDecision, selectedScheduleResult, resultRows);
+      if (scheduleDecision.Resources != null && selectedScheduleResult != null)
+      {
+        AddResourcesFromScheduleToList(scheduleDecision, selectedScheduleResult, resultRows);
+      }
       if (scheduleDecision.IsStep6)
       {
         foreach (ScheduleTask scheduleTask in scheduleDecision.Tasks.Where(t => t.TaskType == ScheduleTaskType.Schedule))
