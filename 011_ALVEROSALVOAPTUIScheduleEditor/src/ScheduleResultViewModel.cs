@@ -1020,7 +1020,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
         /// <summary>
         /// Without follow-on moves, each selected occurrence jumps to its own EarliestPeriod.
-        /// Unlike insert and remove, the move commands do not call UpdateOcccurrencesInfo
+        /// Like insert and remove, the move commands call UpdateOcccurrencesInfo
         /// afterwards.
         /// </summary>
         private void MoveEarliestExecute()
@@ -1083,6 +1083,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     }
                 }
             }
+            SelectedScheduleResult.UpdateOcccurrencesInfo();
             foreach (ScheduledResultRow srRow in changedRows)
             {
                 ReSynchRow(srRow);
@@ -1172,6 +1173,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     }
                 }
             }
+            SelectedScheduleResult.UpdateOcccurrencesInfo();
             foreach (ScheduledResultRow srRow in changedRows)
             {
                 ReSynchRow(srRow);
@@ -1245,6 +1247,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     }
                 }
             }
+            SelectedScheduleResult.UpdateOcccurrencesInfo();
             foreach (ScheduledResultRow srRow in changedRows)
             {
                 ReSynchRow(srRow);
@@ -1315,6 +1318,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
                     }
                 }        
             }
+            SelectedScheduleResult.UpdateOcccurrencesInfo();
             foreach (ScheduledResultRow srRow in changedRows)
             {
                 ReSynchRow(srRow);
@@ -1354,6 +1358,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             this.StackChart = new ChartViewModel("Stack");
             this.StackChart.Reset(this, selectedScheduleResult.ResultName, "Business Impact (" + CurrencySymbol + ") " + SelectedScheduleDecision.PerTimeUnitLabel, "Time unit (" + TimeUnitPluralLabel + ")");
             this.SelectedChart = StackChart;
+            RefreshChartData(SelectedChart);
 
             this.Charts = new ObservableCollection<ChartViewModel>();
             this.Charts.Add(StackChart);
