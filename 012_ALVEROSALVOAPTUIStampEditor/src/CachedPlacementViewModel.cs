@@ -58,17 +58,13 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
             this.Filter = new Predicate<object>(this.LibraryFilter);
 
-            // The root folders are read through a separate short-lived unit of work that is
-            // disposed at the end of this block, so these objects do not belong to the editor's
-            // uow and the list must be treated as read-only display data.
-            using (var trycatchuow = DBase.SALVODbUtilities.GetNewUnitOfWork(false))
-            {
-                // Only units with no parent are taken; the tree below them is reached through each
-                // unit's children.
-                this.RootOrganisationalUnits = new ObservableCollection<OrganisationalUnit>(
-                    new DevExpress.Xpo.XPQuery<OrganisationalUnit>(trycatchuow, true)
-                    .Where(ou => ou.Parent == null).ToList());
-            }
+            // The root folders are read through the editor's uow so that their children and other
+            // lazy members can still load later; the list must be treated as read-only display data.
+            // Only units with no parent are taken; the tree below them is reached through each
+            // unit's children.
+            this.RootOrganisationalUnits = new ObservableCollection<OrganisationalUnit>(
+                new DevExpress.Xpo.XPQuery<OrganisationalUnit>(uow, true)
+                .Where(ou => ou.Parent == null).ToList());
 
             // Preselects the decision's current asset group; a decision without one leaves
             // SelectedParent null.
