@@ -162,7 +162,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 					EnableDateFilter = true,
 				};
 				libraryControl.PropertyChanged += libraryControl_PropertyChanged;
-				libraryControl.AllObjects = new ObservableCollection<BasicOrganisationalObject>();
+				libraryControl.AllObjects = AllObjects;
 
 				ResetLibrary();
 			}
