@@ -722,6 +722,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         // From here on, Uow and SelectedStampDecision both point at the new
                         // decision, and the old decision's unsaved edits are not saved by this
                         // path.
+                        var oldUow = Uow;
+                        oldUow.ObjectChanged -= Uow_ObjectChanged;
                         Uow = SALVODbUtilities.GetNewUnitOfWork();
                         StampDecision newStampDecision = oldStampDecision.Clone(Uow);
                         newStampDecision.CreatedDate = CommonUtilities.GetCurrentStandardTime();
@@ -772,6 +774,10 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         // The workspaces are rebuilt against the new decision and unit of work,
                         // then PageChanged rebinds the page, chart and note properties.
                         SetupWorkspaces();
+                        allNotesDict = null;
+                        selectedFrameWithNoteTitle = default;
+                        Uow.ObjectChanged += Uow_ObjectChanged;
+                        oldUow.Dispose();
                         
                         PageChanged();
                     }
@@ -1346,6 +1352,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             // cancellation.
             bool cancelTaskCalcIgnoringErrors = false;
             bool exceptionOccurred = false;
+            bool okToCalculate = false;
             string exception = string.Empty;
             AsynchCommandController asynchController = assembleOnly ? AssemblePlanCommandController : CalcPlanCommandController;
             try
@@ -1375,7 +1382,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
                 // Read after the dispatcher call returns, so IsValid reflects the Validate call
                 // just made on the UI thread.
-                bool okToCalculate = SelectedStampDecision.IsValid && SelectedScenario != null && SelectedScenario.WorkBankItems != null;
+                okToCalculate = SelectedStampDecision.IsValid && SelectedScenario != null && SelectedScenario.WorkBankItems != null;
                 bool assembledOK = true;
 
                 #endregion
@@ -1673,7 +1680,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                             SelectedScenario.ResetResults(false, !assembleOnly, false);
                         });
                     }
-                    else
+                    else if (okToCalculate)
                     {
                         // The forced feeder reload flag is cleared only on a clean finish. A
                         // cancelled or failed run keeps it set, so the next run reloads feeders
