@@ -28,7 +28,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         /// <summary>
         /// Editor constructor. It creates the results controller, which is given this adaptor. The
         /// first scenario is selected through the SelectedStampDecision setter, which sets the
-        /// backing field directly, so no scenario events are hooked at this point.
+        /// backing field directly and hooks the scenario's change handler.
         /// </summary>
         public StampStoryboardAdaptor(UnitOfWork uow, StampDecision stamp, IMainViewModel mainVM, StampEditorViewModel stampEditorViewModel, ViewModelDefaults defaults) :
             base("Stamp",uow, StampStoryboardDefinition.GetStampStoryboardDefinition(), stamp.UniqueID)
@@ -78,13 +78,17 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             set
             {
                 // Assigning a new decision writes the scenario backing field directly. This skips
-                // the SelectedScenario setter, so no PropertyChanged handler is attached and no
-                // page or results refresh runs.
+                // the SelectedScenario setter, so no page or results refresh runs; the
+                // PropertyChanged handler is moved here instead.
                 if (value != selectedStampDecision)
                 {
                     selectedStampDecision = value;
+                    if (selectedScenario != null)
+                        selectedScenario.PropertyChanged -= new PropertyChangedEventHandler(SelectedScenario_PropertyChanged);
                     // This becomes null when the decision is null or has no scenarios.
                     selectedScenario = selectedStampDecision?.Scenarios?.FirstOrDefault();
+                    if (selectedScenario != null)
+                        selectedScenario.PropertyChanged += new PropertyChangedEventHandler(SelectedScenario_PropertyChanged);
                     ((SimpleModel)selectedStampDecision)?.Validate();
                 }
             }
@@ -190,8 +194,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             if (e.PropertyName == nameof(StampScenario.Name))
             {
                 // scenarioVM is only set when view models are created, so a Name change with
-                // CreateVMs false would dereference null here.
-                this.scenarioVM.SelectedScenarioChangedName(this.selectedScenario.Name);
+                // CreateVMs false is not pushed to a scenario list.
+                this.scenarioVM?.SelectedScenarioChangedName(this.selectedScenario.Name);
             }
         }
 
@@ -533,9 +537,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 IEnumerable<string> header = new List<string>() {DefaultManager.AssetDefaults.CustomAttributeLabel1, DefaultManager.AssetDefaults.CustomAttributeLabel2,DefaultManager.AssetDefaults.CustomAttributeLabel3, DefaultManager.AssetDefaults.CustomAttributeLabel4,DefaultManager.AssetDefaults.CustomAttributeLabel5,
                 DefaultManager.AssetDefaults.CustomAttributeLabel6,DefaultManager.AssetDefaults.CustomAttributeLabel7, DefaultManager.AssetDefaults.CustomAttributeLabel8, DefaultManager.AssetDefaults.CustomAttributeLabel9 ,DefaultManager.AssetDefaults.CustomAttributeLabel10}.Where(h => !string.IsNullOrEmpty(h));
-                // With no decision, customLabels is null and Union throws. A null CustomLabels
-                // string throws here.
-                List<string> customLabels = this.SelectedStampDecision?.CustomLabels.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries).ToList();
+                // With no decision or no CustomLabels string, customLabels is empty.
+                List<string> customLabels = this.SelectedStampDecision?.CustomLabels?.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries).ToList() ?? new List<string>();
                 List<string> labels = header.Union(customLabels).ToList();
                 //Make sure we always have 10 columns available even if not used
                 //as this is what the import is based on
