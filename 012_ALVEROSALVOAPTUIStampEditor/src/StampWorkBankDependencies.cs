@@ -121,6 +121,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 foreach (StampDependencyGroup dependency in SelectedScenario?.DependencyGroups)
                 {
                     this.bindingGroup.Items.Add(new BindingGroupItem(dependency, true, false));
+                    dependency.PropertyChanged -= StampWorkBankDependenciesViewModel_PropertyChanged;
+                    dependency.PropertyChanged += StampWorkBankDependenciesViewModel_PropertyChanged;
                 }
 
                 this.bindingGroup.ValidationRules.Add(new ViewModelPartialObjectValidation(this, SelectedScenario, SelectedScenario.ValidateDependencies, fieldDisplayNames));
@@ -148,11 +150,19 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             if (oldScenario != null)
             {
                 oldScenario.DependencyGroups.CollectionChanged -= DependencyGroups_CollectionChanged;
+
+                foreach (StampDependencyGroup dg in oldScenario.DependencyGroups)
+                {
+                    dg.PropertyChanged -= StampWorkBankDependenciesViewModel_PropertyChanged;
+                }
             }
+
+            listDependencies = null; // clear cache
 
             if (SelectedScenario != null)
             {
                 SelectedScenario.DependencyGroups.CollectionChanged += DependencyGroups_CollectionChanged;
+                OnPropertyChanged("ListDependencies");
             }
 
             // The rebuild runs before the base call, so the base class sees a binding group that
