@@ -142,6 +142,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
             // Resetting is not gated by the decision's IsValid, unlike synchronising.
             stampStoryboardAdaptor.UpdateScenarioWorkBank(true); // update and refresh
+            ResynchWorkBankItemValidation();
         }
 
         public ICommand SynchWorkBankCommand
