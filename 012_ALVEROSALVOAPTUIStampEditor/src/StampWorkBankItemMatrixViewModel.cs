@@ -427,7 +427,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                             foreach (DecisionVersion dv in temp)
                             {
                                 // A null latest version fails the type test and is skipped.
-                                if (dv is IScheduleFeeder y && y.IsStampCompatible && !SelectedStampDecision.MasterWorkBankItems.Any(t => t.Asset?.Oid == asset.Oid && t.DecisionVersion?.Oid == dv.Oid))
+                                if (dv is IScheduleFeeder y && y.IsStampCompatible && dv.AssetGroup?.Oid == assetGroup.Oid && !SelectedStampDecision.MasterWorkBankItems.Any(t => t.Asset?.Oid == asset.Oid && t.DecisionVersion?.Oid == dv.Oid))
                                 {
                                     StampCandidateWorkBankItem item = new StampCandidateWorkBankItem(SelectedStampDecision.Session, SelectedStampDecision, assetGroup, asset, dv, dv.SelectedScenario);
                                     item.SourceID = SelectedStampDecision.TempSourceID;
