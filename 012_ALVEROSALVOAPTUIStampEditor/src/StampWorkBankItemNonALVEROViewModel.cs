@@ -51,8 +51,13 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 // previous decision cannot be deleted against the new one.
                 selectedStampDecision = value;
                 SelectedCandidateWorkBankItems = new ObservableCollection<IWorkBankItemInfo>();
-                // The notified name is "SelectedStamp", not the name of this property.
-                OnPropertyChanged("SelectedStamp");
+                // The property and the values that depend on the decision are notified.
+                OnPropertyChanged("SelectedStampDecision");
+                OnPropertyChanged("SelectedCandidateWorkBankItems");
+                OnPropertyChanged("ManualTasks");
+                OnPropertyChanged("TaskCashflowCount");
+                OnPropertyChanged("AttributeHeaders");
+                OnPropertyChanged("ShowAttributeColumns");
             }
         }
 
@@ -100,9 +105,9 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 }.Where(h => !string.IsNullOrEmpty(h)).ToList();
 
                 // CustomLabels holds extra headers separated by "||"; empty segments are dropped.
-                // If no decision is set, the split result is null and the union below uses an
-                // empty list.
-                var customLabelsSplit = SelectedStampDecision?.CustomLabels.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries).ToList();
+                // If no decision or no CustomLabels string is set, the split result is null and the
+                // union below uses an empty list.
+                var customLabelsSplit = SelectedStampDecision?.CustomLabels?.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries).ToList();
                 // Union removes duplicates, so a custom label equal to a default label appears
                 // once, in the position of the default label.
                 var result = headers.Union(customLabelsSplit ?? new List<string>()).ToList();
@@ -282,9 +287,10 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         {
                             // When new drivers may not be created, the import is rejected with an
                             // exception that the catch below shows as a failure. The message names
-                            // the first distinct driver of the decision, which need not be the
-                            // unknown one. The tasks loaded by the importer are not undone here.
-                            throw new ApplicationException(DefaultManager.InvestmentDriverDefaults.InvestmentDriverName + " " + drivers.FirstOrDefault() + " " + TranslationManager.GetTranslation("General.Misc.Fragments.DoesNotExist"));
+                            // the first unknown driver. The tasks loaded by the importer are not
+                            // undone here, but the workbank is revalidated first.
+                            SelectedStampDecision.ValidateMasterWorkbank();
+                            throw new ApplicationException(DefaultManager.InvestmentDriverDefaults.InvestmentDriverName + " " + drivers.GetWhereNotIn(labelNames, d1 => (d2 => d1 == d2)).FirstOrDefault() + " " + TranslationManager.GetTranslation("General.Misc.Fragments.DoesNotExist"));
                         }
                     }
 
