@@ -67,9 +67,16 @@ namespace ALVERO.SALVO.Common
             
             localUserDefaults = new UserPreferences(localSession);
             // Assigned to the field, not the property, so loading the saved preference neither
-            // writes it back nor commits the session. LegendRow and LegendCol therefore keep their
-            // Bottom defaults of 4 and 2 even when the saved position differs.
+            // writes it back nor commits the session. LegendRow and LegendCol are therefore set
+            // from the saved position here; Bottom keeps the defaults of 4 and 2.
             legendPosition = localUserDefaults.DefaultChartLegendPosition;
+            switch (legendPosition)
+            {
+                case LegendPositionEnum.Top: legendRow = 0; legendCol = 2; break;
+                case LegendPositionEnum.Left: legendRow = 2; legendCol = 0; break;
+                case LegendPositionEnum.Right: legendRow = 2; legendCol = 4; break;
+                case LegendPositionEnum.Hidden: legendRow = 1; legendCol = 1; break;
+            }
             folderNameForExport = localUserDefaults.DefaultChartExportFolder;
             
             this.UpdateMainSettings(chartTitle, yAxisTitle, xAxisTitle);
