@@ -296,15 +296,15 @@ namespace ALVERO.SALVO.Common
             base.Initialise();
             // The default survival probability is 1, so until a caller supplies a delegate the
             // density and costs equal the raw rate sums. Only the constructor that takes an owner
-            // calls Initialise. The other constructors leave both delegates null, and any method
-            // that uses them would then throw.
+            // calls Initialise. The fields start with the same defaults, so the other constructors
+            // also have both delegates set.
             GetSurvivalProbability = new SurvivalProbabilityDelegate(xValue => 1);
             GetSurvivalProbabilitySensitive = new SurvivalProbabilitySensitiveDelegate(xValue => new SampleRangeCalc(1));
         }
 
-        private SurvivalProbabilityDelegate getSurvivalProbability;
+        private SurvivalProbabilityDelegate getSurvivalProbability = new SurvivalProbabilityDelegate(xValue => 1);
 
-        private SurvivalProbabilitySensitiveDelegate getSurvivalProbabilitySensitive;
+        private SurvivalProbabilitySensitiveDelegate getSurvivalProbabilitySensitive = new SurvivalProbabilitySensitiveDelegate(xValue => new SampleRangeCalc(1));
 
         [NonPersistent]
         internal DecisionNonFinancial nfCalc;
