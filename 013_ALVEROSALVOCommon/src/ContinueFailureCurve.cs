@@ -419,13 +419,12 @@ namespace ALVERO.SALVO.Common
             else if (MathTools.ApproximatelyEquals(AvRate2Adj, AvRate3Adj1))
             {
                 // The last two averages are equal: a quadratic excess over the first period decays
-                // to a flat level. param1 is the length of the first period, so this assumes it
-                // starts at zero.
+                // to a flat level. param1 is the end of the first period.
                 curveType = CurveType.CurveStr;
 
                 curveTypeParam3 = AvRate3Adj1;
                 curveTypeParam2 = (ContFailRate1 - (curveTypeParam3 * (ContFailTime4 - ContFailTime1))) * 3 / Math.Pow(ContFailTime4 - ContFailTime1, 3);
-                curveTypeParam1 = ContFailTime4 - ContFailTime1;
+                curveTypeParam1 = ContFailTime4;
                 return;
             }
 
