@@ -123,7 +123,7 @@ namespace ALVERO.SALVO.Common
       set
       {
         directCost = value;
-        OnPropertyChanged("Direct", true);
+        OnPropertyChanged(nameof(DirectCost), true);
       }
     }
 
