@@ -531,8 +531,9 @@ namespace ALVERO.SALVO.Common
             {
                 oo.Parent = this;
             }
-            DecisionTypeInt = sr.ReadInt32();
+            int dti = sr.ReadInt32();
             ModuleTypeInt = sr.ReadInt32();
+            DecisionTypeInt = dti;
         }
 
         #endregion
