@@ -742,9 +742,12 @@ namespace ALVERO.SALVO.Common
 			sr.ReadXPCollection<TimeRate>(this.Session, this.FailurePatternsByExample);
 			sr.ReadXPCollection<TimePeriodRate>(this.Session, this.FailurePatternsBySpecifiedPeriods);
 			this.InitialReplacementNumberPerOccasion = (SampleRange)sr.ReadObject(this.Session);
-			// The backing field is set directly, so no PropertyChanged handler is attached here.
-			// The handler is attached only when the InitialReplacementPeriod setter runs.
+			// The backing field is set directly, and the PropertyChanged handler is attached here.
 			this.initialReplacementPeriod = (SampleRange)sr.ReadObject(this.Session);
+			if (this.initialReplacementPeriod != null)
+			{
+				this.initialReplacementPeriod.PropertyChanged += this.OnObjectChanged;
+			}
 			this.StraightLine = sr.ReadBoolean();
 			this.ContinueFailureTypeValue = sr.ReadInt32();
 			// OnLoaded is called by hand because binary deserialisation does not go through the
@@ -768,6 +771,10 @@ namespace ALVERO.SALVO.Common
 				// As in the binary reader, the backing field is set directly and skips
 				// SetInitialReplacementPeriod.
 				this.initialReplacementPeriod = reader.ReadObject<SampleRange>(this.Session, nameof(this.InitialReplacementPeriod));
+				if (this.initialReplacementPeriod != null)
+				{
+					this.initialReplacementPeriod.PropertyChanged += this.OnObjectChanged;
+				}
 				this.StraightLine = reader.ReadBoolean(nameof(this.StraightLine));
 				this.ContinueFailureTypeValue = reader.ReadInt32(nameof(this.ContinueFailureTypeValue));
 				this.ReadXmlPost231(reader);
