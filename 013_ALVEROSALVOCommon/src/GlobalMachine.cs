@@ -55,6 +55,7 @@ namespace ALVERO.SALVO.Common
 	/// <summary>
 	/// One flag per module for a site, plus a numeric access level.
 	/// </summary>
+	[Serializable]
 	public class SitePermissions
 	{
 		public bool hasPermissionLifespan { get; set; }
