@@ -1823,7 +1823,7 @@ namespace ALVERO.SALVO.Common
             this.DefaultCostsChangeWithDowntime = reader.ReadBoolean("DefaultCostsChangeWithDowntime");
             this.DefaultDowntimeRatesPlanned = reader.ReadObject<DowntimeRates>(Session, "DefaultDowntimeRatesPlanned");
             this.DefaultDowntimeRatesUnplanned = reader.ReadObject<DowntimeRates>(Session, "DefaultDowntimeRatesUnplanned");
-            this.PlanningHorizon = reader.ReadInt32("PlanningHorizon");
+            this.PlanningHorizon = reader.ReadDouble("PlanningHorizon");
             this.ImpactOfDelayTypeInt = reader.ReadInt32("ImpactOfDelayTypeInt");
             this.ImpactOfDelayUnitCount = reader.ReadInt32("ImpactOfDelayUnitCount");
             // Read after ModuleTypeInt and before DecisionTypeInt. The DecisionTypeInt setter
@@ -1907,7 +1907,7 @@ namespace ALVERO.SALVO.Common
                 var dvPathList = dvSplit.Split(delims, StringSplitOptions.RemoveEmptyEntries).ToList();
                 // Segment positions become the dictionary keys (0, 1, ...). Paths that do not
                 // resolve to a DecisionVersion in this session give null and are skipped.
-                var dv = CommonUtilities.GetObjectFromPath(dvPathList.ToDictionary(z => dvPathList.IndexOf(z), i => i), (UnitOfWork)Session, OrganisationalObjectTypeEnum.DecisionVersion, false, ModuleTypeEnum.InventoryOptimiser) as DecisionVersion;
+                var dv = CommonUtilities.GetObjectFromPath(dvPathList.Select((z, idx) => new { z, idx }).ToDictionary(p => p.idx, p => p.z), (UnitOfWork)Session, OrganisationalObjectTypeEnum.DecisionVersion, false, ModuleTypeEnum.InventoryOptimiser) as DecisionVersion;
                 // Two paths that resolve to the same version add it only once.
                 if ((dv != null) && (!Decisions.Contains(dv)))
                 {
