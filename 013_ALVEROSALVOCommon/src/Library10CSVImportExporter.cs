@@ -72,6 +72,10 @@ namespace ALVERO.SALVO.Common
                     if (string.IsNullOrWhiteSpace(name))
                         break;
 
+                    // With nothing matched at level 1, deeper levels have no parent to search under.
+                    if (level != 1 && parent == null)
+                        break;
+
                     // A blank ID marks a folder and a non-blank ID marks an asset group. Once a
                     // group has been seen on a row, grouponly stays set, so a folder at a deeper
                     // level fails the whole import.
@@ -214,7 +218,7 @@ namespace ALVERO.SALVO.Common
 
                 // Groups not in keepObjects are removal candidates. Objects created during this
                 // import are also in keepObjects, so they survive.
-                var newData = assetGroups.GetWhereNotIn(keepObjects, ag => keep => !ag.IsNew && ag == keep);
+                var newData = assetGroups.GetWhereNotIn(keepObjects, ag => keep => ag == keep);
                 foreach (var ag in newData)
                 {
                     // A group is removed only if it holds no studies and doesn't contain the
@@ -251,7 +255,7 @@ namespace ALVERO.SALVO.Common
                    
                 // Folders get the same study and default-group check as groups, but only the
                 // folder itself is deleted here.
-                var newFolderData = folders.GetWhereNotIn(keepObjects, f => keep => !f.IsNew && f == keep);
+                var newFolderData = folders.GetWhereNotIn(keepObjects, f => keep => f == keep);
                 foreach (var f in newFolderData) {
                     if (!f.ContainsStudies(true) && (DefaultAssetGroup == null || !f.ContainsItem(DefaultAssetGroup, true, true))) {
                     
