@@ -85,6 +85,8 @@ namespace ALVERO.SALVO.Common
             // flow passes through Scenarios between the two sections.
             maintenanceDecisionPageDefaults.NextItem = maintenanceDecisionViewScenarios;
             maintenanceDecisionPageDefaults.PrevItem = maintenanceDecisionPageParticipants;
+            maintenanceDecisionViewScenarios.NextItem = maintenanceDecisionPageViewResults;
+            maintenanceDecisionViewScenarios.PrevItem = maintenanceDecisionPageDefaults;
             
             maintenanceDecisionPageViewResults.NextItem = maintenanceDecisionPageBenefitsCalculation;
             maintenanceDecisionPageViewResults.PrevItem = maintenanceDecisionViewScenarios;
