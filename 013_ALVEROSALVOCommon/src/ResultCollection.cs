@@ -299,6 +299,7 @@ namespace ALVERO.SALVO.Common
           {
             minCost = rightDif;
             minEntry = entry;
+            candidates.Clear();
             candidates.Add(entry);//For method of choosing lowest is ambiguous
           }
           else if (rightDif == minCost)
