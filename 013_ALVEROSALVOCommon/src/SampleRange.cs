@@ -403,9 +403,10 @@ namespace ALVERO.SALVO.Common
         public void Add(SampleRange oth)
         {
             // Each setter may turn a single estimate into a range. Example: 3 plus 1 [0, 2] gives
-            // 4 [1, 3].
+            // 4 [3, 5].
+            var newMin = Min + oth.Min;
             Max += oth.Max;
-            Min += oth.Min;
+            Min = newMin;
             Expected += oth.Expected;
         }
 
@@ -413,15 +414,17 @@ namespace ALVERO.SALVO.Common
         {
             // Adding a non-zero amount changes the stored min and max, which makes this a range
             // with all three shifted.
+            var newMin = Min + amt;
             Max += amt;
-            Min += amt;
+            Min = newMin;
             Expected += amt;
         }
 
         public void Add(SampleRangeCalc oth)
         {
+            var newMin = Min + oth.Min;
             Max += oth.Max;
-            Min += oth.Min;
+            Min = newMin;
             Expected += oth.Expected;
         }
         #endregion
