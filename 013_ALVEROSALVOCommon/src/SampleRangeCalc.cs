@@ -912,20 +912,22 @@ namespace ALVERO.SALVO.Common
     {
       // The Max and Min setters flip IsRange to true before the last line, so the OR only takes
       // effect through the final assignment.
+      bool wasRange = IsRange;
       Max += other.Max;
       Min += other.Min;
       Expected += other.Expected;
       // The mode is reset after the setters have forced it to true. A single estimate plus a
       // single estimate stays single.
-      IsRange = IsRange || other.IsRange;
+      IsRange = wasRange || other.IsRange;
     }
 
     public void Add(SampleRange other)      
     {
+      bool wasRange = IsRange;
       Max += other.Max;
       Min += other.Min;
       Expected += other.Expected;
-      IsRange = IsRange || other.IsRange;
+      IsRange = wasRange || other.IsRange;
     }
 
     public void Add(double amt)
@@ -946,18 +948,20 @@ namespace ALVERO.SALVO.Common
     {
       // The bounds are subtracted pairwise and not swapped, so Min - other.Min can end up above
       // Max - other.Max.
+      bool wasRange = IsRange;
       Max -= other.Max;
       Expected -= other.Expected;
       Min -= other.Min;
-      IsRange = IsRange || other.IsRange;
+      IsRange = wasRange || other.IsRange;
     }
 
     public void Subtract(SampleRange other)
     {
+      bool wasRange = IsRange;
       Max -= other.Max;
       Expected -= other.Expected;
       Min -= other.Min;
-      IsRange = IsRange || other.IsRange;
+      IsRange = wasRange || other.IsRange;
     }
 
     public void MultiplyEach(SampleRangeCalc oth)
