@@ -151,7 +151,7 @@ namespace ALVERO.SALVO.Common
       {
         var s = study.Value as Study;
         // Reading Study sets the study's back-reference to this scenario the first time.
-        if (s.Scenario == null) s.Scenario = this;
+        if (s != null && s.Scenario == null) s.Scenario = this;
         return s;
       }
       set
@@ -269,6 +269,7 @@ namespace ALVERO.SALVO.Common
         var d = Decision;
         if (d != null && d.AssetGroup != value)
         {
+          d.AssetGroup = value;
           OnPropertyChanged(nameof(AssetGroup));
         }
       }
