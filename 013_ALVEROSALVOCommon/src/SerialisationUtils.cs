@@ -240,7 +240,7 @@ namespace ALVERO.SALVO.Common
         {
             using(MemoryStream ms = BinarySerialise(obj))
             {
-                using(FileStream fs = new FileStream(filePath, FileMode.OpenOrCreate))
+                using(FileStream fs = new FileStream(filePath, FileMode.Create))
                 {
                     using (GZipStream cs = new GZipStream(fs, CompressionMode.Compress))
                         ms.WriteTo(cs);
