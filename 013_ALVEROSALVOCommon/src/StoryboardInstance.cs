@@ -183,6 +183,7 @@ namespace ALVERO.SALVO.Common
                         }
 
                         selectedRootPage.PropertyChanged += selectedRootPage_PropertyChanged;
+                        SelectedPage = selectedRootPage.SelectedPage;
                     }
 
                     OnPropertyChanged("SelectedRootPage", true, false, false);
