@@ -354,7 +354,7 @@ namespace ALVERO.SALVO.Common
 
         public static void ReadXPCollection<T>(this XmlReader reader, IList<T> xpc, string name)
         {
-            XPCollectionSerialised<T> c = ReadICollection<T>(reader, (xpc as DevExpress.Xpo.Helpers.ISessionProvider).Session, name) as XPCollectionSerialised<T>;
+            ICollection<T> c = ReadICollection<T>(reader, (xpc as DevExpress.Xpo.Helpers.ISessionProvider).Session, name);
             for (int i = xpc.Count - 1; i >= 0; i--)
             {
                 xpc.Remove(xpc[i]);
