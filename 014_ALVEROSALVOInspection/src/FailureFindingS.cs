@@ -152,9 +152,9 @@ namespace ALVERO.SALVO.Inspection
 		/// </summary>
 		public void Validate()
 		{
-			// The check compares a time in years against a risk value.
-			if (FoundFailedByTime <= IntroducedRisk)
-				throw new ArgumentOutOfRangeException("FoundFailedByTime", "'Percentage failed' must be greater than 'introduced risk'");
+			// The check compares the found failed fraction against a risk value.
+			if (FoundFailedPercentage / 100 <= IntroducedRisk)
+				throw new ArgumentOutOfRangeException("FoundFailedPercentage", "'Percentage failed' must be greater than 'introduced risk'");
 		}
 	}
 }
