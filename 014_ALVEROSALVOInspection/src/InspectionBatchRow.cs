@@ -184,9 +184,12 @@ namespace ALVERO.SALVO.Inspection
             {
                 if (InspectionStudy.IsCalculated && InspectionStudy.InspectionResults.ResultsAnalysed)
                 {
-                    // Recommended is indexed here without the key and null checks that
-                    // RecommendedTiming makes.
-                    return InspectionStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended].Total.Expected;
+                    // Recommended is checked for a missing or null entry, as RecommendedTiming does.
+                    if (InspectionStudy.InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Recommended)
+                        && InspectionStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended] != null)
+                    {
+                        return InspectionStudy.InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended].Total.Expected;
+                    }
                 }
                 return null;
             }
