@@ -113,10 +113,20 @@ public static class InspectionBusiness
 			md.DefaultCustomImpactUnits = entSeedDefaults.DefaultCustomImpactUnits;
 			md.DefaultDowntimeRatesPlanned = SerialisationUtils.BinaryClone(md.Session, entSeedDefaults.DefaultDowntimeRatesPlanned, null, false);
 			md.DefaultDowntimeRatesUnplanned = SerialisationUtils.BinaryClone(md.Session, entSeedDefaults.DefaultDowntimeRatesUnplanned, null, false);
-			// Unlike CreateNewInspectionDecision, the time unit name and count are always copied
-			// from the custom seed fields, whatever LifespanTimeUnit is.
-			md.DefaultCustomTimeUnitName = entSeedDefaults.CustomTimeUnitName;
-			md.DefaultCustomTimeUnitsPerYear = entSeedDefaults.CustomTimeUnitsPerYear;
+			// As in CreateNewInspectionDecision, Year and Month map to fixed units per year with a
+			// translated name; any other unit takes the custom name and count from the seed.
+			if (entSeedDefaults.LifespanTimeUnit == LifespanTimeUnitEnum.Year) {
+				md.DefaultCustomTimeUnitName = TranslationManager.GetTranslation("Lifespan.Enum.TimeUnit.Year");
+				md.DefaultCustomTimeUnitsPerYear = 1;
+			}
+			else if (entSeedDefaults.LifespanTimeUnit == LifespanTimeUnitEnum.Month) {
+				md.DefaultCustomTimeUnitName = TranslationManager.GetTranslation("Lifespan.Enum.TimeUnit.Month");
+				md.DefaultCustomTimeUnitsPerYear = 12;
+			}
+			else {
+				md.DefaultCustomTimeUnitName = entSeedDefaults.CustomTimeUnitName;
+				md.DefaultCustomTimeUnitsPerYear = entSeedDefaults.CustomTimeUnitsPerYear;
+			}
 		}
 	}
 
