@@ -1130,6 +1130,13 @@ namespace ALVERO.SALVO.Inspection
                 YYStat = 0;
                 F3 = 0;
                 F3stat = 0;
+                if (FirstPoint)
+                {
+                    sumsofar = 0;
+                    sumsofarStat = 0;
+                    Y = 0;
+                    YStat = 0;
+                }
             }
         }
 
