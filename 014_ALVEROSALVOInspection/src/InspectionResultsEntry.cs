@@ -726,6 +726,7 @@ namespace ALVERO.SALVO.Inspection
 			// The initialising constructor is required here, because the Reset calls below would
 			// otherwise dereference null ranges.
 			InspectionResultsEntry e = new InspectionResultsEntry(Session, true);
+			e.ResultsType = ResultsType;
 			e.Interval = Interval;
 			// Total is converted here as well, so the single-value entry keeps a consistent total.
 			e.Total.Reset(Total.CloneAndConvertToSingle(valueTypeToConvert));
