@@ -1943,8 +1943,8 @@ namespace ALVERO.SALVO.Inspection
                                 MathTools.Round(InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Optimum].Interval, 5)));
 
                 // The recommended-interval line appears only when it differs from the constrained
-                // interval. This reads the constrained entry without checking that it exists.
-                if (InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Recommended) && InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended] != null && InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended].Interval != InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Constrained].Interval)
+                // interval, or when there is no constrained entry.
+                if (InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Recommended) && InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended] != null && (!InspectionResults.NamedResultsExpected.ContainsKey(InspectionNamedResultEntryEnum.Constrained) || InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Constrained] == null || InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Recommended].Interval != InspectionResults.NamedResultsExpected[InspectionNamedResultEntryEnum.Constrained].Interval))
                 {
                     list.Add(string.Format("{0} {1} [T].",
                           TranslationManager.GetTranslation("Inspection.Autostatement.Scenario.RecommendedInterval", ResultsTitleLowerCase),
