@@ -300,7 +300,7 @@ namespace ALVERO.SALVO.InventoryOptimiser.Calc
                     {
                         // The reducing balance uses (1 - rate) raised to the leftover time, and
                         // the full value beyond the remainder time.
-                        depreciation += residualStoragePeriod > inventoryCostsObject.DepreciationRemainderT ? assetBookValue : assetBookValue * Math.Pow(1.0 - inventoryCostsObject.DepreciationPerUnitT, residualStoragePeriod);
+                        depreciation += residualStoragePeriod > inventoryCostsObject.DepreciationRemainderT ? assetBookValue : assetBookValue * (1.0 - Math.Pow(1.0 - inventoryCostsObject.DepreciationPerUnitT, residualStoragePeriod));
                     }
                 }
             }
