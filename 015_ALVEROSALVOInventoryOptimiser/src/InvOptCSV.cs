@@ -643,7 +643,13 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     break;
             }
 
+            var versionRef = iod.VersionRef;
             InvOptCSV.UpdateSparesDecisionWithCSVRow(session, iod, csvRow, batch, doBatchSettingsUpdate);
+            // A created version keeps the reference chosen above.
+            if (createAction == UpdateOptionsEnum.CreateFirstVersion || createAction == UpdateOptionsEnum.CreateNewVersion)
+            {
+                iod.VersionRef = versionRef;
+            }
            
             return iod;
         }
@@ -1706,7 +1712,13 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     break;
             }
 
+            var versionRef = iod.VersionRef;
             InvOptCSV.UpdateStockDecisionWithCSVRow(session, iod, csvRow, batch, doBatchSettingsUpdate);
+            // A created version keeps the reference chosen above.
+            if (createAction == UpdateOptionsEnum.CreateFirstVersion || createAction == UpdateOptionsEnum.CreateNewVersion)
+            {
+                iod.VersionRef = versionRef;
+            }
 
             return iod;
         }
