@@ -253,8 +253,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
             {
                 foreach (InventoryOptimiserStockResultEntry result in Results)
                 {
-                    // IsGeneralOptimum is not reset here, so once set to true it stays true across
-                    // later runs.
+                    // IsGeneralOptimum is reset here so flags from a previous run do not persist.
+                    result.IsGeneralOptimum = false;
                     result.IsOptimum = false;
                     result.IsTargetServiceLevel = false;
                     result.IsCurrent = false;
