@@ -511,10 +511,10 @@ namespace ALVERO.SALVO.InventoryOptimiser
                         // becomes 4.4, which Convert.ToInt32 rounds to 4.
                         growthFactor = 1.0 + study.DemandGrowthFactorPercent.Value / 100.0;
                     }
-                    int totalPeriods = 0;
+                    double totalPeriods = 0;
                     foreach (InventoryOptimiserTimeRate p in study.ManualDemandPattern)
                     {
-                        totalPeriods += Convert.ToInt32(p.Condition.Expected);
+                        totalPeriods += p.Condition.Expected;
                     }
                     foreach (InventoryOptimiserTimeRate p in study.ManualDemandPattern)
                     {
