@@ -1214,9 +1214,9 @@ namespace ALVERO.SALVO.Lifespan
                     foreach (TimeRate cashflow in schedule.Cashflows)
                     {
                         // LumpyMaxPeriods is recomputed for every cashflow in this loop, and each
-                        // read walks every lumpy cashflow. A time point above the rounded maximum
-                        // is skipped, e.g. 7.4 against a maximum of 7.
-                        if (cashflow.TimePoint <= LumpyMaxPeriods)
+                        // read walks every lumpy cashflow. The time point is rounded the same way
+                        // as the maximum before comparing, so 7.4 against a maximum of 7 is kept.
+                        if (Math.Round(cashflow.TimePoint) <= LumpyMaxPeriods)
                         {
                             if (cashflow.Rate.Min != 0d && cashflow.TimePoint >= 0d && cashflow.TimePoint < interval)
                             {
@@ -1254,7 +1254,7 @@ namespace ALVERO.SALVO.Lifespan
                 {
                     foreach (TimeRate cashflow in schedule.Cashflows)
                     {
-                        if (cashflow.TimePoint <= LumpyMaxPeriods && cashflow.Rate.Expected != 0d && cashflow.TimePoint >= 0d && cashflow.TimePoint >= lowerLimit && cashflow.TimePoint < upperLimit)
+                        if (Math.Round(cashflow.TimePoint) <= LumpyMaxPeriods && cashflow.Rate.Expected != 0d && cashflow.TimePoint >= 0d && cashflow.TimePoint >= lowerLimit && cashflow.TimePoint < upperLimit)
                         {
                             sum += cashflow.Rate.Expected;
                         }
@@ -1763,6 +1763,7 @@ namespace ALVERO.SALVO.Lifespan
                 asset.HasShine = HasShine;
                 asset.MaxInterval = MaxInterval;
                 asset.MaxIntervalReason = MaxIntervalReason;
+                asset.MaxCustomCost = MaxCustomCost;
                 asset.MaxProbability = MaxProbability;
                 asset.MaxProbabilityReason = MaxProbabilityReason;
                 asset.PreferredIntervalForShine = PreferredIntervalForShine;
