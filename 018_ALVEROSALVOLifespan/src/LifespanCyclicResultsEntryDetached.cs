@@ -122,10 +122,10 @@ namespace ALVERO.SALVO.Lifespan
                 this.plannedCosts = value;
                 this.OnPropertyChanged("PlannedCosts");
                 this.OnPropertyChanged("CustomImpact");
-                this.OnPropertyChanged("DirectCosts");
-                this.OnPropertyChanged("DowntimePenaltyCosts");
-                this.OnPropertyChanged("PenaltyCosts");
-                this.OnPropertyChanged("PerOccasionPenaltyCosts");
+                this.OnPropertyChanged("DirectCost");
+                this.OnPropertyChanged("DowntimePenaltyCost");
+                this.OnPropertyChanged("PenaltyCost");
+                this.OnPropertyChanged("PerOccasionPenaltyCost");
             }
         }
 
