@@ -1574,10 +1574,11 @@ namespace ALVERO.SALVO.Lifespan
         {
             get
             {
-                // This flag is always true, so the selected study's rate is always returned.
+                // This flag is always true, so the selected study's rate is returned, or the
+                // decision's own rate when there is no study.
                 if (ScheduleFeederHasADiscountRate)
                 {
-                    return SelectedLifespanStudy.DiscountRatePercentPerYear;
+                    return SelectedLifespanStudy?.DiscountRatePercentPerYear ?? DiscountRatePercentPerYear;
                 }
                 else
                 {
