@@ -246,6 +246,7 @@ namespace ALVERO.SALVO.Lifespan
                 {
                     AddErrorLocalised("SmoothCashflowSchedules", "Lifespan.Validation.SmoothCashflows.NotEmpty", false);
                 }
+                if (SmoothCashflowSchedules != null)
                 foreach (SmoothCashflowSchedule smoothCashflowSchedule in SmoothCashflowSchedules)
                 {
                     smoothCashflowSchedule.Validate(TranslationManager.GetTranslation("Lifespan.Generic.SmoothCashflowScheduleSingular"), "Lifespan.Validation.Fragments.Time", "General.Validation.Fragments.Cashflow");
