@@ -562,7 +562,7 @@ namespace ALVERO.SALVO.Lifespan
         public LifespanPreCyclicResultsEntry CloneAndConvertSensitivityToExpected(SampleRangeValueType valueTypeToConvert)
         {
             // The entry is built with initialise true, so every range exists as a zero sample.
-            // Ranges not converted below, including all StAMP ranges, stay zero in the copy.
+            // Ranges not converted below stay zero in the copy.
             LifespanPreCyclicResultsEntry newEntry = new LifespanPreCyclicResultsEntry(base.Session, true);
             // Base members are converted into newEntry first; ResultsType and this class's ranges
             // are then set on top.
@@ -583,6 +583,10 @@ namespace ALVERO.SALVO.Lifespan
             newEntry.RefurbVPC2 = this.RefurbVPC2.CloneAndConvertToSingle(valueTypeToConvert);
             newEntry.RefurbVR = this.RefurbVR.CloneAndConvertToSingle(valueTypeToConvert);
             newEntry.RefurbVREF = this.RefurbVREF.CloneAndConvertToSingle(valueTypeToConvert);
+            newEntry.PlannedDirectCostStAMP = this.PlannedDirectCostStAMP.CloneAndConvertToSingle(valueTypeToConvert);
+            newEntry.PlannedPenaltyCostStAMP = this.PlannedPenaltyCostStAMP.CloneAndConvertToSingle(valueTypeToConvert);
+            newEntry.PlannedDowntimeCostStAMP = this.PlannedDowntimeCostStAMP.CloneAndConvertToSingle(valueTypeToConvert);
+            newEntry.RefurbCostStAMP = this.RefurbCostStAMP.CloneAndConvertToSingle(valueTypeToConvert);
             return newEntry;
         }
 
