@@ -942,6 +942,10 @@ namespace ALVERO.SALVO.Lifespan
             clone.RefurbVPC2 = this.RefurbVPC2.CloneAndConvertToSingle(valueTypeToConvert);
             clone.RefurbVR = this.RefurbVR.CloneAndConvertToSingle(valueTypeToConvert);
             clone.RefurbVREF = this.RefurbVREF.CloneAndConvertToSingle(valueTypeToConvert);
+            clone.PlannedDirectCostStAMP = this.PlannedDirectCostStAMP.CloneAndConvertToSingle(valueTypeToConvert);
+            clone.PlannedPenaltyCostStAMP = this.PlannedPenaltyCostStAMP.CloneAndConvertToSingle(valueTypeToConvert);
+            clone.PlannedDowntimeCostStAMP = this.PlannedDowntimeCostStAMP.CloneAndConvertToSingle(valueTypeToConvert);
+            clone.RefurbCostStAMP = this.RefurbCostStAMP.CloneAndConvertToSingle(valueTypeToConvert);
             
             #endregion
 
