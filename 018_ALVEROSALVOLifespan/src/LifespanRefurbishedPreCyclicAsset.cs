@@ -224,6 +224,7 @@ namespace ALVERO.SALVO.Lifespan
                     AddErrorLocalised("SmoothCashflowSchedules", "Lifespan.Validation.SmoothCashflows.NotEmpty");
                 }
 
+                if (SmoothCashflowSchedules != null)
                 foreach (SmoothCashflowSchedule schedule in SmoothCashflowSchedules)
                 {
                     // Schedule times are labelled as time since refurbishment.
