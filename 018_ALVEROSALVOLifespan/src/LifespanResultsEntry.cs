@@ -269,10 +269,10 @@ namespace ALVERO.SALVO.Lifespan
                 unplannedCosts = value;
                 OnPropertyChanged(nameof(UnplannedCosts));
                 OnPropertyChanged(nameof(CustomImpact));
-                OnPropertyChanged("DirectCosts");
-                OnPropertyChanged("DowntimePenaltyCosts");
-                OnPropertyChanged("PenaltyCosts");
-                OnPropertyChanged("PerOccasionPenaltyCosts");
+                OnPropertyChanged("DirectCost");
+                OnPropertyChanged("DowntimePenaltyCost");
+                OnPropertyChanged("PenaltyCost");
+                OnPropertyChanged("PerOccasionPenaltyCost");
             }
         }
 
@@ -289,10 +289,10 @@ namespace ALVERO.SALVO.Lifespan
                 patchContinueCosts = value;
                 OnPropertyChanged(nameof(PatchContinueCosts));
                 OnPropertyChanged(nameof(CustomImpact));
-                OnPropertyChanged("DirectCosts");
-                OnPropertyChanged("DowntimePenaltyCosts");
-                OnPropertyChanged("PenaltyCosts");
-                OnPropertyChanged("PerOccasionPenaltyCosts");
+                OnPropertyChanged("DirectCost");
+                OnPropertyChanged("DowntimePenaltyCost");
+                OnPropertyChanged("PenaltyCost");
+                OnPropertyChanged("PerOccasionPenaltyCost");
             }
         }
 
@@ -567,6 +567,7 @@ namespace ALVERO.SALVO.Lifespan
             targetResults.SurvivalProbability = this.SurvivalProbability.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.Total = this.Total.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.UnplannedCosts = this.UnplannedCosts.CloneAndConvertToSingle(valueTypeToConvert);
+            targetResults.UnplannedEndOfLifeCosts = this.UnplannedEndOfLifeCosts?.CloneAndConvertToSingle(valueTypeToConvert);
          }
         #endregion
         #endregion
@@ -673,10 +674,10 @@ namespace ALVERO.SALVO.Lifespan
                 plannedCosts = value;
                 OnPropertyChanged(nameof(PlannedCosts));
                 OnPropertyChanged(nameof(CustomImpact));
-                OnPropertyChanged("DirectCosts");
-                OnPropertyChanged("DowntimePenaltyCosts");
-                OnPropertyChanged("PenaltyCosts");
-                OnPropertyChanged("PerOccasionPenaltyCosts");
+                OnPropertyChanged("DirectCost");
+                OnPropertyChanged("DowntimePenaltyCost");
+                OnPropertyChanged("PenaltyCost");
+                OnPropertyChanged("PerOccasionPenaltyCost");
             }
         }
 
