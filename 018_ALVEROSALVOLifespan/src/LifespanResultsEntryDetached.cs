@@ -274,10 +274,10 @@ namespace ALVERO.SALVO.Lifespan
                 this.unplannedCosts = value;
                 OnPropertyChanged("UnplannedCosts");
                 OnPropertyChanged("CustomImpact");
-                OnPropertyChanged("DirectCosts");
-                OnPropertyChanged("DowntimePenaltyCosts");
-                OnPropertyChanged("PenaltyCosts");
-                OnPropertyChanged("PerOccasionPenaltyCosts");
+                OnPropertyChanged("DirectCost");
+                OnPropertyChanged("DowntimePenaltyCost");
+                OnPropertyChanged("PenaltyCost");
+                OnPropertyChanged("PerOccasionPenaltyCost");
             }
         }
 
@@ -290,10 +290,10 @@ namespace ALVERO.SALVO.Lifespan
                 this.patchContinueCosts = value;
                 OnPropertyChanged("PatchContinueCosts");
                 OnPropertyChanged("CustomImpact");
-                OnPropertyChanged("DirectCosts");
-                OnPropertyChanged("DowntimePenaltyCosts");
-                OnPropertyChanged("PenaltyCosts");
-                OnPropertyChanged("PerOccasionPenaltyCosts");
+                OnPropertyChanged("DirectCost");
+                OnPropertyChanged("DowntimePenaltyCost");
+                OnPropertyChanged("PenaltyCost");
+                OnPropertyChanged("PerOccasionPenaltyCost");
             }
         }
 
@@ -502,6 +502,7 @@ namespace ALVERO.SALVO.Lifespan
             targetResults.Total = this.Total.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.AverageAchievedLife = this.AverageAchievedLife.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.DowntimeDuration = this.DowntimeDuration.CloneAndConvertToSingle(valueTypeToConvert);
+            targetResults.EAC = this.EAC.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.EndOfLifeCost = this.EndOfLifeCost.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.EndOfLifeNPV = this.EndOfLifeNPV.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.FallingPerformanceCost = this.FallingPerformanceCost.CloneAndConvertToSingle(valueTypeToConvert);
@@ -516,6 +517,7 @@ namespace ALVERO.SALVO.Lifespan
             targetResults.SurvivalProbability = this.SurvivalProbability.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.Total = this.Total.CloneAndConvertToSingle(valueTypeToConvert);
             targetResults.UnplannedCosts = this.UnplannedCosts.CloneAndConvertToSingle(valueTypeToConvert);
+            targetResults.UnplannedEndOfLifeCosts = this.UnplannedEndOfLifeCosts?.CloneAndConvertToSingle(valueTypeToConvert);
         }
 
         #endregion
