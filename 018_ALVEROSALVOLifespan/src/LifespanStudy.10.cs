@@ -478,7 +478,7 @@ namespace ALVERO.SALVO.Lifespan
         internal double PVPCRefurb(double interval)
         {
             if (!HasRefurbishedCurrentAsset) return 0.0;
-            return discountFactorCurve.YValue(interval) * RefurbishedCurrentAsset.Numerator(interval);
+            return discountFactorCurve.YValue(interval) * RefurbishedCurrentAsset.Numerator(interval - CurrentAsset.RefurbishTimePoint);
         }
 
         internal SampleRangeCalc PVPCRefurbSensitive(double interval)
