@@ -398,10 +398,9 @@ namespace ALVERO.SALVO.Lifespan
 						lrNew.PatchContinueCosts.DirectCost.Add(lr.PatchContinueCosts.DirectCost * E);
 						lrNew.PatchContinueCosts.PerOccasionPenaltyCost.Add(lr.PatchContinueCosts.PerOccasionPenaltyCost * E);
 						lrNew.PatchContinueCosts.DowntimePenaltyCost.Add(lr.PatchContinueCosts.DowntimePenaltyCost * E);
-						// CustomImpact is replaced through Reset rather than accumulated with Add,
-						// so each state that reaches this point overwrites the value left by
-						// earlier states at the same depth.
-						lrNew.PatchContinueCosts.CustomImpact.Reset(lr.PatchContinueCosts.CustomImpact * E);
+						// CustomImpact is accumulated with Add, so each state that reaches this
+						// point adds to the value left by earlier states at the same depth.
+						lrNew.PatchContinueCosts.CustomImpact.Add(lr.PatchContinueCosts.CustomImpact * E);
 					}
 
 					// Is there another state where the asset has survived?
@@ -452,7 +451,7 @@ namespace ALVERO.SALVO.Lifespan
 							lrNew.PatchContinueCosts.DirectCost.Add(lrN1.PatchContinueCosts.DirectCost * F / 2);
 							lrNew.PatchContinueCosts.PerOccasionPenaltyCost.Add(lrN1.PatchContinueCosts.PerOccasionPenaltyCost * F / 2);
 							lrNew.PatchContinueCosts.DowntimePenaltyCost.Add(lrN1.PatchContinueCosts.DowntimePenaltyCost * F / 2);
-							lrNew.PatchContinueCosts.CustomImpact.Reset(lrN1.PatchContinueCosts.CustomImpact * F);
+							lrNew.PatchContinueCosts.CustomImpact.Add(lrN1.PatchContinueCosts.CustomImpact * F);
 						}
 
 						// Unplanned repair and end-of-life costs come from the failing asset's own
