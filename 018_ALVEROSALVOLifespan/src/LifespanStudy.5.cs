@@ -88,7 +88,7 @@ public sealed partial class LifespanStudy : Common.Study, ISerializable, IXmlSer
 		// candidate.
 		if (CurrentAsset.HasConstraints && CurrentAsset.MaxInterval.HasValue && CurrentAsset.CurrentAge > CurrentAsset.MaxInterval) intervalCandidates.AddIfNotPresent(0, LifespanResultsTypeEnum.Basic);
 		else if (CurrentAsset.HasConstraints && CurrentAsset.MaxInterval.HasValue) intervalCandidates.AddIfNotPresent((decimal)(CurrentAsset.MaxInterval!.Value - CurrentAsset.CurrentAge), LifespanResultsTypeEnum.Basic);
-		if (hasRTF == true)
+		if (hasRTF == true && isSchedule == false)
 		{
 			intervalCandidates.AddIfNotPresent(rtfExpected, LifespanResultsTypeEnum.RTFExpected);
 			// Min and max are only added as separate entries when they differ from the expected
@@ -132,7 +132,7 @@ public sealed partial class LifespanStudy : Common.Study, ISerializable, IXmlSer
 			e.ResultsType = i.Value;
 			results.Results.Add(e);
 		}
-		if (hasRTF == true)
+		if (hasRTF == true && isSchedule == false)
 		{
 			// The approximate lookup can return the same entry for more than one of the three
 			// ages.
