@@ -249,33 +249,33 @@ namespace ALVERO.SALVO.Lifespan {
 			SampleRangeCalc vPCRefurb_performance = new SampleRangeCalc(0);
 			SampleRangeCalc vPCRefurb_lumpy = new SampleRangeCalc(0);
 			if (useRefurb) {
-				// Only this total integral uses the PVPCRefurb curve. The per-category integrals
-				// below combine PVPC with the refurbishment sensitivity function.
+				// The total and the per-category integrals below all combine the PVPCRefurb
+				// curve with the refurbishment sensitivity function.
 				vPCRefurb = new CombinedCurve(PVPCRefurb, 
 					PVPCRefurbSensitiveFunc(true, true, true, true, true, true)).
 					IntegralOfSensitive(refurbStart, interval + offset);
 
-				vPCRefurb_smooth = new CombinedCurve(PVPC,
+				vPCRefurb_smooth = new CombinedCurve(PVPCRefurb,
 					PVPCRefurbSensitiveFunc(true, false, false, false, false, false)).
 					IntegralOfSensitive(refurbStart, interval + offset);
 
-				vPCRefurb_riskDirect = new CombinedCurve(PVPC,
+				vPCRefurb_riskDirect = new CombinedCurve(PVPCRefurb,
 					PVPCRefurbSensitiveFunc(false, true, false, false, false, false)).
 					IntegralOfSensitive(refurbStart, interval + offset);
 
-				vPCRefurb_riskPenalty = new CombinedCurve(PVPC,
+				vPCRefurb_riskPenalty = new CombinedCurve(PVPCRefurb,
 					PVPCRefurbSensitiveFunc(false, false, true, false, false, false)).
 					IntegralOfSensitive(refurbStart, interval + offset);
 
-				vPCRefurb_riskDowntime = new CombinedCurve(PVPC,
+				vPCRefurb_riskDowntime = new CombinedCurve(PVPCRefurb,
 					PVPCRefurbSensitiveFunc(false, false, false, true, false, false)).
 					IntegralOfSensitive(refurbStart, interval + offset);
 
-				vPCRefurb_unplannedEOL = new CombinedCurve(PVPC,
+				vPCRefurb_unplannedEOL = new CombinedCurve(PVPCRefurb,
 					PVPCRefurbSensitiveFunc(false, false, false, false, true, false)).
 					IntegralOfSensitive(refurbStart, interval + offset);
 
-				vPCRefurb_performance = new CombinedCurve(PVPC,
+				vPCRefurb_performance = new CombinedCurve(PVPCRefurb,
 					PVPCRefurbSensitiveFunc(false, false, false, false, false, true)).
 					IntegralOfSensitive(refurbStart, interval + offset);
 
@@ -293,6 +293,7 @@ namespace ALVERO.SALVO.Lifespan {
 				vPCRefurb_riskDowntime *= survivalProbabilityT;
 				vPCRefurb_unplannedEOL *= survivalProbabilityT;
 				vPCRefurb_performance *= survivalProbabilityT;
+				vPCRefurb_lumpy *= survivalProbabilityT;
 			}
 
 			// Also get the PV of refurb cost if used
