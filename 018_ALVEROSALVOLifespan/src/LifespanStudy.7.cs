@@ -84,9 +84,10 @@ namespace ALVERO.SALVO.Lifespan
                 study.NewAsset.CalculateInterval = 1.0;
 
                 // Builds the new asset's schedule long enough to cover the pre-replacement period,
-                // the replacement itself and one more interval. For example, 4 pre-replacement
-                // intervals and a replacement length of 1.5 give 4 + 1 + 2 = 7 intervals.
-                var osStAmp = study.CalculateNewAssetStAMP(null, (uint)(curPreReplInterval + 1 + (int)System.Math.Ceiling(newReplLength)), newReplLength, false);
+                // the replacement itself and one more interval, and never shorter than one cycle.
+                // For example, 4 pre-replacement intervals and a replacement length of 1.5 give
+                // 4 + 1 + 2 = 7 intervals.
+                var osStAmp = study.CalculateNewAssetStAMP(null, (uint)System.Math.Max(curPreReplInterval + 1 + (int)System.Math.Ceiling(newReplLength), new_cyclicInterval), newReplLength, false);
 
                 int i = 0;
 
@@ -200,8 +201,8 @@ namespace ALVERO.SALVO.Lifespan
                 {
                     // Each pass covers one replacement cycle of the new asset. It starts where the
                     // current asset stops and advances by the whole cyclic interval until it
-                    // reaches the horizon. If the cyclic interval is 0, step never increases.
-                    for (int step = curPreReplInterval; step < horizon; step += new_cyclicInterval)
+                    // reaches the horizon. If the cyclic interval is below 1, no cycle is run.
+                    for (int step = curPreReplInterval; new_cyclicInterval > 0 && step < horizon; step += new_cyclicInterval)
                     {
                         i = 0;
 
