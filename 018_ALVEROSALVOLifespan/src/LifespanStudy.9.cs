@@ -470,6 +470,8 @@ namespace ALVERO.SALVO.Lifespan
 
             foreach (LifespanCyclicResultsEntry r in ret.Results)
             {
+                // Run-to-failure entries keep the planned costs cleared above.
+                if (r.ResultsType == LifespanResultsTypeEnum.RTFMin || r.ResultsType == LifespanResultsTypeEnum.RTFMax || r.ResultsType == LifespanResultsTypeEnum.RTFExpected) continue;
                 bool nextItemIsOtherExtra = r.ResultsType == LifespanResultsTypeEnum.OtherExtra;
                 r.PlannedCosts.DirectCost.Reset(r.Total.ForCalc() - CalculateNewAssetAtInterval(r.Interval, nf, discountFactor, nextItemIsOtherExtra).Total.ForCalc());
             }
@@ -484,6 +486,7 @@ namespace ALVERO.SALVO.Lifespan
             asset.PenaltyCostLumpy = new LumpyCashflowSchedule(Session);
             foreach (LifespanCyclicResultsEntry r in ret.Results)
             {
+                if (r.ResultsType == LifespanResultsTypeEnum.RTFMin || r.ResultsType == LifespanResultsTypeEnum.RTFMax || r.ResultsType == LifespanResultsTypeEnum.RTFExpected) continue;
                 bool nextItemIsOtherExtra = r.ResultsType == LifespanResultsTypeEnum.OtherExtra;
                 r.PlannedCosts.PerOccasionPenaltyCost.Reset(r.Total.ForCalc() - CalculateNewAssetAtInterval(r.Interval, nf, discountFactor, nextItemIsOtherExtra).Total.ForCalc());
             }
@@ -504,6 +507,7 @@ namespace ALVERO.SALVO.Lifespan
 
             foreach (LifespanCyclicResultsEntry r in ret.Results)
             {
+                if (r.ResultsType == LifespanResultsTypeEnum.RTFMin || r.ResultsType == LifespanResultsTypeEnum.RTFMax || r.ResultsType == LifespanResultsTypeEnum.RTFExpected) continue;
                 bool nextItemIsOtherExtra = r.ResultsType == LifespanResultsTypeEnum.OtherExtra;
                 r.PlannedCosts.DowntimePenaltyCost.Reset(r.Total.ForCalc() - CalculateNewAssetAtInterval(r.Interval, nf, discountFactor, nextItemIsOtherExtra).Total.ForCalc());
             }
