@@ -446,7 +446,7 @@ namespace ALVERO.SALVO.Lifespan
             // keep both in step.
             preferred.SurvivalProbability.Reset(0.919344211191084);
             preferred.Total.Reset(4183.995126910662);
-            preferred.UnplannedCosts.DirectCost.Reset(76.39512901692069);
+            preferred.UnplannedCosts.DirectCost.Reset(76.40642034338702);
             preferred.UnplannedCosts.DowntimePenaltyCost.Reset(0);
             preferred.UnplannedCosts.PerOccasionPenaltyCost.Reset(9.678146576829022);
 
