@@ -91,7 +91,7 @@ namespace ALVERO.SALVO.Lifespan
             preferredEntry.SmoothCost.Reset(778.0620097640435);
             preferredEntry.SurvivalProbability.Reset(0.91934421119108397);
             preferredEntry.Total.Reset(4183.995126910662);
-            preferredEntry.UnplannedCosts.DirectCost.Reset(76.39512901692069);
+            preferredEntry.UnplannedCosts.DirectCost.Reset(76.40642034338702);
             preferredEntry.UnplannedCosts.DowntimePenaltyCost.Reset(0.0);
             preferredEntry.UnplannedCosts.PerOccasionPenaltyCost.Reset(9.6781465768290222);
 
@@ -189,7 +189,7 @@ namespace ALVERO.SALVO.Lifespan
             preferredEntry.SmoothCost.Reset(778.0620097640435);
             preferredEntry.SurvivalProbability.Reset(0.91934421119108397);
             preferredEntry.Total.Reset(4183.995126910662);
-            preferredEntry.UnplannedCosts.DirectCost.Reset(76.39512901692069);
+            preferredEntry.UnplannedCosts.DirectCost.Reset(76.40642034338702);
             preferredEntry.UnplannedCosts.DowntimePenaltyCost.Reset(0.0);
             preferredEntry.UnplannedCosts.PerOccasionPenaltyCost.Reset(9.6781465768290222);
 
