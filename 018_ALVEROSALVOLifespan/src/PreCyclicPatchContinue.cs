@@ -22,7 +22,7 @@ namespace ALVERO.SALVO.Lifespan
     {
         protected PreCyclicPatchContinue() { }
         protected PreCyclicPatchContinue(Session session) : base(session) { }
-        public PreCyclicPatchContinue(Session session, bool initialise) : base(session, true) { }
+        public PreCyclicPatchContinue(Session session, bool initialise) : base(session, initialise) { }
 
         public PreCyclicPatchContinue(Session session, string internalName, string displayName)
             : base(session, internalName, displayName)
