@@ -22,7 +22,7 @@ namespace ALVERO.SALVO.Lifespan
     {
         protected RefurbishedPatchContinue() { }
         public RefurbishedPatchContinue(Session session) : base(session) { }
-        public RefurbishedPatchContinue(Session session, bool initialise) : base(session, true) { }
+        public RefurbishedPatchContinue(Session session, bool initialise) : base(session, initialise) { }
 
         public RefurbishedPatchContinue(Session session, string internalName, string displayName)
             : base(session, internalName, displayName)
