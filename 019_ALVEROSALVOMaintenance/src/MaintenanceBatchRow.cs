@@ -603,14 +603,14 @@ namespace ALVERO.SALVO.Maintenance
         }
 
         /// <summary>
-        /// Reads the Recommended entry without the ContainsKey check that RecommendedTiming
-        /// performs.
+        /// Reads the Recommended entry with the same ContainsKey and null checks that
+        /// RecommendedTiming performs.
         /// </summary>
         public double? TotalBusinessImpactAtRecommended
         {
             get
             {
-                return MaintenanceStudy.IsCalculated && MaintenanceStudy.MaintenanceResults.ResultsAnalysed
+                return MaintenanceStudy.IsCalculated && MaintenanceStudy.MaintenanceResults.ResultsAnalysed && MaintenanceStudy.MaintenanceResults.NamedResultsExpected.ContainsKey(MaintenanceNamedResultEntryEnum.Recommended) && MaintenanceStudy.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Recommended] != null
                     ? (double?)MaintenanceStudy.MaintenanceResults.NamedResultsExpected[MaintenanceNamedResultEntryEnum.Recommended].Total.Expected
                     : null;
             }
