@@ -72,13 +72,13 @@ namespace ALVERO.SALVO.Maintenance
 
             double step = GetCurveXValueInterval();
 
-            // Forty points are sampled from 0 to 39 * step. This count must match the 40 used in
-            // GetCurveXValueInterval, or the last point will not land on the axis end.
+            // Forty points are sampled from the burn-in time in 39 steps. This count must match the
+            // 40 used in GetCurveXValueInterval, or the last point will not land on the axis end.
             var iterations = Convert.ToInt32(40);
             var resultArray = new double[iterations, 1];
             for (var i = 0; i < iterations; i++)
             {
-                resultArray[i, 0] = i * step;
+                resultArray[i, 0] = BurnInTime + i * step;
             }
             return resultArray;
         }
@@ -93,7 +93,7 @@ namespace ALVERO.SALVO.Maintenance
             var resultArray = new double[iterations];
             for (var i = 0; i < iterations; i++)
             {
-                resultArray[i] = i * step;
+                resultArray[i] = BurnInTime + i * step;
             }
             return resultArray;
         }
