@@ -919,6 +919,7 @@ namespace ALVERO.SALVO.Maintenance
                     result.IntervalExceedsConstraint = false;
                     result.MinExceedsConstraint = false;
                     result.ExpectedExceedsConstraint = false;
+                    result.MaxExceedsConstraint = false;
 
                     if (hasConstraints && maxPermittedInterval != null && result.Interval > maxPermittedInterval.Value)
                     {
