@@ -653,13 +653,14 @@ namespace ALVERO.SALVO.Maintenance
         /// </summary>
         public MaintenanceResultsEntry CloneAndConvertToSingle(SampleRangeValueType valueTypeToConvert = SampleRangeValueType.Min)
         {
-            // This builds on the non-allocating constructor and assigns every stored range, but
-            // not ResultsType. The copy keeps the type field's default, not this entry's type. The
-            // constraint flags and association links are not copied either. The copy shares this
+            // This builds on the non-allocating constructor and assigns every stored range and
+            // this entry's ResultsType. The
+            // constraint flags and association links are not copied. The copy shares this
             // entry's Session. A null member on the source throws here.
             MaintenanceResultsEntry result = new MaintenanceResultsEntry(Session)
             {
                 Interval = Interval,
+                ResultsType = ResultsType,
                 Total = Total.CloneAndConvertToSingle(valueTypeToConvert),
                 ExpectedLife = ExpectedLife.CloneAndConvertToSingle(valueTypeToConvert),
                 FailureDensity = FailureDensity.CloneAndConvertToSingle(valueTypeToConvert),
