@@ -1283,6 +1283,11 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 							first = false;
 							s2 = s3;
 							subObj = type.GetProperty(s2).GetValue(subObj);
+							if (subObj == null)
+							{
+								type = null;
+								break;
+							}
 							type = subObj.GetType();
 						}
 						else
@@ -1340,6 +1345,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 							}
 						}
 					}
+					if (subObj == null)
+					{
+						break;
+					}
 				}
 				else
 				{
@@ -1349,8 +1358,13 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 						IList list = newObj as IList;
 						if (list != null)
 						{
-							// A plain segment that lands on a list steps into its first element.
-							// An empty list here throws, because index 0 is read unchecked.
+							// A plain segment that lands on a list steps into its first element;
+							// an empty list gives no value.
+							if (list.Count == 0)
+							{
+								subObj = null;
+								break;
+							}
 							subObj = (newObj as IList)[0];
 							type = subObj.GetType();
 
