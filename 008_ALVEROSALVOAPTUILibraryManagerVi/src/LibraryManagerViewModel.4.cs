@@ -1001,7 +1001,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         }
         public bool DownloadObjectCanExecute()
         {
-            return true;
+            return SelectedBasicOrganisationalObject != null;
         }
     }
 }
