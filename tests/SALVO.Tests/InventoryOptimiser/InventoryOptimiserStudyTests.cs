@@ -100,6 +100,25 @@ namespace SALVO.Tests.InventoryOptimiser
                 i => Assert.True(dearer[i].HoldingCost > holding[i]));
         }
 
+        [Fact]
+        public void StockStudyTakesAManualDemandPatternWithFractionalPeriods()
+        {
+            var decision = Seeded(InvOptTestData.GetSampleInvOptDecisionAPTStockReOrderCycle(new UnitOfWork()), 200);
+            var study = decision.SelectedInventoryOptimiserStudy;
+            study.DemandType = InventoryOptimiserDemandTypeEnum.Manual;
+            foreach (var (periods, units) in new[] { (0.5, 2.0), (0.5, 4.0) })
+            {
+                var timeRate = new InventoryOptimiserTimeRate(study.Session, true);
+                timeRate.TimePoint = periods;
+                timeRate.Rate.Reset(units);
+                study.ManualDemandPattern.Add(timeRate);
+            }
+            study.Calculate(decision);
+
+            Assert.True(study.IsCalculated);
+            Assert.Contains(study.StockResults.Results, r => r.ServiceLevelPercent > 0);
+        }
+
         [Theory]
         [InlineData(InventoryOptimiserReorderPolicyEnum.ReorderLevel, InventoryOptimiserReorderQuantityEnum.Fixed, InventoryOptimiserStockOrderPolicyEnum.ReorderLevel)]
         [InlineData(InventoryOptimiserReorderPolicyEnum.ReorderLevel, InventoryOptimiserReorderQuantityEnum.Shortfall, InventoryOptimiserStockOrderPolicyEnum.MinMax)]
