@@ -218,10 +218,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
     {
       if (MessageBox.Show(TranslationManager.GetTranslation("Lifespan.Message.ConfirmDeleteFailureMode"), TranslationManager.GetTranslation("Lifespan.Message.ConfirmDeleteFailureModeTitle"), MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
         return;
-      // With a null or non-empty selection, the current mode is removed, or else the last one. An
-      // empty selection only raises a Remove notification with no items, which still clears the
-      // calculated flags.
-      if (items == null || 0 < items.Count)
+      // With a null or empty selection, the current mode is removed, or else the last one. A
+      // non-empty selection removes every selected mode.
+      if (items == null || items.Count == 0)
       {
         FailureModesManagedCollection<FailureMode, PatchContinue, UnplannedReplace> failureModes = SelectedAssetFailureModes;
         if (CurrentFailureMode != null)
@@ -230,7 +229,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
           failureModes.Remove(failureModes.Last<FailureMode>());
       }
       else
-        FailureModes_CollectionChanged((object) items, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, items));
+      {
+        foreach (FailureMode fm in items.Cast<FailureMode>().ToList())
+          SelectedAssetFailureModes.Remove(fm);
+      }
     }
   }
 }
