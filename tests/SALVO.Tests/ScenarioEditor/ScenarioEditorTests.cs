@@ -152,6 +152,25 @@ namespace SALVO.Tests.ScenarioEditor
         }
 
         [Fact]
+        public void StockDetailRowsLeaveTheCurrentColumnBlankOnceTheCurrentPolicyIsGone()
+        {
+            InventoryOptimiserDecision decision = InvOptTestData.GetSampleInvOptDecisionAPTStockReOrderCycle(new UnitOfWork());
+            decision.SimulationSeedType = InventoryOptimiserSimulationSeedEnum.Locked;
+            decision.SimulationCyclesPerStrategy = 100;
+            InventoryOptimiserStudy study = decision.SelectedInventoryOptimiserStudy;
+            var manager = new InventoryOptimiserStockResultsDetailsManager(new ViewModelDefaults { CurrencySymbol = "$" }, study);
+
+            study.CurrentReorderTarget = 5;
+            study.Calculate(decision);
+            Assert.Equal("5", manager.GetResultDetailMatrix().First().Current);
+
+            // Recalculated without a current policy, the manager must not keep the earlier entry.
+            study.CurrentReorderTarget = null;
+            study.Calculate(decision);
+            Assert.True(string.IsNullOrEmpty(manager.GetResultDetailMatrix().First().Current));
+        }
+
+        [Fact]
         public void TheChangeEvaluatorStoryboardGivesEachPageTheTypeItsAdaptorReads()
         {
             Storyboard storyboard = ChangeEvaluatorStoryboardDefinition.GetChangeEvaluatorStoryboardInstance();
