@@ -65,7 +65,7 @@ namespace ALVERO.SALVO.Stamp
                 string[] cLabelSep = new string[] { "||" };
                 // RemoveEmptyEntries drops blank slots, so later labels move up. For example,
                 // "A||||B" gives ["A","B"], and B becomes custom2.
-                customLabels = this.stampDecision.CustomLabels.Split(cLabelSep, StringSplitOptions.RemoveEmptyEntries);
+                customLabels = (this.stampDecision.CustomLabels ?? string.Empty).Split(cLabelSep, StringSplitOptions.RemoveEmptyEntries);
             }
             // Fewer than ten labels leave the remaining customs empty. Labels beyond the tenth are
             // ignored.
@@ -527,7 +527,7 @@ namespace ALVERO.SALVO.Stamp
                     var customAttributes = JsonSerializer.Deserialize<Dictionary<string, string>>(item.AssetAttributes);
 
                     var cLabelsSep = new string[] { "||" };
-                    var customLabels = this.stampDecision.CustomLabels.Split(cLabelsSep, StringSplitOptions.RemoveEmptyEntries);
+                    var customLabels = (this.stampDecision.CustomLabels ?? string.Empty).Split(cLabelsSep, StringSplitOptions.RemoveEmptyEntries);
                     // Export looks values up by the decision's own CustomLabels, even when the
                     // import used the default labels. A label missing from the JSON exports as an
                     // empty string.
