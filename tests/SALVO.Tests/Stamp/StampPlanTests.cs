@@ -228,6 +228,20 @@ namespace SALVO.Tests.Stamp
             Assert.Equal((StampTaskType.CyclicManual, 25.0, false), (readB.WorkBankItemType, readB.PlannedCostPenalty, readB.Include));
         }
 
+        [Fact]
+        public void ManualTasksOfADecisionWithoutCustomLabelsAreExported()
+        {
+            var decision = NewWorkBank(out _, out _).StampDecision;
+            decision.MasterWorkBankItems.Add(new StampCandidateWorkBankItem(decision.Session, decision, true) { IsImportedTask = true, AssetID = "M", PlannedTaskID = "T9" });
+            string msg = null;
+            int rows = 0;
+
+            string csv = new ManualTaskCSVImportExporter(decision, false, false).ExportToCSVString(ref msg, ref rows);
+
+            Assert.True(csv != null, msg);
+            Assert.Equal(1, rows);
+        }
+
         [Theory]
         [InlineData(StampRuleValueTypeOverallEnum.Max, 120, StampRuleValueResultEnum.TooHigh)]
         [InlineData(StampRuleValueTypeOverallEnum.Max, 100, StampRuleValueResultEnum.OK)]
