@@ -1,10 +1,12 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.Reports;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Lifespan;
+using ALVERO.SALVO.Project;
 using ALVERO.SALVO.Stamp;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
@@ -146,6 +148,24 @@ namespace SALVO.Tests.Reports
             Assert.Equal(new[] { false, true }, offered.Select(r => r.RequiresScenarioSelection));
             ReportFactory.UpdateAvailableReportsList(uow, offered, null);
             Assert.Empty(offered);
+        }
+
+        /// <summary>
+        /// A change evaluator scenario whose operating cost falls from 200 to 100 a year, undiscounted
+        /// over 10 years: the factors considered show the plain sums, -2000 before and -1000 after.
+        /// </summary>
+        [Fact]
+        public void AtAZeroDiscountRateTheFactorsConsideredShowTheOperatingCostsOverThePlanningHorizon()
+        {
+            var decision = new ChangeEvaluatorDecision(uow, true);
+            ChangeEvaluatorStudy study = ChangeEvaluatorTestData.GetSimpleExampleStudy(uow);
+            decision.SelectedScenario = new Scenario(decision, study);
+            study.DiscountRatePercentPerYear = 0;
+            study.PlanningHorizon = 10;
+
+            var scenario = new ChangeEvaluatorReportScenario(new ViewModelDefaults(), decision.SelectedScenario, decision, true, 1);
+
+            Assert.Contains(scenario.FactorConsideredList, r => r.CurrentSituation == "-2000" && r.AfterSituation == "-1000");
         }
     }
 }
