@@ -199,7 +199,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // Compliance text is built only for the scenario the decision selected. For other
             // scenarios ConstraintsDescription and ShineDescription stay null, and the
             // "HasConstraints" and "HasShine" sections then stay hidden.
-            if (Decision.SelectedScenario.Oid == Study.Scenario.Oid)
+            if (Decision.SelectedScenario?.Oid == Study.Scenario.Oid)
             {
                 BuildConstraintsAndShineData();
             }
