@@ -126,7 +126,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 }
             }
             // only build when scenario selected is this scenario
-            if (Decision.SelectedScenario.Oid == Study.Scenario.Oid)
+            if (Decision.SelectedScenario?.Oid == Study.Scenario.Oid)
             {
                 BuildConstraintsAndShineData();
             }
