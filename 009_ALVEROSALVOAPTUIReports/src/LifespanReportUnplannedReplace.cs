@@ -140,7 +140,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         
         public bool CostsDowntimeUseDefaultRate
         {
-            get => UnplannedReplace.DowntimePenaltyCost.UseDefaultRate;
+            get => UnplannedReplace.DowntimePenaltyCost?.UseDefaultRate ?? false;
         }
         public string SectionSuffix
         {
