@@ -81,7 +81,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // 
             // HideIfCurrentCostCashflowIsZero
             // 
-            this.HideIfCurrentCostCashflowIsZero.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0)";
+            this.HideIfCurrentCostCashflowIsZero.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0, True, False)";
             this.HideIfCurrentCostCashflowIsZero.DataMember = "Scenarios.CurrentPeriodicCashflowCostSchedules.Cashflows";
             this.HideIfCurrentCostCashflowIsZero.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
             this.HideIfCurrentCostCashflowIsZero.Name = "HideIfCurrentCostCashflowIsZero";
@@ -673,7 +673,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // 
             // HideIfCurrentIncomeCashflowIsZero
             // 
-            this.HideIfCurrentIncomeCashflowIsZero.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0)";
+            this.HideIfCurrentIncomeCashflowIsZero.Condition = "Iif([Rate.Min] = 0 And [Rate.Expected] = 0 And [Rate.Max] = 0, True, False)";
             this.HideIfCurrentIncomeCashflowIsZero.DataMember = "Scenarios.CurrentPeriodicCashflowIncomeSchedules.Cashflows";
             this.HideIfCurrentIncomeCashflowIsZero.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
             this.HideIfCurrentIncomeCashflowIsZero.Name = "HideIfCurrentIncomeCashflowIsZero";
