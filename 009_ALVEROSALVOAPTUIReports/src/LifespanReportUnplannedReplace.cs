@@ -168,15 +168,14 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
             if (UnplannedReplace != null)
             {
-                // Dictionary keys must be unique. If a detailed cost's NonFinancialName matches
-                // one of these translated labels or another detailed cost's name, Add throws
-                // ArgumentException and the constructor fails.
-                var costsDictionary = new Dictionary<string, BasicCosts>
+                // A detailed cost whose NonFinancialName matches one of these translated labels or
+                // another detailed cost's name is listed again under that name.
+                var costsDictionary = new List<KeyValuePair<string, BasicCosts>>
                 {
-                    { TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), UnplannedReplace.DirectCosts },
-                    { TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), UnplannedReplace.DowntimePenaltyCost?.Duration },
-                    { TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), UnplannedReplace.DowntimePenaltyCost?.Rate },
-                    { TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), UnplannedReplace.PerOccasionPenaltyCosts }
+                    new (TranslationManager.GetTranslation("General.CostsControl.DirectCosts.DirectCosts"), UnplannedReplace.DirectCosts),
+                    new (TranslationManager.GetTranslation("Stamp.Enum.StampCategory.NonFinancialDowntimeDuration"), UnplannedReplace.DowntimePenaltyCost?.Duration),
+                    new (TranslationManager.GetTranslation("General.CostsControl.DowntimeCosts.DowntimeRate"), UnplannedReplace.DowntimePenaltyCost?.Rate),
+                    new (TranslationManager.GetTranslation("General.CostsControl.OtherPenaltyCosts.OtherPenaltyCosts"), UnplannedReplace.PerOccasionPenaltyCosts)
                 };
 
                 // Only non-financial costs get their own unit. Every other key falls back to the
@@ -185,8 +184,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 var nonFinancialCostUnits = new Dictionary<string, string>();
                 foreach (FailureModeDetailedCost detailedCost in UnplannedReplace.FailureModeDetailedCosts)
                 {
-                    costsDictionary.Add(detailedCost.NonFinancialName, detailedCost.DirectCosts1);
-                    nonFinancialCostUnits.Add(detailedCost.NonFinancialName, detailedCost.NonFinancial?.Unit);
+                    costsDictionary.Add(new (detailedCost.NonFinancialName, detailedCost.DirectCosts1));
+                    nonFinancialCostUnits[detailedCost.NonFinancialName] = detailedCost.NonFinancial?.Unit;
                 }
 
                 foreach (var kvp in costsDictionary)
