@@ -22,7 +22,7 @@ namespace ALVERO.SALVO.Lifespan
         protected CyclicPatchContinue() { }
 
         protected CyclicPatchContinue(Session session) : base(session) { }
-        public CyclicPatchContinue(Session session, bool initialise) : base(session, true)
+        public CyclicPatchContinue(Session session, bool initialise) : base(session, initialise)
         { }
 
         public CyclicPatchContinue(Session session, string internalName, string displayName)
