@@ -108,9 +108,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     LS.RemoveFinancialOnlyCosts();
                 }
                 // The result spans the replacement interval, plus the replacement year, plus the
-                // replacement length rounded up. For example, an interval of 5 and a length of 1.5
-                // give 5 + 1 + 2 = 8 entries.
-                List<LifespanCyclicResultsEntryDetached> newAssetStAMP = LS.CalculateNewAssetStAMP(lifespanDecisionNonFinancial, (uint)(replacementInterval + 1 + Math.Ceiling(replacementLength)), replacementLength, AssumeSurvival);
+                // replacement length rounded up, and never fewer than one cycle. For example, an
+                // interval of 5 and a length of 1.5 give 5 + 1 + 2 = 8 entries.
+                List<LifespanCyclicResultsEntryDetached> newAssetStAMP = LS.CalculateNewAssetStAMP(lifespanDecisionNonFinancial, (uint)Math.Max(replacementInterval + 1 + Math.Ceiling(replacementLength), cyclicInterval), replacementLength, AssumeSurvival);
                 if (LS.HasCurrentAsset)
                 {
                     LS.CurrentAsset.CalculateInterval = 1;
@@ -204,7 +204,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 // Each pass is one new-asset cycle, starting at the replacement interval and
                 // stepping by the cycle length. For example, an interval of 5, a cycle of 10 and a
                 // horizon of 30 give cycles starting at 5, 15 and 25.
-                for (int i = replacementInterval; (double)i < horizon; i = i + cyclicInterval)
+                for (int i = replacementInterval; cyclicInterval > 0 && (double)i < horizon; i = i + cyclicInterval)
                 {
                     int intervalIndex = 0;
                     foreach (LifespanCyclicResultsEntryDetached newAssetEntry in newAssetStAMP)
