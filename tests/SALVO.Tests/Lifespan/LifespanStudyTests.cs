@@ -290,5 +290,22 @@ namespace SALVO.Tests.Lifespan
             Assert.False(study.IsNewAssetCalculated);
             Assert.Empty(study.NewAssetResults.Results);
         }
+
+        /// <summary>
+        /// With no current asset, the detailed cashflows to the horizon book the planned costs of
+        /// every cycle, however short the replacement (here a cycle of 10 over 30 periods).
+        /// </summary>
+        [Fact]
+        public void TheDetailedCashflowsOfANewAssetAloneBookEachCyclesPlannedCosts()
+        {
+            LifespanStudy study = LifespanTest.GetPumpAStudy(uow);
+            study.HasCurrentAsset = false;
+            study.PlanningHorizon = 30;
+            study.CalculateNewAsset(SensitivityTypeEnum.MinMax);
+
+            study.CalculateCashflows_Detailed(0, 10, out _, out SampleRangeCalc plannedDirect, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+
+            Assert.True(plannedDirect.Expected > 0);
+        }
     }
 }
