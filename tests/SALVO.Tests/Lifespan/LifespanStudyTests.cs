@@ -307,5 +307,20 @@ namespace SALVO.Tests.Lifespan
 
             Assert.True(plannedDirect.Expected > 0);
         }
+
+        /// <summary>
+        /// A schedule run of a current asset that runs to failure calculates the schedule's own
+        /// intervals only, with no run-to-failure rows.
+        /// </summary>
+        [Fact]
+        public void AScheduleRunOfTheCurrentAssetAddsNoRunToFailureRows()
+        {
+            LifespanStudy study = LifespanTest.GetSampleRefurbPumpJustReplaceStudy(uow);
+
+            LifespanPreCyclicResults results = study.CalculateCurrentAssetInternal(new SampleRangeCalc(0), 0, null, null, null, false, true);
+
+            Assert.NotEmpty(results.Results);
+            Assert.All(results.Results, entry => Assert.Equal(LifespanResultsTypeEnum.Basic, entry.ResultsType));
+        }
     }
 }
