@@ -513,14 +513,13 @@ namespace ALVERO.SALVO.Maintenance
 		/// <returns>Cloned object, with all sample range values adjusted to be single values.</returns>
 		public MaintenanceResultsEntryDetached CloneAndConvertToSingle(SampleRangeValueType valueTypeToConvert)
 		{
-			// The copy gets only the figures listed here; ResultsTypeInt, the three constraint
-			// flags and FailureDensity's siblings not named keep their constructor defaults.
-			// ResultsType in particular stays Basic, so IsRTF and DisplayInterval on the copy
-			// treat it as an interval row even when the source was an on-failure row. Interval is
-			// a plain Double and is copied as is.
+			// The copy gets the figures listed here and this entry's ResultsType; the three
+			// constraint flags and FailureDensity's siblings not named keep their constructor
+			// defaults. Interval is a plain Double and is copied as is.
 			return new MaintenanceResultsEntryDetached()
 			{
 				Interval = Interval,
+				ResultsType = ResultsType,
 				Total = Total.CloneAndConvertToSingle(valueTypeToConvert),
 				ExpectedLife = ExpectedLife.CloneAndConvertToSingle(valueTypeToConvert),
 				FailureDensity = FailureDensity.CloneAndConvertToSingle(valueTypeToConvert),
