@@ -715,8 +715,11 @@ namespace ALVERO.SALVO.Inspection
                     entry.IsCurrent = false;
                     entry.IsPredicted = false;
                     entry.IsRecommended = false;
+                    entry.IntervalExceedsConstraint = false;
+                    entry.MinExceedsConstraint = false;
+                    entry.ExpectedExceedsConstraint = false;
+                    entry.MaxExceedsConstraint = false;
 
-                    // These flags are only ever set to true here and never cleared in this loop.
                     // For each of Min, Expected and Max, exceeding either probability limit sets
                     // the flag; failure on demand is tested first.
                     if (hasConstraints && maxPermittedInterval != null && entry.Interval > maxPermittedInterval.Value)
