@@ -90,9 +90,8 @@ namespace ALVERO.SALVO.Maintenance
         }
 
         /// <summary>
-        /// Does nothing if either argument is null. Unlike CreateNewMaintenanceDecision, it always
-        /// copies the seed's custom time unit name and units per year and never maps Year or Month
-        /// to 1 or 12. Existing scenarios are not updated;
+        /// Does nothing if either argument is null. As in CreateNewMaintenanceDecision, Year and
+        /// Month map to 1 or 12 units per year. Existing scenarios are not updated;
         /// ReapplyDecisionSeedDefaultsToExistingScenarios does that.
         /// </summary>
         public static void ApplySeedDefaults(MaintenanceDecision md, EnterpriseDefaults entSeedDefaults)
@@ -109,8 +108,21 @@ namespace ALVERO.SALVO.Maintenance
                 // objects.
                 md.DefaultDowntimeRatesPlanned = SerialisationUtils.BinaryClone(md.Session, entSeedDefaults.DefaultDowntimeRatesPlanned, null, false);
                 md.DefaultDowntimeRatesUnplanned = SerialisationUtils.BinaryClone(md.Session, entSeedDefaults.DefaultDowntimeRatesUnplanned, null, false);
-                md.DefaultCustomTimeUnitName = entSeedDefaults.CustomTimeUnitName;
-                md.DefaultCustomTimeUnitsPerYear = entSeedDefaults.CustomTimeUnitsPerYear;
+                if (entSeedDefaults.LifespanTimeUnit == ALVERO.SALVO.Common.LifespanTimeUnitEnum.Year)
+                {
+                    md.DefaultCustomTimeUnitName = ALVERO.SALVO.Common.TranslationManager.GetTranslation("Lifespan.Enum.TimeUnit.Year");
+                    md.DefaultCustomTimeUnitsPerYear = 1;
+                }
+                else if (entSeedDefaults.LifespanTimeUnit == ALVERO.SALVO.Common.LifespanTimeUnitEnum.Month)
+                {
+                    md.DefaultCustomTimeUnitName = ALVERO.SALVO.Common.TranslationManager.GetTranslation("Lifespan.Enum.TimeUnit.Month");
+                    md.DefaultCustomTimeUnitsPerYear = 12;
+                }
+                else
+                {
+                    md.DefaultCustomTimeUnitName = entSeedDefaults.CustomTimeUnitName;
+                    md.DefaultCustomTimeUnitsPerYear = entSeedDefaults.CustomTimeUnitsPerYear;
+                }
             }
         }
 
