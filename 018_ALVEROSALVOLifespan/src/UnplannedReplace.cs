@@ -97,11 +97,11 @@ namespace ALVERO.SALVO.Lifespan
 
             double interval = GetCurveXValueInterval();
 
-            // Returns 40 x-values starting at 0, in a single column.
+            // Returns 40 x-values starting at the burn-in time, in a single column.
             int count = 40; double[,] yx = new double[count, 1];
             for (int i = 0; i < count; i++)
             {
-                yx[i, 0] = i * interval;
+                yx[i, 0] = this.BurnInTime + i * interval;
             }
             return yx;
         }
@@ -115,7 +115,7 @@ namespace ALVERO.SALVO.Lifespan
             int count = 40; double[] ys = new double[count];
             for (int i = 0; i < count; i++)
             {
-                ys[i] = i * interval;
+                ys[i] = this.BurnInTime + i * interval;
             }
             return ys;
         }
@@ -123,7 +123,7 @@ namespace ALVERO.SALVO.Lifespan
         /// <summary>
         /// Spacing for 40 chart points spanning the horizon. For example, a horizon of 78 with no
         /// burn-in gives 78 / 39 = 2, so the points are 0, 2, …, 78. A burn-in is subtracted from
-        /// the span, but the points still start at 0.
+        /// the span, and the points start at the burn-in time.
         /// </summary>
         private double GetCurveXValueInterval()
         {
