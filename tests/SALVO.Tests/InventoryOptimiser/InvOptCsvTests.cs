@@ -105,6 +105,34 @@ namespace SALVO.Tests.InventoryOptimiser
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ABlankVersionRefGivesTheFirstVersionV1(bool stock)
+        {
+            var uow = new UnitOfWork();
+            var rows = new List<InventoryOptimiserBatchRow> { new InventoryOptimiserBatchRow(NewDecision(uow, stock ? ModuleSubTypeEnum.Stock : ModuleSubTypeEnum.Spares), uow) };
+            string file = Path.GetTempFileName();
+            string msg = null;
+            if (stock)
+            {
+                InvOptCSV.ExportStockCSV(file, rows);
+            }
+            else
+            {
+                InvOptCSV.ExportSparesCSV(file, rows);
+            }
+            var row = Assert.Single((stock ? InvOptCSV.ImportStockCSV(file, ref msg) : InvOptCSV.ImportSparesCSV(file, ref msg)).Rows);
+            File.Delete(file);
+            row["VersionRef"] = "";
+
+            var batch = new InventoryOptimiserBatch(uow);
+            InventoryOptimiserBusiness.ApplySeedDefaults(batch, DefaultManager.EnterpriseDefaults);
+            var imported = stock ? InvOptCSV.CreateInvOptStockDecisionFromCSVRow(uow, row, batch) : InvOptCSV.CreateInvOptSparesDecisionFromCSVRow(uow, row, batch);
+
+            Assert.Equal("v1", imported.VersionRef);
+        }
+
         private static ValidatableCSVRow Row(params string[] cells)
         {
             var row = new ValidatableCSVRow();
