@@ -36,5 +36,18 @@ namespace SALVO.Tests.Common
             // Dividing by zero gives infinities, not an error.
             Assert.True(double.IsPositiveInfinity((new SampleRangeCalc(1, 2, 3) / 0).Max));
         }
+
+        [Fact]
+        public void AddingToATotalInPlaceKeepsEachValueWithItsOwn()
+        {
+            // Single estimates summed stay a single estimate; a range added to one makes a range.
+            var total = new SampleRangeCalc(3);
+            total.Add(new SampleRangeCalc(2));
+            Assert.Equal("5/5/5/False", Show(total));
+
+            var stored = new SampleRange(null, 3);
+            stored.Add(new SampleRange(null, 0, 1, 2));
+            Assert.Equal("3/4/5/True", $"{stored.Min}/{stored.Expected}/{stored.Max}/{stored.IsRange}");
+        }
     }
 }
