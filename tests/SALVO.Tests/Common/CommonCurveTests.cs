@@ -84,6 +84,21 @@ namespace SALVO.Tests.Common
         }
 
         [Fact]
+        public void PatchContinueCurveFromPeriodsGivesTheFirstPeriodItsFailures()
+        {
+            var session = new UnitOfWork();
+            var pc = new PatchContinue(session);
+            pc.FailurePatternsBySpecifiedPeriods.Add(new TimePeriodRate(session, 2, 4, 6, 1));
+            pc.FailurePatternsBySpecifiedPeriods.Add(new TimePeriodRate(session, 4, 6, 2, 2));
+            pc.FailurePatternsBySpecifiedPeriods.Add(new TimePeriodRate(session, 6, 8, 2, 3));
+            pc.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
+
+            // Averages 3, 1, 1: the excess over the first period (2 to 4) falls to the level 1 at
+            // its end, so the rate over that period adds up to its 6 failures.
+            Assert.Equal(new[] { 2.5, 1.0 }, new[] { 3.0, 4 }.Select(x => Math.Round(pc.Curve.YValue(x), 6)));
+        }
+
+        [Fact]
         public void OperatingCostsCurveRunsThroughTheCashflowPoints()
         {
             var costs = new OperatingCosts(new UnitOfWork()) { StraightLine = true };
