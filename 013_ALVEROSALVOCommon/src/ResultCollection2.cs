@@ -107,6 +107,7 @@ namespace ALVERO.SALVO.Common
         {
           minCost = rightDif;
           minEntry = entry;
+          candidates.Clear();
           candidates.Add(entry);
         }
         else if (rightDif == minCost)
