@@ -29,6 +29,17 @@ namespace SALVO.Tests.Common
             public PatchContinue(Session session) : base(session, true) { IsLoaded = true; }
         }
 
+        private class Result : TimePointResult
+        {
+            public Result(Session session, double interval, double min, double max) : base(session)
+            {
+                Interval = interval;
+                Total = new SampleRange(session, min, (min + max) / 2, max);
+            }
+
+            public override object Clone() => MemberwiseClone();
+        }
+
         private class OperatingCosts : BasicOperatingCosts
         {
             public OperatingCosts(Session session) : base(session, true) { }
@@ -178,6 +189,17 @@ namespace SALVO.Tests.Common
             Assert.Equal(250, copy.DirectCosts.Cost.Expected);
             Assert.Equal(0.1, copy.RandomFailRatePerPeriod.Expected);
             Assert.Equal(12, copy.AgeRelatedDeteriorationStartPeriod.Max);
+        }
+
+        [Fact]
+        public void SensitivityOptimumIsTheResultClosestToTheOptimumTotals()
+        {
+            // Against totals 100 to 200: intervals 1 and 2 tie 10 off, interval 3 is 1 off.
+            var session = new UnitOfWork();
+            var results = new[] { new Result(session, 1, 100, 210), new Result(session, 2, 100, 190), new Result(session, 3, 100, 201) };
+
+            Assert.Equal(3, new ResultCollection<Result>(session, results).GetSensitivtyOptimum(null, null, 100, 200).Interval);
+            Assert.Equal(3, results.GetSensitivtyOptimum(null, null, 100, 200).Interval);
         }
     }
 }
