@@ -65,6 +65,9 @@ namespace ALVERO.SALVO.Common
             step040.NextItem = section02;
             step040.PrevItem = step030;
 
+            section02.NextItem = sub010;
+            section02.PrevItem = step040;
+
             sub010.NextItem = sub020;
             sub010.PrevItem = section02;
             sub020.PrevItem = sub010;
