@@ -45,6 +45,9 @@ namespace ALVERO.SALVO.Common
             step040.NextItem = section02;
             step040.PrevItem = step030;
 
+            section02.NextItem = sub010;
+            section02.PrevItem = step040;
+
             sub010.NextItem = sub040;
             sub010.PrevItem = section02;
             sub040.PrevItem = sub010;
