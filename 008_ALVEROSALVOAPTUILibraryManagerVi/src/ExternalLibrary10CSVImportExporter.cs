@@ -72,6 +72,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         //no more levels to go
                         break;
                     }
+                    else if (level != 1 && current == null) //nothing matched at level 1, so deeper levels have no parent to search under
+                    {
+                        break;
+                    }
                     else if (String.IsNullOrWhiteSpace(id)) //this is a folder, not an asset group, so assets cannot be descendants
                     {
                         if (assetGroupsStarted)
@@ -95,10 +99,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         }
                         else
                         {
-                            // At level 2 and deeper, current was set by the previous level. If
-                            // that level was skipped because AddNew was off (line 135), current is
-                            // still null at level 2 and this line throws, and at deeper levels the
-                            // match runs against the wrong parent.
+                            // At level 2 and deeper, current was set by an earlier level. If a
+                            // level was skipped because AddNew was off, the match at deeper levels
+                            // runs against the last matched parent.
                             if (!current.MembersLoaded) current.LoadChildren(false);
                             folderByOid = current.Members.OfType<OrganisationalUnit>().Where(f => f.Name.Trim() == name.Trim() && f.Level == level).FirstOrDefault();
                             folderMatch = current.Members.OfType<OrganisationalUnit>().Where(f => (f.Name.Trim() == name.Trim() && f.Level == level) || f.RemoteObjectOid == oid).FirstOrDefault();
@@ -260,9 +263,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             
             if (RemoveMissing)
             {
-                // Every non-deleted group that no row matched or created is a candidate. Groups
-                // that are still new are never treated as kept, so a new one may be listed here.
-                foreach (AssetGroup assetGroup in assetGroups.GetWhereNotIn(keepObjects, ag => (OrganisationalObject keep) => (!ag.IsNew && ag == keep)))
+                // Every non-deleted group that no row matched or created is a candidate.
+                foreach (AssetGroup assetGroup in assetGroups.GetWhereNotIn(keepObjects, ag => (OrganisationalObject keep) => (ag == keep)))
                 {
                     // Groups holding studies, or containing the default asset group, are left in
                     // place and not counted.
@@ -297,7 +299,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         }
                     }
                 }
-                foreach (OrganisationalUnit folder in folders.GetWhereNotIn(keepObjects, f => (OrganisationalObject keep) => (!f.IsNew && f == keep)))
+                foreach (OrganisationalUnit folder in folders.GetWhereNotIn(keepObjects, f => (OrganisationalObject keep) => (f == keep)))
                 {
                     if (!folder.ContainsStudies(true))
                     {
@@ -315,11 +317,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 // With RemoveMissing off, nothing is deleted. Entries missing from the file are
                 // flagged Deleted for syncing instead, whatever their earlier state.
-                foreach (AssetGroup assetGroup in assetGroups.GetWhereNotIn(keepObjects, ag => (OrganisationalObject keep) => (!ag.IsNew && ag == keep)))
+                foreach (AssetGroup assetGroup in assetGroups.GetWhereNotIn(keepObjects, ag => (OrganisationalObject keep) => (ag == keep)))
                 {
                     assetGroup.SyncStatus = SyncStatusEnum.RemoteChanging;
                 }
-                foreach (OrganisationalUnit folder in folders.GetWhereNotIn(keepObjects, f => (OrganisationalObject keep) => (!f.IsNew && f == keep)))
+                foreach (OrganisationalUnit folder in folders.GetWhereNotIn(keepObjects, f => (OrganisationalObject keep) => (f == keep)))
                 {
                     folder.SyncStatus = SyncStatusEnum.RemoteChanging;
                 }
