@@ -101,6 +101,29 @@ namespace SALVO.Tests.Common
         }
 
         [Fact]
+        public void LibraryStructureImportKeepsWhatItAddsAndSkipsUnknownFolders()
+        {
+            SaveLibrary();
+            string header = string.Join(",", Enumerable.Range(1, 10).Select(i => $"Level{i}ID,Level{i}Name")) + "\n";
+
+            using (var uow = ReadBack())
+            {
+                string msg = string.Empty;
+                int rows = 0, unmatched = 0, missing = 0;
+                // Without adding, a row under a folder the library lacks matches nothing.
+                Assert.True(new Library10CSVImportExporter(uow, null, false, false, false).ImportFromCSVString(header + ",South site,PG9,Fans" + new string(',', 16), ref msg, ref rows, ref unmatched, ref missing), msg);
+                // A group the import adds is kept when groups missing from the file are removed.
+                Assert.True(new Library10CSVImportExporter(uow, null, true, false, true).ImportFromCSVString(header + ",North site,CG1,Compressors" + new string(',', 16), ref msg, ref rows, ref unmatched, ref missing), msg);
+                uow.CommitChanges();
+            }
+
+            using (var uow = ReadBack())
+            {
+                Assert.Equal("North site", ((OrganisationalUnit)uow.Query<AssetGroup>().ToList().Single(g => g.GroupId == "CG1").Parent).Name);
+            }
+        }
+
+        [Fact]
         public void CriteriaQuerySelectsStoredObjects()
         {
             SaveLibrary();
