@@ -251,8 +251,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         }
 
                         //Work out mappings for Attributes
-                        var feederAttribs = SelectedFeederStampDecision.StampDecision.CustomLabels.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries); ;
-                        var recAttribs = SelectedStampDecision.CustomLabels.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries); ;
+                        var feederAttribs = (SelectedFeederStampDecision.StampDecision.CustomLabels ?? string.Empty).Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries); ;
+                        var recAttribs = (SelectedStampDecision.CustomLabels ?? string.Empty).Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries); ;
                         foreach (var attrib in feederAttribs)
                         {
                             if (!string.IsNullOrEmpty(attrib) && recAttribs.Contains(attrib))

@@ -37,7 +37,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         /// <summary>
         /// Keep track of all objects that we're focussed on
         /// </summary>
-        private ObservableCollection<BasicOrganisationalObject> allObjects;
+        private ObservableCollection<BasicOrganisationalObject> allObjects = new ObservableCollection<BasicOrganisationalObject>();
         private LibraryControl libraryControl;
         private StampEditorViewModel stampEditorVM;
         private StampDecision selectedStampDecision;
@@ -55,7 +55,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         private string feederStampIdFilter;
         private string authorFilter;
         private string decisionNameFilter;
-        private ObservableCollection<BasicOrganisationalObject> rootOrganisationalUnits;
+        private ObservableCollection<BasicOrganisationalObject> rootOrganisationalUnits = new ObservableCollection<BasicOrganisationalObject>();
         protected DelegateCommand selectAllVisibleCommand;
         protected DelegateCommand clearFiltersCommand;
         protected DelegateCommand<object> applySelectedFeederStampsCommand;
@@ -218,8 +218,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 
 
                 // The handler is attached only once, when the library is first set up.
-                // libraryControl stays null until then, so later calls do nothing. This assumes
-                // AllObjects was set before the first open.
+                // libraryControl stays null until then, so later calls do nothing.
                 AllObjects.CollectionChanged += allObjects_CollectionChanged;
                 libraryControl = new LibraryControl
                 {
@@ -232,7 +231,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     EnableDateFilter = true,
                 };
                 libraryControl.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(libraryControl_PropertyChanged);
-                libraryControl.AllObjects = new ObservableCollection<BasicOrganisationalObject>();
+                libraryControl.AllObjects = AllObjects;
                 // RefreshLibrary is called after the PropertyChanged handler is attached, so a
                 // RootObjects change during the refresh is passed on.
                 ResetLibrary();
@@ -421,8 +420,6 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     selectedFeederStamps = new ObservableCollection<BasicOrganisationalObject>();
                     foreach (FeederStamp oo in this.SelectedStampDecision.FeederStamps)
                     {
-                        // This assumes AllObjects is already set when the property is first read.
-                        // If it is null, this line throws.
                         BasicOrganisationalObject boo = AllObjects.FirstOrDefault(o => o.Oid == oo.StampDecision.Oid);
 
                         if (boo == null)

@@ -2121,10 +2121,10 @@ namespace ALVERO.SALVO.Stamp
             // and the later ones depend on earlier ones: UseManualCashflows is meaningful only
             // after IsImportedTask and HasManualCashflows are set.
             SerializationReader reader = SerializationReader.GetReader(info);
-            this.tempAssetGroupGUID = reader.ReadGUID();
-            this.tempAssetGUID = reader.ReadGUID();
-            this.tempDecisionVersionGUID = reader.ReadGUID();
-            this.tempScenarioGUID = reader.ReadGUID();
+            this.tempAssetGroupGUID = reader.ReadNullableGuid();
+            this.tempAssetGUID = reader.ReadNullableGuid();
+            this.tempDecisionVersionGUID = reader.ReadNullableGuid();
+            this.tempScenarioGUID = reader.ReadNullableGuid();
             this.Include = reader.ReadBoolean();
             this.IsImportedTask = reader.ReadBoolean();
             this.WorkBankItemType = (StampTaskType)reader.ReadInt32();

@@ -74,12 +74,16 @@ namespace ALVERO.SALVO.Stamp
         public string VersionRef { get => versionRef; set { versionRef = value; OnPropertyChanged(nameof(VersionRef), true, false); } }
 
         /// <summary>
-        /// The source the decision's items carry when it feeds another stamp decision.
+        /// The source the decision's items carry when it feeds another stamp decision: the one a
+        /// stamp file or the work bank items page gives, else the decision's own UniqueID.
         /// </summary>
-        public string SourceID { get => sourceID; set { sourceID = value; OnPropertyChanged(nameof(SourceID), true, false); } }
+        public string SourceID { get => string.IsNullOrWhiteSpace(sourceID) ? UniqueID.ToString() : sourceID; set { sourceID = value; OnPropertyChanged(nameof(SourceID), true, false); } }
 
+        /// <summary>
+        /// The source ID the decision's own new items get; its SourceID unless another is set.
+        /// </summary>
         [NonPersistent]
-        public string TempSourceID { get => tempSourceID; set { tempSourceID = value; OnPropertyChanged(nameof(TempSourceID), true, false, false); } }
+        public string TempSourceID { get => tempSourceID ?? SourceID; set { tempSourceID = value; OnPropertyChanged(nameof(TempSourceID), true, false, false); } }
 
         public DecisionStatusEnum DecisionStatus { get => decisionStatus; set { decisionStatus = value; OnPropertyChanged(nameof(DecisionStatus), true, false); } }
 
