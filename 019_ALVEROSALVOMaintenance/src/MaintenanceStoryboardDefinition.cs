@@ -61,8 +61,8 @@ namespace ALVERO.SALVO.Maintenance
             Planning.ChildFrames.Add(new StoryboardDefinitionItemFrame("Maintenance_PlanningDetails_TaskCosts", "TaskCosts", true, true));
             Planning.PrevItem = Scenario;
             Planning.NextItem = Risk;
-            // If Risk is not available, the wizard jumps straight from Planning to Results,
-            // skipping all the data entry pages after it.
+            // If Planning itself is not available, the wizard jumps straight to Results,
+            // skipping the data entry pages under it.
             Planning.NextItemIfNotAvailable = Results;
 
             Risk.ChildPages.Add(UnplannedReplace);
