@@ -750,9 +750,12 @@ namespace ALVERO.SALVO.Maintenance
             finally
             {
                 // The flag is reset in finally, so a failed calculation does not leave the study
-                // marked as calculating. On failure the transaction is left open, because the
-                // rollback is inside the try.
+                // marked as calculating. On failure the transaction is rolled back here too.
                 calculating = false;
+                if (XpoDefault.Session.InTransaction)
+                {
+                    XpoDefault.Session.RollbackTransaction();
+                }
             }
             return MaintenanceResults;
         }
