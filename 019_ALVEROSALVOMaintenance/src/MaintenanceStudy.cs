@@ -192,10 +192,9 @@ namespace ALVERO.SALVO.Maintenance
 			// Check in case any blank cycle names were saved
 			if (this.UnplannedReplaces != null)
 			{
-				// The null check on element 0 runs before Any(), so the indexer is read even on an
-				// empty collection; the Count checks on the later slots likewise follow their
-				// indexer reads.
-				if (this.UnplannedReplaces[0] != null && this.UnplannedReplaces.Any() &&
+				// Any() runs before the null check on element 0, and the Count checks on the later
+				// slots likewise run before their indexer reads.
+				if (this.UnplannedReplaces.Any() && this.UnplannedReplaces[0] != null &&
 					string.IsNullOrEmpty(this.UnplannedReplaces[0].InternalName))
 				{
 					// Slots are named by position: the first unplanned replace always becomes
@@ -204,7 +203,7 @@ namespace ALVERO.SALVO.Maintenance
 					this.UnplannedReplaces[0].InternalName = "UnplannedReplace1";
 				}
 
-				if (this.UnplannedReplaces[1] != null && this.UnplannedReplaces.Count > 1 &&
+				if (this.UnplannedReplaces.Count > 1 && this.UnplannedReplaces[1] != null &&
 					string.IsNullOrEmpty(this.UnplannedReplaces[1].InternalName))
 				{
 					this.UnplannedReplaces[1].InternalName = "UnplannedReplace2";
@@ -215,19 +214,19 @@ namespace ALVERO.SALVO.Maintenance
 			{
 				// Up to three patch-continue slots are checked, matching the three created in
 				// SetupCollections.
-				if (this.PatchContinues[0] != null && this.PatchContinues.Any() &&
+				if (this.PatchContinues.Any() && this.PatchContinues[0] != null &&
 					string.IsNullOrEmpty(this.PatchContinues[0].InternalName))
 				{
 					this.PatchContinues[0].InternalName = "PatchContinue1";
 				}
 
-				if (this.PatchContinues[1] != null && this.PatchContinues.Count > 1 &&
+				if (this.PatchContinues.Count > 1 && this.PatchContinues[1] != null &&
 					string.IsNullOrEmpty(this.PatchContinues[1].InternalName))
 				{
 					this.PatchContinues[1].InternalName = "PatchContinue2";
 				}
 
-				if (this.PatchContinues[2] != null && this.PatchContinues.Count > 2 &&
+				if (this.PatchContinues.Count > 2 && this.PatchContinues[2] != null &&
 					string.IsNullOrEmpty(this.PatchContinues[2].InternalName))
 				{
 					this.PatchContinues[2].InternalName = "PatchContinue3";
