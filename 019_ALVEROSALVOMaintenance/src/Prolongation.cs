@@ -499,10 +499,10 @@ namespace ALVERO.SALVO.Maintenance
             sw.Write(DiscountRate);
             sw.WriteObject(TimeRate1);
             sw.WriteObject(TimeRate2);
-            // This writes the property, not the field. An unset value is therefore saved as its
-            // current midpoint and comes back as an explicit value.
-            sw.WriteNullableDouble(ReasonableIntervalTime);
-            sw.WriteNullableDouble(ReasonableIntervalRate);
+            // This writes the field, not the property. An unset value is therefore saved as null
+            // and comes back unset.
+            sw.WriteNullableDouble(reasonableIntervalTime);
+            sw.WriteNullableDouble(reasonableIntervalRate);
             sw.WriteObject(ReplacementCost);
             sw.Write(IsPositiveProlongation);
 
@@ -560,8 +560,8 @@ namespace ALVERO.SALVO.Maintenance
             writer.Write("DiscountRate", DiscountRate);
             writer.WriteObject("TimeRate1", TimeRate1);
             writer.WriteObject("TimeRate2", TimeRate2);
-            writer.Write("ReasonableIntervalTime", ReasonableIntervalTime);
-            writer.Write("ReasonableIntervalRate", ReasonableIntervalRate);
+            writer.Write("ReasonableIntervalTime", reasonableIntervalTime);
+            writer.Write("ReasonableIntervalRate", reasonableIntervalRate);
             writer.WriteObject("ReplacementCost", ReplacementCost);
             writer.Write("IsPositiveProlongation", IsPositiveProlongation);
         }
