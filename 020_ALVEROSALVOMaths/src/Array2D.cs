@@ -54,21 +54,36 @@ namespace ALVERO.SALVO.Maths
 
 			if ( table is Array )
 			{
-				// A one-dimensional array becomes a single column; any other array is cast to
-				// object[,] and returned as the same instance.
+				// A one-dimensional array becomes a single column; any other array of references is
+				// cast to object[,] and returned as the same instance, while value-type tables are copied.
 				if ( ( ( Array )table ).Rank == 1 )
 				{
-					return Convert( ( object[] )table );
+					return Convert( table as object[] ?? ( ( Array )table ).Cast<object>().ToArray() );
 				}
 				else
 				{
-					return ( object[,] )table;
+					return table as object[,] ?? ToObjectTable( ( Array )table );
 				}
 			}
 			else
 			{
 				return new object[1, 1] { { table } };
 			}
+		}
+
+		private static object[,] ToObjectTable( Array source )
+		{
+			object[,] trsed = ( object[,] ) Array.CreateInstance( typeof( object ), new int[2] { source.GetLength( 0 ), source.GetLength( 1 ) }, new int[2] { source.GetLowerBound( 0 ), source.GetLowerBound( 1 ) } );
+
+			for ( int i = source.GetLowerBound( 0 ); i <= source.GetUpperBound( 0 ); i++ )
+			{
+				for ( int j = source.GetLowerBound( 1 ); j <= source.GetUpperBound( 1 ); j++ )
+				{
+					trsed[i, j] = source.GetValue( i, j );
+				}
+			}
+
+			return trsed;
 		}
 
 		public static object[,] Convert( object[] table )
@@ -178,9 +193,9 @@ namespace ALVERO.SALVO.Maths
 				throw new ArgumentOutOfRangeException();
 			}
 
-			T[,] result = new T[array.GetUpperBound( 0 ), 1];
+			T[,] result = new T[array.GetLength( 0 ), 1];
 
-			for ( int rowIndex = 0; rowIndex < result.GetUpperBound( 0 ); rowIndex++ )
+			for ( int rowIndex = 0; rowIndex < result.GetLength( 0 ); rowIndex++ )
 			{
 				result[rowIndex, 0] = array[rowIndex, columnToUse];
 			}
@@ -275,13 +290,13 @@ namespace ALVERO.SALVO.Maths
 
 			// The output is laid out column by column: with 2 rows based at 0, cell [i, j] lands
 			// at j * 2 + i.
-			T[] trsed = new T[( heightLB + height ) * ( widthLB + width )];
+			T[] trsed = new T[height * width];
 
 			for ( int j = widthLB; j < widthLB + width; j++ )
 			{
 				for ( int i = heightLB; i < heightLB + height; i++ )
 				{
-					trsed[( j - widthLB ) * ( height + heightLB ) + i - heightLB] = matrix[i, j];
+					trsed[( j - widthLB ) * height + i - heightLB] = matrix[i, j];
 				}
 			}
 
@@ -300,13 +315,13 @@ namespace ALVERO.SALVO.Maths
 			int  width    = matrix.GetLength( 1 );
 			int  widthLB  = matrix.GetLowerBound( 1 );
 
-			TOut[] trsed = new TOut[( heightLB + height ) * ( widthLB + width )];
+			TOut[] trsed = new TOut[height * width];
 
 			for ( int j = widthLB; j < widthLB + width; j++ )
 			{
 				for ( int i = heightLB; i < heightLB + height; i++ )
 				{
-					trsed[( j - widthLB ) * ( height + heightLB ) + i - heightLB] = converter( matrix[i, j] );
+					trsed[( j - widthLB ) * height + i - heightLB] = converter( matrix[i, j] );
 				}
 			}
 
@@ -880,7 +895,7 @@ namespace ALVERO.SALVO.Maths
 			int height   = matrix.GetLength( 0 );
 			int heightLB = matrix.GetLowerBound( 0 );
 
-			T[,] result = new T[height + heightLB, 1];
+			T[,] result = new T[height, 1];
 
 			for ( int i = heightLB; i < heightLB + height; i++ )
 			{
@@ -912,7 +927,7 @@ namespace ALVERO.SALVO.Maths
 			int width   = matrix.GetLength( 1 );
 			int widthLB = matrix.GetLowerBound( 1 );
 
-			T[,] result = new T[1, width + widthLB];
+			T[,] result = new T[1, width];
 
 			for ( int i = widthLB; i < widthLB + width; i++ )
 			{
@@ -1038,9 +1053,8 @@ namespace ALVERO.SALVO.Maths
 				widthLBs.Add( matrix.GetLowerBound( 1 ) );
 			}
 
-			// Height is the sum of all row counts and the row lower bounds are summed too, so the
-			// allocation grows by every table's row base; for example two 1-based tables of 3 and
-			// 2 rows give a 5 + 2 = 7 row result.
+			// Height is the sum of all row counts, whatever each table's row base; for example two
+			// 1-based tables of 3 and 2 rows give a 5 row result.
 			int   height = heights.Sum();           // N of Rows
 			int   heightLB = heightLBs.Sum();       // Lower bound of N of Rows
 
@@ -1051,7 +1065,7 @@ namespace ALVERO.SALVO.Maths
 
 			int   dWidthLB = 0;
 
-			T[,] result = new T[height + heightLB, width + widthLB];
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { height, width }, new int[2] { 0, widthLB } );
 
 			int index = 0;
 
@@ -1208,7 +1222,7 @@ namespace ALVERO.SALVO.Maths
 			}
 
 			// Height is the tallest table, so shorter tables leave default values below their last
-			// row; width is the sum of column counts plus the summed column bases.
+			// row; width is the sum of column counts.
 			int   height      = heights.Max();        // N of Rows as horizontal concatenation
 			int   heightLBMin = heightLBs.Min();      // Lower bound of N of Rows as horizontal concatenation
 
@@ -1217,7 +1231,7 @@ namespace ALVERO.SALVO.Maths
 
 			int   dHeightLB = 0;
 
-			T[,] result = new T[height + heightLBMin, width + widthLB];
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { height, width }, new int[2] { heightLBMin, 0 } );
 
 			int   j = 0;
 
