@@ -178,9 +178,9 @@ namespace ALVERO.SALVO.Maths
         public static double ConvertDiscountRate(double discountRate,
                                                  int numberOfPeriodsPerOldPeriod)
         {
-            // The rate's sign is dropped, so negative rates are converted as if positive. Example:
+            // The rate's sign is kept, so negative rates convert to negative rates. Example:
             // 0.1 with 365 gives about 0.000261.
-            return Math.Pow(1 + Math.Abs(discountRate), 1.0 / numberOfPeriodsPerOldPeriod) - 1;
+            return Math.Pow(1 + discountRate, 1.0 / numberOfPeriodsPerOldPeriod) - 1;
         }
     }
 }

@@ -80,7 +80,7 @@ namespace SALVO.Tests.Maths
         {
             double daily = Financial.ConvertDiscountRate(0.1, 365);
             Assert.Equal(1.1, Math.Pow(1 + daily, 365), 9);
-            Assert.Equal(daily, Financial.ConvertDiscountRate(-0.1, 365), 12);
+            Assert.Equal(0.9, Math.Pow(1 + Financial.ConvertDiscountRate(-0.1, 365), 365), 9);
         }
     }
 }
