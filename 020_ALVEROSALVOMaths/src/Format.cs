@@ -17,9 +17,9 @@ namespace ALVERO.SALVO.Maths
         /// </summary>
         public static string SI(double value, short significantDigits = 3, string units = "")
         {
-            // Zero gives a log of negative infinity, and magnitudes outside the table range give
-            // an index outside the array.
-            double comma = Math.Log10(Math.Abs(value));
+            // Zero is treated as unprefixed, and magnitudes outside the table range are held to
+            // the end entries of the array.
+            double comma = (value == 0) ? 0 : Math.Log10(Math.Abs(value));
 
             if (comma < 0)
             {
@@ -31,7 +31,7 @@ namespace ALVERO.SALVO.Maths
 
             // The 0.001 offset keeps exact powers such as 1000 from falling just under 1 through
             // rounding.
-            short siPrefix = (short)((comma / (double)3) + 0.001);
+            short siPrefix = (short)Math.Max(-8, Math.Min(8, (comma / (double)3) + 0.001));
 
 
             string suffix = prefix_const[siPrefix + 8];
