@@ -86,9 +86,12 @@ namespace ALVERO.SALVO.Maths
         /// <param name="vector">An ArraySegment of doubles.</param>
         public Matrix(ArraySegment<double> vector)
         {
-            // Only vector.Array is used, so Offset and Count are ignored and the whole underlying
-            // array becomes a 1xN row.
-            Reset(vector.Array);
+            // Only the Count elements starting at Offset are copied, and they become a 1xN row.
+            this.cells = new double[1, vector.Count];
+            for (int j = 0; j < vector.Count; j++)
+            {
+                this.cells[0, j] = vector.Array[vector.Offset + j];
+            }
         }
 
         /// <summary>
