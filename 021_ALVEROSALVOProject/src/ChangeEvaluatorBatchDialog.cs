@@ -162,11 +162,11 @@ namespace ALVERO.SALVO.Project
                 cashflows.Add(cashflow);
 
                 // These property names are built by string concatenation, so renaming the
-                // Current/After HasCashflow or CashflowSchedule properties breaks the change
+                // Current/After HasCashflow or Cashflow properties breaks the change
                 // notifications without any compiler error.
                 OnPropertyChanged("" + prefix + "HasCashflow" + cashflowNumber + "");
-                OnPropertyChanged("" + prefix + "CashflowSchedule" + cashflowNumber + "IsEditable");
-                OnPropertyChanged("" + prefix + "CashflowSchedule" + cashflowNumber + "");
+                OnPropertyChanged("" + prefix + "Cashflow" + cashflowNumber + "IsEditable");
+                OnPropertyChanged("" + prefix + "Cashflow" + cashflowNumber + "");
             }
             else if (!toValue && hasCashflowN && !hasSubsequentCashflow)
             {
@@ -175,8 +175,8 @@ namespace ALVERO.SALVO.Project
                 cashflows[cashflowNumber - 1].Delete();
 
                 OnPropertyChanged("" + prefix + "HasCashflow" + cashflowNumber + "");
-                OnPropertyChanged("" + prefix + "CashflowSchedule" + cashflowNumber + "IsEditable");
-                OnPropertyChanged("" + prefix + "CashflowSchedule" + cashflowNumber + "");
+                OnPropertyChanged("" + prefix + "Cashflow" + cashflowNumber + "IsEditable");
+                OnPropertyChanged("" + prefix + "Cashflow" + cashflowNumber + "");
             }
         }
 
