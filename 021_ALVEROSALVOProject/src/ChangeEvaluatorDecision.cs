@@ -1858,7 +1858,7 @@ namespace ALVERO.SALVO.Project
             foreach(Scenario scen in this.Scenarios)
             {
                 ChangeEvaluatorStudy study = scen.Study as ChangeEvaluatorStudy;
-                calcResult = study.ApprovalCriterionResult;
+                calcResult = study?.ApprovalCriterionResult;
                 // Scenarios without a result are skipped. Comparisons are strict, so on a tie the
                 // earlier scenario wins. If no scenario has a result, null is returned.
                 if(riskIsGood && calcResult.HasValue && calcResult.Value > maxValue)
