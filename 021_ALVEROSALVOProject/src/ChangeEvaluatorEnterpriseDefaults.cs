@@ -29,7 +29,7 @@ namespace ALVERO.SALVO.Project
         /// </summary>
         public SampleRange ConfidenceInBenefits
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, "ConfidenceInBenefits")
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ConfidenceInBenefits")
                 ? DefaultManager.GetDefaultSetting(DefaultTypeEnum.WorkingDefault, ModuleTypeEnum.Project, "ConfidenceInBenefits").GetValue<SampleRange>()
                 : new SampleRange(Uow, 100);
 
