@@ -497,6 +497,7 @@ namespace ALVERO.SALVO.Project
 
 			EAC.Reset(0);
 			IRR.Reset(0);
+			ProfitabilityIndex.Reset(0);
 			BCR.Reset(0);
 			BCR2.Reset(0);
 			FYRR.Reset(0);
