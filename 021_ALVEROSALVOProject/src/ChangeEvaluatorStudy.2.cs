@@ -683,7 +683,7 @@ namespace ALVERO.SALVO.Project
                 if (this.ChangeEvaluatorResults != null)
                 {
                     if (this.ChangeEvaluatorResults.CostOfChange.Max > defs.MajorMaxTotalProjCostGT ||
-                        this.GetCurrentRiskedTotal(SampleRangeValueType.Max, includeBCR, includeRisk) > defs.MajorSumCurrentMaxRisksGT)
+                        this.GetCurrentRiskedTotal(SampleRangeValueType.Max, includeRisk, includeBCR) > defs.MajorSumCurrentMaxRisksGT)
                     {
                         return DecisionAuthorityLevelEnum.Major;
                     }
@@ -691,15 +691,15 @@ namespace ALVERO.SALVO.Project
                     // test below is reached only when both values miss their Normal bands.
                     if ((this.ChangeEvaluatorResults.CostOfChange.Max <= defs.NormalMaxTotalProjCostLTE &&
                         this.ChangeEvaluatorResults.CostOfChange.Max >= defs.NormalMaxTotalProjCostGTE) ||
-                        (this.GetCurrentRiskedTotal(SampleRangeValueType.Max, includeBCR, includeRisk) <= defs.NormalSumCurrentMaxRisksLTE &&
-                        this.GetCurrentRiskedTotal(SampleRangeValueType.Max, includeBCR, includeRisk) >= defs.NormalSumCurrentMaxRisksGTE))
+                        (this.GetCurrentRiskedTotal(SampleRangeValueType.Max, includeRisk, includeBCR) <= defs.NormalSumCurrentMaxRisksLTE &&
+                        this.GetCurrentRiskedTotal(SampleRangeValueType.Max, includeRisk, includeBCR) >= defs.NormalSumCurrentMaxRisksGTE))
                     {
                         return DecisionAuthorityLevelEnum.Normal;
                     }
                     // Minor needs both the cost max and the risk max strictly below their limits.
                     // A value exactly on a limit does not qualify.
                     if (this.ChangeEvaluatorResults.CostOfChange.Max < defs.MinorMaxTotalProjCostLT &&
-                        this.GetCurrentRiskedTotal(SampleRangeValueType.Max, includeBCR, includeRisk) < defs.MinorSumCurrentMaxRisksLT)
+                        this.GetCurrentRiskedTotal(SampleRangeValueType.Max, includeRisk, includeBCR) < defs.MinorSumCurrentMaxRisksLT)
                     {
                         return DecisionAuthorityLevelEnum.Minor;
                     }
