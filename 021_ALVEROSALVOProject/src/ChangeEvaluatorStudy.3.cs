@@ -77,7 +77,7 @@ namespace ALVERO.SALVO.Project
 			}
 			// Schedules are matched on the definition's UniqueID, not on object identity. A copied
 			// or reloaded non-financial therefore still matches its schedules.
-			return lumpyProfile.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
+			return lumpyProfile.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
 		}
 
 		#region Current Lumpy Cost Profile
