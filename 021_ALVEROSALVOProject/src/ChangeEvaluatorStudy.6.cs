@@ -803,11 +803,11 @@ namespace ALVERO.SALVO.Project
             }
             if (approvalBCRMin != SampleRangeValueType.Min || approvalBCRMax != SampleRangeValueType.Max)
             {
-                riskCostChange1BCR.Reset(riskCostChange1BCR.GetValue(approvalMin), riskCostChange1BCR.Expected, riskCostChange1BCR.GetValue(approvalMax));
-                riskCostChange2BCR.Reset(riskCostChange2BCR.GetValue(approvalMin), riskCostChange2BCR.Expected, riskCostChange2BCR.GetValue(approvalMax));
-                riskCostChange3BCR.Reset(riskCostChange3BCR.GetValue(approvalMin), riskCostChange3BCR.Expected, riskCostChange3BCR.GetValue(approvalMax));
-                opCostChangeContinuousBCR.Reset(opCostChangeContinuousBCR.GetValue(approvalMin), opCostChangeContinuousBCR.Expected, opCostChangeContinuousBCR.GetValue(approvalMax));
-                opIncomeChangeContinuousBCR.Reset(opIncomeChangeContinuousBCR.GetValue(approvalMin), opIncomeChangeContinuousBCR.Expected, opIncomeChangeContinuousBCR.GetValue(approvalMax));
+                riskCostChange1BCR.Reset(riskCostChange1BCR.GetValue(approvalBCRMin), riskCostChange1BCR.Expected, riskCostChange1BCR.GetValue(approvalBCRMax));
+                riskCostChange2BCR.Reset(riskCostChange2BCR.GetValue(approvalBCRMin), riskCostChange2BCR.Expected, riskCostChange2BCR.GetValue(approvalBCRMax));
+                riskCostChange3BCR.Reset(riskCostChange3BCR.GetValue(approvalBCRMin), riskCostChange3BCR.Expected, riskCostChange3BCR.GetValue(approvalBCRMax));
+                opCostChangeContinuousBCR.Reset(opCostChangeContinuousBCR.GetValue(approvalBCRMin), opCostChangeContinuousBCR.Expected, opCostChangeContinuousBCR.GetValue(approvalBCRMax));
+                opIncomeChangeContinuousBCR.Reset(opIncomeChangeContinuousBCR.GetValue(approvalBCRMin), opIncomeChangeContinuousBCR.Expected, opIncomeChangeContinuousBCR.GetValue(approvalBCRMax));
             }
 
             var confidenceCalc = ConfidenceInBenefitsRealisationPercent.ForCalc() / 100d;
