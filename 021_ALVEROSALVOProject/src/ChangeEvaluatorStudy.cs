@@ -727,8 +727,8 @@ namespace ALVERO.SALVO.Project
 			var mid = study.GetCurrentRiskedTotal(SampleRangeValueType.Min, incNonBCR, incBCR, nf) - study.GetAfterRiskedTotal(SampleRangeValueType.Min, incNonBCR, incBCR, nf);
 			var end = study.GetCurrentRiskedTotal(SampleRangeValueType.Max, incNonBCR, incBCR, nf) - study.GetAfterRiskedTotal(SampleRangeValueType.Max, incNonBCR, incBCR, nf);
 
-			riskChangeIsInverted = MinMaxAreInverted(riskChange, mid, end);
-			riskChangeIsOutOfSequence = MinMaxExpectedAreOutOfSequence(riskChange, mid, end);
+			riskChangeIsInverted = MinMaxAreInverted(mid, riskChange, end);
+			riskChangeIsOutOfSequence = MinMaxExpectedAreOutOfSequence(mid, riskChange, end);
 
 			var continuousCostChange = study.GetContinuousOperatingTotal(incNonBCR, incBCR, true, true, false, nf) - study.GetContinuousOperatingTotal(incNonBCR, incBCR, false, true, false, nf);
 
