@@ -1161,8 +1161,8 @@ namespace ALVERO.SALVO.Schedule
               // Sets the intervals after the last event from the cyclic interval while optimising,
               // or from the last measured interval otherwise. If the next event would fall inside
               // the horizon, the remaining length is used, clamped to the min and max intervals.
-              // Without events, lastEvents equals NumPeriods and indexing it throws.
-              Int32 c = eventIntervals[evIntsIdx, lastEvents[evIntsIdx]];
+              // Without events, lastEvents equals NumPeriods and no later intervals are set.
+              Int32 c = lastEvents[evIntsIdx] < NumPeriods ? eventIntervals[evIntsIdx, lastEvents[evIntsIdx]] : 0;
               if (optimising)
               {
                 c = taskScheduleDefinitions[evIntsIdx].CyclicInterval;
