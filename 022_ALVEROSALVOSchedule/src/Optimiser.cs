@@ -489,7 +489,11 @@ namespace ALVERO.SALVO.Schedule
                 }
                 else
                 {
-                    this.Anneal(false);
+                    this.AnnealStartUp();
+                    this.Status = OptimiserStateEnum.Running;
+                    while (this.Anneal(false))
+                    {
+                    }
                     optReturnCode = OptimiserReturnCodeEnum.optSUCCESS;
                 }
             }
