@@ -62,18 +62,18 @@ namespace ALVERO.SALVO.Schedule
         {
             if (!FirstEventIntervalCosts.ContainsKey(costType))
             {
-                // Space is allocated by first interval only (up to FirstEventMaxPeriod + 2), and
-                // the subsequent interval does not take part in the lookup.
+                // Space is allocated by first interval (up to FirstEventMaxPeriod + 2) and by
+                // subsequent interval (up to MaxInterval).
                 var rowSize = this.FirstEventMaxPeriod + 3;
                 var columnSize = this.MaxInterval + 1;
-                this.FirstEventIntervalCosts.Add(costType, new double[1, rowSize]);
+                this.FirstEventIntervalCosts.Add(costType, new double[rowSize, columnSize]);
             }
-            this.FirstEventIntervalCosts[costType][0, firstInterval] = cost;
+            this.FirstEventIntervalCosts[costType][firstInterval, subsequentInterval] = cost;
         }
         public double GetCyclicDependentFirstEventCost(TaskCostTypeEnum costType, int firstInterval, int subsequentInterval)
         {
             // Throws KeyNotFoundException for a cost type that was never added.
-            return this.FirstEventIntervalCosts[costType][0, firstInterval];
+            return this.FirstEventIntervalCosts[costType][firstInterval, subsequentInterval];
         }
     }
 }
