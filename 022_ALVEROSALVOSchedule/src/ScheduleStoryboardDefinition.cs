@@ -191,16 +191,16 @@ namespace ALVERO.SALVO.Schedule
             // StAMP pages use the same item names, order values and icons as the schedule pages,
             // with resource keys under AssetManagementPlanStoryboard. The ChildPages calls below
             // attach them to the StAMP sections.
-            StoryboardDefinitionItem StAMP_analysisDefinition = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, definitionSection, "AnalysisDefinition",
+            StoryboardDefinitionItem StAMP_analysisDefinition = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_definitionSection, "AnalysisDefinition",
                 "AssetManagementPlanStoryboard.AnalysisDefinition", 2, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 2);
 
-            StoryboardDefinitionItem StAMP_participants = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, definitionSection, "Participants",
+            StoryboardDefinitionItem StAMP_participants = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_definitionSection, "Participants",
                 "AssetManagementPlanStoryboard.Participants", 3, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png", 3);
 
-            StoryboardDefinitionItem StAMP_defaults = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, definitionSection, "ScheduleDefaults",
+            StoryboardDefinitionItem StAMP_defaults = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_definitionSection, "ScheduleDefaults",
                 "AssetManagementPlanStoryboard.ScheduleDefaults", 4, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png", 4);
 
-            StoryboardDefinitionItem StAMP_constraintsEditor = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, definitionSection, "Constraints",
+            StoryboardDefinitionItem StAMP_constraintsEditor = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_definitionSection, "Constraints",
                 "AssetManagementPlanStoryboard.Constraints", 5, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 5);
 
 
@@ -209,7 +209,7 @@ namespace ALVERO.SALVO.Schedule
             StoryboardDefinitionItem StAMP_tasksSection = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, "TasksSection",
                 "AssetManagementPlanStoryboard.TasksSection", 7, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 6);
 
-            StoryboardDefinitionItem StAMP_tasksGrid = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, tasksSection, "TasksGrid",
+            StoryboardDefinitionItem StAMP_tasksGrid = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_tasksSection, "TasksGrid",
                 "AssetManagementPlanStoryboard.TasksGrid", 9, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 7);
 
             // Results
@@ -229,10 +229,10 @@ namespace ALVERO.SALVO.Schedule
             StoryboardDefinitionItem StAMP_decisions = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, "DecisionMakingSection",
                 "AssetManagementPlanStoryboard.DecisionMakingSection", 20, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 51);
 
-            StoryboardDefinitionItem StAMP_link = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, decisions, "ScheduleConclusion",
+            StoryboardDefinitionItem StAMP_link = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_decisions, "ScheduleConclusion",
                 "AssetManagementPlanStoryboard.ScheduleConclusion", 21, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png", 52);
 
-            StoryboardDefinitionItem StAMP_statusAndAuthorisation = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, decisions, "StatusAndAuthorisation",
+            StoryboardDefinitionItem StAMP_statusAndAuthorisation = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_decisions, "StatusAndAuthorisation",
                 "AssetManagementPlanStoryboard.StatusAndAuthorisation", 22, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png", 53);
             #endregion
 
