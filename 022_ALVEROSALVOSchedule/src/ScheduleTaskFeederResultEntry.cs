@@ -52,9 +52,9 @@ namespace ALVERO.SALVO.Schedule
         internal ScheduleTaskFeederResultEntry(Session session, double taskCost, double downtimePlanned, InspectionResultsEntryS inspectionResult, double currencyMultiplier, double timeMultiplierScheduleToTask, double numberOfAssets)
             : base(session)
         {
-            // Rounds to the nearest integer. A result of 0 makes the Direct division produce
-            // infinity or NaN, not an exception, because the division is done in double. For
-            // example, an interval of 24 with a multiplier of 2 gives 12.
+            // Rounds to the nearest integer. A result of 0 is kept, and the Direct division below
+            // uses 1 for it so it stays finite. For example, an interval of 24 with a multiplier
+            // of 2 gives 12.
             Interval = Convert.ToInt32(((double)inspectionResult.Interval) / timeMultiplierScheduleToTask);//Schedule time units to Maintenance time units
 
             // For example, a Total of 10, a currency multiplier of 1, a time multiplier of 2 and 3
@@ -62,7 +62,7 @@ namespace ALVERO.SALVO.Schedule
             Risked = inspectionResult.Total * currencyMultiplier * timeMultiplierScheduleToTask * numberOfAssets;//Apply the number of this group of equipment, so the contribution is the mean.
             // For example, a task cost of 1200 with a currency multiplier of 1, 2 assets and an
             // interval of 12 gives a Direct value of 200 per schedule unit.
-            Direct = taskCost * currencyMultiplier * numberOfAssets / Interval;//Apply the number of this group of equipment, so the contribution is the mean.
+            Direct = taskCost * currencyMultiplier * numberOfAssets / (Interval == 0 ? 1 : Interval);//Apply the number of this group of equipment, so the contribution is the mean.
             DowntimePlanned = downtimePlanned * numberOfAssets;//Apply the number of this group of equipment.
             // Only Risked and Direct go into Total. Operating, Performance and the other figures
             // are left at their defaults here.
