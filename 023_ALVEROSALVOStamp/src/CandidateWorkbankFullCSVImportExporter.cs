@@ -211,11 +211,9 @@ namespace ALVERO.SALVO.Stamp
             
                 foreach (var existingRow in  mapRows)
                 {
-                    // This lookup compares the untrimmed row AssetID and ignores IsDeleted, while
-                    // the matching above trims and skips deleted items. A row whose asset ID has
-                    // surrounding spaces can therefore find nothing here and land in the branch
-                    // that creates a new item.
-                    var wbis = stampDecision.MasterWorkBankItems.Where(wbi => wbi.AssetID == existingRow.AssetID && wbi.DecisionRef == existingRow.DecisionReference && wbi.DecisionName == existingRow.DecisionName  && 
+                    // This lookup trims the row AssetID and skips deleted items, as the matching
+                    // above does.
+                    var wbis = stampDecision.MasterWorkBankItems.Where(wbi => !wbi.IsDeleted && wbi.AssetID == existingRow.AssetID.Trim() && wbi.DecisionRef == existingRow.DecisionReference && wbi.DecisionName == existingRow.DecisionName  && 
                                                                               wbi.DecisionVersionRef == existingRow.DecisionVersionRef && wbi.SourceID == existingRow.Source);
                     StampCandidateWorkBankItem item = null;
                     // With several items sharing the key, only the first is updated and rowCount
@@ -229,7 +227,7 @@ namespace ALVERO.SALVO.Stamp
                     }
                     else
                     {
-                        // No item fits the stricter lookup, so a new item is created and counted
+                        // No item fits the lookup, so a new item is created and counted
                         // as missing instead of leaving the row unapplied.
                         missingRowCount += 1;
                         item = new StampCandidateWorkBankItem(stampDecision.Session, stampDecision, true);
