@@ -47,6 +47,7 @@ namespace ALVERO.SALVO.Stamp
             ClearErrors(nameof(StampDecision.PlanningHorizon));
             ClearErrors(nameof(StampDecision.StampStartDate));
             ClearErrors(nameof(StampDecision.TempSourceID));
+            ClearErrors(nameof(SourceID));
 
             // Planning horizon must be longer than the parent stamp
             if (StampDecision.PlanningHorizon < ParentStampDecision.PlanningHorizon)
