@@ -124,6 +124,7 @@ namespace ALVERO.SALVO.Stamp
         /// </summary>
         private StampCostTreatmentEnum GetTreatmentEnum(string csvValue)
         {
+            if (string.IsNullOrWhiteSpace(csvValue)) { return StampCostTreatmentEnum.CapEx; }
             if (csvValue.Trim().ToUpper() == StampDefaults.CapExLabel.ToUpper().Trim()) { return StampCostTreatmentEnum.CapEx; }
             if (csvValue.Trim().ToUpper() == StampDefaults.OpExLabel.ToUpper().Trim()) { return StampCostTreatmentEnum.OpEx; }
             if (csvValue.Trim().ToUpper() == StampDefaults.RiskExLabel.ToUpper().Trim()) { return StampCostTreatmentEnum.RiskEx; }
@@ -394,7 +395,7 @@ namespace ALVERO.SALVO.Stamp
                 rows = LinqUtils.GetWhereNotIn(rows, stampScenario.WorkBankItems, row => item => (!item.IsDeleted) && item.AssetID == row.AssetID.Trim() && item.DecisionRef == row.DecisionReference && item.DecisionName == row.DecisionName && item.DecisionVersionRef == row.DecisionVersionRef && item.SourceID == row.Source);
                 foreach (var existingRow in existingWorkbankItems)
                 {
-                    var matchedWBI = stampScenario.WorkBankItems.Where(wbi => wbi.AssetID == existingRow.AssetID && wbi.DecisionRef == existingRow.DecisionReference && wbi.DecisionName == existingRow.DecisionName && wbi.DecisionVersionRef == existingRow.DecisionVersionRef && wbi.SourceID == existingRow.Source);
+                    var matchedWBI = stampScenario.WorkBankItems.Where(wbi => (!wbi.IsDeleted) && wbi.AssetID == existingRow.AssetID.Trim() && wbi.DecisionRef == existingRow.DecisionReference && wbi.DecisionName == existingRow.DecisionName && wbi.DecisionVersionRef == existingRow.DecisionVersionRef && wbi.SourceID == existingRow.Source);
                     StampWorkBankItem wbi = null;
                     // When the key matches several items, only the first is updated and the row is
                     // not counted. Only a single exact match counts toward rowCount.
