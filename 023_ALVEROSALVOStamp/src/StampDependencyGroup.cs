@@ -241,14 +241,15 @@ namespace ALVERO.SALVO.Stamp
             var subGroupMembersOrdering = GetSubGroupMembers().GroupBy(sg => sg.MemberPriority1).OrderBy(g => g.Key);
 
             // Items and sub-groups share one running key: each expected member takes the next
-            // integer, starting at 0. The same counter is then compared with sub-group priorities,
-            // so it acts as both a dictionary index and a priority threshold.
+            // integer, starting at 0. Sub-group priorities are compared with the priority of the
+            // last item level placed, not with this counter.
             int currentOrdering = 0;
+            int lastItemPriority = int.MinValue;
             // interleave based on priority ordering with subgroups and grouped items
             foreach (var itemGrouping in groupItemMemberOrdering)
             {
                 // insert subgroup members ahead of current grouping
-                foreach (var subGroupMemberGrouping in subGroupMembersOrdering.Where(sg => sg.Key > currentOrdering 
+                foreach (var subGroupMemberGrouping in subGroupMembersOrdering.Where(sg => sg.Key >= lastItemPriority 
                                                                                         && sg.Key < itemGrouping.Key))
                 {
                     foreach (var subGroupMember in subGroupMemberGrouping)
@@ -277,6 +278,7 @@ namespace ALVERO.SALVO.Stamp
                     expectedMembers.Add(currentOrdering++, itemGrouping.First());
                 }
 
+                lastItemPriority = itemGrouping.Key;
                 // get items contained in the current priority grouping
                 foreach (var workBankItem in itemGrouping)
                 {
@@ -285,7 +287,7 @@ namespace ALVERO.SALVO.Stamp
             }
 
             // add any remaining subgroups 
-            foreach (var subGroupMemberGrouping in subGroupMembersOrdering.Where(sg => sg.Key > currentOrdering))
+            foreach (var subGroupMemberGrouping in subGroupMembersOrdering.Where(sg => sg.Key >= lastItemPriority))
             {
                 foreach (var subGroupMember in subGroupMemberGrouping)
                 {
