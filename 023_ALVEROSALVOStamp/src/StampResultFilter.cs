@@ -482,8 +482,8 @@ namespace ALVERO.SALVO.Stamp
                 if (ShowConditionGrade)
                 {
                     // Condition grade adds three fixed Special entries and only appears off the
-                    // conclusion page. Because the Special key is added here, Dictionary.Add
-                    // throws further down if built-in non-financial categories are also selected.
+                    // conclusion page. Built-in non-financial categories selected further down are
+                    // appended to this same Special list.
                     Categories.Add(StampCategoryTypeGroupEnum.Special, new List<int>() { -30, -50, -40 });
                 }
             }
@@ -491,9 +491,12 @@ namespace ALVERO.SALVO.Stamp
             // Non financial
             if (NonFinancialBuiltInCategories.Any())
             {
-                // This shares the Special key with the condition grade entries. Both can only
-                // coexist if exactly one of the two branches runs.
-                Categories.Add(StampCategoryTypeGroupEnum.Special, NonFinancialBuiltInCategories.Select(f => (int)f).ToList());
+                // This shares the Special key with the condition grade entries. When both branches
+                // run, the entries are appended to the existing list.
+                if (Categories.TryGetValue(StampCategoryTypeGroupEnum.Special, out var special))
+                    special.AddRange(NonFinancialBuiltInCategories.Select(f => (int)f));
+                else
+                    Categories.Add(StampCategoryTypeGroupEnum.Special, NonFinancialBuiltInCategories.Select(f => (int)f).ToList());
             }
 
             if (NonFinancials.Any())
