@@ -86,9 +86,9 @@ namespace ALVERO.SALVO.Stamp
             {
                 periodBlob.BaseOccurrence = null;
                 periodBlob.TaskOccurrence = null;
-                // Only IsDashed is cleared here. IsDoubleDashed is set further down but is not
-                // reset in this loop.
+                // IsDashed and IsDoubleDashed are both cleared here before being set further down.
                 periodBlob.IsDashed = false;
+                periodBlob.IsDoubleDashed = false;
                 periodBlob.IsBlobSelected = false;
                 periodBlob.DisplayType = blobDisplayType;
                 periodBlob.UseDiscounting = useDiscounting;
