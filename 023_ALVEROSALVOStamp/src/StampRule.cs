@@ -100,9 +100,9 @@ namespace ALVERO.SALVO.Stamp
                 // The discounted suffix is added only for categories that are not special and have
                 // discounting on; see IsDiscountable.
                 if (IsDiscountable)
-                    return this.StampCategoryItem.DisplayName + " (" + TranslationManager.GetTranslation("Stamp.Misc.Rule.Discounted") + ")";
+                    return this.StampCategoryItem?.DisplayName + " (" + TranslationManager.GetTranslation("Stamp.Misc.Rule.Discounted") + ")";
                 else
-                    return this.StampCategoryItem.DisplayName ?? "";
+                    return this.StampCategoryItem?.DisplayName ?? "";
             }
         }
 
@@ -145,19 +145,19 @@ namespace ALVERO.SALVO.Stamp
                 // For Horizon and ByObjectiveTime, TimeUnitNumber comes from the decision, so the
                 // number shown follows the planning horizon or the objective period.
                 if ((TimeType == StampRuleTimeTypeEnum.InTimeUnit) || (TimeType == StampRuleTimeTypeEnum.UpToTimeUnit))
-                    return string.Format("{0} {1} {2}", this.StampCategoryItem.DisplayName, EnumUtils.GetDescriptionLocalised(TimeType), TimeUnitNumber);
+                    return string.Format("{0} {1} {2}", this.StampCategoryItem?.DisplayName, EnumUtils.GetDescriptionLocalised(TimeType), TimeUnitNumber);
                 else if (TimeType == StampRuleTimeTypeEnum.Horizon)
-                    return string.Format("{0} {1} {2}", this.StampCategoryItem.DisplayName, DefaultManager.StampDefaults.WithinPlanningHorizonLabel, TimeUnitNumber);
+                    return string.Format("{0} {1} {2}", this.StampCategoryItem?.DisplayName, DefaultManager.StampDefaults.WithinPlanningHorizonLabel, TimeUnitNumber);
                 else if (TimeType == StampRuleTimeTypeEnum.ByObjectiveTime)
-                    return string.Format("{0} {1} {2}", this.StampCategoryItem.DisplayName, DefaultManager.StampDefaults.ByObjectiveHorizonLabel, TimeUnitNumber);
+                    return string.Format("{0} {1} {2}", this.StampCategoryItem?.DisplayName, DefaultManager.StampDefaults.ByObjectiveHorizonLabel, TimeUnitNumber);
                 else
-                    return this.StampCategoryItem.DisplayName + " " + EnumUtils.GetDescriptionLocalised(TimeType);
+                    return this.StampCategoryItem?.DisplayName + " " + EnumUtils.GetDescriptionLocalised(TimeType);
             }
         }
 
         public string GetDisplayNameTable(bool useDiscountedValues)
         {
-            string categoryBit = this.StampCategoryItem.DisplayName;
+            string categoryBit = this.StampCategoryItem?.DisplayName;
 
             // The line break is added only when there is a category name, so an empty name does
             // not leave an extra blank line.
