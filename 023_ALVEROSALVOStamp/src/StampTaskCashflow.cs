@@ -211,12 +211,13 @@ namespace ALVERO.SALVO.Stamp
 
 
         /// <summary>
-        /// Consumes no content, so XML round-trips carry no cashflow data.
+        /// Skips the element without reading it, so XML round-trips carry no cashflow data.
         /// </summary>
         public void ReadXml(System.Xml.XmlReader reader)
         {
             // Move to the content node
             reader.MoveToContent();
+            reader.Skip();
         }
 
 
