@@ -19,7 +19,7 @@ namespace ALVERO.SALVO.Stamp
     {
 
         /// <summary>
-        /// Kept privately and exposed only while StampResult is set.
+        /// Kept privately and exposed to the base class through TaskParams.
         /// </summary>
         private TimingsBase<StampWorkBankItem> taskParams;
 
@@ -50,8 +50,8 @@ namespace ALVERO.SALVO.Stamp
         {
             get
             {
-                // A null StampResult hides the timings from the base class.
-                return StampResult != null ? taskParams : null;
+                // The timings are exposed regardless of StampResult.
+                return taskParams;
             }
         }
     }
