@@ -393,9 +393,9 @@ namespace ALVERO.SALVO.Stamp
 			// schedule feeder. Without one, all three direct-cost treatments are tested against
 			// PlannedCostDirectTotal, so they can change together. Only direct and penalty costs
 			// have a threshold test in that case; the rest copy the decision's treatment directly.
-			if (HasFeederStudy)
+			if (HasFeederStudy && ScheduleFeeder != null)
 			{
-				// This line reads ScheduleFeeder without a null check. HasFeederStudy only proves
+				// This branch also requires ScheduleFeeder. HasFeederStudy only proves
 				// that DecisionVersion is set, and ScheduleFeeder is non-null only when that
 				// version implements IScheduleFeeder.
 				PlannedDirectCost1Treatment = StampBusiness.GetFinancialBudget(stampDecision.PlannedDirectCost1Treatment, ScheduleFeeder.StampPlannedCostDirect1, stampDecision.PlannedDirectCost1UseThreshold, stampDecision.PlannedDirectCost1Threshold);
@@ -767,7 +767,7 @@ namespace ALVERO.SALVO.Stamp
 					// StampDecision is null, the division yields null and the multiplier falls
 					// back to 1. Example: a schedule with 12 units per year and a decision with 4
 					// units per year gives 3.
-					return (DecisionVersion as IScheduleFeeder).ScheduleCustomTimeUnitsPerYear / StampScenario?.StampDecision?.CustomTimeUnitsPerYear ?? 1;
+					return (DecisionVersion as IScheduleFeeder)?.ScheduleCustomTimeUnitsPerYear / StampScenario?.StampDecision?.CustomTimeUnitsPerYear ?? 1;
 				}
 				else
 				{
@@ -784,8 +784,9 @@ namespace ALVERO.SALVO.Stamp
 				if (HasFeederStudy && stampDecision != null)
 				{
 					// Scales downtime from the schedule's units to the decision's default downtime
-					// unit. The result is 1 when there is no feeder study or no StampDecision.
-					return (DecisionVersion as IScheduleFeeder).ScheduleDowntimeUnitsPerYear / CommonUtilities.GetDowntimeUnitsPerYear(stampDecision.DefaultDowntimeUnit);
+					// unit. The result is 1 when there is no feeder study, no StampDecision or a
+					// version that is no schedule feeder.
+					return (DecisionVersion as IScheduleFeeder)?.ScheduleDowntimeUnitsPerYear / CommonUtilities.GetDowntimeUnitsPerYear(stampDecision.DefaultDowntimeUnit) ?? 1;
 				}
 				else
 				{
