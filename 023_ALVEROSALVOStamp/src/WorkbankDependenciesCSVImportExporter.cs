@@ -38,8 +38,10 @@ namespace ALVERO.SALVO.Stamp
                     .Where(wbi => wbi.AssetID == row.AssetID && wbi.PlannedTaskID == row.PlannedTaskID)
                     .FirstOrDefault();
 
-                // Unmatched rows are silently skipped; unmatchedRowCount and missingRowCount are
-                // left as the caller passed them.
+                // Unmatched rows are skipped and counted in unmatchedRowCount; missingRowCount is
+                // left as the caller passed it.
+                if (foundWorkbankItem == null)
+                    unmatchedRowCount++;
                 if (foundWorkbankItem != null)
                 {
                     try
