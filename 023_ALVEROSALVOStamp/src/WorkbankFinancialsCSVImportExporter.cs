@@ -261,6 +261,19 @@ namespace ALVERO.SALVO.Stamp
         }
 
         /// <summary>
+        /// Keeps the current treatment when the cell is blank, so it neither matches an unused
+        /// (blank) expense label nor falls through to CapEx.
+        /// </summary>
+        private StampCostTreatmentEnum GetTreatmentEnum(string csvValue, StampCostTreatmentEnum current)
+        {
+            if (string.IsNullOrWhiteSpace(csvValue))
+            {
+                return current;
+            }
+            return GetTreatmentEnum(csvValue);
+        }
+
+        /// <summary>
         /// Maps each record property to its CSV header text. The fixed columns take their header
         /// from the import property name. Each custom column takes its configured label as the
         /// header, so renaming a label changes the column the file must use.
@@ -469,18 +482,18 @@ namespace ALVERO.SALVO.Stamp
                         // The flag is set before the twelve assignments and cleared in finally, so
                         // it is reset even if an assignment throws partway through.
                         existingWorkBankItem.bulkPropertyUpdating = true;
-                        existingWorkBankItem.PlannedDirectCost1Treatment = GetTreatmentEnum(row.PlannedDirectCost1Treatment);
-                        existingWorkBankItem.PlannedPenaltyCostTreatment = GetTreatmentEnum(row.PlannedPenaltyCostTreatment);
-                        existingWorkBankItem.PlannedDowntimeCostTreatment = GetTreatmentEnum(row.PlannedDowntimeCostTreatment);
-                        existingWorkBankItem.EndOfLifeCostTreatment = GetTreatmentEnum(row.EndOfLifeCostTreatment);
-                        existingWorkBankItem.ContinuousCostTreatment = GetTreatmentEnum(row.ContinuousCostTreatment);
-                        existingWorkBankItem.DiscreteCostTreatment = GetTreatmentEnum(row.DiscreteCostTreatment);
-                        existingWorkBankItem.PerformanceCostTreatment = GetTreatmentEnum(row.PerformanceCostTreatment);
-                        existingWorkBankItem.ContinuousBenefitTreatment = GetTreatmentEnum(row.ContinuousBenefitTreatment);
-                        existingWorkBankItem.DiscreteBenefitTreatment = GetTreatmentEnum(row.DiscreteBenefitTreatment);
-                        existingWorkBankItem.RiskDirectCost1Treatment = GetTreatmentEnum(row.RiskDirectCost1Treatment);
-                        existingWorkBankItem.RiskPenaltyCostTreatment = GetTreatmentEnum(row.RiskPenaltyCostTreatment);
-                        existingWorkBankItem.RiskDowntimeCostTreatment = GetTreatmentEnum(row.RiskDowntimeCostTreatment);
+                        existingWorkBankItem.PlannedDirectCost1Treatment = GetTreatmentEnum(row.PlannedDirectCost1Treatment, existingWorkBankItem.PlannedDirectCost1Treatment);
+                        existingWorkBankItem.PlannedPenaltyCostTreatment = GetTreatmentEnum(row.PlannedPenaltyCostTreatment, existingWorkBankItem.PlannedPenaltyCostTreatment);
+                        existingWorkBankItem.PlannedDowntimeCostTreatment = GetTreatmentEnum(row.PlannedDowntimeCostTreatment, existingWorkBankItem.PlannedDowntimeCostTreatment);
+                        existingWorkBankItem.EndOfLifeCostTreatment = GetTreatmentEnum(row.EndOfLifeCostTreatment, existingWorkBankItem.EndOfLifeCostTreatment);
+                        existingWorkBankItem.ContinuousCostTreatment = GetTreatmentEnum(row.ContinuousCostTreatment, existingWorkBankItem.ContinuousCostTreatment);
+                        existingWorkBankItem.DiscreteCostTreatment = GetTreatmentEnum(row.DiscreteCostTreatment, existingWorkBankItem.DiscreteCostTreatment);
+                        existingWorkBankItem.PerformanceCostTreatment = GetTreatmentEnum(row.PerformanceCostTreatment, existingWorkBankItem.PerformanceCostTreatment);
+                        existingWorkBankItem.ContinuousBenefitTreatment = GetTreatmentEnum(row.ContinuousBenefitTreatment, existingWorkBankItem.ContinuousBenefitTreatment);
+                        existingWorkBankItem.DiscreteBenefitTreatment = GetTreatmentEnum(row.DiscreteBenefitTreatment, existingWorkBankItem.DiscreteBenefitTreatment);
+                        existingWorkBankItem.RiskDirectCost1Treatment = GetTreatmentEnum(row.RiskDirectCost1Treatment, existingWorkBankItem.RiskDirectCost1Treatment);
+                        existingWorkBankItem.RiskPenaltyCostTreatment = GetTreatmentEnum(row.RiskPenaltyCostTreatment, existingWorkBankItem.RiskPenaltyCostTreatment);
+                        existingWorkBankItem.RiskDowntimeCostTreatment = GetTreatmentEnum(row.RiskDowntimeCostTreatment, existingWorkBankItem.RiskDowntimeCostTreatment);
 
                         rowCount++;
                     }
