@@ -129,7 +129,7 @@ namespace ALVERO.SALVO.Utils
                         regKey = Registry.LocalMachine.OpenSubKey(key, true);
 
                         var acl = new RegistrySecurity();
-                        acl.AddAccessRule(new RegistryAccessRule("Everyone", RegistryRights.FullControl,
+                        acl.AddAccessRule(new RegistryAccessRule("Everyone", RegistryRights.ReadKey,
                             InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
                             PropagationFlags.None, AccessControlType.Allow));
 
