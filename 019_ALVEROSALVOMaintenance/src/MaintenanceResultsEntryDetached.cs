@@ -513,13 +513,16 @@ namespace ALVERO.SALVO.Maintenance
 		/// <returns>Cloned object, with all sample range values adjusted to be single values.</returns>
 		public MaintenanceResultsEntryDetached CloneAndConvertToSingle(SampleRangeValueType valueTypeToConvert)
 		{
-			// The copy gets the figures listed here and this entry's ResultsType; the three
-			// constraint flags and FailureDensity's siblings not named keep their constructor
-			// defaults. Interval is a plain Double and is copied as is.
+			// The copy gets the figures listed here, this entry's ResultsType and the three
+			// constraint flags, so IsRTF and DisplayInterval on the copy match the source.
+			// Interval is a plain Double and is copied as is.
 			return new MaintenanceResultsEntryDetached()
 			{
 				Interval = Interval,
 				ResultsType = ResultsType,
+				MinExceedsConstraint = MinExceedsConstraint,
+				ExpectedExceedsConstraint = ExpectedExceedsConstraint,
+				MaxExceedsConstraint = MaxExceedsConstraint,
 				Total = Total.CloneAndConvertToSingle(valueTypeToConvert),
 				ExpectedLife = ExpectedLife.CloneAndConvertToSingle(valueTypeToConvert),
 				FailureDensity = FailureDensity.CloneAndConvertToSingle(valueTypeToConvert),
