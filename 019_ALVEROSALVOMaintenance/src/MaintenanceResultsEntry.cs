@@ -653,14 +653,17 @@ namespace ALVERO.SALVO.Maintenance
         /// </summary>
         public MaintenanceResultsEntry CloneAndConvertToSingle(SampleRangeValueType valueTypeToConvert = SampleRangeValueType.Min)
         {
-            // This builds on the non-allocating constructor and assigns every stored range and
-            // this entry's ResultsType. The
-            // constraint flags and association links are not copied. The copy shares this
+            // This builds on the non-allocating constructor and assigns every stored range,
+            // this entry's ResultsType and the constraint flags. The
+            // association links are not copied. The copy shares this
             // entry's Session. A null member on the source throws here.
             MaintenanceResultsEntry result = new MaintenanceResultsEntry(Session)
             {
                 Interval = Interval,
                 ResultsType = ResultsType,
+                MinExceedsConstraint = MinExceedsConstraint,
+                ExpectedExceedsConstraint = ExpectedExceedsConstraint,
+                MaxExceedsConstraint = MaxExceedsConstraint,
                 Total = Total.CloneAndConvertToSingle(valueTypeToConvert),
                 ExpectedLife = ExpectedLife.CloneAndConvertToSingle(valueTypeToConvert),
                 FailureDensity = FailureDensity.CloneAndConvertToSingle(valueTypeToConvert),
