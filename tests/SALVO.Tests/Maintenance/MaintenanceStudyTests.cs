@@ -1,6 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Text;
+using System.Xml;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.Maintenance;
 using DevExpress.Xpo;
@@ -177,6 +180,55 @@ namespace SALVO.Tests.Maintenance
             var older = MaintenanceTestData.GetCalcTest2OperatingCosts(new UnitOfWork());
             older.NumberOfIntervals = 3;
             Assert.Equal(operating58, older.CalculateInternalStamp(null, true, 1)[0].OperatingCosts.Expected, 6);
+        }
+
+        [Fact]
+        public void UpgradeNamesTheSlotsOfAStudyWithFewerFailureModes()
+        {
+            // One unplanned replace and one patch continue, both saved without a name.
+            var study = MaintenanceTestData.GetCalcTest1Performance(new UnitOfWork());
+            study.UnplannedReplaces.Remove(study.UnplannedReplaces[1]);
+            study.PatchContinues.Remove(study.PatchContinues[2]);
+            study.PatchContinues.Remove(study.PatchContinues[1]);
+            study.UnplannedReplaces[0].InternalName = "";
+            study.PatchContinues[0].InternalName = "";
+
+            study.UpgradeFields();
+
+            Assert.Equal("UnplannedReplace1", study.UnplannedReplaces.Single().InternalName);
+            Assert.Equal("PatchContinue1", study.PatchContinues.Single().InternalName);
+        }
+
+        [Fact]
+        public void AnUnsetReasonableIntervalStaysTheMidpointOfACopy()
+        {
+            var session = new UnitOfWork();
+            var prolongation = MaintenanceTestData.GetCalcTest3Prolongation(session).Prolongation;
+            var copy = SerialisationUtils.BinaryClone(session, prolongation);
+
+            // The copy still follows its time rates, as the original does.
+            copy.TimeRate2.TimePoint += 10;
+            Assert.Equal((copy.TimeRate1.TimePoint + copy.TimeRate2.TimePoint) / 2, copy.ReasonableIntervalTime);
+        }
+
+        [Fact]
+        public void AnUnsetReasonableIntervalStaysTheMidpointOfAReadFile()
+        {
+            var session = new UnitOfWork();
+            var prolongation = MaintenanceTestData.GetCalcTest3Prolongation(session).Prolongation;
+            var text = new StringBuilder();
+            using (var writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true }))
+            {
+                writer.WriteObject("Prolongation", prolongation);
+            }
+            Prolongation read;
+            using (var reader = XmlReader.Create(new StringReader(text.ToString())))
+            {
+                read = reader.ReadObject<Prolongation>(session, "Prolongation");
+            }
+
+            read.TimeRate2.TimePoint += 10;
+            Assert.Equal((read.TimeRate1.TimePoint + read.TimeRate2.TimePoint) / 2, read.ReasonableIntervalTime);
         }
     }
 }
