@@ -912,7 +912,7 @@ namespace ALVERO.SALVO.Maths
 			int height   = matrix.GetLength( 0 );
 			int heightLB = matrix.GetLowerBound( 0 );
 
-			T[] result = new T[height + heightLB];
+			T[] result = new T[height];
 
 			for ( int i = heightLB; i < heightLB + height; i++ )
 			{
@@ -944,7 +944,7 @@ namespace ALVERO.SALVO.Maths
 			int width   = matrix.GetLength( 1 );
 			int widthLB = matrix.GetLowerBound( 1 );
 
-			T[] result = new T[width + widthLB];
+			T[] result = new T[width];
 
 			for ( int i = widthLB; i < widthLB + width; i++ )
 			{
