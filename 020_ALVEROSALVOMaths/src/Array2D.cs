@@ -124,7 +124,7 @@ namespace ALVERO.SALVO.Maths
 					}
 					else
 					{
-						return Convert<object, T>( ( object[] ) table, converter );
+						return Convert<object, T>( table as object[] ?? ( ( Array )table ).Cast<object>().ToArray(), converter );
 					}
 				}
 				else
@@ -135,7 +135,7 @@ namespace ALVERO.SALVO.Maths
 					}
 					else
 					{
-						return Convert<object, T>( ( object[,] ) table, converter );
+						return Convert<object, T>( table as object[,] ?? ToObjectTable( ( Array )table ), converter );
 					}
 				}
 			}
@@ -165,7 +165,7 @@ namespace ALVERO.SALVO.Maths
 					}
 					else
 					{
-						return ShiftLowerBound<T>( ( object[] )table, newLowerBound, converter );
+						return ShiftLowerBound<T>( table as object[] ?? ( ( Array )table ).Cast<object>().ToArray(), newLowerBound, converter );
 					}
 				}
 				else
@@ -176,7 +176,7 @@ namespace ALVERO.SALVO.Maths
 					}
 					else
 					{
-						return ShiftLowerBound<T>( ( object[,] )table, newLowerBound, converter );
+						return ShiftLowerBound<T>( table as object[,] ?? ToObjectTable( ( Array )table ), newLowerBound, converter );
 					}
 				}
 			}
