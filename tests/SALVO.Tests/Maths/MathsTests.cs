@@ -83,4 +83,73 @@ namespace SALVO.Tests.Maths
             Assert.Equal(0.9, Math.Pow(1 + Financial.ConvertDiscountRate(-0.1, 365), 365), 9);
         }
     }
+
+    public class Array2DTests
+    {
+        private static double[,] OneBased(double[,] values)
+        {
+            var table = (double[,])Array.CreateInstance(typeof(double), new[] { values.GetLength(0), values.GetLength(1) }, new[] { 1, 1 });
+            for (int i = 0; i < values.GetLength(0); i++)
+            {
+                for (int j = 0; j < values.GetLength(1); j++)
+                {
+                    table[i + 1, j + 1] = values[i, j];
+                }
+            }
+            return table;
+        }
+
+        [Fact]
+        public void NumericArraysConcatenateAsColumns()
+        {
+            object[,] table = Array2D.Concat(new[] { 1.0, 2.0 }, new double[,] { { 3.0 }, { 4.0 } });
+            Assert.Equal(new object[] { 1.0, 3.0, 2.0, 4.0 }, table.Cast<object>().ToArray());
+        }
+
+        [Fact]
+        public void ColumnOfAZeroBasedTableKeepsEveryRow()
+        {
+            double[,] column = Array2D.NxMToNx1BidimensionalArray(1, new double[,] { { 1, 2 }, { 3, 4 }, { 5, 6 } });
+            Assert.Equal(new[] { 2.0, 4.0, 6.0 }, column.Cast<double>().ToArray());
+        }
+
+        [Fact]
+        public void OneBasedTableFlattensColumnByColumn()
+        {
+            Assert.Equal(new[] { 1.0, 2.0, 3.0, 4.0 }, Array2D.ConvertToUnidimensionalArray(OneBased(new double[,] { { 1, 3 }, { 2, 4 } })));
+        }
+
+        [Fact]
+        public void OneBasedTablesStackWithoutEmptyRowsOrColumns()
+        {
+            double[,] table = Array2D.Union<double>(o => (double)o, OneBased(new double[,] { { 1, 2 }, { 3, 4 } }), OneBased(new double[,] { { 5, 6 } }));
+            Assert.Equal(new[] { 3, 2 }, new[] { table.GetLength(0), table.GetLength(1) });
+            Assert.Equal(new[] { 1.0, 2.0, 3.0, 4.0, 5.0, 6.0 }, table.Cast<double>().ToArray());
+        }
+
+        [Fact]
+        public void OneBasedTablesConcatenateWithoutEmptyRowsOrColumns()
+        {
+            double[,] table = Array2D.Concat<double>(o => (double)o, OneBased(new double[,] { { 1, 2 }, { 4, 5 } }), OneBased(new double[,] { { 3 }, { 6 } }));
+            Assert.Equal(new[] { 2, 3 }, new[] { table.GetLength(0), table.GetLength(1) });
+            Assert.Equal(new[] { 1.0, 2.0, 3.0, 4.0, 5.0, 6.0 }, table.Cast<double>().ToArray());
+        }
+    }
+
+    public class MatrixAndFormatTests
+    {
+        [Fact]
+        public void ArraySegmentBecomesARowOfOnlyItsElements()
+        {
+            double[,] cells = new Matrix(new ArraySegment<double>(new[] { 1.0, 2.0, 3.0, 4.0 }, 1, 2));
+            Assert.Equal(new[] { 1, 2 }, new[] { cells.GetLength(0), cells.GetLength(1) });
+            Assert.Equal(new[] { 2.0, 3.0 }, cells.Cast<double>().ToArray());
+        }
+
+        [Fact]
+        public void MagnitudesBeyondThePrefixTableTakeTheEndPrefix()
+        {
+            Assert.EndsWith(" Y", Format.SI(1e30));
+        }
+    }
 }
