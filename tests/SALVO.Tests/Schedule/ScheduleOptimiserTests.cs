@@ -247,5 +247,42 @@ namespace SALVO.Tests.Schedule
             // start, and two mutations a task.
             Assert.Equal(state == (int)Optimiser.OptimiserStateEnum.Stopped, optimiser.InitialTemperature >= 10000 && optimiser.StartMutationRate == 4);
         }
+
+        [Fact]
+        public void PlanThatLeavesACyclicTaskUndoneIsScored()
+        {
+            ScheduleDecision schedule = NewSchedule();
+            ScheduleTask done = AddService(schedule, "A", 4);
+            AddService(schedule, "B", 8);
+            ScheduleResult result = schedule.AssembleSchedule(ScheduleSeedCandidateTimingEnum.Preferred);
+            Objective objective = schedule.GetObjectiveFunctionResult(result);
+            objective.ResetSolution(schedule.Tasks.Count, schedule.PlanningHorizon);
+            foreach (int period in Periods(result, done))
+            {
+                objective.Solution[schedule.Tasks.IndexOf(done), period] = true;
+            }
+
+            double total = objective.Calculate();
+
+            Assert.False(double.IsNaN(total) || double.IsInfinity(total));
+        }
+
+        [Fact]
+        public void OptimiserRunOnItsOwnAnnealsToTheLastIteration()
+        {
+            ScheduleDecision schedule = NewSchedule();
+            AddService(schedule, "A", 4);
+            AddService(schedule, "B", 6);
+            schedule.CalculateTasks();
+            Optimiser optimiser = schedule.CreateOptimiser();
+            var taskInfos = schedule.Tasks.Select(t => t.GetCandidateTaskInfo(ScheduleSeedCandidateTimingEnum.Preferred)).ToList();
+            optimiser.SeedCandidate = new ScheduleCandidate(optimiser.RandomNumberGenerator, schedule.CreateObjective(ScheduleDecision.CalcMode, taskInfos.Cast<ITaskInfo>().ToList()), taskInfos);
+            optimiser.Status = Optimiser.OptimiserStateEnum.Stopped;
+
+            Assert.Equal(Optimiser.OptimiserReturnCodeEnum.optSUCCESS, optimiser.Run());
+            Assert.Equal(Optimiser.OptimiserStateEnum.Stopped, optimiser.Status);
+            Assert.True(optimiser.CurrentIteration > optimiser.MaxIterations);
+            Assert.True(optimiser.BestCandidates.First().Total <= optimiser.SeedCandidate.Total);
+        }
     }
 }
