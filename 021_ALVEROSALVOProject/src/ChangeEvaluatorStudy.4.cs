@@ -267,7 +267,7 @@ namespace ALVERO.SALVO.Project
             {
                 return list.Where(lc => lc.NonFinancial == null);
             }
-            return list.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
+            return list.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
         }
 
         /// <summary>
