@@ -974,7 +974,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 return LumpyCashflows.Where(lc => lc.NonFinancial == null);
             }
-            return LumpyCashflows.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
+            return LumpyCashflows.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
         }
 
         [Association(typeof(LumpyCashflowSchedule))]
@@ -997,7 +997,7 @@ namespace ALVERO.SALVO.Lifespan
             {
                 return SmoothCashflowSchedules.Where(lc => lc.NonFinancial == null);
             }
-            return SmoothCashflowSchedules.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
+            return SmoothCashflowSchedules.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
         }
 
         [Association(typeof(SmoothCashflowSchedule))]
