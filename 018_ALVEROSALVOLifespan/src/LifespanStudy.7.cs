@@ -367,7 +367,7 @@ namespace ALVERO.SALVO.Lifespan
             }
             else
             {
-                foreach (LifespanOneOffCost ooc in CurrentAsset.OneOffCosts.Where(ooc => ooc.NonFinancial != null && ooc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID))
+                foreach (LifespanOneOffCost ooc in CurrentAsset.OneOffCosts.Where(ooc => ooc.NonFinancial != null && ooc.NonFinancial.NonFinancialDefinition != null && ooc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID))
                 {
                     totalOneOffCosts += ooc.Cost.ForCalc();
                 }
