@@ -370,7 +370,7 @@ namespace ALVERO.SALVO.Maintenance
             }
             else
             {
-                return SmoothCashflowSchedules.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
+                return SmoothCashflowSchedules.Where(lc => lc.NonFinancial != null && lc.NonFinancial.NonFinancialDefinition != null && lc.NonFinancial.NonFinancialDefinition.UniqueID == nf.NonFinancialDefinition.UniqueID);
             }
         }
         [Aggregated(), Association(typeof(MaintenanceOperatingCosts))]
