@@ -83,7 +83,7 @@ namespace ALVERO.SALVO.Common
                 case IXmlSerializable xml:
                     using (var text = new StringWriter())
                     {
-                        using (var writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                        using (var writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true, Indent = true }))
                         {
                             writer.WriteObject("Value", xml);
                         }
