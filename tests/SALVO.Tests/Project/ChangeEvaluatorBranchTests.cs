@@ -138,6 +138,115 @@ namespace SALVO.Tests.Project
         }
 
         /// <summary>
+        /// With BCR on, the level is judged on the risks outside the BCR: a current risk of 200000
+        /// a year makes a change costing 500 Major.
+        /// </summary>
+        [Fact]
+        public void DecisionAuthorityLevelWithBcrJudgesTheRisksOutsideIt()
+        {
+            var defaults = ChangeEvaluatorDefaultManager.EnterpriseDefaults;
+            var bcrEnabled = defaults.BCREnabled;
+            try
+            {
+                defaults.BCREnabled = true;
+                var study = NewStudy();
+                study.IsStudyChangesRisk = true;
+                study.IsStudyChangesCurrentRisk1 = true;
+                study.CurrentRisk1.Frequency.Reset(1);
+                study.CurrentRisk1.Cost1.Reset(200000);
+                study.CurrentRisk1.DowntimeCost.UseDefaultRate = false;
+                study.CurrentRisk1.DowntimeCost.Duration.Reset(0);
+                study.ChangeEvaluatorResults.CostOfChange.Reset(500);
+
+                Assert.Equal(DecisionAuthorityLevelEnum.Major, study.DecisionAuthorityLevel);
+            }
+            finally
+            {
+                defaults.BCREnabled = bcrEnabled;
+            }
+        }
+
+        /// <summary>
+        /// With BCR on, an after risk in the BCR (100, 200, 300 a month) gives the BCR series its
+        /// lowest benefit in the high case, so its low and high values swap.
+        /// </summary>
+        [Fact]
+        public void BcrCashflowsTakeTheBoundsOfTheBcrScenarios()
+        {
+            var defaults = ChangeEvaluatorDefaultManager.EnterpriseDefaults;
+            var bcrEnabled = defaults.BCREnabled;
+            try
+            {
+                defaults.BCREnabled = true;
+                var study = NewStudy();
+                study.DiscountRatePercentPerYear = 5;
+                study.PlanningHorizon = 10;
+                study.IsStudyChangesRisk = true;
+                study.IsStudyChangesAfterRisk1 = true;
+                study.IsStudyChangesAfterRiskBCR1 = true;
+                study.AfterRisk1.Frequency.Reset(1, 2, 3);
+                study.AfterRisk1.Cost1.Reset(1200);
+                study.AfterRisk1.DowntimeCost.UseDefaultRate = false;
+                study.AfterRisk1.DowntimeCost.Duration.Reset(0);
+
+                var month = study.GetResultCashflows(ProjectCashflowGraphFinancialTypeEnum.Undiscounted, 0, ProjectCashflowGraphTimeUnitEnum.Month, 2, null).Last();
+                Assert.Equal(new[] { -300.0, -200, -100 }, new[] { month.RiskCostChange1BCR.Min, month.RiskCostChange1BCR.Expected, month.RiskCostChange1BCR.Max });
+            }
+            finally
+            {
+                defaults.BCREnabled = bcrEnabled;
+            }
+        }
+
+        /// <summary>
+        /// A confidence in benefits stored in the enterprise defaults is the one new studies get.
+        /// </summary>
+        [Fact]
+        public void NewStudiesTakeTheStoredConfidenceInBenefits()
+        {
+            var defaults = ChangeEvaluatorDefaultManager.EnterpriseDefaults;
+            try
+            {
+                defaults.ConfidenceInBenefits = new SampleRange(session, 80);
+
+                Assert.Equal(80, NewStudy().ConfidenceInBenefitsRealisationPercent.Expected);
+            }
+            finally
+            {
+                defaults.ConfidenceInBenefits = new SampleRange(session, 100);
+            }
+        }
+
+        /// <summary>
+        /// A scenario whose study is not made yet is passed over when the best one is sought.
+        /// </summary>
+        [Fact]
+        public void BestScenarioPassesOverAScenarioWithoutAStudy()
+        {
+            var decision = new ChangeEvaluatorDecision(session, true);
+            decision.Scenarios.Add(new Scenario(session, true));
+            var study = ChangeEvaluatorTestData.GetReplaceControlSystemExampleStudy(session);
+            var calculated = new Scenario(decision, study);
+            study.Calculate(DowntimeUnitEnum.Hour, ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod, 24, false);
+
+            Assert.Same(calculated, decision.GetBestScenario());
+        }
+
+        /// <summary>
+        /// Resetting the results clears the profitability index with the other measures.
+        /// </summary>
+        [Fact]
+        public void ResetClearsTheProfitabilityIndex()
+        {
+            var study = ChangeEvaluatorTestData.GetReplaceControlSystemExampleStudy(session);
+            study.Calculate(DowntimeUnitEnum.Hour, ChangeEvaluatorApprovalTypeEnum.RequiredPaybackPeriod, 24, false);
+            Assert.NotEqual(0, study.ChangeEvaluatorResults.ProfitabilityIndex.Expected);
+            study.ChangeEvaluatorResults.Reset();
+
+            Assert.Equal(0, study.ChangeEvaluatorResults.ProfitabilityIndex.Expected);
+        }
+
+        /// <summary>
         /// A range is put in order around its expected value, the best end first where higher is
         /// better.
         /// </summary>
