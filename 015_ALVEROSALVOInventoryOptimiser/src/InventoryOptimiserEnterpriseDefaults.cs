@@ -78,7 +78,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             // A stored value takes priority over the built-in constant. The existence check is
             // made before the read, so GetDefaultSetting is only called for a key that
             // HasDefaultSetting reports as present.
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "DecisionUsageIsSparesLabel") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIsSparesLabel") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIsSparesLabel")
                     .GetValue<string>() :
@@ -95,7 +95,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public string DecisionUsageIsStockLabel
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "DecisionUsageIsStockLabel") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIsStockLabel") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIsStockLabel")
                     .GetValue<string>() :
@@ -110,7 +110,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public string DecisionUsageIndeterminateLabel
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "DecisionUsageIndeterminateLabel") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIndeterminateLabel") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIndeterminateLabel")
                     .GetValue<string>() :
@@ -125,7 +125,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public int DecisionUsageIsSparesThresholdIfLessThan
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "DecisionUsageIsSparesThresholdIfLessThan") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIsSparesThresholdIfLessThan") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIsSparesThresholdIfLessThan")
                     .GetValue<int>() :
@@ -140,7 +140,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public int DecisionUsageIsStockThresholdIfMoreThan
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "DecisionUsageIsStockThresholdIfMoreThan") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIsStockThresholdIfMoreThan") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "DecisionUsageIsStockThresholdIfMoreThan")
                     .GetValue<int>() :
@@ -163,7 +163,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public double? TargetServiceLevelPercent
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "TargetServiceLevelPercent") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "TargetServiceLevelPercent") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "TargetServiceLevelPercent")
                     .GetValue<double?>() :
@@ -178,7 +178,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public bool ServiceLevelRequired
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "ServiceLevelRequired") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "ServiceLevelRequired") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "ServiceLevelRequired")
                     .GetValue<bool>() :
@@ -193,7 +193,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public int SimulationCyclesPerStrategy
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "SimulationCyclesPerStrategy") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "SimulationCyclesPerStrategy") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "SimulationCyclesPerStrategy")
                     .GetValue<int>() :
@@ -208,7 +208,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public int SimulationSeed
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "SimulationSeed") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "SimulationSeed") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "SimulationSeed")
                     .GetValue<int>() :
@@ -223,7 +223,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserTimeUnitEnum TimeUnit
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "TimeUnit") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "TimeUnit") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "TimeUnit")
                     .GetValue<InventoryOptimiserTimeUnitEnum>() :
@@ -238,7 +238,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserMonitoringPolicyEnum MonitoringPolicy
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "MonitoringPolicy") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "MonitoringPolicy") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "MonitoringPolicy")
                     .GetValue<InventoryOptimiserMonitoringPolicyEnum>() :
@@ -257,7 +257,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public int? MonitorInterval
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "MonitorInterval") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "MonitorInterval") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "MonitorInterval")
                     .GetValue<int?>() :
@@ -272,7 +272,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserReorderPolicyEnum ReorderPolicy
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "ReorderPolicy") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "ReorderPolicy") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "ReorderPolicy")
                     .GetValue<InventoryOptimiserReorderPolicyEnum>() :
@@ -287,7 +287,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserReorderQuantityEnum ReorderQuantityType
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "ReorderQuantityType") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "ReorderQuantityType") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "ReorderQuantityType")
                     .GetValue<InventoryOptimiserReorderQuantityEnum>() :
@@ -302,7 +302,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public bool BackOrderingPermitted
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "BackOrderingPermitted") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "BackOrderingPermitted") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "BackOrderingPermitted")
                     .GetValue<bool>() :
@@ -321,7 +321,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public bool IsColdStandby
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "IsColdStandby") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "IsColdStandby") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "IsColdStandby")
                     .GetValue<bool>() :
@@ -340,7 +340,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public int? NumberOfInstalledUnits
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "NumberOfInstalledUnits") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "NumberOfInstalledUnits") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "NumberOfInstalledUnits")
                     .GetValue<int?>() :
@@ -359,7 +359,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public int? NumberOfRequiredUnits
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "NumberOfRequiredUnits") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "NumberOfRequiredUnits") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "NumberOfRequiredUnits")
                     .GetValue<int?>() :
@@ -378,7 +378,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public int? OperatingHoursPerYear
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "OperatingHoursPerYear") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "OperatingHoursPerYear") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "OperatingHoursPerYear")
                     .GetValue<int?>() :
@@ -393,7 +393,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserRobbingOptionEnum RobbingOption
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "RobbingOption") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "RobbingOption") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "RobbingOption")
                     .GetValue<InventoryOptimiserRobbingOptionEnum>() :
@@ -412,7 +412,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public int PurchaseInMultiplesOf
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "PurchaseInMultiplesOf") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "PurchaseInMultiplesOf") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "PurchaseInMultiplesOf")
                     .GetValue<int>() :
@@ -430,7 +430,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public double? NormalDeliveryPrice
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "NormalDeliveryPrice") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "NormalDeliveryPrice") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "NormalDeliveryPrice")
                     .GetValue<double?>() :
@@ -449,7 +449,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public double? EmergencyDeliveryPrice
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "EmergencyDeliveryPrice") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "EmergencyDeliveryPrice") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "EmergencyDeliveryPrice")
                     .GetValue<double?>() :
@@ -464,7 +464,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserDeliveryPriceTypeEnum NormalDeliveryPriceType
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "NormalDeliveryPriceType") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "NormalDeliveryPriceType") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "NormalDeliveryPriceType")
                     .GetValue<InventoryOptimiserDeliveryPriceTypeEnum>() :
@@ -479,7 +479,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserDeliveryPriceTypeEnum EmergencyDeliveryPriceType
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "EmergencyDeliveryPriceType") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "EmergencyDeliveryPriceType") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "EmergencyDeliveryPriceType")
                     .GetValue<InventoryOptimiserDeliveryPriceTypeEnum>() :
@@ -494,7 +494,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserLeadtimeTypeEnum LeadTimeType
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "LeadTimeType") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "LeadTimeType") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "LeadTimeType")
                     .GetValue<InventoryOptimiserLeadtimeTypeEnum>() :
@@ -512,7 +512,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public int? LeadTimeValue
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "LeadTimeValue") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "LeadTimeValue") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "LeadTimeValue")
                     .GetValue<int?>() :
@@ -531,7 +531,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public int? LeadTimeValueEmergency
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "LeadTimeValueEmergency") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "LeadTimeValueEmergency") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "LeadTimeValueEmergency")
                     .GetValue<int?>() :
@@ -547,7 +547,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public double CostOfCapitalPercent
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "CostOfCapitalPercent") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "CostOfCapitalPercent") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "CostOfCapitalPercent")
                     .GetValue<double>() :
@@ -562,7 +562,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public bool StorageCostIsPercentOfCapitalPerYear
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "StorageCostIsPercentOfCapitalPerYear") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "StorageCostIsPercentOfCapitalPerYear") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "StorageCostIsPercentOfCapitalPerYear")
                     .GetValue<bool>() :
@@ -581,7 +581,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public double StorageCostPerYear
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "StorageCostPerYear") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "StorageCostPerYear") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "StorageCostPerYear")
                     .GetValue<double>() :
@@ -599,7 +599,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         /// </summary>
         public double? LimitedLifeDepreciationPercentPerYear
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "LimitedLifeDepreciationPercentPerYear") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "LimitedLifeDepreciationPercentPerYear") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "LimitedLifeDepreciationPercentPerYear")
                     .GetValue<double?>() :
@@ -614,7 +614,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public int SensitivityTestingPlusMinus
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "SensitivityTestingPlusMinus") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "SensitivityTestingPlusMinus") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "SensitivityTestingPlusMinus")
                     .GetValue<int>() :
@@ -629,7 +629,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
         public InventoryOptimiserStockRecommendedResultDiscriminatorEnum SparesRecommendedResultDiscriminator
         {
-            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, "SparesRecommendedResultDiscriminator") ?
+            get => DefaultManager.HasDefaultSetting(DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "SparesRecommendedResultDiscriminator") ?
                 DefaultManager.GetDefaultSetting(
                     DefaultTypeEnum.EnterpriseLevel, ModuleTypeEnum.InventoryOptimiser, "SparesRecommendedResultDiscriminator")
                     .GetValue<InventoryOptimiserStockRecommendedResultDiscriminatorEnum>() :
