@@ -224,6 +224,16 @@ namespace ALVERO.SALVO.Stamp
             return headerNames;
         }
 
+        /// <summary>
+        /// The three keys are compared trimmed on both sides, and a blank SourceID stands for the
+        /// decision's temporary source ID, which new items are given.
+        /// </summary>
+        private bool KeysMatch(StampCandidateWorkBankItem item, StampManualTaskCSVRecord row)
+        {
+            return item.AssetID?.Trim() == row.AssetID?.Trim() && item.PlannedTaskID?.Trim() == row.PlannedTaskID?.Trim()
+                && (string.IsNullOrEmpty(item.SourceID) ? stampDecision.TempSourceID : item.SourceID)?.Trim()
+                == (string.IsNullOrEmpty(row.SourceID) ? stampDecision.TempSourceID : row.SourceID)?.Trim();
+        }
 
         public override bool MergeRows(List<StampManualTaskCSVRecord> rows, ref string msg,
             ref int rowCount, ref int unmatchedRowCount, ref int missingRowCount)
@@ -260,14 +270,11 @@ namespace ALVERO.SALVO.Stamp
 
             // Update our work bank item with new and changed data
             foreach (var row in rows.GetWhereIn(existingCWBIs, row => item => !item.IsDeleted &&
-                item.AssetID == row.AssetID.Trim() && item.PlannedTaskID == row.PlannedTaskID.Trim()
-                && item.SourceID == row.SourceID))
+                KeysMatch(item, row)))
             {
                 // The first imported item with the same trimmed keys is updated. Rows with a
                 // duplicate key update the same item again, and the last row wins.
-                var item = existingCWBIs. Where(i => i.AssetID == row.AssetID.Trim() 
-                    && i.PlannedTaskID == row.PlannedTaskID.Trim()
-                    && i.SourceID == row.SourceID.Trim()).FirstOrDefault();
+                var item = existingCWBIs. Where(i => KeysMatch(i, row)).FirstOrDefault();
                 if (item != null)
                 {
                     UpdateMasterWorkBankItemWithCSVRow(item, row);
@@ -292,8 +299,7 @@ namespace ALVERO.SALVO.Stamp
 
             // Add new work bank items for rows without a match
             var newRows = replaceAll ? rows : rows.GetWhereNotIn(existingCWBIs, row => item => !item.IsDeleted &&
-                 item.AssetID == row.AssetID.Trim() && item.PlannedTaskID == row.PlannedTaskID.Trim()
-                 && item.SourceID == row.SourceID);  // If Replace All, then do not remove rows
+                 KeysMatch(item, row));  // If Replace All, then do not remove rows
 
             foreach (var newRow in newRows)
             {
@@ -440,7 +446,8 @@ namespace ALVERO.SALVO.Stamp
             item.ConditionNextDue = ConditionGradeUtils.GetConditionGradeFromString(row.ConditionGradeAsNew);
             item.ConditionDeteriorationRate = row.ConditionGradeDeteriorationRate ?? 0;
 
-            item.SourceID = row.SourceID;
+            // A blank SourceID keeps the temporary source ID, so a matched item keeps its key.
+            item.SourceID = string.IsNullOrEmpty(row.SourceID) ? stampDecision.TempSourceID : row.SourceID;
             // Imported tasks are always mandatory. No column in the file can set them optional.
             item.IsOptional = false;
             item.PrimaryDriver = row.PrimaryDriver;
@@ -526,11 +533,10 @@ namespace ALVERO.SALVO.Stamp
                 {
                     var customAttributes = JsonSerializer.Deserialize<Dictionary<string, string>>(item.AssetAttributes);
 
-                    var cLabelsSep = new string[] { "||" };
-                    var customLabels = (this.stampDecision.CustomLabels ?? string.Empty).Split(cLabelsSep, StringSplitOptions.RemoveEmptyEntries);
-                    // Export looks values up by the decision's own CustomLabels, even when the
-                    // import used the default labels. A label missing from the JSON exports as an
-                    // empty string.
+                    var customLabels = new string[] { custom1 ?? string.Empty, custom2 ?? string.Empty, custom3 ?? string.Empty, custom4 ?? string.Empty, custom5 ?? string.Empty, custom6 ?? string.Empty, custom7 ?? string.Empty, custom8 ?? string.Empty, custom9 ?? string.Empty, custom10 ?? string.Empty };
+                    // Export looks values up by the same labels this instance uses for its header
+                    // columns and for import. A label missing from the JSON exports as an empty
+                    // string.
                     if (customLabels.Length > 0 && customAttributes.ContainsKey(customLabels[0])) custom1Value = customAttributes[customLabels[0]];
                     if (customLabels.Length > 1 && customAttributes.ContainsKey(customLabels[1])) custom2Value = customAttributes[customLabels[1]];
                     if (customLabels.Length > 2 && customAttributes.ContainsKey(customLabels[2])) custom3Value = customAttributes[customLabels[2]];
