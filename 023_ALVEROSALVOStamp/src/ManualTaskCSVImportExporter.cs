@@ -272,9 +272,9 @@ namespace ALVERO.SALVO.Stamp
             foreach (var row in rows.GetWhereIn(existingCWBIs, row => item => !item.IsDeleted &&
                 KeysMatch(item, row)))
             {
-                // The first imported item with the same trimmed keys is updated. Rows with a
+                // The first live imported item with the same trimmed keys is updated. Rows with a
                 // duplicate key update the same item again, and the last row wins.
-                var item = existingCWBIs. Where(i => KeysMatch(i, row)).FirstOrDefault();
+                var item = existingCWBIs. Where(i => !i.IsDeleted && KeysMatch(i, row)).FirstOrDefault();
                 if (item != null)
                 {
                     UpdateMasterWorkBankItemWithCSVRow(item, row);
