@@ -243,6 +243,74 @@ namespace SALVO.Tests.Stamp
         }
 
         [Theory]
+        // A key with spaces around it, as an earlier import stored it.
+        [InlineData(" M ", "S1", "S1")]
+        // A blank source in the file, where the stored item holds the plan's temporary source ID.
+        [InlineData("M", "S1", "")]
+        public void ManualTasksImportedAgainUpdateTheirItemsInsteadOfAddingCopies(string assetID, string storedSource, string fileSource)
+        {
+            var decision = NewWorkBank(out _, out _).StampDecision;
+            decision.SourceID = "S1";
+            decision.MasterWorkBankItems.Add(new StampCandidateWorkBankItem(decision.Session, decision, true) { IsImportedTask = true, AssetID = assetID, PlannedTaskID = "T9", SourceID = storedSource });
+            string msg = null;
+            int rows = 0, unmatched = 0, missing = 0;
+            string csv = new ManualTaskCSVImportExporter(decision, false, false).ExportToCSVString(ref msg, ref rows).Replace(",S1,", "," + fileSource + ",");
+
+            Assert.True(new ManualTaskCSVImportExporter(decision, false, false).ImportFromCSVString(csv, ref msg, ref rows, ref unmatched, ref missing), msg);
+
+            Assert.Single(decision.MasterWorkBankItems, i => i.IsImportedTask && !i.IsDeleted);
+            Assert.Equal((1, 0), (rows, unmatched));
+        }
+
+        [Fact]
+        public void AWorkBankRowWithSpacesAroundItsAssetIDUpdatesItsItem()
+        {
+            var scenario = NewWorkBank(out var a, out _);
+            a.SourceID = "S1"; a.DecisionRef = "D1"; a.DecisionName = "Roof"; a.DecisionVersionRef = "V1";
+            string msg = null;
+            int rows = 0, unmatched = 0, missing = 0;
+            a.AssetID = " A ";
+            string csv = new ScenarioWorkbankFullCSVImportExporter(scenario, true, false).ExportToCSVString(ref msg, ref rows);
+            a.AssetID = "A";
+            a.PlannedCostDirect1 = 0;
+
+            Assert.True(new ScenarioWorkbankFullCSVImportExporter(scenario, true, false).ImportFromCSVString(csv, ref msg, ref rows, ref unmatched, ref missing), msg);
+
+            Assert.Equal(2, scenario.WorkBankItems.Count(i => !i.IsDeleted));
+            Assert.Equal(100.0, a.PlannedCostDirect1);
+        }
+
+        [Fact]
+        public void ABlankCostTreatmentCellKeepsTheItemsTreatment()
+        {
+            var scenario = NewWorkBank(out var a, out _);
+            a.PlannedDirectCost1Treatment = StampCostTreatmentEnum.OpEx;
+            string msg = null;
+            int rows = 0, unmatched = 0, missing = 0;
+            string label = ALVERO.SALVO.Common.DefaultManager.StampDefaults.OpExLabel;
+            string csv = new WorkbankFinancialsCSVImportExporter(scenario, true).ExportToCSVString(ref msg, ref rows).Replace("," + label + ",", ",,");
+
+            Assert.True(new WorkbankFinancialsCSVImportExporter(scenario, true).ImportFromCSVString(csv, ref msg, ref rows, ref unmatched, ref missing), msg);
+
+            Assert.Equal(StampCostTreatmentEnum.OpEx, a.PlannedDirectCost1Treatment);
+        }
+
+        [Fact]
+        public void ADependencyRowMatchingNoTaskIsCountedAsUnmatched()
+        {
+            var scenario = NewWorkBank(out _, out var b);
+            string msg = null;
+            int rows = 0, unmatched = 0, missing = 0;
+            b.AssetID = "Z";
+            string csv = new WorkbankDependenciesCSVImportExporter(scenario).ExportToCSVString(ref msg, ref rows);
+            b.AssetID = "B";
+
+            Assert.True(new WorkbankDependenciesCSVImportExporter(scenario).ImportFromCSVString(csv, ref msg, ref rows, ref unmatched, ref missing), msg);
+
+            Assert.Equal((1, 1), (rows, unmatched));
+        }
+
+        [Theory]
         [InlineData(StampRuleValueTypeOverallEnum.Max, 120, StampRuleValueResultEnum.TooHigh)]
         [InlineData(StampRuleValueTypeOverallEnum.Max, 100, StampRuleValueResultEnum.OK)]
         [InlineData(StampRuleValueTypeOverallEnum.Min, 40, StampRuleValueResultEnum.TooLow)]
