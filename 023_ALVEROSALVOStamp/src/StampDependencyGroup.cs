@@ -353,8 +353,9 @@ namespace ALVERO.SALVO.Stamp
 
         public void ReadXml(System.Xml.XmlReader reader)
         {
-            // Only positions the reader on the content. No fields are restored from XML.
+            // Skips the element; no fields are restored from XML.
             reader.MoveToContent();
+            reader.Skip();
         }
 
 
