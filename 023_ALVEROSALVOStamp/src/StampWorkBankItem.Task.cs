@@ -606,6 +606,7 @@ namespace ALVERO.SALVO.Stamp
         public void ReadXml(System.Xml.XmlReader reader)
         {
             reader.MoveToContent();
+            reader.Skip();
         }
 
         public void WriteXml(System.Xml.XmlWriter writer)
