@@ -49,6 +49,28 @@ namespace SALVO.Tests.Stamp
         }
 
         [Fact]
+        public void AFeederWhoseSharedSourceIDIsChangedIsNoLongerFlaggedAsADuplicate()
+        {
+            var uow = new UnitOfWork(layer);
+            XpoDefault.Session = uow;
+            StampDecision Plan(string name) => new StampDecision(uow, true) { StampName = name, PlanningHorizon = 5, CustomTimeUnitsPerYear = 1, StampStartDate = new DateTime(2025, 1, 1) };
+            var target = Plan("T");
+            var a = Plan("A");
+            var b = Plan("B");
+            a.SourceID = "S1";
+            b.SourceID = "S1";
+            target.FeederStamps.Add(new FeederStamp(uow, a, target));
+            target.FeederStamps.Add(new FeederStamp(uow, b, target));
+            target.ValidateFeederStamps();
+            Assert.All(target.FeederStamps, f => Assert.NotEmpty(f.ValidationWarnings));
+
+            b.SourceID = "S2";
+            target.ValidateFeederStamps();
+
+            Assert.All(target.FeederStamps, f => Assert.Empty(f.ValidationErrors.Concat(f.ValidationWarnings)));
+        }
+
+        [Fact]
         public void AFeederTaskWithoutAnAssetGroupComesBackWholeFromItsSerialisation()
         {
             var uow = new UnitOfWork();
