@@ -172,6 +172,49 @@ namespace SALVO.Tests.Stamp
         }
 
         [Fact]
+        public void EachSubGroupIsExpectedOnceAheadOfTheItemLevelsAboveItsPriority()
+        {
+            var scenario = NewWorkBank(out _, out _);
+            StampDependencyGroup Group(string id, string parent, int priority)
+            {
+                var g = new StampDependencyGroup(scenario.Session, true) { DependencyGroupID = id, MemberOfDependencyGroupID1 = parent, MemberPriority1 = priority, DependencyType = StampDependencyTypeEnum.OrderedSeries };
+                scenario.DependencyGroups.Add(g);
+                return g;
+            }
+            StampWorkBankItem Member(string id, int priority)
+            {
+                var item = NewItem(scenario, id, 10m, StampTaskType.CyclicManual);
+                item.DependencyGroupID1 = "G"; item.DependencyPriority1 = priority;
+                return item;
+            }
+            var group = Group("G", null, 0);
+            // A sub-group at the default priority 0 and one at 3, below both item levels 5 and 6.
+            var sub0 = Group("S0", "G", 0);
+            var sub3 = Group("S3", "G", 3);
+            var i5 = Member("I5", 5);
+            var i6 = Member("I6", 6);
+            var expected = new System.Collections.Generic.Dictionary<int, object>();
+
+            group.GetMasterExpectedMembers(expected, new System.Collections.Generic.List<StampWorkBankItem>(), false);
+
+            Assert.Equal(new object[] { sub0, sub3, i5, i6 }, expected.OrderBy(e => e.Key).Select(e => e.Value));
+        }
+
+        [Fact]
+        public void ConditionGradeAndBuiltInNonFinancialsShareTheSpecialCategories()
+        {
+            var filter = new StampResultFilter(true, NewWorkBank(out _, out _).StampDecision)
+            {
+                IsConclusionPage = false, ShowConditionGrade = true
+            };
+            filter.NonFinancialBuiltInCategories.Add(StampCategorySpecialEnum.NonFinancialConditionGrade1Count);
+
+            filter.BuildCategories();
+
+            Assert.Equal(new[] { -30, -50, -40, -101 }, filter.Categories[StampCategoryTypeGroupEnum.Special]);
+        }
+
+        [Fact]
         public void TheFilteredPlanCountsTheChosenItemsUpToTheObjectivePeriod()
         {
             var scenario = NewWorkBank(out var a, out var b);
