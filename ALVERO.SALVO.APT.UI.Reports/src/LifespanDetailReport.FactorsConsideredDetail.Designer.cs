@@ -6,7 +6,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
     {
         private void InitializeComponentPart65()
         {
-            DevExpress.XtraReports.UI.XRSummary dsSumm = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.XtraReports.UI.XRSummary recordNumberSummary = new DevExpress.XtraReports.UI.XRSummary();
             this.xrTableCell554.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right)));
             this.xrTableCell554.BorderWidth = 2F;
             this.xrTableCell554.CanGrow = false;
@@ -47,8 +47,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.xrTableCell555.Name = "xrTableCell555";
             this.xrTableCell555.StyleName = "styleTableCellLightGrayFontWithBorders";
             this.xrTableCell555.StylePriority.UseBackColor = false;
-            dsSumm.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            this.xrTableCell555.Summary = dsSumm;
+            recordNumberSummary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
+            this.xrTableCell555.Summary = recordNumberSummary;
             this.xrTableCell555.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell555.TextFitMode = DevExpress.XtraReports.UI.TextFitMode.ShrinkOnly;
             this.xrTableCell555.TextFormatString = "{0:n0} ";

@@ -1,8 +1,8 @@
 namespace ALVERO.SALVO.APT.UI.Reports {
     public partial class LifespanDetailReport : DevExpress.XtraReports.UI.XtraReport {
         private void InitializeComponentPart33() {
-            System.ComponentModel.ComponentResourceManager c = new System.ComponentModel.ComponentResourceManager(typeof(LifespanDetailReport));
-            DevExpress.XtraReports.UI.XRSummary ls = new DevExpress.XtraReports.UI.XRSummary();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LifespanDetailReport));
+            DevExpress.XtraReports.UI.XRSummary recordNumberSummary = new DevExpress.XtraReports.UI.XRSummary();
             this.xrLabel1085.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel1085.Dpi = 254F;
             this.xrLabel1085.Font = new System.Drawing.Font("Calibri", 10F);
@@ -108,7 +108,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.xrRichText79.LocationFloat = new DevExpress.Utils.PointFloat(30.71523F, 88.5F);
             this.xrRichText79.Name = "xrRichText79";
             this.xrRichText79.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.xrRichText79.SerializableRtfString = c.GetString("xrRichText79.SerializableRtfString");
+            this.xrRichText79.SerializableRtfString = resources.GetString("xrRichText79.SerializableRtfString");
             this.xrRichText79.SizeF = new System.Drawing.SizeF(1814.625F, 42.99478F);
             this.xrRichText79.StyleName = "styleBreadcrumb";
             this.xrLabel1071.Borders = DevExpress.XtraPrinting.BorderSide.None;
@@ -131,8 +131,8 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.xrLabel950.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.xrLabel950.SizeF = new System.Drawing.SizeF(150F, 63.5F);
             this.xrLabel950.StyleName = "styleSectionHeaderWithSmallFont";
-            ls.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            this.xrLabel950.Summary = ls;
+            recordNumberSummary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
+            this.xrLabel950.Summary = recordNumberSummary;
             this.xrLabel950.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrLabel950.TextFormatString = "3.{0}";
             this.RAPerformanceBitingPoint.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
@@ -411,7 +411,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.xrRichText62.LocationFloat = new DevExpress.Utils.PointFloat(26.63382F, 481.5029F);
             this.xrRichText62.Name = "xrRichText62";
             this.xrRichText62.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 2, 3, 3, 254F);
-            this.xrRichText62.SerializableRtfString = c.GetString("xrRichText62.SerializableRtfString");
+            this.xrRichText62.SerializableRtfString = resources.GetString("xrRichText62.SerializableRtfString");
             this.xrRichText62.SizeF = new System.Drawing.SizeF(1809.367F, 108.1734F);
             this.xrRichText62.StyleName = "styleNote";
             this.xrRichText62.Tag = "|RefurbishedCurrentAsset_FallingPerformance_SpareCapacity";
@@ -446,7 +446,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.xrRichText61.LocationFloat = new DevExpress.Utils.PointFloat(32.29839F, 350.9749F);
             this.xrRichText61.Name = "xrRichText61";
             this.xrRichText61.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 2, 3, 3, 254F);
-            this.xrRichText61.SerializableRtfString = c.GetString("xrRichText61.SerializableRtfString");
+            this.xrRichText61.SerializableRtfString = resources.GetString("xrRichText61.SerializableRtfString");
             this.xrRichText61.SizeF = new System.Drawing.SizeF(1819.441F, 115.4897F);
             this.xrRichText61.StyleName = "styleNote";
             this.xrRichText61.Tag = "|RefurbishedCurrentAsset_FallingPerformance_ValueOfProcess";

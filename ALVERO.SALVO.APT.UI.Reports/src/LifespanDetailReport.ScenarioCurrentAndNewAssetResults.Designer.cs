@@ -9,9 +9,9 @@ namespace ALVERO.SALVO.APT.UI.Reports {
     
     public partial class LifespanDetailReport : DevExpress.XtraReports.UI.XtraReport {
         private void InitializeComponentPart49() {
-            System.ComponentModel.ComponentResourceManager c = new System.ComponentModel.ComponentResourceManager(typeof(LifespanDetailReport));
-            DevExpress.XtraReports.UI.XRSummary sl = new DevExpress.XtraReports.UI.XRSummary();
-            DevExpress.XtraReports.UI.XRSummary sm = new DevExpress.XtraReports.UI.XRSummary();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LifespanDetailReport));
+            DevExpress.XtraReports.UI.XRSummary currentAssetRecordNumberSummary = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.XtraReports.UI.XRSummary newAssetRecordNumberSummary = new DevExpress.XtraReports.UI.XRSummary();
             // 
             // ScenarioCAResultsHeader
             // 
@@ -28,7 +28,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.xrRichText92.LocationFloat = new DevExpress.Utils.PointFloat(30.71523F, 88.5F);
             this.xrRichText92.Name = "xrRichText92";
             this.xrRichText92.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.xrRichText92.SerializableRtfString = c.GetString("xrRichText92.SerializableRtfString");
+            this.xrRichText92.SerializableRtfString = resources.GetString("xrRichText92.SerializableRtfString");
             this.xrRichText92.SizeF = new System.Drawing.SizeF(1814.625F, 42.99478F);
             this.xrRichText92.StyleName = "styleBreadcrumb";
             // 
@@ -44,8 +44,8 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.xrLabel1143.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.xrLabel1143.SizeF = new System.Drawing.SizeF(150F, 63.5F);
             this.xrLabel1143.StyleName = "styleSectionHeaderWithSmallFont";
-            sl.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            this.xrLabel1143.Summary = sl;
+            currentAssetRecordNumberSummary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
+            this.xrLabel1143.Summary = currentAssetRecordNumberSummary;
             this.xrLabel1143.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrLabel1143.TextFormatString = "3.{0}.2";
             // 
@@ -651,7 +651,7 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.xrRichText91.LocationFloat = new DevExpress.Utils.PointFloat(30.71523F, 142.1709F);
             this.xrRichText91.Name = "xrRichText91";
             this.xrRichText91.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.xrRichText91.SerializableRtfString = c.GetString("xrRichText91.SerializableRtfString");
+            this.xrRichText91.SerializableRtfString = resources.GetString("xrRichText91.SerializableRtfString");
             this.xrRichText91.SizeF = new System.Drawing.SizeF(1814.625F, 42.99478F);
             this.xrRichText91.StyleName = "styleBreadcrumb";
             // 
@@ -680,8 +680,8 @@ namespace ALVERO.SALVO.APT.UI.Reports {
             this.xrLabel1139.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.xrLabel1139.SizeF = new System.Drawing.SizeF(150F, 63.5F);
             this.xrLabel1139.StyleName = "styleSectionHeaderWithSmallFont";
-            sm.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            this.xrLabel1139.Summary = sm;
+            newAssetRecordNumberSummary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
+            this.xrLabel1139.Summary = newAssetRecordNumberSummary;
             this.xrLabel1139.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrLabel1139.TextFormatString = "3.{0}.1";
             // 
