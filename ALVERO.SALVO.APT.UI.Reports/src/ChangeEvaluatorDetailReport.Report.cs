@@ -11,8 +11,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             InitializeComponent();
 
             this.bindingSource1.DataSource = dataSource;
-            ChangeEvaluatorDetailReportViewModel viewModel = dataSource as ChangeEvaluatorDetailReportViewModel;
-            this.PopulateNotesAndTranslations(viewModel);
+            this.PopulateNotesAndTranslations(dataSource as ChangeEvaluatorDetailReportViewModel);
         }
     }
 }
