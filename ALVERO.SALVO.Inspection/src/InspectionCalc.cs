@@ -197,7 +197,7 @@ namespace ALVERO.SALVO.Inspection
             // wins, because AddCalcInterval never overwrites.
             Dictionary<decimal, InspectionResultsTypeEnum> calcIntervals = new Dictionary<decimal, InspectionResultsTypeEnum>();
 
-            // OL-319 Made ability to graph Inspection intervals in decimal places
+            // Made ability to graph Inspection intervals in decimal places
             for (double i = this.InspectionStudyS.CalculationStartInterval; i <= this.InspectionStudyS.CalculationStartInterval + (this.InspectionStudyS.CalculationIntervalStep * this.InspectionStudyS.NumberOfIntervals); i += this.InspectionStudyS.CalculationIntervalStep)
             {
                 AddCalcInterval(calcIntervals, i, InspectionResultsTypeEnum.Basic);
@@ -477,7 +477,7 @@ namespace ALVERO.SALVO.Inspection
                 }
             }
 
-            // OL-404 Add in 'ExtraValue' intervals above and below each extra val to increase smootheness
+            // Add in 'ExtraValue' intervals above and below each extra val to increase smootheness
             AddExtraIntervals(returnItems, returnItems.Keys.ToArray<double>(), 10);
             
             return returnItems;

@@ -1046,7 +1046,7 @@ namespace ALVERO.SALVO.Inspection
 		}
 
 		/// <summary>
-		/// Temporary field for task 7370
+		/// Temporary field
 		/// </summary>
 		public double ScheduleOneOffShutdownDuration
 		{
@@ -1468,7 +1468,6 @@ namespace ALVERO.SALVO.Inspection
 		/// <param name="timeUnitsPerYear"></param>
 		public byte GetConditionGrade(double virtualAge, double timeUnitsPerYear)
 		{
-			// Corrected - Register for issue 9117
 			if (this.SelectedInspectionStudy != null)
 				return this.SelectedInspectionStudy.GetConditionGrade(virtualAge, timeUnitsPerYear);
 			else

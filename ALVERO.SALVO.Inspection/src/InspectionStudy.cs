@@ -1438,7 +1438,7 @@ namespace ALVERO.SALVO.Inspection
 
             // Analysis must run after the entries are loaded, because ResultsAnalysed gates it and
             // the named results (optimum, constrained and so on) come from it.
-            UpdateResultsWithAnalysis(resultSet); //#LM-1404 required for analytics to function properly
+            UpdateResultsWithAnalysis(resultSet); // required for analytics to function properly
         }
 
         /// <summary>
@@ -1466,7 +1466,7 @@ namespace ALVERO.SALVO.Inspection
                 CalculateSensitivityResults(true);
 
                 //calc the results per available non fin
-                //SOW4BDEV-1556: overload solely for the purpose of being able to restore NO NFs if we happen to be in this path
+                //overload solely for the purpose of being able to restore NO NFs if we happen to be in this path
                 //without any NFs at all.
                 if (availableNonFinancials == null && InspectionDecision != null && InspectionDecision.AvailableNonFinancials != null && InspectionDecision.AvailableNonFinancials.Any())
                 {
@@ -2073,7 +2073,7 @@ namespace ALVERO.SALVO.Inspection
                 writer.WriteObject(DowntimePenaltyCosts, null);
             }
 
-            //this will allow us to not serialize out #LM-1226
+            //this will allow us to not serialize out
             if (ctxt.Context != null && ctxt.Context is DataPackForSerializer && (ctxt.Context as DataPackForSerializer).IgnoreNFLists)
             {
                 writer.WriteObject((object)null, null);

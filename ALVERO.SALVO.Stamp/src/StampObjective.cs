@@ -258,7 +258,7 @@ namespace ALVERO.SALVO.Stamp
 			// period.
 			var adjRate = (Math.Pow((1 + (double)StampDecision.DiscountRatePercentPerYear / 100), 1 / (double)StampDecision.CustomTimeUnitsPerYear) - 1) * 100;
 
-			// APT-5364 - Discount Factor inconsistencies, reverting back to fractional DiscountFact calculation
+			// Discount Factor inconsistencies, reverting back to fractional DiscountFact calculation
 			for (int i = 0; i < Horizon; i++)
             {
                 // Factors are keyed by zero-based period and discount by whole periods, so period
@@ -409,7 +409,7 @@ namespace ALVERO.SALVO.Stamp
             if (timeType == StampTimeTypeEnum.ByObjectiveTime)
                 endPeriod = StampDecision.PlanningObjectivePeriod - 1;
 
-			// APT-5364 - this should be a pre-filter ONLY i.e. to include items that were specifically excluded in the ribbon
+			// this should be a pre-filter ONLY i.e. to include items that were specifically excluded in the ribbon
 			if (preFilter == null || preFilter.IsDefault)
                 CalculateObjectiveInternal(allWorkBankItems.Where(wbi => wbi.Include == true && wbi.Hidden == false), occurrences, 0, endPeriod, true, calcCumulative, calcCumulativeDiscounted);
             else
