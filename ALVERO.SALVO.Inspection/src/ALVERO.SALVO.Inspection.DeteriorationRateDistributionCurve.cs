@@ -7,27 +7,27 @@ namespace ALVERO.SALVO.Inspection
 {
     public class DeteriorationRateDistributionCurve : SimpleCurve
     {
-        internal FailurePredictionS obj;
+        internal FailurePredictionS failurePrediction;
         private double mu;
         private double sigma;
         private double sngEMinus6Rate;
         internal DeteriorationRateDistributionCurve(FailurePredictionS deterioration)
         {
-            obj = deterioration;
+            failurePrediction = deterioration;
             Reset();
         }
 
         public virtual void Reset()
         { // deteriorationRateDistribution
             double myno = 0;
-            obj.CalcMuSigma(ref mu, ref sigma, ref myno, ref sngEMinus6Rate);
+            failurePrediction.CalcMuSigma(ref mu, ref sigma, ref myno, ref sngEMinus6Rate);
         }
         public double[,] XValue2D()
         {
             uint numberOfPoints = Settings.Default.NumberOfPointsToPlot;
             // Covers three times the average deterioration; an average of 2 with 200 points gives
             // a step of 0.03 up to 6.
-            double timeStep = obj.DeteriorationAverage * 3.0 / numberOfPoints;
+            double timeStep = failurePrediction.DeteriorationAverage * 3.0 / numberOfPoints;
             return XValue2D(timeStep, numberOfPoints, timeStep);
         }
 

@@ -1274,13 +1274,13 @@ namespace ALVERO.SALVO.Inspection
 
             // -1 and -2 are the only values treated as "no result" from CalcMuSigma. Any other
             // value in at least one of the three modes enables the check below.
-            const double inv1 = -1;
-            const double inv2 = -2;
+            const double noModeMarker = -1;
+            const double notConvergedMarker = -2;
 
             // Runs only when at least one mode returned a value other than the -1 and -2 markers.
-            if ((valueMin != inv1 && valueMin != inv2) ||
-                (valueAverage != inv1 && valueAverage != inv2) ||
-                (valueVeryConservative != inv1 && valueVeryConservative != inv2))
+            if ((valueMin != noModeMarker && valueMin != notConvergedMarker) ||
+                (valueAverage != noModeMarker && valueAverage != notConvergedMarker) ||
+                (valueVeryConservative != noModeMarker && valueVeryConservative != notConvergedMarker))
             {
                 // Takes the smallest positive result across the three modes, capped at 25 and
                 // floored at 0.1, which is the same range as the plain percentage check above. For
@@ -1541,8 +1541,8 @@ namespace ALVERO.SALVO.Inspection
 
                 // This is the mean of a log-normal, exp(mu + variance / 2). With mu = 0.5 and
                 // variance = 0.25 it is e^0.625 ≈ 1.868.
-                double value1 = Math.Pow(Math.E, DeteriorationProgressionLogNormalMu + 0.5 * DeteriorationProgressionLogNormalVariance);
-                DeteriorationAverage.Reset(MathTools.HybridRound(value1, 4, 3));
+                double average = Math.Pow(Math.E, DeteriorationProgressionLogNormalMu + 0.5 * DeteriorationProgressionLogNormalVariance);
+                DeteriorationAverage.Reset(MathTools.HybridRound(average, 4, 3));
 
                 // The extreme case below is taken at the 0.95 quantile, so the exceeded percentage
                 // is set to the matching 5.
@@ -1551,12 +1551,12 @@ namespace ALVERO.SALVO.Inspection
                 // The 95th percentile of the fitted distribution uses the unrounded local mu and
                 // standard deviation sqrt(variance). The average above uses the rounded property
                 // values, so the two can differ in their last digits.
-                double value3 = MathTools.LogNInverseCDF(
+                double extremeCase = MathTools.LogNInverseCDF(
                     0.95,
                     deteriorationProgressionLogNormalMu,
                     Math.Sqrt(deteriorationProgressionLogNormalVariance)
                 );
-                DeteriorationExtremeCase.Reset(MathTools.HybridRound(value3, 4, 3));
+                DeteriorationExtremeCase.Reset(MathTools.HybridRound(extremeCase, 4, 3));
             }
         }
 

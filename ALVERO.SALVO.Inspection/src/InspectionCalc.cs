@@ -927,16 +927,16 @@ namespace ALVERO.SALVO.Inspection
                     else
                     {
                         this.PCalcPDistFailPt(sngMu, sngSigma, sngSDComb, (timeaxis * 1.01), 0, this.InspectionStudyS.FailurePrediction.DeteriorationCurrentMeasurement, ref Y, ref YStat);
-                        double tmp = Y;
-                        double tmpStat = YStat;
+                        double yUpper = Y;
+                        double yStatUpper = YStat;
                         //Repopulated Y
                         this.PCalcPDistFailPt(sngMu, sngSigma, sngSDComb, (timeaxis * 0.99), 0, this.InspectionStudyS.FailurePrediction.DeteriorationCurrentMeasurement, ref Y, ref YStat);
                         // With n assets, the density that the first of n fails is n * f * (1 -
                         // F)^(n-1), and the chance none has failed is (1 - F)^n. The difference
-                        // (tmp - Y) / (0.02 t) estimates f from the two points 2% of t apart.
-                        double sngTmp = 1 - ((tmp + Y) / 2);
-                        ProbabilityOfOperationalFailureAtTimeX = this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets * (tmp - Y) / timeaxis / 0.02 * Math.Pow(sngTmp, (this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets - 1));
-                        ProbabilityOfOperationalFailureAtTimeAfterX = this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets * (tmpStat - YStat) / timeaxis / 0.02 * Math.Pow(sngTmp, (this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets - 1)); ProbabilityOfPassingTestLimitAtTimeX = Math.Pow(sngTmp, this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets);
+                        // (yUpper - Y) / (0.02 t) estimates f from the two points 2% of t apart.
+                        double sngTmp = 1 - ((yUpper + Y) / 2);
+                        ProbabilityOfOperationalFailureAtTimeX = this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets * (yUpper - Y) / timeaxis / 0.02 * Math.Pow(sngTmp, (this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets - 1));
+                        ProbabilityOfOperationalFailureAtTimeAfterX = this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets * (yStatUpper - YStat) / timeaxis / 0.02 * Math.Pow(sngTmp, (this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets - 1)); ProbabilityOfPassingTestLimitAtTimeX = Math.Pow(sngTmp, this.InspectionStudyS.FailurePrediction.MeasurementNumberOfAssets);
                     }
 
                 }
@@ -1038,19 +1038,19 @@ namespace ALVERO.SALVO.Inspection
             while (LastPoint + sngStepSize < TopLimit * 1.001)
             {
                 // First Plot
-                double tmp = LastPoint;
+                double intervalStart = LastPoint;
                 double FPoints = Y * this.InspectionStudyS.FailurePrediction.FailureInitiation * MathTools.SafeExponent(-(TopLimit - LastPoint) * this.InspectionStudyS.FailurePrediction.FailureInitiation);
                 double FPointsStat = YStat * this.InspectionStudyS.FailurePrediction.FailureInitiation * MathTools.SafeExponent(-(TopLimit - LastPoint) * this.InspectionStudyS.FailurePrediction.FailureInitiation);
 
                 //Second Plot
-                LastPoint = tmp + sngStepSize / 2;
+                LastPoint = intervalStart + sngStepSize / 2;
                 PCalcPDistFailPt(sngMu, sngSigma, sngSDComb, LastPoint, 0 , this.InspectionStudyS.FailurePrediction.CalcDeteriorationStart , ref Y, ref YStat);
                 FPoints += 4 * Y * this.InspectionStudyS.FailurePrediction.FailureInitiation * MathTools.SafeExponent(-(TopLimit - LastPoint) * this.InspectionStudyS.FailurePrediction.FailureInitiation);
                 FPointsStat += 4 * YStat * this.InspectionStudyS.FailurePrediction.FailureInitiation * MathTools.SafeExponent(-(TopLimit - LastPoint) * this.InspectionStudyS.FailurePrediction.FailureInitiation);
 
 
                 // Third Plot
-                LastPoint = tmp + sngStepSize;
+                LastPoint = intervalStart + sngStepSize;
                 PCalcPDistFailPt(sngMu, sngSigma, sngSDComb, LastPoint, 0, this.InspectionStudyS.FailurePrediction.CalcDeteriorationStart, ref Y, ref YStat);
                 FPoints += Y * this.InspectionStudyS.FailurePrediction.FailureInitiation * MathTools.SafeExponent(-(TopLimit - LastPoint) * this.InspectionStudyS.FailurePrediction.FailureInitiation);
                 FPointsStat += YStat * this.InspectionStudyS.FailurePrediction.FailureInitiation * MathTools.SafeExponent(-(TopLimit - LastPoint) * this.InspectionStudyS.FailurePrediction.FailureInitiation);
@@ -1201,7 +1201,7 @@ namespace ALVERO.SALVO.Inspection
         {
             double current = 0;
             double total = 0;
-            double min1 = 0;
+            double currentStat = 0;
             double totalStat = 0;
             double XLimTmp;
             double XLimTmp1;
@@ -1303,8 +1303,8 @@ namespace ALVERO.SALVO.Inspection
                 {
                     PtmpN3 = this.PNormalQ((Math.Log(zLimit1) - mu) / sigma);
                     sn = ((XLimTmp2 - this.InspectionStudyS.FailurePrediction.FailurePermissibleLimit) / this.InspectionStudyS.FailurePrediction.MeasureStandardDeviation);
-                    min1 = PtmpN3 * this.FncPDistFail(sn);
-                    totalStat = totalStat + 2 * min1;
+                    currentStat = PtmpN3 * this.FncPDistFail(sn);
+                    totalStat = totalStat + 2 * currentStat;
                 }
             }
 
@@ -1312,7 +1312,7 @@ namespace ALVERO.SALVO.Inspection
 
             //Remove double count from above
             total = total - current;
-            totalStat = totalStat - min1;
+            totalStat = totalStat - currentStat;
 
             //Last Plot
             double Value = total / 72 * (sngHighLimit - sngLowLimit) / sngSDComb;

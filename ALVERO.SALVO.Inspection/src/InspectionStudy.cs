@@ -1538,44 +1538,44 @@ namespace ALVERO.SALVO.Inspection
             // Not used below; each sub-structure is given the mode itself.
             var invertedMode = SampleRange.GetInvertedMode(mode);
 
-            InspectionStudyS ff2 = new InspectionStudyS();
+            InspectionStudyS calcStructure = new InspectionStudyS();
 
-            ff2.CalculationIntervalStep = study.CalculationIntervalStep;
-            ff2.CalculationStartInterval = study.CalculationStartInterval;
-            ff2.CurrentInterval = study.CurrentInterval;
-            ff2.PredictedInterval = study.PredictedInterval;
+            calcStructure.CalculationIntervalStep = study.CalculationIntervalStep;
+            calcStructure.CalculationStartInterval = study.CalculationStartInterval;
+            calcStructure.CurrentInterval = study.CurrentInterval;
+            calcStructure.PredictedInterval = study.PredictedInterval;
 
 
             // With nf null the study's own costs are used; otherwise the detailed cost for that
             // non-financial.
             var costs = study.GetDetailedCost(nf);
-            ff2.DirectCostsCurve = costs.DirectCosts1.GetCurve(mode);
-            ff2.DowntimePenaltyCostsCurve = costs.DowntimePenaltyCosts.GetCurve(mode);
-            ff2.PenaltyCostsCurve = costs.PenaltyCosts.GetCurve(mode);
+            calcStructure.DirectCostsCurve = costs.DirectCosts1.GetCurve(mode);
+            calcStructure.DowntimePenaltyCostsCurve = costs.DowntimePenaltyCosts.GetCurve(mode);
+            calcStructure.PenaltyCostsCurve = costs.PenaltyCosts.GetCurve(mode);
 
-            ff2.HasFindingHiddenFailures = study.HasFindingHiddenFailures;
-            ff2.HasMonitoringToPredictFailure = study.HasMonitoringToPredictFailure;
+            calcStructure.HasFindingHiddenFailures = study.HasFindingHiddenFailures;
+            calcStructure.HasMonitoringToPredictFailure = study.HasMonitoringToPredictFailure;
 
-            ff2.NumberOfIntervals = study.NumberOfIntervalsToCalculate;
+            calcStructure.NumberOfIntervals = study.NumberOfIntervalsToCalculate;
 
-            ff2.OpportunityAffectsDowntime = study.OpportunityAffectsDowntime;
-            ff2.OpportunityAffectsPerOccasion = study.OpportunityAffectsPenalty;
-            ff2.OpportunityInterval = study.OpportunityInterval;
+            calcStructure.OpportunityAffectsDowntime = study.OpportunityAffectsDowntime;
+            calcStructure.OpportunityAffectsPerOccasion = study.OpportunityAffectsPenalty;
+            calcStructure.OpportunityInterval = study.OpportunityInterval;
 
-            ff2.HasShine = study.HasShine;
-            ff2.HasConstraints = study.HasConstraints;
-            ff2.PreferredIntervalForShine = study.PreferredIntervalForShine;
-            ff2.MaxInterval = study.MaxInterval;
+            calcStructure.HasShine = study.HasShine;
+            calcStructure.HasConstraints = study.HasConstraints;
+            calcStructure.PreferredIntervalForShine = study.PreferredIntervalForShine;
+            calcStructure.MaxInterval = study.MaxInterval;
 
-            ff2.CustomImpactInUse = study.CustomImpactInUse;
+            calcStructure.CustomImpactInUse = study.CustomImpactInUse;
 
             // Sub-structures are filled only for enabled factors, so the calculation sees null for
             // a factor that is switched off.
             if (study.HasFindingHiddenFailures)
-                ff2.FailureFinding = ALVERO.SALVO.Inspection.FailureFinding.GetCalcStructure(study.FailureFinding, senstivityType, mode, nf);
+                calcStructure.FailureFinding = ALVERO.SALVO.Inspection.FailureFinding.GetCalcStructure(study.FailureFinding, senstivityType, mode, nf);
 
             if (study.HasMonitoringToPredictFailure)
-                ff2.FailurePrediction = ALVERO.SALVO.Inspection.FailurePrediction.GetCalcStructure(study.FailurePrediction, senstivityType, mode, nf);
+                calcStructure.FailurePrediction = ALVERO.SALVO.Inspection.FailurePrediction.GetCalcStructure(study.FailurePrediction, senstivityType, mode, nf);
 
             // No case changes the structure. The sensitivity type only reaches the failure-finding
             // and failure-prediction builders.
@@ -1618,7 +1618,7 @@ namespace ALVERO.SALVO.Inspection
             /*For clarity, see BasicTaskResults.cs, CurveForCalc() and CurveBackToStudy()*/
 
 
-            return ff2;
+            return calcStructure;
         }
 
         /// <summary>
