@@ -485,34 +485,34 @@ public class AssetCluster : Model, ISerializable, IXmlSerializable
             // is never read from a range that failed validation.
             if (IsValid)
             {
-                double min1 = DirectCostNoSpareFailure.TrueMin + PenaltyCostNoSpareFailure.TrueMin;
-                double min2 = 0;
+                double noSpareFailureMin = DirectCostNoSpareFailure.TrueMin + PenaltyCostNoSpareFailure.TrueMin;
+                double unfulfilledDemandMin = 0;
                 if (!UnfulfilledDemandUseDefaultRate)
                 {
-                    min2 += UnfulfilledDemandCostFirstFailure.TrueMin;
+                    unfulfilledDemandMin += UnfulfilledDemandCostFirstFailure.TrueMin;
                 }
                 else
                 {
                     // With the default rate, the study rate adds its Expected value, not a
                     // minimum.
-                    min2 += InventoryOptimiserStudy.DefaultDowntimeRatesUnplanned.SingleRate.Expected;
+                    unfulfilledDemandMin += InventoryOptimiserStudy.DefaultDowntimeRatesUnplanned.SingleRate.Expected;
                 }
 
                 if (!UnfulfilledDemandAdditionalUseDefaultRate)
                 {
-                    min2 += UnfulfilledDemandCostAdditionalFailure.TrueMin;
+                    unfulfilledDemandMin += UnfulfilledDemandCostAdditionalFailure.TrueMin;
                 }
                 else
                 {
-                    min2 += InventoryOptimiserStudy.DefaultDowntimeRatesUnplanned.SingleRate.Expected;
+                    unfulfilledDemandMin += InventoryOptimiserStudy.DefaultDowntimeRatesUnplanned.SingleRate.Expected;
 
                 }
 
-                double min3 = DirectCostEveryFailure.TrueMin + PenaltyCostEveryFailure.TrueMin;
+                double everyFailureMin = DirectCostEveryFailure.TrueMin + PenaltyCostEveryFailure.TrueMin;
                 // The total of the lower bounds must be above zero. For example, 100 + 0 + 0 + 0 +
                 // 0 + 0 = 100 passes, and all zeros fails. The custom costs are not part of this
                 // sum.
-                double total = min1 + min2 + min3;
+                double total = noSpareFailureMin + unfulfilledDemandMin + everyFailureMin;
                 if (total <= 0)
                 {
                     AddErrorLocalised("CostsAndConsequencesNotEmpty", "InventoryOptimiser.Validation.Consequences.PositiveConsequences");

@@ -975,19 +975,19 @@ namespace ALVERO.SALVO.Maintenance
                     NamedResultsMax.Add(MaintenanceNamedResultEntryEnum.Constrained, NamedResultsMax[MaintenanceNamedResultEntryEnum.Optimum]);
                 }
 
-                // The min and max constrained intervals are ordered so that range1 <= range2
+                // The min and max constrained intervals are ordered so that lowerInterval <= upperInterval
                 // before the sensitivity search.
-                Double range1 = NamedResultsMin[MaintenanceNamedResultEntryEnum.Constrained].Interval;
-                Double range2 = NamedResultsMax[MaintenanceNamedResultEntryEnum.Constrained].Interval;
-                if (range1 > range2)
+                Double lowerInterval = NamedResultsMin[MaintenanceNamedResultEntryEnum.Constrained].Interval;
+                Double upperInterval = NamedResultsMax[MaintenanceNamedResultEntryEnum.Constrained].Interval;
+                if (lowerInterval > upperInterval)
                 {
-                    range1 = NamedResultsMax[MaintenanceNamedResultEntryEnum.Constrained].Interval;
-                    range2 = NamedResultsMin[MaintenanceNamedResultEntryEnum.Constrained].Interval;
+                    lowerInterval = NamedResultsMax[MaintenanceNamedResultEntryEnum.Constrained].Interval;
+                    upperInterval = NamedResultsMin[MaintenanceNamedResultEntryEnum.Constrained].Interval;
                 }
                 // The recommended interval is the sensitivity optimum between the min and max
                 // constrained intervals; the first expected row is the fallback when nothing is
                 // found.
-                NamedResultsExpected.Add(MaintenanceNamedResultEntryEnum.Recommended, ResultCollection2<MaintenanceResultsEntry>.GetSensitivtyOptimum(ResultsForSelection, range1, range2, NamedResultsMin[MaintenanceNamedResultEntryEnum.Constrained].Total.Min, NamedResultsMax[MaintenanceNamedResultEntryEnum.Constrained].Total.Max) ?? ResultsForTableExpected.FirstOrDefault());
+                NamedResultsExpected.Add(MaintenanceNamedResultEntryEnum.Recommended, ResultCollection2<MaintenanceResultsEntry>.GetSensitivtyOptimum(ResultsForSelection, lowerInterval, upperInterval, NamedResultsMin[MaintenanceNamedResultEntryEnum.Constrained].Total.Min, NamedResultsMax[MaintenanceNamedResultEntryEnum.Constrained].Total.Max) ?? ResultsForTableExpected.FirstOrDefault());
 
                 if (hasShine && preferredInterval != null && Results.GetResultAt((Double)preferredInterval) != null)
                 {

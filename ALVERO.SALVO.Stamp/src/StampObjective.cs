@@ -574,9 +574,9 @@ namespace ALVERO.SALVO.Stamp
             // Period 0 starts the sum without a discount; its factor is 1 in any case.
             decimal dblTotal = totals[metricId][category, 0];
             StampPlanResultEntry entry = new StampPlanResultEntry(0, category, metricId, dblTotal);
-            StampPlanResultEntry entry2 = results.FirstOrDefault(r => r.PeriodNumber == 0 && r.Category == category && r.MetricId == metricId);
-            if (entry2 != null)
-                entry.SetConstraintResult(entry2.ConstraintResult, false);
+            StampPlanResultEntry periodResult = results.FirstOrDefault(r => r.PeriodNumber == 0 && r.Category == category && r.MetricId == metricId);
+            if (periodResult != null)
+                entry.SetConstraintResult(periodResult.ConstraintResult, false);
             resultsC.Add(entry);
             // Persists the accumulated values across the years, so we
             // need to take it from the previous year, not from 0.
@@ -590,9 +590,9 @@ namespace ALVERO.SALVO.Stamp
                     dblTotal += dblTemp;
 
                 entry = new StampPlanResultEntry(j, category, metricId, dblTotal);
-                entry2 = results.FirstOrDefault(r => r.PeriodNumber == j && r.Category == category && r.MetricId == metricId);
-                if (entry2 != null)
-                    entry.SetConstraintResult(entry2.ConstraintResult, false);
+                periodResult = results.FirstOrDefault(r => r.PeriodNumber == j && r.Category == category && r.MetricId == metricId);
+                if (periodResult != null)
+                    entry.SetConstraintResult(periodResult.ConstraintResult, false);
                 resultsC.Add(entry);
             }
         }
@@ -769,7 +769,7 @@ namespace ALVERO.SALVO.Stamp
             {
                 decimal? bestResult = null;
                 int ties = 0;
-                List<double> results2 = new List<double>();
+                List<double> periodScores = new List<double>();
                 foreach (int periodNumber in ruleRelevantPeriods)
                 {
                     decimal val = results[rule.MetricId][rule.Category, periodNumber];
@@ -826,13 +826,13 @@ namespace ALVERO.SALVO.Stamp
                         {
                             ties++;
                         }
-                        results2.Add(Convert.ToDouble(current));
+                        periodScores.Add(Convert.ToDouble(current));
                         value += current;
                     }
                 }
                 // The spread of the per-period scores is subtracted, so uneven compliance scores
                 // lower than steady compliance with the same sum.
-                value -= Convert.ToDecimal(MathTools.Std(results2));
+                value -= Convert.ToDecimal(MathTools.Std(periodScores));
                 if (bestResult.HasValue)
                     value += bestResult.Value * (decimal.One + ties / 10000M);
             }
@@ -842,7 +842,7 @@ namespace ALVERO.SALVO.Stamp
                 decimal? bestResult = null;
                 int ties = 0;
 
-                List<double> results2 = new List<double>();
+                List<double> periodScores = new List<double>();
                 decimal total = decimal.Zero;
                 foreach (int periodNumber in ruleRelevantPeriods)
                 {
@@ -926,11 +926,11 @@ namespace ALVERO.SALVO.Stamp
                     {
                         ties++;
                     }
-                    results2.Add(Convert.ToDouble(current));
+                    periodScores.Add(Convert.ToDouble(current));
                     value += current;
                 }
 
-                value -= Convert.ToDecimal(MathTools.Std(results2));
+                value -= Convert.ToDecimal(MathTools.Std(periodScores));
                 if (bestResult.HasValue)
                     value += bestResult.Value * (decimal.One + ties / 10000M);
             }
@@ -1698,14 +1698,14 @@ namespace ALVERO.SALVO.Stamp
 
                             break;
                         case StampDependencyTypeEnum.UnorderedSeries:
-                            allAreOKAfterAnalysis = CalculateDependenciesSequence(dependency, occurrences, out StampResultDependency result1);
+                            allAreOKAfterAnalysis = CalculateDependenciesSequence(dependency, occurrences, out StampResultDependency unorderedResult);
                             if (!allAreOKAfterAnalysis)
-                                dependencyResultSet.Add(result1);
+                                dependencyResultSet.Add(unorderedResult);
                             break;
                         case StampDependencyTypeEnum.OrderedSeries:
-                            allAreOKAfterAnalysis = CalculateDependenciesSequence(dependency, occurrences, out StampResultDependency result2);
+                            allAreOKAfterAnalysis = CalculateDependenciesSequence(dependency, occurrences, out StampResultDependency orderedResult);
                             if (!allAreOKAfterAnalysis)
-                                dependencyResultSet.Add(result2);
+                                dependencyResultSet.Add(orderedResult);
                             break;
                         default:
                             break;
@@ -1920,12 +1920,12 @@ namespace ALVERO.SALVO.Stamp
         {
             foreach (StampResultTaskOccurrence taskOccurrence in occurrences)
             {
-                var t1 = occurrences.Where(to => to.PeriodNumber > taskOccurrence.PeriodNumber && to.Task.UniqueID == taskOccurrence.Task.UniqueID);
-                StampResultTaskOccurrence taskOccurrenceNext = t1.OrderBy(to => to.PeriodNumber).FirstOrDefault();
+                var laterOccurrences = occurrences.Where(to => to.PeriodNumber > taskOccurrence.PeriodNumber && to.Task.UniqueID == taskOccurrence.Task.UniqueID);
+                StampResultTaskOccurrence taskOccurrenceNext = laterOccurrences.OrderBy(to => to.PeriodNumber).FirstOrDefault();
                 taskOccurrence.Next = taskOccurrenceNext;
 
-                var t2 = occurrences.Where(to => to.PeriodNumber < taskOccurrence.PeriodNumber && to.Task.UniqueID == taskOccurrence.Task.UniqueID);
-                StampResultTaskOccurrence taskOccurrencePrev = t2.OrderByDescending(to => to.PeriodNumber).FirstOrDefault();
+                var earlierOccurrences = occurrences.Where(to => to.PeriodNumber < taskOccurrence.PeriodNumber && to.Task.UniqueID == taskOccurrence.Task.UniqueID);
+                StampResultTaskOccurrence taskOccurrencePrev = earlierOccurrences.OrderByDescending(to => to.PeriodNumber).FirstOrDefault();
                 taskOccurrence.Prev = taskOccurrencePrev;
             }
         }
