@@ -40,27 +40,27 @@ namespace ALVERO.SALVO.Inspection
             Storyboard _inspectionStoryboard = new Storyboard("Inspection", true);
 
             // Create and Add the first Storyboard Definition Item
-            StoryboardDefinitionItem _scenarioSbd = new StoryboardDefinitionItem(_inspectionStoryboard, "SCENARIODEFINITION", "InspectionStoryboard.SCENARIODEFINITION", 0, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/photo_landscape2.ico", 1);
+            StoryboardDefinitionItem _scenarioSbd = new StoryboardDefinitionItem(_inspectionStoryboard, "SCENARIODEFINITION", "InspectionStoryboard.SCENARIODEFINITION", (int)InspectionStoryboardItemTypeEnum.ScenarioHeader, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/photo_landscape2.ico", 1);
 
             _scenarioSbd.ChildFrames.Add(new StoryboardDefinitionItemFrame("Scenario_Header", "Header", true, true));
 
             // Planning Details
-            StoryboardDefinitionItem _planningDetailsSbd = new StoryboardDefinitionItem(_inspectionStoryboard, "PlanningDetails", "InspectionStoryboard.PlanningDetails", 1, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear.png", 2);
+            StoryboardDefinitionItem _planningDetailsSbd = new StoryboardDefinitionItem(_inspectionStoryboard, "PlanningDetails", "InspectionStoryboard.PlanningDetails", (int)InspectionStoryboardItemTypeEnum.PlanningDetails, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear.png", 2);
 
             // Failure modes
-            StoryboardDefinitionItem _failureModesSbd = new StoryboardDefinitionItem(_inspectionStoryboard, "FailureModes", "InspectionStoryboard.FailureModes", 2, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_bathtub_line.png", 3);
+            StoryboardDefinitionItem _failureModesSbd = new StoryboardDefinitionItem(_inspectionStoryboard, "FailureModes", "InspectionStoryboard.FailureModes", (int)InspectionStoryboardItemTypeEnum.FailureModes, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_bathtub_line.png", 3);
 
-            StoryboardDefinitionItem _hiddenFailureRisksSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _failureModesSbd, "HiddenFailureRisks", "InspectionStoryboard.HiddenFailureRisks", 3, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 4);
+            StoryboardDefinitionItem _hiddenFailureRisksSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _failureModesSbd, "HiddenFailureRisks", "InspectionStoryboard.HiddenFailureRisks", (int)InspectionStoryboardItemTypeEnum.HiddenFailureRisks, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 4);
 
             // This group is not selectable itself; its three child pages are the places to go, so
             // hidden-failure risks leads straight to predicted measurement.
-            StoryboardDefinitionItem _predictedFailureRisksSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _failureModesSbd, "PredictedFailureRisks", "InspectionStoryboard.PredictedFailureRisks", 4, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 5) { IsSelectable = false };
+            StoryboardDefinitionItem _predictedFailureRisksSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _failureModesSbd, "PredictedFailureRisks", "InspectionStoryboard.PredictedFailureRisks", (int)InspectionStoryboardItemTypeEnum.PredictedFailureRisks, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 5) { IsSelectable = false };
 
-            StoryboardDefinitionItem _predictedMeasurementSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _predictedFailureRisksSbd, "PredictedMeasurement", "InspectionStoryboard.PredictedMeasurement", 5, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 6);
+            StoryboardDefinitionItem _predictedMeasurementSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _predictedFailureRisksSbd, "PredictedMeasurement", "InspectionStoryboard.PredictedMeasurement", (int)InspectionStoryboardItemTypeEnum.PredictedMeasurement, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 6);
 
-            StoryboardDefinitionItem _predictedDeteriorationSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _predictedFailureRisksSbd, "PredictedDeterioration", "InspectionStoryboard.PredictedDeterioration", 6, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 7);
+            StoryboardDefinitionItem _predictedDeteriorationSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _predictedFailureRisksSbd, "PredictedDeterioration", "InspectionStoryboard.PredictedDeterioration", (int)InspectionStoryboardItemTypeEnum.PredictedDeterioration, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 7);
 
-            StoryboardDefinitionItem _predictedFailureSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _predictedFailureRisksSbd, "PredictedFailure", "InspectionStoryboard.PredictedFailure", 7, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 8);
+            StoryboardDefinitionItem _predictedFailureSbd = new StoryboardDefinitionItem(_inspectionStoryboard, _predictedFailureRisksSbd, "PredictedFailure", "InspectionStoryboard.PredictedFailure", (int)InspectionStoryboardItemTypeEnum.PredictedFailure, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 8);
 
             // Planning details is the only page here whose title the user can set.
             _planningDetailsSbd.IsUserDefinedTitle = true;
@@ -100,14 +100,14 @@ namespace ALVERO.SALVO.Inspection
             _predictedFailureSbd.ChildFrames.Add(new StoryboardDefinitionItemFrame("Inspection_PredictedFailure_OFCosts", "OFCosts", true, true));
 
             // Compliance Page
-            StoryboardDefinitionItem _complianceDefinition = new StoryboardDefinitionItem(_inspectionStoryboard, "Compliance", "InspectionStoryboard.Compliance", 8, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Tunnel.png", 9);
+            StoryboardDefinitionItem _complianceDefinition = new StoryboardDefinitionItem(_inspectionStoryboard, "Compliance", "InspectionStoryboard.Compliance", (int)InspectionStoryboardItemTypeEnum.Compliance, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Tunnel.png", 9);
             _complianceDefinition.ChildFrames.Add(new StoryboardDefinitionItemFrame("Inspection_Compliance_Constraints", "Constraints", true, true));
             _complianceDefinition.ChildFrames.Add(new StoryboardDefinitionItemFrame("Inspection_Compliance_Shine", "Shine", true, true));
 
             // Results
-            StoryboardDefinitionItem _results = new StoryboardDefinitionItem(_inspectionStoryboard, "SCENARIORESULTS", "InspectionStoryboard.SCENARIORESULTS", 9, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 10);
-            StoryboardDefinitionItem _sensitivity = new StoryboardDefinitionItem(_inspectionStoryboard, _results, "Sensitivity", "InspectionStoryboard.Sensitivity", 10, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 11);
-            StoryboardDefinitionItem _conclusion = new StoryboardDefinitionItem(_inspectionStoryboard, _results, "Conclusion", "InspectionStoryboard.Conclusion", 11, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 12);
+            StoryboardDefinitionItem _results = new StoryboardDefinitionItem(_inspectionStoryboard, "SCENARIORESULTS", "InspectionStoryboard.SCENARIORESULTS", (int)InspectionStoryboardItemTypeEnum.ScenarioResults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 10);
+            StoryboardDefinitionItem _sensitivity = new StoryboardDefinitionItem(_inspectionStoryboard, _results, "Sensitivity", "InspectionStoryboard.Sensitivity", (int)InspectionStoryboardItemTypeEnum.ScenarioSensitivityResults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 11);
+            StoryboardDefinitionItem _conclusion = new StoryboardDefinitionItem(_inspectionStoryboard, _results, "Conclusion", "InspectionStoryboard.Conclusion", (int)InspectionStoryboardItemTypeEnum.ScenarioConclusion, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 12);
 
             _results.ChildPages.Add(_sensitivity);
             _results.ChildFrames.Add(new StoryboardDefinitionItemFrame("InspectionResults_Results", "Results", true, true));

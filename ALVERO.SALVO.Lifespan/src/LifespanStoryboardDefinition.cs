@@ -31,7 +31,7 @@ namespace ALVERO.SALVO.Lifespan
 
 
             // Scenario Header
-            Common.StoryboardDefinitionItem scenarioStoryboardElement = new Common.StoryboardDefinitionItem(storyboardInstance, "ScenarioHeader", "LifespanStoryboard.ScenarioHeader", 0,
+            Common.StoryboardDefinitionItem scenarioStoryboardElement = new Common.StoryboardDefinitionItem(storyboardInstance, "ScenarioHeader", "LifespanStoryboard.ScenarioHeader", (int)LifespanStoryboardItemTypeEnum.LifespanAssumptionsItemType,
                 1, "",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/photo_landscape2.ico", 1);
             // The scenario header is the start of the forward chain. No PrevItem is ever assigned
@@ -42,7 +42,7 @@ namespace ALVERO.SALVO.Lifespan
             // configure the CurrentAsset section
 
             // CurrentAsset Details
-            Common.StoryboardDefinitionItem currentAssetElement = new Common.StoryboardDefinitionItem(storyboardInstance, "CurrentAsset", "LifespanStoryboard.CurrentAsset", 1,
+            Common.StoryboardDefinitionItem currentAssetElement = new Common.StoryboardDefinitionItem(storyboardInstance, "CurrentAsset", "LifespanStoryboard.CurrentAsset", (int)LifespanStoryboardItemTypeEnum.LifespanPreCyclicAsset,
                 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear_rusty.png", 2);
             // From here on, each section's frames are named with the section prefix followed by
@@ -54,7 +54,7 @@ namespace ALVERO.SALVO.Lifespan
 
             // CurrentAsset Operations and Upgrade Costs
 
-            Common.StoryboardDefinitionItem CAOpMaintUpgradeCostsElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CAOpCosts", "LifespanStoryboard.CAOpCosts", 4, 1, "CA",
+            Common.StoryboardDefinitionItem CAOpMaintUpgradeCostsElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CAOpCosts", "LifespanStoryboard.CAOpCosts", (int)LifespanStoryboardItemTypeEnum.LifespanOperatingCosts, 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_line.png", 3);
             // The costs group is a container only. The forward chain steps from
             // currentAssetElement straight to CASmoothElement, and CASmoothElement points back to
@@ -63,7 +63,7 @@ namespace ALVERO.SALVO.Lifespan
             CAOpMaintUpgradeCostsElement.IsSelectable = false;
 
             // CurrentAsset Smooth Cashflows
-            Common.StoryboardDefinitionItem CASmoothElement = new Common.StoryboardDefinitionItem(storyboardInstance, CAOpMaintUpgradeCostsElement, "CASmooth", "LifespanStoryboard.CASmooth", 7, 1, "CA",
+            Common.StoryboardDefinitionItem CASmoothElement = new Common.StoryboardDefinitionItem(storyboardInstance, CAOpMaintUpgradeCostsElement, "CASmooth", "LifespanStoryboard.CASmooth", (int)LifespanStoryboardItemTypeEnum.LifespanSmoothCashflows, 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 4);
             CASmoothElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_SmoothCashflows", "SmoothCashflows", true, true));
             // This frame is created with false as its third argument, unlike the frames around it.
@@ -73,12 +73,12 @@ namespace ALVERO.SALVO.Lifespan
             CASmoothElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_SmoothCashflows_Pattern", "Pattern", true, true));
 
             // CurrentAsset Lumpy Cashflows
-            Common.StoryboardDefinitionItem CALumpyCashflowsElement = new Common.StoryboardDefinitionItem(storyboardInstance, CAOpMaintUpgradeCostsElement, "CALumpy", "LifespanStoryboard.CALumpy", 8, 1, "CA",
+            Common.StoryboardDefinitionItem CALumpyCashflowsElement = new Common.StoryboardDefinitionItem(storyboardInstance, CAOpMaintUpgradeCostsElement, "CALumpy", "LifespanStoryboard.CALumpy", (int)LifespanStoryboardItemTypeEnum.LifespanLumpyCashflows, 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 5);
             CALumpyCashflowsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_LumpyCashflows", "LumpyCashflows", true, true));
 
             // CurrentAsset One-Off Refurbishment 
-            Common.StoryboardDefinitionItem CARefurbOpElement = new Common.StoryboardDefinitionItem(storyboardInstance, CAOpMaintUpgradeCostsElement, "CARefurbOp", "LifespanStoryboard.CARefurbOp", 9, 1, "CA",
+            Common.StoryboardDefinitionItem CARefurbOpElement = new Common.StoryboardDefinitionItem(storyboardInstance, CAOpMaintUpgradeCostsElement, "CARefurbOp", "LifespanStoryboard.CARefurbOp", (int)LifespanStoryboardItemTypeEnum.LifespanRAOperatingCostsItemType, 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear_refresh.png", 6);
             // CARefurbOp is a child of the costs group only in the CurrentAsset section. The RA
             // and NA costs groups have Smooth and Lumpy children only, so any step that refers to
@@ -86,12 +86,12 @@ namespace ALVERO.SALVO.Lifespan
             CARefurbOpElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_OneOffRefurbishment", "OneOffRefurbishment", true, true));
 
             // CurrentAsset Risk and Reliability
-            Common.StoryboardDefinitionItem CARiskReliabilityElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CARiskReliability", "LifespanStoryboard.CARiskReliability", 5, 1, "CA",
+            Common.StoryboardDefinitionItem CARiskReliabilityElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CARiskReliability", "LifespanStoryboard.CARiskReliability", (int)LifespanStoryboardItemTypeEnum.LifespanReliability, 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_bathtub_line.png", 6);
             CARiskReliabilityElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_FailureModes", "FailureModes", true, true));
 
             // CurrentAsset Unplanned Replace
-            Common.StoryboardDefinitionItem CAUnplannedReplaceElement = new Common.StoryboardDefinitionItem(storyboardInstance, CARiskReliabilityElement, "CAUnplannedReplace", "LifespanStoryboard.CAUnplannedReplace", 10, 2, "CA",
+            Common.StoryboardDefinitionItem CAUnplannedReplaceElement = new Common.StoryboardDefinitionItem(storyboardInstance, CARiskReliabilityElement, "CAUnplannedReplace", "LifespanStoryboard.CAUnplannedReplace", (int)LifespanStoryboardItemTypeEnum.LifespanUnplannedReplaceItemType, 2, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_unplanned.png", 7);
             CAUnplannedReplaceElement.IsUserDefinedTitle = true; // Title determined at runtime from calculation data
             CAUnplannedReplaceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_UnplannedReplaces", "UnplannedReplaces", true, true));
@@ -101,7 +101,7 @@ namespace ALVERO.SALVO.Lifespan
             CAUnplannedReplaceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_UnplannedReplaces_RandomRisks", "RandomRisks", true, true));
 
             // CurrentAsset Patch Contintes
-            Common.StoryboardDefinitionItem CAPatchContinues = new Common.StoryboardDefinitionItem(storyboardInstance, "CAPatchContinue", "LifespanStoryboard.CAPatchContinue", 11, 3, "CA",
+            Common.StoryboardDefinitionItem CAPatchContinues = new Common.StoryboardDefinitionItem(storyboardInstance, "CAPatchContinue", "LifespanStoryboard.CAPatchContinue", (int)LifespanStoryboardItemTypeEnum.LifespanPatchContinueItemType, 3, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 8);
             CAPatchContinues.IsUserDefinedTitle = true; // Title determined at runtime from calculation data
             CAPatchContinues.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_PatchContinues", "PatchContinues", true, true));
@@ -117,7 +117,7 @@ namespace ALVERO.SALVO.Lifespan
             CAPatchContinues.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_PatchContinues_InitialFailures", "PatchContinues_InitialFailures", false, true));
 
             // Current Asset Falling Performance
-            Common.StoryboardDefinitionItem CAPerformanceElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CAPerformance", "LifespanStoryboard.CAPerformance", 6,
+            Common.StoryboardDefinitionItem CAPerformanceElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CAPerformance", "LifespanStoryboard.CAPerformance", (int)LifespanStoryboardItemTypeEnum.LifespanFallingPerformance,
                 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_decreasing_line.png", 9);
             CAPerformanceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_FallingPerformance_Details", "Details", true, true));
@@ -128,14 +128,14 @@ namespace ALVERO.SALVO.Lifespan
             CAPerformanceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_FallingPerformance_PatternEntryMethod", "PatternEntryMethod", false, true));
 
             // Current Asset Compliance
-            Common.StoryboardDefinitionItem CAComplianceElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CACompliance", "LifespanStoryboard.CACompliance", 23,
+            Common.StoryboardDefinitionItem CAComplianceElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CACompliance", "LifespanStoryboard.CACompliance", (int)LifespanStoryboardItemTypeEnum.LifespanCACompliance,
                 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Tunnel.png", 10);
             CAComplianceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_Compliance_Constraints", "CurrentAsset_Constraints", true, true));
             CAComplianceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_Compliance_Shine", "CurrentAsset_Shine", true, true));
 
             // Current Asset End of Life
-            Common.StoryboardDefinitionItem CAEndOfLifeElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CAEndOfLife", "LifespanStoryboard.CAEndOfLife", 22,
+            Common.StoryboardDefinitionItem CAEndOfLifeElement = new Common.StoryboardDefinitionItem(storyboardInstance, currentAssetElement, "CAEndOfLife", "LifespanStoryboard.CAEndOfLife", (int)LifespanStoryboardItemTypeEnum.LifespanEndOfLifeDepreciation,
                 1, "CA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/skull.png", 11);
             CAEndOfLifeElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAsset_EndOfLife_Decommissioning", "Decommissioning", true, true));
@@ -159,7 +159,7 @@ namespace ALVERO.SALVO.Lifespan
 
             // configure the RefurbishedCurrentAsset Section
 
-            Common.StoryboardDefinitionItem RefurbishedCurrentAssetElement = new Common.StoryboardDefinitionItem(storyboardInstance, "RefurbishedCurrentAsset", "LifespanStoryboard.RefurbishedCurrentAsset", 2,
+            Common.StoryboardDefinitionItem RefurbishedCurrentAssetElement = new Common.StoryboardDefinitionItem(storyboardInstance, "RefurbishedCurrentAsset", "LifespanStoryboard.RefurbishedCurrentAsset", (int)LifespanStoryboardItemTypeEnum.LifespanRefurbPreyclicAsset,
                 1, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear_halfrusty.png", 20);
             // This overload takes an extra third string. The second argument reuses the frame name
@@ -173,12 +173,12 @@ namespace ALVERO.SALVO.Lifespan
 
             // Refurbished CurrentAsset Operations and Upgrade Costs
 
-            Common.StoryboardDefinitionItem RAOpMaintUpgradeCostsElement = new Common.StoryboardDefinitionItem(storyboardInstance, RefurbishedCurrentAssetElement, "RAOpCosts", "LifespanStoryboard.RAOpCosts", 4, 1, "RA",
+            Common.StoryboardDefinitionItem RAOpMaintUpgradeCostsElement = new Common.StoryboardDefinitionItem(storyboardInstance, RefurbishedCurrentAssetElement, "RAOpCosts", "LifespanStoryboard.RAOpCosts", (int)LifespanStoryboardItemTypeEnum.LifespanOperatingCosts, 1, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_line.png", 21);
             RAOpMaintUpgradeCostsElement.IsSelectable = false;
 
             // Refurbished CurrentAsset Smooth Cashflows
-            Common.StoryboardDefinitionItem RASmoothElement = new Common.StoryboardDefinitionItem(storyboardInstance, RAOpMaintUpgradeCostsElement, "RASmooth", "LifespanStoryboard.RASmooth", 7, 1, "RA",
+            Common.StoryboardDefinitionItem RASmoothElement = new Common.StoryboardDefinitionItem(storyboardInstance, RAOpMaintUpgradeCostsElement, "RASmooth", "LifespanStoryboard.RASmooth", (int)LifespanStoryboardItemTypeEnum.LifespanSmoothCashflows, 1, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 22);
             RASmoothElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_SmoothCashflows", "SmoothCashflows", true, true));
             // Here the second argument is "Schedules". The CA and NA sections use "Schedule" in
@@ -187,17 +187,17 @@ namespace ALVERO.SALVO.Lifespan
             RASmoothElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_SmoothCashflows_Pattern", "Pattern", true, true));
 
             // Refurbished CurrentAsset Lumpy Cashflows
-            Common.StoryboardDefinitionItem RALumpyCashflowsElement = new Common.StoryboardDefinitionItem(storyboardInstance, RAOpMaintUpgradeCostsElement, "RALumpy", "LifespanStoryboard.RALumpy", 8, 1, "RA",
+            Common.StoryboardDefinitionItem RALumpyCashflowsElement = new Common.StoryboardDefinitionItem(storyboardInstance, RAOpMaintUpgradeCostsElement, "RALumpy", "LifespanStoryboard.RALumpy", (int)LifespanStoryboardItemTypeEnum.LifespanLumpyCashflows, 1, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 23);
             RALumpyCashflowsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_LumpyCashflows", "LumpyCashflows", true, true));
 
             // Refurbished CurrentAsset Risk and Reliability
-            Common.StoryboardDefinitionItem RARiskReliabilityElement = new Common.StoryboardDefinitionItem(storyboardInstance, RefurbishedCurrentAssetElement, "RARiskReliability", "LifespanStoryboard.RARiskReliability", 5, 1, "RA",
+            Common.StoryboardDefinitionItem RARiskReliabilityElement = new Common.StoryboardDefinitionItem(storyboardInstance, RefurbishedCurrentAssetElement, "RARiskReliability", "LifespanStoryboard.RARiskReliability", (int)LifespanStoryboardItemTypeEnum.LifespanReliability, 1, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_bathtub_line.png", 24);
             RARiskReliabilityElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_FailureModes", "FailureModes", true, true));
 
             // Refurbished CurrentAsset Unplanned Replace
-            Common.StoryboardDefinitionItem RAUnplannedReplaceElement = new Common.StoryboardDefinitionItem(storyboardInstance, RARiskReliabilityElement, "RAUnplannedReplace", "LifespanStoryboard.RAUnplannedReplace", 10, 2, "RA",
+            Common.StoryboardDefinitionItem RAUnplannedReplaceElement = new Common.StoryboardDefinitionItem(storyboardInstance, RARiskReliabilityElement, "RAUnplannedReplace", "LifespanStoryboard.RAUnplannedReplace", (int)LifespanStoryboardItemTypeEnum.LifespanUnplannedReplaceItemType, 2, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_unplanned.png", 25);
             RAUnplannedReplaceElement.IsUserDefinedTitle = true; // Title determined at runtime from calculation data
             RAUnplannedReplaceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_UnplannedReplaces", "UnplannedReplaces", true, true));
@@ -212,7 +212,7 @@ namespace ALVERO.SALVO.Lifespan
             RAUnplannedReplaceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_UnplannedReplaces_RandomRisks", "RandomRisks", true, true));
 
             // Refurbished CurrentAsset Patch Continues
-            Common.StoryboardDefinitionItem RAPatchContinues = new Common.StoryboardDefinitionItem(storyboardInstance, "RAPatchContinue", "LifespanStoryboard.RAPatchContinue", 11, 3, "RA",
+            Common.StoryboardDefinitionItem RAPatchContinues = new Common.StoryboardDefinitionItem(storyboardInstance, "RAPatchContinue", "LifespanStoryboard.RAPatchContinue", (int)LifespanStoryboardItemTypeEnum.LifespanPatchContinueItemType, 3, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 26);
             RAPatchContinues.IsUserDefinedTitle = true; // Title determined at runtime from calculation data
             RAPatchContinues.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_PatchContinues", "PatchContinues", true, true));
@@ -223,7 +223,7 @@ namespace ALVERO.SALVO.Lifespan
             RAPatchContinues.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_PatchContinues_PatternOfFailures_ByExample", "PatternOfFailures_ByExample", true, true));
 
             // Refurbished CurrentAsset Falling Performance
-            Common.StoryboardDefinitionItem RAPerformanceElement = new Common.StoryboardDefinitionItem(storyboardInstance, RefurbishedCurrentAssetElement, "RAPerformance", "LifespanStoryboard.RAPerformance", 6, 1, "RA",
+            Common.StoryboardDefinitionItem RAPerformanceElement = new Common.StoryboardDefinitionItem(storyboardInstance, RefurbishedCurrentAssetElement, "RAPerformance", "LifespanStoryboard.RAPerformance", (int)LifespanStoryboardItemTypeEnum.LifespanFallingPerformance, 1, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_decreasing_line.png", 27);
             RAPerformanceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_FallingPerformance_Details", "Details", true, true));
             RAPerformanceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_FallingPerformance", "FallingPerformance", true, true));
@@ -233,7 +233,7 @@ namespace ALVERO.SALVO.Lifespan
             RAPerformanceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_FallingPerformance_ValueOfProcess", "ValueOfProcess", false, true));
 
             // Refurbished CurrentAsset End of Life
-            Common.StoryboardDefinitionItem RAEndOfLifeElement = new Common.StoryboardDefinitionItem(storyboardInstance, RefurbishedCurrentAssetElement, "RAEndOfLife", "LifespanStoryboard.RAEndOfLife", 22,
+            Common.StoryboardDefinitionItem RAEndOfLifeElement = new Common.StoryboardDefinitionItem(storyboardInstance, RefurbishedCurrentAssetElement, "RAEndOfLife", "LifespanStoryboard.RAEndOfLife", (int)LifespanStoryboardItemTypeEnum.LifespanEndOfLifeDepreciation,
                 1, "RA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/skull.png", 28);
             RAEndOfLifeElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("RefurbishedCurrentAsset_EndOfLife_Decommissioning", "Decommissioning", true, true));
@@ -254,14 +254,14 @@ namespace ALVERO.SALVO.Lifespan
 
 
             // configure the NewAsset Section
-            Common.StoryboardDefinitionItem NewAssetElement = new Common.StoryboardDefinitionItem(storyboardInstance, "NewAsset", "LifespanStoryboard.NewAsset", 3,
+            Common.StoryboardDefinitionItem NewAssetElement = new Common.StoryboardDefinitionItem(storyboardInstance, "NewAsset", "LifespanStoryboard.NewAsset", (int)LifespanStoryboardItemTypeEnum.LifespanCyclicAsset,
                 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear.png", 30);
             NewAssetElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_Details", "Details", true, true));
             NewAssetElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_Details_Factors", "Factors", false, true));
 
             // NewAsset Costs - One-off Acquisition Cost
-            Common.StoryboardDefinitionItem NAOneOffAcquisitionCostElement = new Common.StoryboardDefinitionItem(storyboardInstance, "NewAssetCosts", "LifespanStoryboard.NewAssetCosts", 21, 1, "NA",
+            Common.StoryboardDefinitionItem NAOneOffAcquisitionCostElement = new Common.StoryboardDefinitionItem(storyboardInstance, "NewAssetCosts", "LifespanStoryboard.NewAssetCosts", (int)LifespanStoryboardItemTypeEnum.LifespanNewAssetCost, 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/SmoothCashflow.png", 31);
             NAOneOffAcquisitionCostElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_Acquisition_FirstPlannedOnly", "FirstPlannedOnly", true, true));
             NAOneOffAcquisitionCostElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_Acquisition_FirstAndSubsequent", "FirstAndSubsequent", true, true));
@@ -270,7 +270,7 @@ namespace ALVERO.SALVO.Lifespan
             NAOneOffAcquisitionCostElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_Details_Opportunities", "Opportunities_OpportunityInterval", "OpportunityInterval", true, true));
 
             // NewAsset Costs - Operations, Maintenance and Upgrade Costs
-            Common.StoryboardDefinitionItem NAOpMaintUpgradeCostsElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NAOpCosts", "LifespanStoryboard.NAOpCosts", 4,
+            Common.StoryboardDefinitionItem NAOpMaintUpgradeCostsElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NAOpCosts", "LifespanStoryboard.NAOpCosts", (int)LifespanStoryboardItemTypeEnum.LifespanOperatingCosts,
                 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_line.png", 32);
             // As in the other sections, this costs group is skipped by normal stepping. Forward
@@ -278,7 +278,7 @@ namespace ALVERO.SALVO.Lifespan
             NAOpMaintUpgradeCostsElement.IsSelectable = false;
 
             // NewAsset Costs - Smooth Cashflows
-            Common.StoryboardDefinitionItem NASmoothCashflowsElement = new Common.StoryboardDefinitionItem(storyboardInstance, NAOpMaintUpgradeCostsElement, "NASmooth", "LifespanStoryboard.NASmooth", 7,
+            Common.StoryboardDefinitionItem NASmoothCashflowsElement = new Common.StoryboardDefinitionItem(storyboardInstance, NAOpMaintUpgradeCostsElement, "NASmooth", "LifespanStoryboard.NASmooth", (int)LifespanStoryboardItemTypeEnum.LifespanSmoothCashflows,
                 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 33);
             NASmoothCashflowsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_SmoothCashflows", "SmoothCashflows", true, true));
@@ -286,19 +286,19 @@ namespace ALVERO.SALVO.Lifespan
             NASmoothCashflowsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_SmoothCashflows_Pattern", "Pattern", true, true));
 
             // NewAsset Costs - Lumpy Cashflows
-            Common.StoryboardDefinitionItem NALumpyCashflowsElement = new Common.StoryboardDefinitionItem(storyboardInstance, NAOpMaintUpgradeCostsElement, "NALumpy", "LifespanStoryboard.NALumpy", 8,
+            Common.StoryboardDefinitionItem NALumpyCashflowsElement = new Common.StoryboardDefinitionItem(storyboardInstance, NAOpMaintUpgradeCostsElement, "NALumpy", "LifespanStoryboard.NALumpy", (int)LifespanStoryboardItemTypeEnum.LifespanLumpyCashflows,
                 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_spikey_line.png", 34);
             NALumpyCashflowsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_LumpyCashflows", "LumpyCashflows", true, true));
 
             // NewAsset Risk and Reliability
-            Common.StoryboardDefinitionItem NARiskReliabilityElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NARiskReliability", "LifespanStoryboard.NARiskReliability", 5,
+            Common.StoryboardDefinitionItem NARiskReliabilityElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NARiskReliability", "LifespanStoryboard.NARiskReliability", (int)LifespanStoryboardItemTypeEnum.LifespanReliability,
                 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_bathtub_line.png", 35);
             NARiskReliabilityElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_FailureModes", "FailureModes", true, true));
 
             // NewAsset Unplanned Replace
-            Common.StoryboardDefinitionItem NAUnplannedReplaceElement = new Common.StoryboardDefinitionItem(storyboardInstance, NARiskReliabilityElement, "NAUnplannedReplace", "LifespanStoryboard.NAUnplannedReplace", 10, 2, "NA",
+            Common.StoryboardDefinitionItem NAUnplannedReplaceElement = new Common.StoryboardDefinitionItem(storyboardInstance, NARiskReliabilityElement, "NAUnplannedReplace", "LifespanStoryboard.NAUnplannedReplace", (int)LifespanStoryboardItemTypeEnum.LifespanUnplannedReplaceItemType, 2, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_unplanned.png", 36);
             NAUnplannedReplaceElement.IsUserDefinedTitle = true; // Title determined at runtime from calculation data
             NAUnplannedReplaceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_UnplannedReplaces", "UnplannedReplaces", true, true));
@@ -309,7 +309,7 @@ namespace ALVERO.SALVO.Lifespan
             NAUnplannedReplaceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_UnplannedReplaces_RandomRisks", "RandomRisks", true, true));
 
             // NewAsset Patch Continues
-            Common.StoryboardDefinitionItem NAPatchContinues = new Common.StoryboardDefinitionItem(storyboardInstance, "NAPatchContinue", "LifespanStoryboard.NAPatchContinue", 11, 3, "NA",
+            Common.StoryboardDefinitionItem NAPatchContinues = new Common.StoryboardDefinitionItem(storyboardInstance, "NAPatchContinue", "LifespanStoryboard.NAPatchContinue", (int)LifespanStoryboardItemTypeEnum.LifespanPatchContinueItemType, 3, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/arrow_patchcontinue.png", 37);
             NAPatchContinues.IsUserDefinedTitle = true; // Title determined at runtime from calculation data
             NAPatchContinues.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_PatchContinues", "PatchContinues", true, true));
@@ -320,7 +320,7 @@ namespace ALVERO.SALVO.Lifespan
             NAPatchContinues.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_PatchContinues_CostsAndConsequences", "CostsAndConsequences", true, true));
 
             // NewAsset Falling Performance
-            Common.StoryboardDefinitionItem NAPerformanceElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NAPerformance", "LifespanStoryboard.NAPerformance", 6, 1, "NA",
+            Common.StoryboardDefinitionItem NAPerformanceElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NAPerformance", "LifespanStoryboard.NAPerformance", (int)LifespanStoryboardItemTypeEnum.LifespanFallingPerformance, 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_decreasing_line.png", 38);
             NAPerformanceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_FallingPerformance_Details", "Details", true, true));
             NAPerformanceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_FallingPerformance", "FallingPerformance", true, true));
@@ -330,14 +330,14 @@ namespace ALVERO.SALVO.Lifespan
             NAPerformanceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_FallingPerformance_ValueOfProcess", "ValueOfProcess", false, true));
 
             // NewAsset Compliance
-            Common.StoryboardDefinitionItem NAComplianceElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NACompliance", "LifespanStoryboard.NACompliance", 12,
+            Common.StoryboardDefinitionItem NAComplianceElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NACompliance", "LifespanStoryboard.NACompliance", (int)LifespanStoryboardItemTypeEnum.LifespanNACompliance,
                 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Tunnel.png", 39);
             NAComplianceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_Compliance_Constraints", "NewAsset_Constraints", true, true));
             NAComplianceElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_Compliance_Shine", "NewAsset_Shine", true, true));
 
             // NewAsset End of Life
-            Common.StoryboardDefinitionItem NAEndOfLifeElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NAEndOfLife", "LifespanStoryboard.NAEndOfLife", 22,
+            Common.StoryboardDefinitionItem NAEndOfLifeElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetElement, "NAEndOfLife", "LifespanStoryboard.NAEndOfLife", (int)LifespanStoryboardItemTypeEnum.LifespanEndOfLifeDepreciation,
                 1, "NA",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/skull.png", 40);
             NAEndOfLifeElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAsset_EndOfLife_Decommissioning", "Decommissioning", true, true));
@@ -361,40 +361,40 @@ namespace ALVERO.SALVO.Lifespan
 
             // configure the results section
 
-            Common.StoryboardDefinitionItem ResultsElement = new Common.StoryboardDefinitionItem(storyboardInstance, "Results", "LifespanStoryboard.Results", 13,
+            Common.StoryboardDefinitionItem ResultsElement = new Common.StoryboardDefinitionItem(storyboardInstance, "Results", "LifespanStoryboard.Results", (int)LifespanStoryboardItemTypeEnum.LifespanScenarioResultsItemType,
                 1, "",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
             ResultsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("Results_Results", "Results", true, true));
 
             // NewAsset results
-            Common.StoryboardDefinitionItem NewAssetResultElement = new Common.StoryboardDefinitionItem(storyboardInstance, ResultsElement, "NAResults", "LifespanStoryboard.NAResults", 14,
+            Common.StoryboardDefinitionItem NewAssetResultElement = new Common.StoryboardDefinitionItem(storyboardInstance, ResultsElement, "NAResults", "LifespanStoryboard.NAResults", (int)LifespanStoryboardItemTypeEnum.LifespanScenarioResultsNewAssetItemType,
                 1, "",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 51);
             NewAssetResultElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAssetResults_Results", "Results", true, true));
             NewAssetResultElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAssetResults_CalculationRange", "CalculationRange", false, true));
 
             // CurrentAsset results
-            Common.StoryboardDefinitionItem CurrentAssetResultsElement = new Common.StoryboardDefinitionItem(storyboardInstance, ResultsElement, "CAResults", "LifespanStoryboard.CAResults", 16,
+            Common.StoryboardDefinitionItem CurrentAssetResultsElement = new Common.StoryboardDefinitionItem(storyboardInstance, ResultsElement, "CAResults", "LifespanStoryboard.CAResults", (int)LifespanStoryboardItemTypeEnum.LifespanScenarioResultsCurrentAssetItemType,
                 1, "",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 52);
             CurrentAssetResultsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAssetResults_Results", "Results", true, true));
             CurrentAssetResultsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAssetResults_CalculationRange", "CalculationRange", false, true));
 
             // NewAsset sensitivity results
-            Common.StoryboardDefinitionItem NewAssetSensitivityResultElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetResultElement, "NASensitivityResults", "LifespanStoryboard.NASensitivityResults", 15,
+            Common.StoryboardDefinitionItem NewAssetSensitivityResultElement = new Common.StoryboardDefinitionItem(storyboardInstance, NewAssetResultElement, "NASensitivityResults", "LifespanStoryboard.NASensitivityResults", (int)LifespanStoryboardItemTypeEnum.LifespanScenarioResultsNewAssetSensitivityItemType,
                 1, "",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 53);
             NewAssetSensitivityResultElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("NewAssetSensitivityResults_Results", "Results", true, true));
 
             // CurrentAsset sensitivity results
-            Common.StoryboardDefinitionItem CurrentAssetSensitivityResultsElement = new Common.StoryboardDefinitionItem(storyboardInstance, CurrentAssetResultsElement, "CASensitivityResults", "LifespanStoryboard.CASensitivityResults", 17,
+            Common.StoryboardDefinitionItem CurrentAssetSensitivityResultsElement = new Common.StoryboardDefinitionItem(storyboardInstance, CurrentAssetResultsElement, "CASensitivityResults", "LifespanStoryboard.CASensitivityResults", (int)LifespanStoryboardItemTypeEnum.LifespanScenarioResultsCurrentAssetSensitivityItemType,
                 1, "",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 54);
             CurrentAssetSensitivityResultsElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("CurrentAssetSensitivityResults_Results", "Results", true, true));
 
             // Conclusion
 
-            Common.StoryboardDefinitionItem ConclusionElement = new Common.StoryboardDefinitionItem(storyboardInstance, ResultsElement, "Conclusion", "LifespanStoryboard.Conclusion", 18,
+            Common.StoryboardDefinitionItem ConclusionElement = new Common.StoryboardDefinitionItem(storyboardInstance, ResultsElement, "Conclusion", "LifespanStoryboard.Conclusion", (int)LifespanStoryboardItemTypeEnum.LifespanScenarioResultsConclusionsItemType,
                 1, "",
                 "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 55);
             ConclusionElement.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("Results_Conclusions", "Conclusions", true, true));

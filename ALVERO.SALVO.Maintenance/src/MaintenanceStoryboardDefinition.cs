@@ -20,7 +20,7 @@ namespace ALVERO.SALVO.Maintenance
 
             // The last argument gives the page's place in the sequence, 1 through 12 in wizard
             // order.
-            var Scenario = new StoryboardDefinitionItem(sb, "SCENARIODEFINITION", "MaintenanceStoryboard.SCENARIODEFINITION", 0, (int)ScenarioStoryboardDefinitionGroupEnum.First, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/photo_landscape2.ico", 1);
+            var Scenario = new StoryboardDefinitionItem(sb, "SCENARIODEFINITION", "MaintenanceStoryboard.SCENARIODEFINITION", (int)MaintenanceStoryboardItemTypeEnum.ScenarioHeader, (int)ScenarioStoryboardDefinitionGroupEnum.First, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/photo_landscape2.ico", 1);
             Scenario.ChildFrames.Add(new StoryboardDefinitionItemFrame("Scenario_Header", "Header", true, true));
 
             var Planning = new StoryboardDefinitionItem(sb, "PlanningDetails", "MaintenanceStoryboard.PlanningDetails", (int)ScenarioStoryboardItemEnum.PlanningDetails, (int)ScenarioStoryboardDefinitionGroupEnum.First, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/gear.png", 2);

@@ -27,42 +27,42 @@ namespace ALVERO.SALVO.Schedule
             #region Define items
             // Definition
             StoryboardDefinitionItem definitionSection = new StoryboardDefinitionItem(ScheduleStoryboard, "DefinitionSection",
-                "ScheduleStoryboard.DefinitionSection", 1, 1, @"", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 1);
+                "ScheduleStoryboard.DefinitionSection", (int)ScheduleStoryboardItemTypeEnum.DefinitionSection, 1, @"", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 1);
 
             // Pages of the Definition section. The resource key follows Storyboard.ItemName, and
             // the icon is a pack path into the UI assembly.
             StoryboardDefinitionItem analysisDefinition = new StoryboardDefinitionItem(ScheduleStoryboard, definitionSection, "AnalysisDefinition",
-                "ScheduleStoryboard.AnalysisDefinition", 2, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 2);
+                "ScheduleStoryboard.AnalysisDefinition", (int)ScheduleStoryboardItemTypeEnum.AnalysisDefinition, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 2);
 
             StoryboardDefinitionItem participants = new StoryboardDefinitionItem(ScheduleStoryboard, definitionSection, "Participants",
-                "ScheduleStoryboard.Participants", 3, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png", 3);
+                "ScheduleStoryboard.Participants", (int)ScheduleStoryboardItemTypeEnum.Participants, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png", 3);
 
             StoryboardDefinitionItem defaults = new StoryboardDefinitionItem(ScheduleStoryboard, definitionSection, "ScheduleDefaults",
-                "ScheduleStoryboard.ScheduleDefaults", 4, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png", 4);
+                "ScheduleStoryboard.ScheduleDefaults", (int)ScheduleStoryboardItemTypeEnum.ScheduleDefaults, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png", 4);
 
             StoryboardDefinitionItem constraintsEditor = new StoryboardDefinitionItem(ScheduleStoryboard, definitionSection, "Constraints",
-                "ScheduleStoryboard.Constraints", 5, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 5);
+                "ScheduleStoryboard.Constraints", (int)ScheduleStoryboardItemTypeEnum.Constraints, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 5);
 
 
 
             // Tasks
             StoryboardDefinitionItem tasksSection = new StoryboardDefinitionItem(ScheduleStoryboard, "TasksSection",
-                "ScheduleStoryboard.TasksSection", 7, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 6);
+                "ScheduleStoryboard.TasksSection", (int)ScheduleStoryboardItemTypeEnum.TasksSection, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 6);
 
             StoryboardDefinitionItem tasksGrid = new StoryboardDefinitionItem(ScheduleStoryboard, tasksSection, "TasksGrid",
-                "ScheduleStoryboard.TasksGrid", 9, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 7);
+                "ScheduleStoryboard.TasksGrid", (int)ScheduleStoryboardItemTypeEnum.TasksGrid, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 7);
 
             // Results
             StoryboardDefinitionItem resultsSection = new StoryboardDefinitionItem(ScheduleStoryboard, "ResultsSection",
-                "ScheduleStoryboard.ResultsSection", 10, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
+                "ScheduleStoryboard.ResultsSection", (int)ScheduleStoryboardItemTypeEnum.ResultsSection, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
 
             // Unlike the other pages, the two result pages are created without a parent item; they
             // join resultsSection through the ChildPages calls below.
             StoryboardDefinitionItem resultsHeader = new StoryboardDefinitionItem(ScheduleStoryboard, "ResultsHeader",
-                "ScheduleStoryboard.ResultsHeader", 11, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
+                "ScheduleStoryboard.ResultsHeader", (int)ScheduleStoryboardItemTypeEnum.ResultsHeader, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
 
             StoryboardDefinitionItem result = new StoryboardDefinitionItem(ScheduleStoryboard, "Result",
-                "ScheduleStoryboard.Result", 12, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
+                "ScheduleStoryboard.Result", (int)ScheduleStoryboardItemTypeEnum.Result, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
             // Only the Result page sets IsUserDefinedTitle; the StAMP storyboard does the same for
             // its copy.
             result.IsUserDefinedTitle = true;
@@ -71,13 +71,13 @@ namespace ALVERO.SALVO.Schedule
 
             // Decision making
             StoryboardDefinitionItem decisions = new StoryboardDefinitionItem(ScheduleStoryboard, "DecisionMakingSection",
-                "ScheduleStoryboard.DecisionMakingSection", 20, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 51);
+                "ScheduleStoryboard.DecisionMakingSection", (int)ScheduleStoryboardItemTypeEnum.DecisionMakingSection, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 51);
 
             StoryboardDefinitionItem link = new StoryboardDefinitionItem(ScheduleStoryboard, decisions, "ScheduleConclusion",
-                "ScheduleStoryboard.ScheduleConclusion", 21, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png", 52);
+                "ScheduleStoryboard.ScheduleConclusion", (int)ScheduleStoryboardItemTypeEnum.ScheduleConclusion, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png", 52);
 
             StoryboardDefinitionItem statusAndAuthorisation = new StoryboardDefinitionItem(ScheduleStoryboard, decisions, "StatusAndAuthorisation",
-                "ScheduleStoryboard.StatusAndAuthorisation", 22, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png", 53);
+                "ScheduleStoryboard.StatusAndAuthorisation", (int)ScheduleStoryboardItemTypeEnum.StatusAndAuthorisation, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png", 53);
             #endregion
 
             #region Define hierarchy
@@ -186,54 +186,54 @@ namespace ALVERO.SALVO.Schedule
             #region Define items
             // Definition
             StoryboardDefinitionItem StAMP_definitionSection = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, "DefinitionSection",
-                "AssetManagementPlanStoryboard.DefinitionSection", 1, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 1);
+                "AssetManagementPlanStoryboard.DefinitionSection", (int)ScheduleStoryboardItemTypeEnum.DefinitionSection, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 1);
 
             // StAMP pages use the same item names, order values and icons as the schedule pages,
             // with resource keys under AssetManagementPlanStoryboard. The ChildPages calls below
             // attach them to the StAMP sections.
             StoryboardDefinitionItem StAMP_analysisDefinition = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_definitionSection, "AnalysisDefinition",
-                "AssetManagementPlanStoryboard.AnalysisDefinition", 2, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 2);
+                "AssetManagementPlanStoryboard.AnalysisDefinition", (int)ScheduleStoryboardItemTypeEnum.AnalysisDefinition, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 2);
 
             StoryboardDefinitionItem StAMP_participants = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_definitionSection, "Participants",
-                "AssetManagementPlanStoryboard.Participants", 3, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png", 3);
+                "AssetManagementPlanStoryboard.Participants", (int)ScheduleStoryboardItemTypeEnum.Participants, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png", 3);
 
             StoryboardDefinitionItem StAMP_defaults = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_definitionSection, "ScheduleDefaults",
-                "AssetManagementPlanStoryboard.ScheduleDefaults", 4, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png", 4);
+                "AssetManagementPlanStoryboard.ScheduleDefaults", (int)ScheduleStoryboardItemTypeEnum.ScheduleDefaults, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png", 4);
 
             StoryboardDefinitionItem StAMP_constraintsEditor = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_definitionSection, "Constraints",
-                "AssetManagementPlanStoryboard.Constraints", 5, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 5);
+                "AssetManagementPlanStoryboard.Constraints", (int)ScheduleStoryboardItemTypeEnum.Constraints, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/table_column_edit.ico", 5);
 
 
 
             // Tasks
             StoryboardDefinitionItem StAMP_tasksSection = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, "TasksSection",
-                "AssetManagementPlanStoryboard.TasksSection", 7, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 6);
+                "AssetManagementPlanStoryboard.TasksSection", (int)ScheduleStoryboardItemTypeEnum.TasksSection, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 6);
 
             StoryboardDefinitionItem StAMP_tasksGrid = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_tasksSection, "TasksGrid",
-                "AssetManagementPlanStoryboard.TasksGrid", 9, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 7);
+                "AssetManagementPlanStoryboard.TasksGrid", (int)ScheduleStoryboardItemTypeEnum.TasksGrid, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 7);
 
             // Results
             StoryboardDefinitionItem StAMP_resultsSection = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, "ResultsSection",
-                "AssetManagementPlanStoryboard.ResultsSection", 10, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
+                "AssetManagementPlanStoryboard.ResultsSection", (int)ScheduleStoryboardItemTypeEnum.ResultsSection, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
 
             StoryboardDefinitionItem StAMP_resultsHeader = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, "ResultsHeader",
-                "AssetManagementPlanStoryboard.ResultsHeader", 11, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
+                "AssetManagementPlanStoryboard.ResultsHeader", (int)ScheduleStoryboardItemTypeEnum.ResultsHeader, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
 
             StoryboardDefinitionItem StAMP_result = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, "Result",
-                "AssetManagementPlanStoryboard.Result", 12, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
+                "AssetManagementPlanStoryboard.Result", (int)ScheduleStoryboardItemTypeEnum.Result, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 50);
             StAMP_result.IsUserDefinedTitle = true;
 
 
 
             // Decision making
             StoryboardDefinitionItem StAMP_decisions = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, "DecisionMakingSection",
-                "AssetManagementPlanStoryboard.DecisionMakingSection", 20, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 51);
+                "AssetManagementPlanStoryboard.DecisionMakingSection", (int)ScheduleStoryboardItemTypeEnum.DecisionMakingSection, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png", 51);
 
             StoryboardDefinitionItem StAMP_link = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_decisions, "ScheduleConclusion",
-                "AssetManagementPlanStoryboard.ScheduleConclusion", 21, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png", 52);
+                "AssetManagementPlanStoryboard.ScheduleConclusion", (int)ScheduleStoryboardItemTypeEnum.ScheduleConclusion, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png", 52);
 
             StoryboardDefinitionItem StAMP_statusAndAuthorisation = new StoryboardDefinitionItem(AssetManagementPlanStoryboard, StAMP_decisions, "StatusAndAuthorisation",
-                "AssetManagementPlanStoryboard.StatusAndAuthorisation", 22, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png", 53);
+                "AssetManagementPlanStoryboard.StatusAndAuthorisation", (int)ScheduleStoryboardItemTypeEnum.StatusAndAuthorisation, 1, @"", @"/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png", 53);
             #endregion
 
             #region Define hierarchy
