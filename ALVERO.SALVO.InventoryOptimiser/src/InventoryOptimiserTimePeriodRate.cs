@@ -166,7 +166,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
     public bool Equals(InventoryOptimiserTimePeriodRate other)
     {
-      if (object.ReferenceEquals((object) other, (object) null))
+      if (object.ReferenceEquals(other, null))
         return false;
       // Two rates are equal only if the base comparison holds and their start periods match; Value
       // is not compared.

@@ -728,9 +728,7 @@ namespace ALVERO.SALVO.Maintenance
 								// difference is predicted minus selected.
 								var predictedScenarioInflatedImpact = PredictedScenario.GetTotalImpact(true, true);
 								var selectedScenarioInflatedImpact = SelectedScenario.GetTotalImpact(false, true);
-								var a = predictedScenarioInflatedImpact - selectedScenarioInflatedImpact;
-								double t = s.CustomTimeUnitsPerYear;
-								var difference = a / t;
+								var difference = (predictedScenarioInflatedImpact - selectedScenarioInflatedImpact) / s.CustomTimeUnitsPerYear;
 
 								// A non-zero difference of either sign is reported, unlike the
 								// positive-only check in the conclusion statements.
