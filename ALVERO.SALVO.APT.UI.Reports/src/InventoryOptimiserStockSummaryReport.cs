@@ -21,15 +21,15 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
             if (!viewModel.KeyResultsManager.ShowResult2)
             {
-                var cell1 = FindCellMatchingBinding(xrTableKeyResults, "KeyResults.NumberOfResult2");
-                var cell2 = FindCellMatchingBinding(xrTableKeyResultsHeader, "KeyResultsManager.Result2Header");
+                var result2Cell = FindCellMatchingBinding(xrTableKeyResults, "KeyResults.NumberOfResult2");
+                var result2HeaderCell = FindCellMatchingBinding(xrTableKeyResultsHeader, "KeyResultsManager.Result2Header");
 
                 // The units row has no binding to search by, so its cell is removed at the header
-                // cell's position. This must run before the header column is deleted, while cell2
+                // cell's position. This must run before the header column is deleted, while result2HeaderCell
                 // still has an index, and it assumes both header tables share one column layout.
-                xrTableKeyResultsHeaderUnits.Controls[0].Controls.RemoveAt(xrTableKeyResultsHeader.Controls[0].Controls.IndexOf(cell2));
-                xrTableKeyResults.DeleteColumn(cell1);
-                xrTableKeyResultsHeader.DeleteColumn(cell2);
+                xrTableKeyResultsHeaderUnits.Controls[0].Controls.RemoveAt(xrTableKeyResultsHeader.Controls[0].Controls.IndexOf(result2HeaderCell));
+                xrTableKeyResults.DeleteColumn(result2Cell);
+                xrTableKeyResultsHeader.DeleteColumn(result2HeaderCell);
             }
         }
 
