@@ -127,7 +127,7 @@ namespace ALVERO.SALVO.Lifespan
 
             refurbAsset.FallingPerformance.ValuePerPeriod.Reset(100000.0);
 
-            //Set tab Calculate entries (#14806), so that Test Harness can verify all tabs have results for the test optimisation
+            //Set tab Calculate entries, so that Test Harness can verify all tabs have results for the test optimisation
             refurbAsset.CalculateStartPeriod = 4;
             refurbAsset.CalculateInterval = 2;
         }
@@ -232,7 +232,7 @@ namespace ALVERO.SALVO.Lifespan
             susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             susp.PerOccasionPenaltyCosts.Reset(800);
 
-            //Set tab Calculate entries (#14806), so that Test Harness can verify all tabs have results for the test optimisation
+            //Set tab Calculate entries, so that Test Harness can verify all tabs have results for the test optimisation
             currentAsset.CalculateStartPeriod = 0;
             currentAsset.CalculateInterval = 2;
 
@@ -358,7 +358,7 @@ namespace ALVERO.SALVO.Lifespan
             susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
             susp.PerOccasionPenaltyCosts.Reset(100);
 
-            //Set tab Calculate entries (#14806), so that Test Harness can verify all tabs have results for the test optimisation
+            //Set tab Calculate entries, so that Test Harness can verify all tabs have results for the test optimisation
             newAsset.CalculateStartPeriod = 6;
             newAsset.CalculateInterval = 2;
 
