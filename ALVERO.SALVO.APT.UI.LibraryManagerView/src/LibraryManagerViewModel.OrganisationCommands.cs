@@ -30,9 +30,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     {
       // Expanding the node can change the selection, so the selected object is saved and then
       // restored.
-      var tmp = SelectedBasicOrganisationalObject;
+      var previousSelection = SelectedBasicOrganisationalObject;
       SelectedBasicOrganisationalObject.IsExpanded = true;
-      SelectedBasicOrganisationalObject = tmp;
+      SelectedBasicOrganisationalObject = previousSelection;
 
       LogOnUser user = Uow.GetObjectByKey<LogOnUser>(Permissions.LoggedInUserStatic.Oid);
 
@@ -141,13 +141,13 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
       // list the stamps among them that include a decision.
       var stampsToDelete = ou.GetObjectsToDeleteOnDelete(true).Select(o => o.Oid).ToList();
 
-      string sti = libraryControl.GetStampsIncludingDecision(stampsToDelete);
+      string stampsIncludingDecision = libraryControl.GetStampsIncludingDecision(stampsToDelete);
 
-      string msg = string.IsNullOrWhiteSpace(sti) ? TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.ConfirmMessage", SelectedBasicOrganisationalObject.DisplayName) : TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.ConfirmMessageFolderWithStampList", SelectedBasicOrganisationalObject.DisplayName, sti);
+      string msg = string.IsNullOrWhiteSpace(stampsIncludingDecision) ? TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.ConfirmMessage", SelectedBasicOrganisationalObject.DisplayName) : TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.ConfirmMessageFolderWithStampList", SelectedBasicOrganisationalObject.DisplayName, stampsIncludingDecision);
 
       // A warning icon is used when decision-linked stamps would be lost; otherwise a plain
       // question.
-      MessageBoxImage icon = string.IsNullOrWhiteSpace(sti) ? MessageBoxImage.Question : MessageBoxImage.Warning;
+      MessageBoxImage icon = string.IsNullOrWhiteSpace(stampsIncludingDecision) ? MessageBoxImage.Question : MessageBoxImage.Warning;
 
       var result = MessageBox.Show(msg, TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.Header"), MessageBoxButton.YesNo, icon);
       if (result == MessageBoxResult.Yes)
@@ -242,9 +242,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     private void AddAssetGroupExecute()
     {
       Boolean parentIsNull = false;
-      BasicOrganisationalObject tmp = SelectedBasicOrganisationalObject;
+      BasicOrganisationalObject previousSelection = SelectedBasicOrganisationalObject;
       SelectedBasicOrganisationalObject.IsExpanded = true;
-      SelectedBasicOrganisationalObject = tmp;
+      SelectedBasicOrganisationalObject = previousSelection;
 
       AssetGroup newAssetGroup = null;
       OrganisationalObject selectedOrganisationalObject = Uow.GetObjectByKey<OrganisationalObject>(SelectedBasicOrganisationalObject.Oid);
@@ -379,11 +379,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     {
       // Only direct members are checked for decision-linked stamps, unlike folder deletion, which
       // uses the full set of objects deleted with it.
-      string sti = libraryControl.GetStampsIncludingDecision(SelectedBasicOrganisationalObject.Members.Select(m => m.Oid).ToList());
+      string stampsIncludingDecision = libraryControl.GetStampsIncludingDecision(SelectedBasicOrganisationalObject.Members.Select(m => m.Oid).ToList());
 
-      string msg = string.IsNullOrWhiteSpace(sti) ? TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.ConfirmMessage", SelectedBasicOrganisationalObject.DisplayName) : TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.ConfirmMessageAssetGroupWithStampList", SelectedBasicOrganisationalObject.DisplayName, sti);
+      string msg = string.IsNullOrWhiteSpace(stampsIncludingDecision) ? TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.ConfirmMessage", SelectedBasicOrganisationalObject.DisplayName) : TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.ConfirmMessageAssetGroupWithStampList", SelectedBasicOrganisationalObject.DisplayName, stampsIncludingDecision);
 
-      MessageBoxImage icon = string.IsNullOrWhiteSpace(sti) ? MessageBoxImage.Question : MessageBoxImage.Warning;
+      MessageBoxImage icon = string.IsNullOrWhiteSpace(stampsIncludingDecision) ? MessageBoxImage.Question : MessageBoxImage.Warning;
       var result = MessageBox.Show(msg, TranslationManager.GetTranslation("MessageBox.LibraryManager.ConfirmDeletion.AssetGroupHeader"), MessageBoxButton.YesNo, icon);
 
       if (result == MessageBoxResult.Yes)
@@ -586,9 +586,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
     private void AddDecisionExecute()
     {
 
-      var tmp = SelectedBasicOrganisationalObject;
+      var previousSelection = SelectedBasicOrganisationalObject;
       SelectedBasicOrganisationalObject.IsExpanded = true;
-      SelectedBasicOrganisationalObject = tmp;
+      SelectedBasicOrganisationalObject = previousSelection;
 
       // With an asset group selected, the new decision is created against that group; otherwise it
       // is created without a group.

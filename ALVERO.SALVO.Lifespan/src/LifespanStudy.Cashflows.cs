@@ -87,7 +87,7 @@ namespace ALVERO.SALVO.Lifespan
                 // the replacement itself and one more interval, and never shorter than one cycle.
                 // For example, 4 pre-replacement intervals and a replacement length of 1.5 give
                 // 4 + 1 + 2 = 7 intervals.
-                var osStAmp = study.CalculateNewAssetStAMP(null, (uint)System.Math.Max(curPreReplInterval + 1 + (int)System.Math.Ceiling(newReplLength), new_cyclicInterval), newReplLength, false);
+                var newAssetStAMP = study.CalculateNewAssetStAMP(null, (uint)System.Math.Max(curPreReplInterval + 1 + (int)System.Math.Ceiling(newReplLength), new_cyclicInterval), newReplLength, false);
 
                 int i = 0;
 
@@ -197,7 +197,7 @@ namespace ALVERO.SALVO.Lifespan
 
 
 
-                List<LifespanCyclicResultsEntryDetached> ns = osStAmp;
+                List<LifespanCyclicResultsEntryDetached> ns = newAssetStAMP;
                 {
                     // Each pass covers one replacement cycle of the new asset. It starts where the
                     // current asset stops and advances by the whole cyclic interval until it

@@ -133,31 +133,31 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         // A missing or null parent stays -1, which marks a root. An Int64 outside
                         // the int range makes Int32.Parse throw OverflowException.
-                        int p = -1;
+                        int parentId = -1;
                         if (row.Values[4] != null)
                         {
                             // ObjectService F/W sometimes gives us Int32 and sometimes Int64
                             if (row.Values[4] is int)
                             {
-                                p = (int)row.Values[4];
+                                parentId = (int)row.Values[4];
                             }
                             else if (row.Values[4] is Int64)
                             {
-                                p = Int32.Parse(row.Values[4].ToString());
+                                parentId = Int32.Parse(row.Values[4].ToString());
                             }
                         }
                         // The owner oid follows the same rule as the parent oid: -1 when missing.
-                        int o = -1;
+                        int ownerOid = -1;
                         if (row.Values[5] != null)
                         {
                             // ObjectService F/W sometimes gives us Int32 and sometimes Int64
                             if (row.Values[5] is int)
                             {
-                                o = (int)row.Values[5];
+                                ownerOid = (int)row.Values[5];
                             }
                             else if (row.Values[5] is Int64)
                             {
-                                o = Int32.Parse(row.Values[5].ToString());
+                                ownerOid = Int32.Parse(row.Values[5].ToString());
                             }
                         }
                         string decisionType = (string)row.Values[10];
@@ -211,8 +211,8 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         string displayName = (String)row.Values[12];
                         ModuleTypeEnum mtt = ModuleTypeEnum.Undefined;
-                        SyncStatusEnum ss = SyncStatusEnum.Undefined;
-                        bool ism6 = false;
+                        SyncStatusEnum syncStatus = SyncStatusEnum.Undefined;
+                        bool isStep6 = false;
                         // The step-6 flag may arrive as int, Int64 or bool. A value of -1, or a
                         // missing column, leaves it false.
                         if(row.Values.Length > 16 && row.Values[16] != null)
@@ -222,19 +222,19 @@ namespace ALVERO.SALVO.APT.UI.Core
                             {
                                 if ((int)row.Values[16] != -1)
                                 {
-                                    ism6 = (int)row.Values[16] == 1;
+                                    isStep6 = (int)row.Values[16] == 1;
                                 }
                             }
                             else if (row.Values[16] is Int64)
                             {
                                 if ((Int64)row.Values[16] != -1)
                                 {
-                                    ism6 = (Int64)row.Values[16] == 1;
+                                    isStep6 = (Int64)row.Values[16] == 1;
                                 }
                             }
                             else if (row.Values[16] is bool)
                             {
-                                ism6 = (bool)row.Values[16];
+                                isStep6 = (bool)row.Values[16];
                             }
                         }
                         // The decision oid stays -1 when column 17 is absent or null.
@@ -319,7 +319,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                                     mtt = (ModuleTypeEnum)int.Parse(row.Values[14].ToString());
                                 }
                             }
-                            ss = SyncStatusEnum.Local;
+                            syncStatus = SyncStatusEnum.Local;
                         }
                         else if (decisionTypeValue == typeof(LifespanDecision).FullName || decisionTypeValue == typeof(MaintenanceDecision).FullName || decisionTypeValue == typeof(InspectionDecision).FullName || decisionTypeValue == typeof(InventoryOptimiserDecision).FullName || decisionTypeValue == typeof(ChangeEvaluatorDecision).FullName || decisionTypeValue == typeof(StampDecision).FullName || decisionTypeValue == typeof(AssetGroup).FullName || decisionTypeValue == typeof(OrganisationalUnit).FullName || decisionTypeValue == typeof(ScheduleDecision).FullName || decisionTypeValue == typeof(Batch).FullName || decisionTypeValue == typeof(InventoryOptimiserBatch).FullName)
                         {
@@ -327,7 +327,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             {
                                 if (row.Values[15] is int || row.Values[15] is Int64)
                                 {
-                                    ss = (SyncStatusEnum)int.Parse(row.Values[15].ToString());
+                                    syncStatus = (SyncStatusEnum)int.Parse(row.Values[15].ToString());
                                 }
                             }
                         }
@@ -359,8 +359,8 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
 
                         existing.ObjectType = resultObjectType;
-                        existing.ParentId = p;
-                        existing.OwnerOid = o;
+                        existing.ParentId = parentId;
+                        existing.OwnerOid = ownerOid;
                         existing.UniqueId = uniqueIdentifier;
 
                         // The permission flags change only when the column holds a number other
@@ -376,7 +376,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         existing.CreatedDate = createdDate;
                         existing.ModifiedDate = modifiedDate;
-                        existing.IsStep6 = ism6;
+                        existing.IsStep6 = isStep6;
                         existing.DecisionOid = decoid;
                         // While a search is active, objects not in the results are hidden.
                         // IsDisplayed is never set back to true here.
@@ -388,7 +388,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             }
                         }
                         existing.ModuleType = mtt;
-                        existing.SyncStatus = ss;
+                        existing.SyncStatus = syncStatus;
                         existing.IsLoaded = true;
                     }
                 }
@@ -461,30 +461,30 @@ namespace ALVERO.SALVO.APT.UI.Core
                         {
                             modifiedDate = DateTime.Parse(row.Values[3].ToString());
                         }
-                        int p = -1;
+                        int parentId = -1;
                         if (row.Values[4] != null)
                         {
                             // ObjectService F/W sometimes gives us Int32 and sometimes Int64
                             if (row.Values[4] is int)
                             {
-                                p = (int)row.Values[4];
+                                parentId = (int)row.Values[4];
                             }
                             else if (row.Values[4] is Int64)
                             {
-                                p = Int32.Parse(row.Values[4].ToString());
+                                parentId = Int32.Parse(row.Values[4].ToString());
                             }
                         }
-                        int o = -1;
+                        int ownerOid = -1;
                         if (row.Values[5] != null)
                         {
                             // ObjectService F/W sometimes gives us Int32 and sometimes Int64
                             if (row.Values[5] is int)
                             {
-                                o = (int)row.Values[5];
+                                ownerOid = (int)row.Values[5];
                             }
                             else if (row.Values[5] is Int64)
                             {
-                                o = Int32.Parse(row.Values[5].ToString());
+                                ownerOid = Int32.Parse(row.Values[5].ToString());
                             }
                         }
                         string decisionType = (string)row.Values[10];
@@ -535,7 +535,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         string displayName = (string)row.Values[12];
                         ModuleTypeEnum mtt = ModuleTypeEnum.Undefined;
-                        bool ism6 = false;
+                        bool isStep6 = false;
                         if (row.Values.Length > 16 && row.Values[16] != null)
                         {
                             // ObjectService F/W sometimes gives us Int32 and sometimes Int64
@@ -543,19 +543,19 @@ namespace ALVERO.SALVO.APT.UI.Core
                             {
                                 if ((int)row.Values[16] != -1)
                                 {
-                                    ism6 = (int)row.Values[16] == 1;
+                                    isStep6 = (int)row.Values[16] == 1;
                                 }
                             }
                             else if (row.Values[16] is Int64)
                             {
                                 if ((Int64)row.Values[16] != -1)
                                 {
-                                    ism6 = (Int64)row.Values[16] == 1;
+                                    isStep6 = (Int64)row.Values[16] == 1;
                                 }
                             }
                             else if (row.Values[16] is bool)
                             {
-                                ism6 = (bool)row.Values[16];
+                                isStep6 = (bool)row.Values[16];
                             }
                         }
                         int decoid = -1;
@@ -632,8 +632,8 @@ namespace ALVERO.SALVO.APT.UI.Core
                         allNewObjects.Add(boo);
 
                         boo.ObjectType = resultObjectType;
-                        boo.ParentId = p;
-                        boo.OwnerOid = o;
+                        boo.ParentId = parentId;
+                        boo.OwnerOid = ownerOid;
                         boo.UniqueId = uniqueIdentifier;
 
                         if (((row.Values[8] is int && (int)row.Values[8] != -1) || (row.Values[8] is Int64 && (Int64)row.Values[8] != -1)))
@@ -646,7 +646,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         boo.CreatedDate = createdDate;
                         boo.ModifiedDate = modifiedDate;
-                        boo.IsStep6 = ism6;
+                        boo.IsStep6 = isStep6;
                         boo.DecisionOid = decoid;
                         boo.ModuleType = mtt;
                         boo.IsLoaded = true;
