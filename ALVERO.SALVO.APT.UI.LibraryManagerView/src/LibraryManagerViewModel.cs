@@ -582,12 +582,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             // First fetch all of the objects
             libraryControl.AllObjects = new ObservableCollection<BasicOrganisationalObject>();
             
-            var uow2 = Uow;
-
             // The default asset group is read before the tree is loaded, and then matched to a
             // tree node by key once AllObjects is filled; while its node is not loaded yet (it
             // lies in an unexpanded folder), the guards know it from the database's group.
-            var dag = SALVODbUtilities.GetDefaultAssetGroup(uow2, !mainVM.MultiDBMode);
+            var dag = SALVODbUtilities.GetDefaultAssetGroup(Uow, !mainVM.MultiDBMode);
 
             // Runs as the initial load without resetting the saved expansion state.
             RefreshLibrary(false, true);

@@ -197,7 +197,6 @@ namespace ALVERO.SALVO.Lifespan
 
 
 
-                List<LifespanCyclicResultsEntryDetached> ns = newAssetStAMP;
                 {
                     // Each pass covers one replacement cycle of the new asset. It starts where the
                     // current asset stops and advances by the whole cyclic interval until it
@@ -206,7 +205,7 @@ namespace ALVERO.SALVO.Lifespan
                     {
                         i = 0;
 
-                        foreach (LifespanCyclicResultsEntryDetached r in ns)
+                        foreach (LifespanCyclicResultsEntryDetached r in newAssetStAMP)
                         {
                             // Only the first cycle-length entries of the schedule are used in each
                             // cycle. The extra entries requested above are never read.

@@ -88,8 +88,7 @@ namespace ALVERO.SALVO.Lifespan
                 // Want these in terms of actual time, not multiples of opportunity interval.  Opportunity costs occur repeatedly, so don't want to add multiple multiples here
                 foreach (var extraInterval in GetNewAssetOpportunityIntervalFractionIntervals(includeThirds: true, includeQuarters: true, (double)mainIntervalToUse))
                 {
-                    decimal pkull = (decimal)extraInterval;
-                    calcIntervalsForOutput.AddIfNotPresent(pkull, LifespanResultsTypeEnum.ExtraOportunityAndMultiple);
+                    calcIntervalsForOutput.AddIfNotPresent((decimal)extraInterval, LifespanResultsTypeEnum.ExtraOportunityAndMultiple);
                 }
             }
 
