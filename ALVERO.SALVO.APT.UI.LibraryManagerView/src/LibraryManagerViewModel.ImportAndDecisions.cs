@@ -112,7 +112,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                                     // The folder is fetched through Uow by Oid so the member is
                                     // added to the object tracked by this unit of work, not to the
                                     // tree's display object.
-                                    OrganisationalUnit ou = (OrganisationalUnit)Uow.GetObjectByKey<OrganisationalUnit>(SelectedBasicOrganisationalObject.Oid);
+                                    OrganisationalUnit ou = Uow.GetObjectByKey<OrganisationalUnit>(SelectedBasicOrganisationalObject.Oid);
                                     ou.Members.Add(sd);
                                 }
                             }
@@ -216,7 +216,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                                 // Add the Decision Version to the matching Decision in the selected Asset Group
                                 if (success && AssetGroupSelected && dvnc != null && dvnc.AssociatedDecisionVersion != null)
                                 {
-                                    AssetGroup ag = (AssetGroup)Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
+                                    AssetGroup ag = Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
                                     // The current duplicateVersionRefError is passed in so that,
                                     // after an earlier failure, an unmatched decision is not added
                                     // to the group.
@@ -238,7 +238,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                                     Decision newDecision = obj as Decision;
 
                                     // Add the decision unless an earlier import has already failed
-                                    AssetGroup ag = (AssetGroup)Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
+                                    AssetGroup ag = Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
                                     // After an earlier failure the Decision is not added, but
                                     // success stays true; the duplicateVersionRefError branch
                                     // below still rolls it back.
@@ -264,7 +264,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                                     if (success)
                                     {
-                                        AssetGroup ag = (AssetGroup)Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
+                                        AssetGroup ag = Uow.GetObjectByKey<AssetGroup>(SelectedBasicOrganisationalObject.Oid);
                                         // Same duplicate handling as the XML path: a false result
                                         // marks every later file in the batch as blocked.
                                         success = AddImportedDecisionVersionToExistingDecision(ag, newDecisionVersion, multipleFiles, duplicateVersionRefError, ref failMsg);
@@ -733,7 +733,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 // The object is fetched through Uow by Oid so the delete is tracked by the same
                 // unit of work that SaveDBChanges saves.
-                OrganisationalObject projectObject = (OrganisationalObject)Uow.GetObjectByKey<OrganisationalObject>(SelectedBasicOrganisationalObject.Oid);
+                OrganisationalObject projectObject = Uow.GetObjectByKey<OrganisationalObject>(SelectedBasicOrganisationalObject.Oid);
                 projectObject.Delete();
                 SaveDBChanges();
                 RefreshLibrary();
@@ -763,7 +763,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         {
             // Only reached when DecisionSelected is true, so the selected Oid is taken to belong
             // to a Decision.
-            Decision d = (Decision)Uow.GetObjectByKey<Decision>(SelectedBasicOrganisationalObject.Oid);
+            Decision d = Uow.GetObjectByKey<Decision>(SelectedBasicOrganisationalObject.Oid);
             DecisionVersion newDecisionVersion = DecisionFactory.CreateDecisionVersion(d, DefaultManager.EnterpriseDefaults);
             SaveDBChanges();
             // The new version gets its Oid from the save, so the tree lookup must come after
@@ -806,7 +806,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     return;
                 }
 
-                DecisionVersion dV = (DecisionVersion)Uow.GetObjectByKey<DecisionVersion>(SelectedBasicOrganisationalObject.Oid);
+                DecisionVersion dV = Uow.GetObjectByKey<DecisionVersion>(SelectedBasicOrganisationalObject.Oid);
 
                 // An object whose runtime type is exactly DecisionVersion, not a derived type, is
                 // treated as remote only and is not opened.
@@ -930,7 +930,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     // The object is fetched before the prompt, so this also happens when the user
                     // later cancels.
-                    OrganisationalObject projectObject = (OrganisationalObject)Uow.GetObjectByKey<OrganisationalObject>(SelectedBasicOrganisationalObject.Oid);
+                    OrganisationalObject projectObject = Uow.GetObjectByKey<OrganisationalObject>(SelectedBasicOrganisationalObject.Oid);
 
                     if (MultiDBMode && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Local
                         && SelectedBasicOrganisationalObject.SyncStatus != SyncStatusEnum.Undefined)

@@ -160,7 +160,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
 					{
 						// With the default rate, the unplanned downtime single rate replaces the
 						// study's own cost.
-						value = InventoryOptimiserStudy.GetGeneralFieldValue((SampleRange)study.DefaultDowntimeRatesUnplanned.SingleRate, mode, applyOffset, offsetType, offsetFactor);
+						value = InventoryOptimiserStudy.GetGeneralFieldValue(study.DefaultDowntimeRatesUnplanned.SingleRate, mode, applyOffset, offsetType, offsetFactor);
 					}
 					else
 					{
@@ -170,7 +170,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 case InventoryOptimiserSensitivitiesFieldEnum.ImpactOfSubsequentFailure:
                     if (study.UnfulfilledDemandAdditionalUseDefaultRate)
                     {
-                        value = InventoryOptimiserStudy.GetGeneralFieldValue((SampleRange)study.DefaultDowntimeRatesUnplanned.SingleRate, mode, applyOffset, offsetType, offsetFactor);
+                        value = InventoryOptimiserStudy.GetGeneralFieldValue(study.DefaultDowntimeRatesUnplanned.SingleRate, mode, applyOffset, offsetType, offsetFactor);
                     }
                     else
                     {

@@ -38,9 +38,9 @@ namespace ALVERO.SALVO.Lifespan
 			// The first arguments of the three rates are 90, 9 and 1, which add to 100. The other
 			// varying-rate blocks here also total 100 (90 + 10 + 0).
 			newAsset.PenaltyCosts.CostType = CostsTypeEnum.Varying;
-			((TimeRate)newAsset.PenaltyCosts.VaryingRates[0]).Reset(90, 0, 0, 11);
-			((TimeRate)newAsset.PenaltyCosts.VaryingRates[1]).Reset(9, 456, 1000, 1456);
-			((TimeRate)newAsset.PenaltyCosts.VaryingRates[2]).Reset(1, 6789, 10000, 16789);
+			newAsset.PenaltyCosts.VaryingRates[0].Reset(90, 0, 0, 11);
+			newAsset.PenaltyCosts.VaryingRates[1].Reset(9, 456, 1000, 1456);
+			newAsset.PenaltyCosts.VaryingRates[2].Reset(1, 6789, 10000, 16789);
 
 			#endregion Penalty Costs
 
@@ -80,9 +80,9 @@ namespace ALVERO.SALVO.Lifespan
 			#region Penalty Costs
 
 			ur.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
-			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[0]).Reset(90, 565, 1000, 1565);
-			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[1]).Reset(10, 8889, 10000, 18889);
-			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[2]).Reset(0, 0, 0, 1233);
+			ur.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 565, 1000, 1565);
+			ur.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 8889, 10000, 18889);
+			ur.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0, 0, 1233);
 
 			#endregion Penalty Costs
 			#endregion Local Costs 
@@ -107,9 +107,9 @@ namespace ALVERO.SALVO.Lifespan
 			#region Penalty Costs
 
 			pc.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
-			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[0]).Reset(90, 123, 1000, 1123);
-			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[1]).Reset(10, 8877, 10000, 18877);
-			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[2]).Reset(0, 0, 0, 99);
+			pc.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 123, 1000, 1123);
+			pc.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 8877, 10000, 18877);
+			pc.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0, 0, 99);
 
 			#endregion Penalty Costs
 
@@ -235,9 +235,9 @@ namespace ALVERO.SALVO.Lifespan
 			#region Penalty Costs
 
 			newAsset.PenaltyCosts.CostType = CostsTypeEnum.Varying;
-			((TimeRate)newAsset.PenaltyCosts.VaryingRates[0]).Reset(90, 0);
-			((TimeRate)newAsset.PenaltyCosts.VaryingRates[1]).Reset(9, 1000);
-			((TimeRate)newAsset.PenaltyCosts.VaryingRates[2]).Reset(1, 10000);
+			newAsset.PenaltyCosts.VaryingRates[0].Reset(90, 0);
+			newAsset.PenaltyCosts.VaryingRates[1].Reset(9, 1000);
+			newAsset.PenaltyCosts.VaryingRates[2].Reset(1, 10000);
 
 			#endregion Penalty Costs
 
@@ -278,9 +278,9 @@ namespace ALVERO.SALVO.Lifespan
 			#region Penalty Costs
 
 			ur.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
-			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[0]).Reset(90, 1000);
-			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[1]).Reset(10, 10000);
-			((TimeRate)ur.PerOccasionPenaltyCosts.VaryingRates[2]).Reset(0, 0);
+			ur.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
+			ur.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
+			ur.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
 			#endregion Penalty Costs
 			#endregion Local Costs 
@@ -303,9 +303,9 @@ namespace ALVERO.SALVO.Lifespan
 			#region Penalty Costs
 
 			pc.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
-			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[0]).Reset(90, 1000);
-			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[1]).Reset(10, 10000);
-			((TimeRate)pc.PerOccasionPenaltyCosts.VaryingRates[2]).Reset(0, 0);
+			pc.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
+			pc.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
+			pc.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
 			#endregion Penalty Costs
 
