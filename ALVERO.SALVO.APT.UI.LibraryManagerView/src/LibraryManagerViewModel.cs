@@ -702,10 +702,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                     foreach (int oid in list)
                     {
-                        var bloo = libraryControl.AllObjects.FirstOrDefault(o => o.Oid == oid);
-                        if (bloo != null)
+                        var queuedObject = libraryControl.AllObjects.FirstOrDefault(o => o.Oid == oid);
+                        if (queuedObject != null)
                         {
-                            bloo.SyncStatus = SyncStatusEnum.Clash;
+                            queuedObject.SyncStatus = SyncStatusEnum.Clash;
                         }
                     }
                 }

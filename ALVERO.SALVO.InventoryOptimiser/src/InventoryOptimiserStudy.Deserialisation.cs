@@ -30,124 +30,124 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			// The binary stream carries no field names, so every read below must stay in exactly
 			// the order and with exactly the types the writer used; moving, adding or removing one
 			// read shifts every later value onto the wrong field.
-			SerializationReader dpbr = ReadObjectData(info, ctxt);
+			SerializationReader reader = ReadObjectData(info, ctxt);
 
-			this.moduleSubType = (ModuleSubTypeEnum)dpbr.ReadInt32();
-			this.currentNumberOfSpares = dpbr.ReadNullableInt32();
-			this.currentReorderLevel = dpbr.ReadNullableInt32();
-			this.currentReorderQuantity = dpbr.ReadNullableInt32();
-			this.currentReorderTarget = dpbr.ReadNullableInt32();
-			this.numberOfInstalledUnits = dpbr.ReadInt32();
-			this.numberOfRequiredUnits = dpbr.ReadInt32();
-			this.robbingOption = (InventoryOptimiserRobbingOptionEnum)dpbr.ReadInt32();
-			this.robbingPercentOfOccasions = dpbr.ReadDouble();
-			this.demandType = (InventoryOptimiserDemandTypeEnum)dpbr.ReadInt32();
-			this.demandGraphContinuousXAxis = dpbr.ReadBoolean();
-			this.demandGrowthFactorPercent = dpbr.ReadNullableDouble();
-			this.plannedMaintenanceFrequency = dpbr.ReadDouble();
-			this.plannedMaintenanceNumberOfSpares = dpbr.ReadInt32();
-			this.plannedMaintenanceSwaptime = dpbr.ReadDouble();
-			this.plannedMaintenanceDurationOfPMWithSpare = dpbr.ReadDouble();
-			this.plannedMaintenanceDurationOfPMNoSpare = dpbr.ReadDouble();
-			this.plannedMaintenanceCost = dpbr.ReadDouble();
-			this.customCostEveryFailure = dpbr.ReadDouble();
-			this.customCostNoSpareFailure = dpbr.ReadDouble();
+			this.moduleSubType = (ModuleSubTypeEnum)reader.ReadInt32();
+			this.currentNumberOfSpares = reader.ReadNullableInt32();
+			this.currentReorderLevel = reader.ReadNullableInt32();
+			this.currentReorderQuantity = reader.ReadNullableInt32();
+			this.currentReorderTarget = reader.ReadNullableInt32();
+			this.numberOfInstalledUnits = reader.ReadInt32();
+			this.numberOfRequiredUnits = reader.ReadInt32();
+			this.robbingOption = (InventoryOptimiserRobbingOptionEnum)reader.ReadInt32();
+			this.robbingPercentOfOccasions = reader.ReadDouble();
+			this.demandType = (InventoryOptimiserDemandTypeEnum)reader.ReadInt32();
+			this.demandGraphContinuousXAxis = reader.ReadBoolean();
+			this.demandGrowthFactorPercent = reader.ReadNullableDouble();
+			this.plannedMaintenanceFrequency = reader.ReadDouble();
+			this.plannedMaintenanceNumberOfSpares = reader.ReadInt32();
+			this.plannedMaintenanceSwaptime = reader.ReadDouble();
+			this.plannedMaintenanceDurationOfPMWithSpare = reader.ReadDouble();
+			this.plannedMaintenanceDurationOfPMNoSpare = reader.ReadDouble();
+			this.plannedMaintenanceCost = reader.ReadDouble();
+			this.customCostEveryFailure = reader.ReadDouble();
+			this.customCostNoSpareFailure = reader.ReadDouble();
 
-			this.unfulfilledDemandUseDefaultRate = dpbr.ReadBoolean();
-			this.unfulfilledDemandAdditionalUseDefaultRate = dpbr.ReadBoolean();
-			this.enablePurchaseQuantityDiscounts = dpbr.ReadBoolean();
-			this.purchaseInMultiplesOf = dpbr.ReadInt32();
-			this.normalDeliveryPrice = dpbr.ReadDouble();
-			this.emergencyDeliveryPrice = dpbr.ReadDouble();
-			this.normalDeliveryPriceType = (InventoryOptimiserDeliveryPriceTypeEnum)dpbr.ReadInt32();
-			this.emergencyDeliveryPriceType = (InventoryOptimiserDeliveryPriceTypeEnum)dpbr.ReadInt32();
-			this.customCostPurchase = dpbr.ReadDouble();
-			this.leadTimeType = (InventoryOptimiserLeadtimeTypeEnum)dpbr.ReadInt32();
+			this.unfulfilledDemandUseDefaultRate = reader.ReadBoolean();
+			this.unfulfilledDemandAdditionalUseDefaultRate = reader.ReadBoolean();
+			this.enablePurchaseQuantityDiscounts = reader.ReadBoolean();
+			this.purchaseInMultiplesOf = reader.ReadInt32();
+			this.normalDeliveryPrice = reader.ReadDouble();
+			this.emergencyDeliveryPrice = reader.ReadDouble();
+			this.normalDeliveryPriceType = (InventoryOptimiserDeliveryPriceTypeEnum)reader.ReadInt32();
+			this.emergencyDeliveryPriceType = (InventoryOptimiserDeliveryPriceTypeEnum)reader.ReadInt32();
+			this.customCostPurchase = reader.ReadDouble();
+			this.leadTimeType = (InventoryOptimiserLeadtimeTypeEnum)reader.ReadInt32();
 
-			this.costOfCapitalPercent = dpbr.ReadDouble();
-			this.storageCostIsPercentOfCapitalPerYear = dpbr.ReadBoolean();
+			this.costOfCapitalPercent = reader.ReadDouble();
+			this.storageCostIsPercentOfCapitalPerYear = reader.ReadBoolean();
 
-			this.limitedLifeDepreciationPercentPerYear = dpbr.ReadDouble();
-			this.limitedLifeReason = (InventoryOptimiserLimitedLifeReasonEnum)dpbr.ReadInt32();
-			this.limitedLifeDepreciationIsCompound = dpbr.ReadBoolean();
-			this.targetServiceLevelPercent = dpbr.ReadNullableDouble();
-			this.serviceLevelIsRequired = dpbr.ReadBoolean();
-			this.storageCubicMetresPerUnit = dpbr.ReadDouble();
-			this.storageNumberOfItemsPerContainer = dpbr.ReadInt32();
-			this.storageContainerName = dpbr.ReadString();
+			this.limitedLifeDepreciationPercentPerYear = reader.ReadDouble();
+			this.limitedLifeReason = (InventoryOptimiserLimitedLifeReasonEnum)reader.ReadInt32();
+			this.limitedLifeDepreciationIsCompound = reader.ReadBoolean();
+			this.targetServiceLevelPercent = reader.ReadNullableDouble();
+			this.serviceLevelIsRequired = reader.ReadBoolean();
+			this.storageCubicMetresPerUnit = reader.ReadDouble();
+			this.storageNumberOfItemsPerContainer = reader.ReadInt32();
+			this.storageContainerName = reader.ReadString();
 
 			// Clusters
-			this.ClustersInUse = dpbr.ReadBoolean();
-			this.clustersHaveIndividualDemand = dpbr.ReadBoolean();
-			this.clustersHaveIndividualCosts = dpbr.ReadBoolean();
+			this.ClustersInUse = reader.ReadBoolean();
+			this.clustersHaveIndividualDemand = reader.ReadBoolean();
+			this.clustersHaveIndividualCosts = reader.ReadBoolean();
 
-			this.reasonForSubOptimalSelection = dpbr.ReadString();
+			this.reasonForSubOptimalSelection = reader.ReadString();
 
-			this.result1CalculationStart = dpbr.ReadInt32();
-			this.result1CalculationStepSize = dpbr.ReadInt32();
-			this.result2CalculationStart = dpbr.ReadInt32();
-			this.result2CalculationStepSize = dpbr.ReadInt32();
-			this.selectedNumberOfStockResult1 = dpbr.ReadInt32();
-			this.selectedNumberOfStockResult2 = dpbr.ReadInt32();
-			this.selectedNumberOfSpares = dpbr.ReadInt32();
+			this.result1CalculationStart = reader.ReadInt32();
+			this.result1CalculationStepSize = reader.ReadInt32();
+			this.result2CalculationStart = reader.ReadInt32();
+			this.result2CalculationStepSize = reader.ReadInt32();
+			this.selectedNumberOfStockResult1 = reader.ReadInt32();
+			this.selectedNumberOfStockResult2 = reader.ReadInt32();
+			this.selectedNumberOfSpares = reader.ReadInt32();
 
-			this.stockPolicyType = (InventoryOptimiserStockOrderPolicyEnum)dpbr.ReadInt32();
+			this.stockPolicyType = (InventoryOptimiserStockOrderPolicyEnum)reader.ReadInt32();
 
 			// The "as" cast leaves the field null rather than throwing when the stored object is
 			// missing or of another type, so later code has to allow for null here and in the
 			// reads that follow.
-			this.downtimePenaltyCosts = dpbr.ReadObject(this.Session) as DowntimeCosts;
+			this.downtimePenaltyCosts = reader.ReadObject(this.Session) as DowntimeCosts;
 
 			// Read in our sample ranges
-			this.operatingHoursPerYear = dpbr.ReadObject(this.Session) as SampleRange;
-			this.robbingRelocationLeadtime = dpbr.ReadObject(this.Session) as SampleRange;
-			this.demandRate = dpbr.ReadObject(this.Session) as SampleRange;
-			this.directCostEveryFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.penaltyCostEveryFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.directCostNoSpareFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.penaltyCostNoSpareFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.unfulfilledDemandCostFirstFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.unfulfilledDemandCostAdditionalFailure = dpbr.ReadObject(this.Session) as SampleRange;
-			this.purchasePrice = dpbr.ReadObject(this.Session) as SampleRange;
-			this.leadTimeValue = dpbr.ReadObject(this.Session) as SampleRange;
-			this.leadTimeManual1 = dpbr.ReadObject(this.Session) as OccasionRate;
-			this.leadTimeManual2 = dpbr.ReadObject(this.Session) as OccasionRate;
-			this.leadTimeManual3 = dpbr.ReadObject(this.Session) as OccasionRate;
-			this.leadTimeValueEmergency = dpbr.ReadObject(this.Session) as SampleRange;
-			this.refurbishmentChancePercent = dpbr.ReadObject(this.Session) as SampleRange;
-			this.refurbishmentLeadTime = dpbr.ReadObject(this.Session) as SampleRange;
-			this.refurbishmentCost = dpbr.ReadObject(this.Session) as SampleRange;
-			this.storageCostPerYear = dpbr.ReadObject(this.Session) as SampleRange;
-			this.limitedLifeYears = dpbr.ReadObject(this.Session) as SampleRange;
+			this.operatingHoursPerYear = reader.ReadObject(this.Session) as SampleRange;
+			this.robbingRelocationLeadtime = reader.ReadObject(this.Session) as SampleRange;
+			this.demandRate = reader.ReadObject(this.Session) as SampleRange;
+			this.directCostEveryFailure = reader.ReadObject(this.Session) as SampleRange;
+			this.penaltyCostEveryFailure = reader.ReadObject(this.Session) as SampleRange;
+			this.directCostNoSpareFailure = reader.ReadObject(this.Session) as SampleRange;
+			this.penaltyCostNoSpareFailure = reader.ReadObject(this.Session) as SampleRange;
+			this.unfulfilledDemandCostFirstFailure = reader.ReadObject(this.Session) as SampleRange;
+			this.unfulfilledDemandCostAdditionalFailure = reader.ReadObject(this.Session) as SampleRange;
+			this.purchasePrice = reader.ReadObject(this.Session) as SampleRange;
+			this.leadTimeValue = reader.ReadObject(this.Session) as SampleRange;
+			this.leadTimeManual1 = reader.ReadObject(this.Session) as OccasionRate;
+			this.leadTimeManual2 = reader.ReadObject(this.Session) as OccasionRate;
+			this.leadTimeManual3 = reader.ReadObject(this.Session) as OccasionRate;
+			this.leadTimeValueEmergency = reader.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentChancePercent = reader.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentLeadTime = reader.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentCost = reader.ReadObject(this.Session) as SampleRange;
+			this.storageCostPerYear = reader.ReadObject(this.Session) as SampleRange;
+			this.limitedLifeYears = reader.ReadObject(this.Session) as SampleRange;
 
 			// and read in our XP collections
-			dpbr.ReadXPCollection<AssetCluster>(this.Session, this.Clusters);
-			dpbr.ReadXPCollection<InventoryOptimiserTimeRate>(this.Session, this.ManualDemandPattern);
-			dpbr.ReadXPCollection<InventoryOptimiserTimePeriodRate>(this.Session, this.PurchaseBulkCosts);
+			reader.ReadXPCollection<AssetCluster>(this.Session, this.Clusters);
+			reader.ReadXPCollection<InventoryOptimiserTimeRate>(this.Session, this.ManualDemandPattern);
+			reader.ReadXPCollection<InventoryOptimiserTimePeriodRate>(this.Session, this.PurchaseBulkCosts);
 
 			// Fields from here on are read after the collections, so new fields belong at the end
 			// of the sequence rather than beside related ones above; placing them earlier would
 			// misread studies saved before they existed.
-			this.backOrderingPermitted = dpbr.ReadBoolean();
+			this.backOrderingPermitted = reader.ReadBoolean();
 
-			this.plannedMaintenanceAllowed = dpbr.ReadBoolean();
+			this.plannedMaintenanceAllowed = reader.ReadBoolean();
 			// The binary path reads a downtime unit here, but the XML path has no matching
 			// DowntimeUnit read, so a study restored from XML keeps whatever value initialisation
 			// set.
-			this.downtimeUnit = (DowntimeUnitEnum)dpbr.ReadInt32();
-			this.resultParamsAuto = dpbr.ReadBoolean();
-			this.isColdStandby = dpbr.ReadBoolean();
+			this.downtimeUnit = (DowntimeUnitEnum)reader.ReadInt32();
+			this.resultParamsAuto = reader.ReadBoolean();
+			this.isColdStandby = reader.ReadBoolean();
 
 			// Unlike the XML path, a missing emergency refurbishment range is not replaced by a
 			// copy of the normal one here, so these can be null after a binary load.
-			this.refurbishmentLeadTimeEmergency = dpbr.ReadObject(this.Session) as SampleRange;
-			this.refurbishmentCostEmergency = dpbr.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentLeadTimeEmergency = reader.ReadObject(this.Session) as SampleRange;
+			this.refurbishmentCostEmergency = reader.ReadObject(this.Session) as SampleRange;
 
-			this.predictedNumberOfSpares = dpbr.ReadNullableInt32();
+			this.predictedNumberOfSpares = reader.ReadNullableInt32();
 
-			this.emergencyProcurementInUse = dpbr.ReadBoolean();
+			this.emergencyProcurementInUse = reader.ReadBoolean();
 
-			this.includeResupplyInFailure = dpbr.ReadBoolean();
+			this.includeResupplyInFailure = reader.ReadBoolean();
 
 			// Loaded state and the load hook run only after every field and collection is
 			// assigned, so any logic they trigger sees the complete study rather than a partly

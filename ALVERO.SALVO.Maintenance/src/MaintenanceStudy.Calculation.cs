@@ -95,7 +95,7 @@ namespace ALVERO.SALVO.Maintenance
                     {
                         MaintenanceResultsEntry resultEntry = null;
 
-                        var asThirdBakedApplesIsAgeMode = UnplannedReplaces.IsAgeMode;
+                        var wasAgeMode = UnplannedReplaces.IsAgeMode;
 
                         // The cache is cleared so the RTF interval is recomputed for the current
                         // settings. Computing it reruns in age mode, which is why IsAgeMode is
@@ -144,7 +144,7 @@ namespace ALVERO.SALVO.Maintenance
                             MaintenanceResults.Results.Add(resultEntry, MaintenanceResultsTypeEnum.OnFailureMaintenancePolicyMax);
                         }
 
-                        UnplannedReplaces.IsAgeMode = asThirdBakedApplesIsAgeMode;
+                        UnplannedReplaces.IsAgeMode = wasAgeMode;
                     }
                 }
                  

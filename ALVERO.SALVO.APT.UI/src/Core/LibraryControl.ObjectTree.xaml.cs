@@ -210,7 +210,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             }
                         }
                         string displayName = (String)row.Values[12];
-                        ModuleTypeEnum mtt = ModuleTypeEnum.Undefined;
+                        ModuleTypeEnum moduleType = ModuleTypeEnum.Undefined;
                         SyncStatusEnum syncStatus = SyncStatusEnum.Undefined;
                         bool isStep6 = false;
                         // The step-6 flag may arrive as int, Int64 or bool. A value of -1, or a
@@ -256,36 +256,36 @@ namespace ALVERO.SALVO.APT.UI.Core
                         // type, not the mapped one.
                         string decisionTypeValue = (string)row.Values[10];
                             // Each module-specific decision row is shown as a DecisionVersion from
-                            // ALVERO.SALVO.Common, and its module is kept in mtt. Stamp and
+                            // ALVERO.SALVO.Common, and its module is kept in moduleType. Stamp and
                             // schedule decisions are not mapped, so they keep their own type name
                             // and module None.
                             if (decisionType == typeof(LifespanDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.Lifespan;
+                            moduleType = ModuleTypeEnum.Lifespan;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
                         else if (decisionType == typeof(MaintenanceDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.Maintenance;
+                            moduleType = ModuleTypeEnum.Maintenance;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
                         else if (decisionType == typeof(InspectionDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.Inspection;
+                            moduleType = ModuleTypeEnum.Inspection;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
                         else if (decisionType == typeof(InventoryOptimiserDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.InventoryOptimiser;
+                            moduleType = ModuleTypeEnum.InventoryOptimiser;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
                         else if (decisionType == typeof(ChangeEvaluatorDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.Project;
+                            moduleType = ModuleTypeEnum.Project;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
@@ -295,7 +295,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             {
                                 if (row.Values[14] is int || row.Values[14] is Int64)
                                 {
-                                    mtt = (ModuleTypeEnum)int.Parse(row.Values[14].ToString());
+                                    moduleType = (ModuleTypeEnum)int.Parse(row.Values[14].ToString());
                                 }
                             }
                             assemblyName = "ALVERO.SALVO.Common";
@@ -303,7 +303,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         else if (decisionType == typeof(InventoryOptimiserBatch).FullName)
                         {
-                            mtt = ModuleTypeEnum.InventoryOptimiser;
+                            moduleType = ModuleTypeEnum.InventoryOptimiser;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(InventoryOptimiserBatch).FullName;
                         }
@@ -316,7 +316,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             {
                                 if (row.Values[14] is int || row.Values[14] is Int64)
                                 {
-                                    mtt = (ModuleTypeEnum)int.Parse(row.Values[14].ToString());
+                                    moduleType = (ModuleTypeEnum)int.Parse(row.Values[14].ToString());
                                 }
                             }
                             syncStatus = SyncStatusEnum.Local;
@@ -387,7 +387,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                                 existing.IsDisplayed = false;
                             }
                         }
-                        existing.ModuleType = mtt;
+                        existing.ModuleType = moduleType;
                         existing.SyncStatus = syncStatus;
                         existing.IsLoaded = true;
                     }
@@ -534,7 +534,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             }
                         }
                         string displayName = (string)row.Values[12];
-                        ModuleTypeEnum mtt = ModuleTypeEnum.Undefined;
+                        ModuleTypeEnum moduleType = ModuleTypeEnum.Undefined;
                         bool isStep6 = false;
                         if (row.Values.Length > 16 && row.Values[16] != null)
                         {
@@ -573,31 +573,31 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         if (decisionType == typeof(LifespanDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.Lifespan;
+                            moduleType = ModuleTypeEnum.Lifespan;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
                         else if (decisionType == typeof(MaintenanceDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.Maintenance;
+                            moduleType = ModuleTypeEnum.Maintenance;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
                         else if (decisionType == typeof(InspectionDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.Inspection;
+                            moduleType = ModuleTypeEnum.Inspection;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
                         else if (decisionType == typeof(InventoryOptimiserDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.InventoryOptimiser;
+                            moduleType = ModuleTypeEnum.InventoryOptimiser;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
                         else if (decisionType == typeof(ChangeEvaluatorDecision).FullName)
                         {
-                            mtt = ModuleTypeEnum.Project;
+                            moduleType = ModuleTypeEnum.Project;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(DecisionVersion).FullName;
                         }
@@ -607,7 +607,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             {
                                 if (row.Values[14] is int || row.Values[14] is Int64)
                                 {
-                                    mtt = (ModuleTypeEnum)int.Parse(row.Values[14].ToString());
+                                    moduleType = (ModuleTypeEnum)int.Parse(row.Values[14].ToString());
                                 }
                             }
                             assemblyName = "ALVERO.SALVO.Common";
@@ -615,7 +615,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         else if (decisionType == typeof(InventoryOptimiserBatch).FullName)
                         {
-                            mtt = ModuleTypeEnum.InventoryOptimiser;
+                            moduleType = ModuleTypeEnum.InventoryOptimiser;
                             assemblyName = "ALVERO.SALVO.Common";
                             decisionType = typeof(InventoryOptimiserBatch).FullName;
                         }
@@ -648,7 +648,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         boo.ModifiedDate = modifiedDate;
                         boo.IsStep6 = isStep6;
                         boo.DecisionOid = decoid;
-                        boo.ModuleType = mtt;
+                        boo.ModuleType = moduleType;
                         boo.IsLoaded = true;
                     }
                 }
