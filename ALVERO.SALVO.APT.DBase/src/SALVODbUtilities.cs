@@ -1006,7 +1006,7 @@ and oo.Oid = sc.Oid;
 
         /// <summary>
         /// If there is a newly created database specify the correct column length.
-        /// Bug 105655 - From v3.11 Inspection decisions data maybe stored in more than 4000 characters. In order to cover this and make DBs consistent set all strings with missing length in the DB to -1 (TOMax)
+        /// From v3.11 Inspection decisions data maybe stored in more than 4000 characters. In order to cover this and make DBs consistent set all strings with missing length in the DB to -1 (TOMax)
         /// If there is no JSON Version field in the database. PreSQL emmission. 
         /// Not sure where to 'cache' the existance of this columns as it wont work for many to one.
         /// </summary>

@@ -84,7 +84,7 @@ namespace DevExpress.Xpo
         public MapInheritanceType MapType { get; }
     }
 
-    /// <summary>Named by the issue; no index is created.</summary>
+    /// <summary>Marks a member to be indexed; no index is created.</summary>
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
     public sealed class IndexedAttribute : Attribute { }
 
