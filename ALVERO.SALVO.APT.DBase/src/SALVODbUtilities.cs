@@ -139,7 +139,7 @@ and oo.Oid = sc.Oid;
             // Reads IsConnected only as a side effect. The value is never used.
             if (Session.DefaultSession != null)
             {
-                var dummy1 = XpoDefault.Session.IsConnected;
+                _ = XpoDefault.Session.IsConnected;
             }
 
             // set the time provider
@@ -206,7 +206,7 @@ and oo.Oid = sc.Oid;
             DefaultSessionSecondary.Connect();
             if (Session.DefaultSession != null)
             {
-                var dummy1 = DefaultSessionSecondary.IsConnected;
+                _ = DefaultSessionSecondary.IsConnected;
             }
         }
 

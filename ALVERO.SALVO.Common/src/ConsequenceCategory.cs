@@ -323,17 +323,17 @@ namespace ALVERO.SALVO.Common
 
         public void Validate()
         {
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                obj.Validate();
+                pattern.Validate();
             }
         }
 
         public void RewireDecisionNonFinancials(XPCollection<DecisionNonFinancial> availableNonFinancials)
         {
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                obj.RewireDecisionNonFinancials(availableNonFinancials);
+                pattern.RewireDecisionNonFinancials(availableNonFinancials);
             }
         }
 
@@ -344,19 +344,19 @@ namespace ALVERO.SALVO.Common
             // zeros and not an error.
             continueFailureDensity = directCost = penaltyCost = downtimePenaltyCost = 0;
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     // Each pattern in use adds its failure-curve value at this interval, weighted
                     // by survival probability. The cost totals then multiply that weighted value
                     // by each cost curve. For example, curve 0.2, survival 0.5 and direct cost 100
                     // give a density of 0.1 and a direct cost of 10.
-                    curveValue = obj.Curve.YValue(interval) * GetSurvivalProbability(interval);
+                    curveValue = pattern.Curve.YValue(interval) * GetSurvivalProbability(interval);
                     continueFailureDensity += curveValue;
-                    directCost += curveValue * obj.DirectCosts.Curve.YValue(interval);
-                    penaltyCost += curveValue * obj.PerOccasionPenaltyCosts.Curve.YValue(interval);
-                    downtimePenaltyCost += curveValue * obj.DowntimePenaltyCost.Curve.YValue(interval);
+                    directCost += curveValue * pattern.DirectCosts.Curve.YValue(interval);
+                    penaltyCost += curveValue * pattern.PerOccasionPenaltyCosts.Curve.YValue(interval);
+                    downtimePenaltyCost += curveValue * pattern.DowntimePenaltyCost.Curve.YValue(interval);
                 }
             }
         }
@@ -369,18 +369,18 @@ namespace ALVERO.SALVO.Common
             penaltyCost = new SampleRangeCalc(0);
             downtimePenaltyCost = new SampleRangeCalc(0);
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     // Same sum as Calculate, but each term is a SampleRangeCalc so the range
                     // bounds of curve, survival and cost carry through. The accumulators start at
                     // SampleRangeCalc(0), so no patterns in use gives zero on every output.
-                    curveValue = obj.Curve.YValueSensitive(interval) * GetSurvivalProbabilitySensitive(interval);
+                    curveValue = pattern.Curve.YValueSensitive(interval) * GetSurvivalProbabilitySensitive(interval);
                     continueFailureDensity += curveValue;
-                    directCost += curveValue * obj.DirectCosts.Curve.YValueSensitive(interval);
-                    penaltyCost += curveValue * obj.PerOccasionPenaltyCosts.Curve.YValueSensitive(interval);
-                    downtimePenaltyCost += curveValue * obj.DowntimePenaltyCost.Curve.YValueSensitive(interval);
+                    directCost += curveValue * pattern.DirectCosts.Curve.YValueSensitive(interval);
+                    penaltyCost += curveValue * pattern.PerOccasionPenaltyCosts.Curve.YValueSensitive(interval);
+                    downtimePenaltyCost += curveValue * pattern.DowntimePenaltyCost.Curve.YValueSensitive(interval);
                 }
             }
         }
@@ -389,16 +389,16 @@ namespace ALVERO.SALVO.Common
         {
             SampleRangeCalc result = new SampleRangeCalc(0);
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     // The failure-curve value is used without survival weighting. Direct,
                     // per-occasion and downtime costs are added together into one total.
-                    SampleRangeCalc curveValue = obj.Curve.YValueSensitive(interval);
-                    result += curveValue * obj.DirectCosts.Curve.YValueSensitive(interval);
-                    result += curveValue * obj.PerOccasionPenaltyCosts.Curve.YValueSensitive(interval);
-                    result += curveValue * obj.DowntimePenaltyCost.Curve.YValueSensitive(interval);
+                    SampleRangeCalc curveValue = pattern.Curve.YValueSensitive(interval);
+                    result += curveValue * pattern.DirectCosts.Curve.YValueSensitive(interval);
+                    result += curveValue * pattern.PerOccasionPenaltyCosts.Curve.YValueSensitive(interval);
+                    result += curveValue * pattern.DowntimePenaltyCost.Curve.YValueSensitive(interval);
                 }
             }
 
@@ -423,11 +423,11 @@ namespace ALVERO.SALVO.Common
         {
             double result = 0;
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
-                    result += obj.Curve.YValue(interval);
+                    result += pattern.Curve.YValue(interval);
                 }
             }
 
@@ -437,11 +437,11 @@ namespace ALVERO.SALVO.Common
         {
             SampleRangeCalc result = new SampleRangeCalc(0);
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
-                    result += obj.Curve.YValueSensitive(interval);
+                    result += pattern.Curve.YValueSensitive(interval);
                 }
             }
 
@@ -452,16 +452,16 @@ namespace ALVERO.SALVO.Common
         {
             double result = 0;
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     if (nfCalc == null)
                     {
                         result +=
-                        obj.Curve.YValue(interval) *
+                        pattern.Curve.YValue(interval) *
                         GetSurvivalProbability(interval) *
-                        obj.DirectCosts.Curve.YValue(interval);
+                        pattern.DirectCosts.Curve.YValue(interval);
                     }
                     else
                     {
@@ -470,9 +470,9 @@ namespace ALVERO.SALVO.Common
                         // or none matches, the product is null and the ?? turns it into 0, so that
                         // pattern adds nothing.
                         result +=
-                        (obj.Curve.YValue(interval) *
+                        (pattern.Curve.YValue(interval) *
                         GetSurvivalProbability(interval) *
-                        obj.FailureModeDetailedCosts?.FirstOrDefault(fmdc => fmdc.NonFinancial == nfCalc)?.DirectCosts1.Curve.YValue(interval)) ?? 0;
+                        pattern.FailureModeDetailedCosts?.FirstOrDefault(fmdc => fmdc.NonFinancial == nfCalc)?.DirectCosts1.Curve.YValue(interval)) ?? 0;
                     }
                 }
             }
@@ -484,16 +484,16 @@ namespace ALVERO.SALVO.Common
         {
             SampleRangeCalc result = new SampleRangeCalc(0);
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     if (nfCalc == null)
                     {
                         result +=
-                        obj.Curve.YValueSensitive(interval) *
+                        pattern.Curve.YValueSensitive(interval) *
                         GetSurvivalProbabilitySensitive(interval) *
-                        obj.DirectCosts.Curve.YValueSensitive(interval);
+                        pattern.DirectCosts.Curve.YValueSensitive(interval);
                     }
                     else
                     {
@@ -501,9 +501,9 @@ namespace ALVERO.SALVO.Common
                         // matches, the last factor is null and the result depends on how
                         // SampleRangeCalc's operators handle a null operand.
                         result +=
-                        obj.Curve.YValueSensitive(interval) *
+                        pattern.Curve.YValueSensitive(interval) *
                         GetSurvivalProbabilitySensitive(interval) *
-                        obj.FailureModeDetailedCosts?.FirstOrDefault(fmdc => fmdc.NonFinancial == nfCalc)?.DirectCosts1.Curve.YValueSensitive(interval);
+                        pattern.FailureModeDetailedCosts?.FirstOrDefault(fmdc => fmdc.NonFinancial == nfCalc)?.DirectCosts1.Curve.YValueSensitive(interval);
                     }
                 }
             }
@@ -515,9 +515,9 @@ namespace ALVERO.SALVO.Common
         {
             SampleRangeCalc result = new SampleRangeCalc(0);
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     if (nfCalc == null)
                     {
@@ -525,14 +525,14 @@ namespace ALVERO.SALVO.Common
                         // is failure curve times cost only, and otherwise they follow the matching
                         // Sensitive method.
                         result +=
-                        obj.Curve.YValueSensitive(interval) *
-                        obj.DirectCosts.Curve.YValueSensitive(interval);
+                        pattern.Curve.YValueSensitive(interval) *
+                        pattern.DirectCosts.Curve.YValueSensitive(interval);
                     }
                     else
                     {
                         result +=
-                        obj.Curve.YValueSensitive(interval) *
-                        obj.FailureModeDetailedCosts?.FirstOrDefault(fmdc => fmdc.NonFinancial == nfCalc)?.DirectCosts1.Curve.YValueSensitive(interval);
+                        pattern.Curve.YValueSensitive(interval) *
+                        pattern.FailureModeDetailedCosts?.FirstOrDefault(fmdc => fmdc.NonFinancial == nfCalc)?.DirectCosts1.Curve.YValueSensitive(interval);
                     }
                 }
             }
@@ -551,14 +551,14 @@ namespace ALVERO.SALVO.Common
             // costs alone.
             if (nfCalc == null)
             {
-                foreach (T obj in this)
+                foreach (T pattern in this)
                 {
-                    if (obj.InUse)
+                    if (pattern.InUse)
                     {
                         result +=
-                        obj.Curve.YValue(interval) *
+                        pattern.Curve.YValue(interval) *
                         GetSurvivalProbability(interval) *
-                        obj.PerOccasionPenaltyCosts.Curve.YValue(interval);
+                        pattern.PerOccasionPenaltyCosts.Curve.YValue(interval);
                     }
                 }
             }
@@ -572,14 +572,14 @@ namespace ALVERO.SALVO.Common
 
             if (nfCalc == null)
             {
-                foreach (T obj in this)
+                foreach (T pattern in this)
                 {
-                    if (obj.InUse)
+                    if (pattern.InUse)
                     {
                         result +=
-                        obj.Curve.YValueSensitive(interval) *
+                        pattern.Curve.YValueSensitive(interval) *
                         GetSurvivalProbabilitySensitive(interval) *
-                        obj.PerOccasionPenaltyCosts.Curve.YValueSensitive(interval);
+                        pattern.PerOccasionPenaltyCosts.Curve.YValueSensitive(interval);
                     }
                 }
             }
@@ -592,13 +592,13 @@ namespace ALVERO.SALVO.Common
 
             if (nfCalc == null)
             {
-                foreach (T obj in this)
+                foreach (T pattern in this)
                 {
-                    if (obj.InUse)
+                    if (pattern.InUse)
                     {
                         result +=
-                        obj.Curve.YValueSensitive(interval) *
-                        obj.PerOccasionPenaltyCosts.Curve.YValueSensitive(interval);
+                        pattern.Curve.YValueSensitive(interval) *
+                        pattern.PerOccasionPenaltyCosts.Curve.YValueSensitive(interval);
                     }
                 }
             }
@@ -616,14 +616,14 @@ namespace ALVERO.SALVO.Common
             // consequence is selected.
             if (nfCalc == null)
             {
-                foreach (T obj in this)
+                foreach (T pattern in this)
                 {
-                    if (obj.InUse)
+                    if (pattern.InUse)
                     {
                         result +=
-                        obj.Curve.YValue(interval) *
+                        pattern.Curve.YValue(interval) *
                         GetSurvivalProbability(interval) *
-                        obj.DowntimePenaltyCost.Curve.YValue(interval);
+                        pattern.DowntimePenaltyCost.Curve.YValue(interval);
                     }
                 }
             }
@@ -637,14 +637,14 @@ namespace ALVERO.SALVO.Common
 
             if (nfCalc == null)
             {
-                foreach (T obj in this)
+                foreach (T pattern in this)
                 {
-                    if (obj.InUse)
+                    if (pattern.InUse)
                     {
                         result +=
-                        obj.Curve.YValueSensitive(interval) *
+                        pattern.Curve.YValueSensitive(interval) *
                         GetSurvivalProbabilitySensitive(interval) *
-                        obj.DowntimePenaltyCost.Curve.YValueSensitive(interval);
+                        pattern.DowntimePenaltyCost.Curve.YValueSensitive(interval);
                     }
                 }
             }
@@ -658,13 +658,13 @@ namespace ALVERO.SALVO.Common
 
             if (nfCalc == null)
             {
-                foreach (T obj in this)
+                foreach (T pattern in this)
                 {
-                    if (obj.InUse)
+                    if (pattern.InUse)
                     {
                         result +=
-                        obj.Curve.YValueSensitive(interval) *
-                        obj.DowntimePenaltyCost.Curve.YValueSensitive(interval);
+                        pattern.Curve.YValueSensitive(interval) *
+                        pattern.DowntimePenaltyCost.Curve.YValueSensitive(interval);
                     }
                 }
             }
@@ -676,15 +676,15 @@ namespace ALVERO.SALVO.Common
         {
             double result = 0;
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     // Block-mode sums leave out survival weighting and ignore nfCalc, so they
                     // always use the plain cost curves.
                     result +=
-                        obj.Curve.YValue(interval) *
-                        obj.DirectCosts.Curve.YValue(interval);
+                        pattern.Curve.YValue(interval) *
+                        pattern.DirectCosts.Curve.YValue(interval);
                 }
             }
 
@@ -695,13 +695,13 @@ namespace ALVERO.SALVO.Common
         {
             double result = 0;
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     result +=
-                        obj.Curve.YValue(interval) *
-                        obj.PerOccasionPenaltyCosts.Curve.YValue(interval);
+                        pattern.Curve.YValue(interval) *
+                        pattern.PerOccasionPenaltyCosts.Curve.YValue(interval);
                 }
             }
 
@@ -712,13 +712,13 @@ namespace ALVERO.SALVO.Common
         {
             double result = 0;
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     result +=
-                        obj.Curve.YValue(interval) *
-                        obj.DowntimePenaltyCost.Curve.YValue(interval);
+                        pattern.Curve.YValue(interval) *
+                        pattern.DowntimePenaltyCost.Curve.YValue(interval);
                 }
             }
 
@@ -727,13 +727,13 @@ namespace ALVERO.SALVO.Common
 
         public void SetMinInducedFailures(double interval)
         {
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                if (obj.InUse)
+                if (pattern.InUse)
                 {
                     // Only patterns in use are adjusted. Patterns that are switched off keep their
                     // curves as they are.
-                    obj.Curve.SetMinInducedFailures(interval);
+                    pattern.Curve.SetMinInducedFailures(interval);
                 }
             }
         }
@@ -750,11 +750,11 @@ namespace ALVERO.SALVO.Common
             if (value == 0)
                 return;
 
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
                 // Every pattern is shifted, including those not in use, so they stay aligned if
                 // they are switched back on.
-                obj.ShiftFailureTimeBy(value, minValue, setFirstTimetoZero);
+                pattern.ShiftFailureTimeBy(value, minValue, setFirstTimetoZero);
             }
         }
 

@@ -671,9 +671,9 @@ namespace ALVERO.SALVO.Common
         public double GetSurvivalProbability(double interval)
         {
             double result = 1;
-            foreach (T obj in this.Where(o => o.InUse))
+            foreach (T pattern in this.Where(o => o.InUse))
             {
-                result *= obj.SurvivalCurve.YValue(interval);
+                result *= pattern.SurvivalCurve.YValue(interval);
             }
             return result;
         }
@@ -681,9 +681,9 @@ namespace ALVERO.SALVO.Common
         public SampleRangeCalc GetSurvivalProbabilitySensitive(double interval)
         {
             SampleRangeCalc result = new SampleRangeCalc(1);
-            foreach (T obj in this.Where(o => o.InUse))
+            foreach (T pattern in this.Where(o => o.InUse))
             {
-                result = result * obj.SurvivalCurve.YValueSensitive(interval);
+                result = result * pattern.SurvivalCurve.YValueSensitive(interval);
             }
             return result;
         }
@@ -716,9 +716,9 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         public void SetHazardFactor2(double time)
         {
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                obj.SetHazardFactor2(time);
+                pattern.SetHazardFactor2(time);
             }
         }
 
@@ -745,9 +745,9 @@ namespace ALVERO.SALVO.Common
         public override SampleRangeCalc GetFailureDensityNormSensitive(double interval)
         {
             SampleRangeCalc result = new SampleRangeCalc(0);
-            foreach (T obj in this.Where(o => o.InUse))
+            foreach (T pattern in this.Where(o => o.InUse))
             {
-                result += obj.GetFailureDensityCurveHeightSensitive(this, interval);
+                result += pattern.GetFailureDensityCurveHeightSensitive(this, interval);
             }
             return result;
         }
@@ -772,18 +772,18 @@ namespace ALVERO.SALVO.Common
         public override SampleRangeCalc GetDowntimePenaltyCostSensitive(double interval) =>
             SumSensitive(interval, (o, c) => c.DowntimePenaltyCosts?.GetCurveValueSensitive(interval));
 
-        private IDetailedCostBase CostsFor(T obj) => obj.GetDetailedCost(nfCalc);
+        private IDetailedCostBase CostsFor(T pattern) => pattern.GetDetailedCost(nfCalc);
 
         private SampleRangeCalc SumSensitive(double interval, Func<T, IDetailedCostBase, SampleRangeCalc> cost)
         {
             SampleRangeCalc result = new SampleRangeCalc(0);
-            foreach (T obj in this.Where(o => o.InUse))
+            foreach (T pattern in this.Where(o => o.InUse))
             {
-                IDetailedCostBase costs = CostsFor(obj);
-                SampleRangeCalc perFailure = costs == null ? null : cost(obj, costs);
+                IDetailedCostBase costs = CostsFor(pattern);
+                SampleRangeCalc perFailure = costs == null ? null : cost(pattern, costs);
                 if (perFailure != null)
                 {
-                    result += obj.GetFailureDensityCurveHeightSensitive(this, interval) * perFailure;
+                    result += pattern.GetFailureDensityCurveHeightSensitive(this, interval) * perFailure;
                 }
             }
             return result;
@@ -859,25 +859,25 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         public void ShiftDeteriorationTimeBy(double value)
         {
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                obj.ShiftDeteriorationTimeBy(value);
+                pattern.ShiftDeteriorationTimeBy(value);
             }
         }
 
         public void Validate()
         {
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                obj.Validate();
+                pattern.Validate();
             }
         }
 
         public void RewireDecisionNonFinancials(XPCollection<DecisionNonFinancial> availableNonFinancials)
         {
-            foreach (T obj in this)
+            foreach (T pattern in this)
             {
-                obj.RewireDecisionNonFinancials(availableNonFinancials);
+                pattern.RewireDecisionNonFinancials(availableNonFinancials);
             }
         }
     }

@@ -359,35 +359,34 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         void AddNode(XPCollection<OrganisationalUnit> folders, XPCollection<AssetGroup> assetGroups, List<MiniLibraryNode> allNodes, MiniLibraryNode node, OrganisationalObject parent)
         {
-            var mynode = node;
-            OrganisationalObject OrganisationalObject = null;
-            if (mynode.IsAssetGroup)
+            OrganisationalObject created = null;
+            if (node.IsAssetGroup)
             {
-                AssetGroup obj = new AssetGroup(uow, true)
+                AssetGroup assetGroup = new AssetGroup(uow, true)
                 {
                     Parent = parent,
-                    Name = mynode.Name,
-                    GroupId = mynode.Id
+                    Name = node.Name,
+                    GroupId = node.Id
                 };
-                assetGroups.Add(obj);
-                OrganisationalObject = obj;
+                assetGroups.Add(assetGroup);
+                created = assetGroup;
             }
             else
             {
 
-                OrganisationalUnit obj = new OrganisationalUnit(uow, true)
+                OrganisationalUnit unit = new OrganisationalUnit(uow, true)
                 {
                     Parent = parent,
-                    Name = mynode.Name
+                    Name = node.Name
 
                 };
 
-                folders.Add(obj);
-                OrganisationalObject = obj;
+                folders.Add(unit);
+                created = unit;
             }
 
             foreach (var child in allNodes.Where(n => n.Parent == node).ToList())
-                AddNode(folders, assetGroups, allNodes, child, OrganisationalObject);
+                AddNode(folders, assetGroups, allNodes, child, created);
 
         }
 

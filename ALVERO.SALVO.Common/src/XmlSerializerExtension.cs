@@ -183,12 +183,12 @@ namespace ALVERO.SALVO.Common
             if (reader.ReadToFollowing(name) && reader.Name.Equals(name) && !reader.IsEmptyElement)
             {
                 Type type = typeof(T);
-                string name2 = reader.GetAttribute("type");
-                if (name2 != null && !name2.Contains("ScenarioNotesCollation"))
+                string typeName = reader.GetAttribute("type");
+                if (typeName != null && !typeName.Contains("ScenarioNotesCollation"))
                 {
-                    if (name2 != null)
+                    if (typeName != null)
                     {
-                        type = Type.GetType(name2);
+                        type = Type.GetType(typeName);
                     }
                     if (type == null)
                     {
@@ -199,8 +199,8 @@ namespace ALVERO.SALVO.Common
                         throw new InvalidCastException("Unable to read. Object does not match specified data type.");
                     }
                 }
-                XmlReader reader2 = reader.ReadSubtree();
-                if (reader2 != null)
+                XmlReader subtree = reader.ReadSubtree();
+                if (subtree != null)
                 {
                     T result;
                     if (typeof(T).Name.Equals("ScenarioNotesCollation"))
@@ -215,7 +215,7 @@ namespace ALVERO.SALVO.Common
                     {
                         result = (T)Activator.CreateInstance(type, true);
                     }
-                    (result as IXmlSerializable).ReadXml(reader2);
+                    (result as IXmlSerializable).ReadXml(subtree);
                     return result;
                 }
             }
@@ -227,12 +227,12 @@ namespace ALVERO.SALVO.Common
             if (reader.ReadToFollowing(name) && reader.Name.Equals(name) && !reader.IsEmptyElement)
             {
                 Type type = typeof(T);
-                string name2 = reader.GetAttribute("type");
-                if (name2 != null && !name2.Contains("ScenarioNotesCollation"))
+                string typeName = reader.GetAttribute("type");
+                if (typeName != null && !typeName.Contains("ScenarioNotesCollation"))
                 {
-                    if (name2 != null)
+                    if (typeName != null)
                     {
-                        type = Type.GetType(name2);
+                        type = Type.GetType(typeName);
                     }
                     if (type == null)
                     {
@@ -243,10 +243,10 @@ namespace ALVERO.SALVO.Common
                         throw new InvalidCastException("Unable to read. Object does not match specified data type.");
                     }
                 }
-                XmlReader reader2 = reader.ReadSubtree();
-                if (reader2 != null)
+                XmlReader subtree = reader.ReadSubtree();
+                if (subtree != null)
                 {
-                    (obj as IXmlSerializable).ReadXml(reader2);
+                    (obj as IXmlSerializable).ReadXml(subtree);
                     return obj;
                 }
             }
@@ -257,10 +257,10 @@ namespace ALVERO.SALVO.Common
         {
             if (reader.Name.Equals(name) || reader.ReadToFollowing(name) && (reader.Name.Equals(name)))
             {
-                XmlReader reader2 = reader.ReadSubtree();
-                while (reader2.ReadToFollowing(typeof(T).Name))
+                XmlReader subtree = reader.ReadSubtree();
+                while (subtree.ReadToFollowing(typeof(T).Name))
                 {
-                    T result = ReadObject<T>(reader2.ReadSubtree(), session, typeof(T).Name);
+                    T result = ReadObject<T>(subtree.ReadSubtree(), session, typeof(T).Name);
                     collection.Add(result);
                 }
             }
@@ -272,10 +272,10 @@ namespace ALVERO.SALVO.Common
             if (reader.Name.Equals(name) || reader.ReadToFollowing(name) && (reader.Name.Equals(name)))
             {
                 Type type = typeof(T);
-                string name2 = reader.GetAttribute("type");
-                if (name2 != null)
+                string typeName = reader.GetAttribute("type");
+                if (typeName != null)
                 {
-                    type = Type.GetType(name2);
+                    type = Type.GetType(typeName);
                 }
                 if (type == null)
                 {
@@ -299,10 +299,10 @@ namespace ALVERO.SALVO.Common
                         }
                     }
                 }
-                XmlReader reader2 = reader.ReadSubtree();
-                while (reader2.ReadToFollowing(typeof(T).Name))
+                XmlReader subtree = reader.ReadSubtree();
+                while (subtree.ReadToFollowing(typeof(T).Name))
                 {
-                    T result = ReadObject<T>(reader2.ReadSubtree(), session, typeof(T).Name);
+                    T result = ReadObject<T>(subtree.ReadSubtree(), session, typeof(T).Name);
                     collection.Add(result);
                 }
             }
@@ -314,10 +314,10 @@ namespace ALVERO.SALVO.Common
             ICollection<T> collection = new ObservableCollection<T>();
             if (reader.Name.Equals(name) || reader.ReadToFollowing(name) && (reader.Name.Equals(name)))
             {
-                XmlReader reader2 = reader.ReadSubtree();
-                while (reader2.ReadToFollowing(typeof(T).Name))
+                XmlReader subtree = reader.ReadSubtree();
+                while (subtree.ReadToFollowing(typeof(T).Name))
                 {
-                    T result = ReadObject<T>(reader2.ReadSubtree(), session, typeof(T).Name);
+                    T result = ReadObject<T>(subtree.ReadSubtree(), session, typeof(T).Name);
                     collection.Add(result);
                 }
             }
@@ -384,12 +384,12 @@ namespace ALVERO.SALVO.Common
             Dictionary<string, T> result = new Dictionary<string, T>();
             if (reader.ReadToFollowing(name) && (reader.Name.Equals(name)))
             {
-                XmlReader reader2 = reader.ReadSubtree();
-                while (reader2.ReadToFollowing("KeyValuePair"))
+                XmlReader subtree = reader.ReadSubtree();
+                while (subtree.ReadToFollowing("KeyValuePair"))
                 {
-                    XmlReader reader3 = reader2.ReadSubtree();
-                    string key = ReadString(reader3, "key");
-                    T value = ReadObject<T>(reader3, session, "value");
+                    XmlReader entryReader = subtree.ReadSubtree();
+                    string key = ReadString(entryReader, "key");
+                    T value = ReadObject<T>(entryReader, session, "value");
                     result.Add(key, value);
                 }
             }

@@ -57,19 +57,19 @@ namespace ALVERO.SALVO.Utils
 				// rowCount is first set to the number of parsed rows. MergeRows may then change
 				// it.
 				List<TCSVRecord> records = ImportRecords(fileName, ref rowCount);
-				string er = string.Empty;
+				string validationError = string.Empty;
 				// Every row is checked before any merge, so an invalid row means nothing is
 				// merged.
-				if (!ValidateRecords(records, ref er))
+				if (!ValidateRecords(records, ref validationError))
 				{
-					msg = string.Format("Invalid records:\r\n{0}", er);
+					msg = string.Format("Invalid records:\r\n{0}", validationError);
 					return false;
 				}
 
-				string er2 = string.Empty;
-				if(!MergeRows(records, ref er2, ref rowCount))
+				string mergeError = string.Empty;
+				if(!MergeRows(records, ref mergeError, ref rowCount))
 				{
-					msg = string.Format("Failed to merge data:\r\n{0}", er2);
+					msg = string.Format("Failed to merge data:\r\n{0}", mergeError);
 					return false;
 				}
 			}

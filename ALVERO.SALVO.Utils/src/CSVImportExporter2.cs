@@ -63,19 +63,19 @@ namespace ALVERO.SALVO.Utils
 			try
 			{
 				List<TCSVRecordImport> records = ImportRecords(fileName, ValidateHeader, ref rowCount);
-				string er = string.Empty;
+				string validationError = string.Empty;
 				// Every row is checked before any merge, so an invalid row means nothing is
 				// merged.
-				if (!ValidateRecords(records, ref er))
+				if (!ValidateRecords(records, ref validationError))
 				{
-					msg = string.Format("Invalid records:\r\n{0}", er);
+					msg = string.Format("Invalid records:\r\n{0}", validationError);
 					return false;
 				}
 
-				string er2 = string.Empty;
-				if (!MergeRows(records, ref er2, ref rowCount, ref unmatchedRowCount, ref missingRowCount))
+				string mergeError = string.Empty;
+				if (!MergeRows(records, ref mergeError, ref rowCount, ref unmatchedRowCount, ref missingRowCount))
 				{
-					msg = string.Format("Failed to merge data:\r\n{0}", er2);
+					msg = string.Format("Failed to merge data:\r\n{0}", mergeError);
 					return false;
 				}
 			}
@@ -102,17 +102,17 @@ namespace ALVERO.SALVO.Utils
 				{
 					records = ImportRecords(reader, ValidateHeader, ref rowCount);
 				}
-				string er = string.Empty;
-				if (!ValidateRecords(records, ref er))
+				string validationError = string.Empty;
+				if (!ValidateRecords(records, ref validationError))
 				{
-					msg = string.Format("Invalid records:\r\n{0}", er);
+					msg = string.Format("Invalid records:\r\n{0}", validationError);
 					return false;
 				}
 
-				string er2 = string.Empty;
-				if (!MergeRows(records, ref er2, ref rowCount, ref unmatchedRowCount, ref missingRowCount))
+				string mergeError = string.Empty;
+				if (!MergeRows(records, ref mergeError, ref rowCount, ref unmatchedRowCount, ref missingRowCount))
 				{
-					msg = string.Format("Failed to merge data:\r\n{0}", er2);
+					msg = string.Format("Failed to merge data:\r\n{0}", mergeError);
 					return false;
 				}
 			}
