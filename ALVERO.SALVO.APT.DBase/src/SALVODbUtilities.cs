@@ -1047,27 +1047,27 @@ COLUMN_NAME = 'PlannedTaskID'))";
             // types are left alone.
             foreach (SelectStatementResultRow row in dta.ResultSet[0].Rows)
             {
-                if (((object[])row.Values)[0] is String && ((object[])row.Values)[1] is String && ((object[])row.Values)[2] is String && "nvarchar" == (string)((object[])row.Values)[2])
+                if (row.Values[0] is String && row.Values[1] is String && row.Values[2] is String && "nvarchar" == (string)row.Values[2])
                 {
-                    if (((object[])row.Values)[3] is int
+                    if (row.Values[3] is int
                         &&
-                        ((object[])row.Values)[4] is String
+                        row.Values[4] is String
                         )
                     {
-                        int len = (int)((object[])row.Values)[3];
-                        string nullableString = ((object[])row.Values)[4] as string;
+                        int len = (int)row.Values[3];
+                        string nullableString = row.Values[4] as string;
 
                         // This column is set to nvarchar(255). Every other listed column is
                         // widened to nvarchar(max).
-                        if (((string)((object[])row.Values)[1] == "DecisionVersionRef" || (string)((object[])row.Values)[1] == "DecisionVersionRef"))
+                        if (((string)row.Values[1] == "DecisionVersionRef" || (string)row.Values[1] == "DecisionVersionRef"))
                         {
                             // Written again only if the length differs, and the column keeps its
                             // existing null or not null setting.
                             if (255 != len)
-                                tableUpdateQueries.AppendLine("alter table " + (String)((object[])row.Values)[0] + " alter column " + ((String)((object[])row.Values)[1]) + " nvarchar(255) " + (nullableString == "YES" ? "null" : "not null"));
+                                tableUpdateQueries.AppendLine("alter table " + (String)row.Values[0] + " alter column " + ((String)row.Values[1]) + " nvarchar(255) " + (nullableString == "YES" ? "null" : "not null"));
                         }
                         else if (-1 != len) // if TOMax is already set don't modify it
-                            tableUpdateQueries.AppendLine("alter table " + (String)((object[])row.Values)[0] + " alter column " + ((String)((object[])row.Values)[1]) + " nvarchar(max) " + (nullableString == "YES" ? "null" : "not null"));
+                            tableUpdateQueries.AppendLine("alter table " + (String)row.Values[0] + " alter column " + ((String)row.Values[1]) + " nvarchar(max) " + (nullableString == "YES" ? "null" : "not null"));
 
                     }
                 }

@@ -331,7 +331,7 @@ namespace ALVERO.SALVO.Common
 			{ 
 				// An undefined stored value reads as Cumulative. CommonInitialise sets
 				// UnderlyingRandomRate, but a zero stored value also means Cumulative.
-				if ( Enum.IsDefined(typeof(RiskType), (int)unplannedRiskTypeValue) )
+				if ( Enum.IsDefined(typeof(RiskType), unplannedRiskTypeValue) )
 				{
 					return (RiskType)unplannedRiskTypeValue;
 				}

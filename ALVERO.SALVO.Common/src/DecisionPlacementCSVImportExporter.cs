@@ -47,7 +47,7 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         public override bool MergeRows(List<DecisionPlacementCSVRecord> rows, ref string msg, ref int rowCount, ref int unmatchedRowCount, ref int missingRowCount)
         {
-            OrganisationalObject rootOrgObj = (OrganisationalObject)uow.GetObjectByKey<OrganisationalObject>(root.Oid);
+            OrganisationalObject rootOrgObj = uow.GetObjectByKey<OrganisationalObject>(root.Oid);
             rootOrgObj.LoadChildren(true);
             List<AssetGroup> assetGroups = new List<AssetGroup>();
             List<DecisionVersion> decisions = new List<DecisionVersion>();
@@ -165,7 +165,7 @@ namespace ALVERO.SALVO.Common
 
             // The object is reloaded through this unit of work so the tree and any changes belong
             // to the same session.
-            OrganisationalObject rootOrgObj = (OrganisationalObject)uow.GetObjectByKey<OrganisationalObject>(root.Oid);
+            OrganisationalObject rootOrgObj = uow.GetObjectByKey<OrganisationalObject>(root.Oid);
             rootOrgObj.LoadChildren(true);
             RecurseTreeExport(rootOrgObj, csvList, string.Empty);
             return csvList;

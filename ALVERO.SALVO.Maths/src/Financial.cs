@@ -25,7 +25,7 @@ namespace ALVERO.SALVO.Maths
             {
                 // The cashflow at index 0 is not discounted. The one at index i is divided by
                 // (1+rate)^i.
-                result += PV((double)cashflows[i], discountRate, i);
+                result += PV(cashflows[i], discountRate, i);
             }
             return (result);
         }

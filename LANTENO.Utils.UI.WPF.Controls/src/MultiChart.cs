@@ -920,7 +920,7 @@ namespace LANTENO.Utils.UI.WPF.Controls
                             }
 
 
-                            ((StackedColumnSeries)existingSeries).SeriesDefinitions.Add(seriesDef);
+                            existingSeries.SeriesDefinitions.Add(seriesDef);
                         }
                         else
                         {
