@@ -648,7 +648,7 @@ namespace ALVERO.SALVO.Common
 					// Value 0 is the by-example type. Every other value is treated as by periods.
 					// The first point or row is moved to the initial replacement period only when
 					// that period is positive.
-					case 0:
+					case (int)ContinueFailuresType.ByExample:
 						if (this.InitialReplacementPeriod != null && this.InitialReplacementPeriod.Expected > 0)
 						{
 							this.TimeRate1.TimePoint = this.InitialReplacementPeriod.Expected;
