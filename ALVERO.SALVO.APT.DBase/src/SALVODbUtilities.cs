@@ -1040,12 +1040,12 @@ COLUMN_NAME = 'ScheduleDescription') OR
 (TABLE_NAME = 'StampTaskCashflow' AND
 COLUMN_NAME = 'PlannedTaskID'))";
 
-            SelectedData dta = session.ExecuteQuery(sqlGetTablesWithMissisngColumnLengthQuery);
+            SelectedData columns = session.ExecuteQuery(sqlGetTablesWithMissisngColumnLengthQuery);
             StringBuilder tableUpdateQueries = new StringBuilder();
 
             // Only nvarchar columns with int length and string nullability are changed. Other
             // types are left alone.
-            foreach (SelectStatementResultRow row in dta.ResultSet[0].Rows)
+            foreach (SelectStatementResultRow row in columns.ResultSet[0].Rows)
             {
                 if (row.Values[0] is String && row.Values[1] is String && row.Values[2] is String && "nvarchar" == (string)row.Values[2])
                 {

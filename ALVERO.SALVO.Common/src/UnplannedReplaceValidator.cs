@@ -37,7 +37,7 @@ namespace ALVERO.SALVO.Common
         /// </summary>
         public void Validate(BasicUnplannedReplace urToValidate)
         {
-            var VD = UnplannedReplace.Default;
+            var settings = UnplannedReplace.Default;
             // Built once and appended to every message so each error names the pattern and its
             // failure modes.
             string elementDescription = String.Format(" {0} {1} '{2}', ", TranslationManager.GetTranslation("General.Misc.Fragments.InPatternIn"), urToValidate.DisplayName, String.Join(";", urToValidate.GetFailureModesActualsDescription()));
@@ -102,7 +102,7 @@ namespace ALVERO.SALVO.Common
 
                     // Applied after the survival checks, so a value can carry both the survival
                     // error and a bounds error.
-                    urToValidate.RandomFailRatePerPeriod.ValidateInRange(VD.RandomFailRatePerPeriodMin, VD.RandomFailRatePerPeriodMax, false, false, "", "");
+                    urToValidate.RandomFailRatePerPeriod.ValidateInRange(settings.RandomFailRatePerPeriodMin, settings.RandomFailRatePerPeriodMax, false, false, "", "");
                     urToValidate.AddErrorRange(urToValidate.RandomFailRatePerPeriod.ValidationErrors, ClassHelper.NameOfProperty<BasicUnplannedReplace>(others => others.RandomFailRatePerPeriod), elementDescription + TranslationManager.GetTranslation("General.UnplannedReplace.RandomFailRatePerPeriod.FieldName"),false);
                     break;
                 // Any other risk type clears both rate fields and reports that type as
@@ -117,7 +117,7 @@ namespace ALVERO.SALVO.Common
 
             urToValidate.AgeRelatedDeteriorationStartPeriod.Validate();
             // The lower bound is the burn-in time, via the overridable minimum getter.
-            urToValidate.AgeRelatedDeteriorationStartPeriod.ValidateInRange(GetAgeRelatedDeteriorationStartPeriodMin(urToValidate), VD.AgeRelatedDeteriorationStartPeriodMax, "", "");
+            urToValidate.AgeRelatedDeteriorationStartPeriod.ValidateInRange(GetAgeRelatedDeteriorationStartPeriodMin(urToValidate), settings.AgeRelatedDeteriorationStartPeriodMax, "", "");
             urToValidate.AddErrorRange(urToValidate.AgeRelatedDeteriorationStartPeriod.ValidationErrors, ClassHelper.NameOfProperty<BasicUnplannedReplace>(others => others.AgeRelatedDeteriorationStartPeriod), TranslationManager.GetTranslation("General.UnplannedReplace.AgeRelatedDeteriorationStartPeriod.FieldName") + elementDescription,false);
 
             urToValidate.AgeRelatedDeteriorationPercentFail.Validate();
@@ -131,7 +131,7 @@ namespace ALVERO.SALVO.Common
             {
 
                 // The lower bound is the start period; the upper bound is the configured maximum.
-                urToValidate.AgeRelatedDeteriorationByPeriod.ValidateInRange(urToValidate.AgeRelatedDeteriorationStartPeriod.ForCalc(), new SampleRangeCalc(VD.AgeRelatedDeteriorationByPeriodMax), true, false, "", "");
+                urToValidate.AgeRelatedDeteriorationByPeriod.ValidateInRange(urToValidate.AgeRelatedDeteriorationStartPeriod.ForCalc(), new SampleRangeCalc(settings.AgeRelatedDeteriorationByPeriodMax), true, false, "", "");
             }
             
             urToValidate.AddErrorRange(urToValidate.AgeRelatedDeteriorationByPeriod.ValidationErrors, ClassHelper.NameOfProperty<BasicUnplannedReplace>(others => others.AgeRelatedDeteriorationByPeriod), TranslationManager.GetTranslation("General.UnplannedReplace.AgeRelatedDeteriorationByPeriod.FieldName") + elementDescription, false);

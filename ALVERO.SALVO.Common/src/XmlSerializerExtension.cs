@@ -127,8 +127,8 @@ namespace ALVERO.SALVO.Common
             {
                 xpcs = new XPCollectionSerialised<T>();
 
-                var xpcs2 = new List<IOrderedItem>(xpc as IEnumerable<IOrderedItem>).OrderBy(x => x.Order);
-                foreach (var item in xpcs2)
+                var ordered = new List<IOrderedItem>(xpc as IEnumerable<IOrderedItem>).OrderBy(x => x.Order);
+                foreach (var item in ordered)
                 {
                     xpcs.Add((T)item);
                 }
@@ -429,9 +429,9 @@ namespace ALVERO.SALVO.Common
         {
             if (reader.ReadToFollowing(name))
             {
-                int in_value = reader.ReadElementContentAsInt();
+                int storedValue = reader.ReadElementContentAsInt();
                 T ret = defaultValue;
-                Enum.TryParse(in_value.ToString(), out ret);
+                Enum.TryParse(storedValue.ToString(), out ret);
                 return ret;
             }
             return defaultValue;

@@ -518,11 +518,11 @@ namespace ALVERO.SALVO.Maths
         {
             while (b != 0)
             {
-                long ln_Temp = b;
+                long divisor = b;
                 // C# % keeps the dividend's sign, so negative inputs can give a negative GCD.
                 // GCD(0,0) is 0.
                 b = a % b;
-                a = ln_Temp;
+                a = divisor;
             }
             return (a);
         }
