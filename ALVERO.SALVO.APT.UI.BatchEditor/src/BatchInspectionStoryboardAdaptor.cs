@@ -480,14 +480,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             Color Red_50_255_0_0 = Color.FromArgb(50, 255, 0, 0);
             Color SkyBlue = Colors.SkyBlue;
 
-            Color Red_50_255_0_0_2 = Color.FromArgb(50, 255, 0, 0);
-            Color Red_50_255_0_0_3 = Color.FromArgb(50, 255, 0, 0);
-            Color SkyBlue_3 = Colors.SkyBlue;
-
             switch (columnSetCode)
             {
                 case "Inspections":
-                    GroupHeaderLayoutPattern layoutPattern_NoGroup = new GroupHeaderLayoutPattern("Inspection.Batch.Group.Inspections", Red_50_255_0_0_2, Red_50_255_0_0_3, SkyBlue_3);
+                    GroupHeaderLayoutPattern layoutPattern_NoGroup = new GroupHeaderLayoutPattern("Inspection.Batch.Group.Inspections", Red_50_255_0_0, Red_50_255_0_0, SkyBlue);
                     // DateLastInspected is also in the Measurements set, so both sets show the
                     // same bound field.
                     columnList.Add(new ColumnLayoutPattern(true, "Inspection.Batch.PlanningDetails.DateLastInspected", "Study.DateLastInspected", ColumnDataType.DateTime, "DecisionIsEditable", layoutPattern_NoGroup));
@@ -495,7 +491,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     break;
 
                 case "Measurements":
-                    GroupHeaderLayoutPattern layoutPattern_NoGroup2 = new GroupHeaderLayoutPattern("Inspection.Batch.Group.Measurements", Red_50_255_0_0_2, Red_50_255_0_0_3, SkyBlue_3);
+                    GroupHeaderLayoutPattern layoutPattern_NoGroup2 = new GroupHeaderLayoutPattern("Inspection.Batch.Group.Measurements", Red_50_255_0_0, Red_50_255_0_0, SkyBlue);
                     columnList.Add(new ColumnLayoutPattern(true, "Inspection.Batch.PredictedDeterioration.DeteriorationNominalMeasurement", "Study.FailurePrediction.DeteriorationNominalMeasurement", ColumnDataType.Double, "FailurePredictionIsEditable", layoutPattern_NoGroup2));
                     columnList.Add(new ColumnLayoutPattern(true, "Inspection.Batch.PlanningDetails.DateLastInspected", "Study.DateLastInspected", ColumnDataType.DateTime, "DecisionIsEditable", layoutPattern_NoGroup2));
                     columnList.Add(new ColumnLayoutPattern(true, "Inspection.Batch.PredictedDeterioration.DeteriorationCurrentMeasurement", "Study.FailurePrediction.DeteriorationCurrentMeasurement", ColumnDataType.Double, "FailurePredictionIsEditable", layoutPattern_NoGroup2));
