@@ -27,9 +27,9 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             // These colours are passed to every group header built in this method as the fill for
             // header levels one, two and three.
-            Color Green = Color.FromArgb(50, 255, 0, 0);
-            Color Orange = Color.FromArgb(50, 255, 0, 0);
-            Color Blue = Colors.SkyBlue;
+            Color headerLevel1Color = Color.FromArgb(50, 255, 0, 0);
+            Color headerLevel2Color = Color.FromArgb(50, 255, 0, 0);
+            Color headerLevel3Color = Colors.SkyBlue;
 
             // Fetch the StoryboardDefinition
             Storyboard sd = ChangeEvaluatorStoryboardDefinition.GetChangeEvaluatorStoryboard();
@@ -59,16 +59,16 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     // Planning Details
                     case Project.ChangeEvaluatorStoryboardItemTypeEnum.PlanningDetails:
                         // Setup the Pattern Headers
-                        GroupHeaderLayoutPattern DetailsHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.PlanningDetails", Green, Orange, Blue);
-                        GroupHeaderLayoutPattern PrimaryReasonHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.PrimaryReason", Green, Orange, Blue);
-                        GroupHeaderLayoutPattern FactorsGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.Factors", Green, Orange, Blue);
-                        GroupHeaderLayoutPattern ScheduligGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.Scheduling", Green, Orange, Blue);
-                        GroupHeaderLayoutPattern CostGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.CostsDirect", Green, Orange, Blue);
+                        GroupHeaderLayoutPattern DetailsHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.PlanningDetails", headerLevel1Color, headerLevel2Color, headerLevel3Color);
+                        GroupHeaderLayoutPattern PrimaryReasonHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.PrimaryReason", headerLevel1Color, headerLevel2Color, headerLevel3Color);
+                        GroupHeaderLayoutPattern FactorsGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.Factors", headerLevel1Color, headerLevel2Color, headerLevel3Color);
+                        GroupHeaderLayoutPattern ScheduligGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.Scheduling", headerLevel1Color, headerLevel2Color, headerLevel3Color);
+                        GroupHeaderLayoutPattern CostGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.CostsDirect", headerLevel1Color, headerLevel2Color, headerLevel3Color);
                         // This header gives explicit translated text for all three levels. The
                         // third level is built with the enterprise downtime label as its format
                         // argument.
-                        GroupHeaderLayoutPattern DowntimeImpactHeaderPattern = new GroupHeaderLayoutPattern(TranslationManager.GetTranslation("ChangeEvaluator.Batch.PlanningDetails.DowntimeImpact.Level1"), Green, TranslationManager.GetTranslation("ChangeEvaluator.Batch.PlanningDetails.DowntimeImpact.Level2"), Orange, TranslationManager.GetTranslation("ChangeEvaluator.Batch.PlanningDetails.DowntimeImpact.Level3", DefaultManager.EnterpriseDefaults.DowntimeLabel), Blue);
-                        GroupHeaderLayoutPattern CustomHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.CostsCustom", Green, Orange, Blue);
+                        GroupHeaderLayoutPattern DowntimeImpactHeaderPattern = new GroupHeaderLayoutPattern(TranslationManager.GetTranslation("ChangeEvaluator.Batch.PlanningDetails.DowntimeImpact.Level1"), headerLevel1Color, TranslationManager.GetTranslation("ChangeEvaluator.Batch.PlanningDetails.DowntimeImpact.Level2"), headerLevel2Color, TranslationManager.GetTranslation("ChangeEvaluator.Batch.PlanningDetails.DowntimeImpact.Level3", DefaultManager.EnterpriseDefaults.DowntimeLabel), headerLevel3Color);
+                        GroupHeaderLayoutPattern CustomHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.CostsCustom", headerLevel1Color, headerLevel2Color, headerLevel3Color);
 
                         // Add Primary Reason Columns
                         pattern.Add(new EnumComboBoxColumnLayoutPattern(true, typeof(Project.ChangeEvaluatorObjectiveEnum), "ChangeEvaluator.Batch.PlanningDetails.PrimaryReason", "Study.Objective", "DecisionIsEditable", PrimaryReasonHeaderPattern));
@@ -142,7 +142,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         }
 
                         // Setup the Risk Header Pattern
-                        GroupHeaderLayoutPattern RisksHeaderPattern = new GroupHeaderLayoutPattern(heading, Green, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risks.Level2"), Orange, "", Blue);
+                        GroupHeaderLayoutPattern RisksHeaderPattern = new GroupHeaderLayoutPattern(heading, headerLevel1Color, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risks.Level2"), headerLevel2Color, "", headerLevel3Color);
 
                         // Add Column for each of the risks
                         for (int risk = 1; risk <= 3; risk++)
@@ -209,10 +209,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         }
 
                         // Setup the Risk Header Patterns
-                        GroupHeaderLayoutPattern EventSummaryHeaderPattern = new GroupHeaderLayoutPattern(riskHeadingLevel1, Green, riskHeading, Orange, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1Description.Level3"), Blue);
-                        GroupHeaderLayoutPattern EventCostHeaderPattern = new GroupHeaderLayoutPattern(riskHeadingLevel1, Green, riskHeading, Orange, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1Costs.Level3"), Blue);
-                        GroupHeaderLayoutPattern EventDowntimeHeaderPattern = new GroupHeaderLayoutPattern(riskHeadingLevel1, Green, riskHeading, Orange, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1DowntimeImpact.Level3", DefaultManager.EnterpriseDefaults.DowntimeLabel), Blue);
-                        GroupHeaderLayoutPattern EventCustomHeaderPattern = new GroupHeaderLayoutPattern(riskHeadingLevel1, Green, riskHeading, Orange, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1NonFinancialImpact.Level3"), Blue);
+                        GroupHeaderLayoutPattern EventSummaryHeaderPattern = new GroupHeaderLayoutPattern(riskHeadingLevel1, headerLevel1Color, riskHeading, headerLevel2Color, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1Description.Level3"), headerLevel3Color);
+                        GroupHeaderLayoutPattern EventCostHeaderPattern = new GroupHeaderLayoutPattern(riskHeadingLevel1, headerLevel1Color, riskHeading, headerLevel2Color, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1Costs.Level3"), headerLevel3Color);
+                        GroupHeaderLayoutPattern EventDowntimeHeaderPattern = new GroupHeaderLayoutPattern(riskHeadingLevel1, headerLevel1Color, riskHeading, headerLevel2Color, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1DowntimeImpact.Level3", DefaultManager.EnterpriseDefaults.DowntimeLabel), headerLevel3Color);
+                        GroupHeaderLayoutPattern EventCustomHeaderPattern = new GroupHeaderLayoutPattern(riskHeadingLevel1, headerLevel1Color, riskHeading, headerLevel2Color, TranslationManager.GetTranslation("ChangeEvaluator.Batch.CurrentSituation.Risk1NonFinancialImpact.Level3"), headerLevel3Color);
 
                         // Risk Selections
                         pattern.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.RiskedEvents.EventDescription", riskPrefix + ".Name", ColumnDataType.String, "RisksIsEditable", EventSummaryHeaderPattern));
@@ -260,7 +260,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
                         // The operating cost columns use a single header whose level-2 and level-3
                         // texts are empty, so only the situation title is shown.
-                        GroupHeaderLayoutPattern ocHeader = new GroupHeaderLayoutPattern(overviewTitle, Green, "", Orange, "", Blue);
+                        GroupHeaderLayoutPattern ocHeader = new GroupHeaderLayoutPattern(overviewTitle, headerLevel1Color, "", headerLevel2Color, "", headerLevel3Color);
 
                         // Five operating cashflows are handled for each situation. For "After" and
                         // cashflow 3 the columns bind "AfterHasCashflow3", "AfterCashflow3.Name"
@@ -298,7 +298,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         }
 
                         // Setup the Performance Header Pattern
-                        GroupHeaderLayoutPattern PerformanceHeaderPattern = new GroupHeaderLayoutPattern(perfTitle, Green, "", Orange, "", Blue);
+                        GroupHeaderLayoutPattern PerformanceHeaderPattern = new GroupHeaderLayoutPattern(perfTitle, headerLevel1Color, "", headerLevel2Color, "", headerLevel3Color);
 
                         // Performance
                         pattern.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.AfterPerformance.PerformanceDescription", perfPrefix + "PerformanceDescription", ColumnDataType.String, "PerformanceIsEditable", PerformanceHeaderPattern));
@@ -311,9 +311,9 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     // After Situation Compliance
                     case Project.ChangeEvaluatorStoryboardItemTypeEnum.Compliance:
                         // Setup the header patterns
-                        GroupHeaderLayoutPattern ComplianceConstraintHeader = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.Compliance.Constraint", Green, Orange, Blue);
-                        GroupHeaderLayoutPattern ComplianceShineHeader = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.Compliance.Shine", Green, Orange, Blue);
-                        GroupHeaderLayoutPattern ComplianceBenefitsHeader = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.Compliance.Benefits", Green, Orange, Blue);
+                        GroupHeaderLayoutPattern ComplianceConstraintHeader = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.Compliance.Constraint", headerLevel1Color, headerLevel2Color, headerLevel3Color);
+                        GroupHeaderLayoutPattern ComplianceShineHeader = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.Compliance.Shine", headerLevel1Color, headerLevel2Color, headerLevel3Color);
+                        GroupHeaderLayoutPattern ComplianceBenefitsHeader = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.Compliance.Benefits", headerLevel1Color, headerLevel2Color, headerLevel3Color);
 
                         // Legal Constraint
                         pattern.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Compliance.LegalConstraintDescription", "ChangeEvaluatorStudy.LegalConstraintDescription", ColumnDataType.String, "ChangeEvaluatorStudy.IsStudyChangesCompliance", ComplianceConstraintHeader));
@@ -343,8 +343,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             // These colours are used only for the results headers. The decision headers take the
             // colours passed in by the caller.
-            Color Green = Color.FromArgb(50, 255, 0, 0);
-            Color Blue = Colors.SkyBlue;
+            Color headerLevel2Color = Color.FromArgb(50, 255, 0, 0);
+            Color headerLevel3Color = Colors.SkyBlue;
             switch (columnSetCode)
             {
                 case "DRef":
@@ -366,7 +366,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 case "Results":
                     // The results header passes explicit texts and colours for three levels, with
                     // empty texts for levels two and three.
-                    GroupHeaderLayoutPattern header = new GroupHeaderLayoutPattern(TranslationManager.GetTranslation("ChangeEvaluator.Batch.Results.Results.Level1"), Colors.Black, "", Green, "", Blue);
+                    GroupHeaderLayoutPattern header = new GroupHeaderLayoutPattern(TranslationManager.GetTranslation("ChangeEvaluator.Batch.Results.Results.Level1"), Colors.Black, "", headerLevel2Color, "", headerLevel3Color);
                     columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.Cost", "ChangeEvaluatorStudy.ChangeEvaluatorResults.CostOfChange.Expected", ColumnDataType.Decimal, false, header));
                     ColumnLayoutPattern cumulativeCostLayout = new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.CumulativeCost", "CumulativeCostTotal.Expected", ColumnDataType.Decimal, false, header);
                     cumulativeCostLayout.AddCumulativeStyle = true;
@@ -451,17 +451,17 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     break;
 
                 case "TotalBenefits":
-                    GroupHeaderLayoutPattern tbHeader = new GroupHeaderLayoutPattern(true, "ChangeEvaluator.Batch.Results.Results", Colors.Black, "", Green, "", Blue);
+                    GroupHeaderLayoutPattern tbHeader = new GroupHeaderLayoutPattern(true, "ChangeEvaluator.Batch.Results.Results", Colors.Black, "", headerLevel2Color, "", headerLevel3Color);
                     columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.TotalBenefits", "ChangeEvaluatorStudy.ChangeEvaluatorResults.TotalBenefit.Expected", ColumnDataType.Decimal, false, tbHeader));
                     break;
 
                 case "Premium":
-                    GroupHeaderLayoutPattern premHeader = new GroupHeaderLayoutPattern(true, "ChangeEvaluator.Batch.Results.Results", Colors.Black, "", Green, "", Blue);
+                    GroupHeaderLayoutPattern premHeader = new GroupHeaderLayoutPattern(true, "ChangeEvaluator.Batch.Results.Results", Colors.Black, "", headerLevel2Color, "", headerLevel3Color);
                     columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.PremiumPaid", "ChangeEvaluatorStudy.ChangeEvaluatorResults.PremiumPaidForSafety.Expected", ColumnDataType.Decimal, false, premHeader));
                     break;
 
                 case "CustomCost":
-                    GroupHeaderLayoutPattern custCostHeader = new GroupHeaderLayoutPattern(true, "ChangeEvaluator.Batch.Results.Results", Colors.Black, "", Green, "", Blue);
+                    GroupHeaderLayoutPattern custCostHeader = new GroupHeaderLayoutPattern(true, "ChangeEvaluator.Batch.Results.Results", Colors.Black, "", headerLevel2Color, "", headerLevel3Color);
                     columnList.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.Results.NonFinancial", "ChangeEvaluatorStudy.ChangeEvaluatorResults.TotalBenefitCustomCost.Expected", ColumnDataType.Decimal, false, custCostHeader));
                     break;
 
