@@ -615,19 +615,19 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 // Redo for every item
                 costRowName = (type == "Cost") ? (TranslationManager.GetTranslation("ChangeEvaluator.ReportCommon.SummaryFactor.CostsLabel") + " " + nc.Name) : (TranslationManager.GetTranslation("ChangeEvaluator.ReportCommon.SummaryFactor.PerformanceLabel")+ " " + nc.Name);
                 // Values are discounted with the same monthly annuity factor used for risks.
-                var ooexpected = MathTools.Round((nc?.Cost?.Expected ?? 0) * monthlyDiscountFactor, 3);
-                var ootmin = MathTools.Round((nc?.Cost?.Min ?? 0) * monthlyDiscountFactor, 3);
-                var ooomax = MathTools.Round((nc?.Cost?.Max ?? 0) * monthlyDiscountFactor, 3);
+                var currentExpected = MathTools.Round((nc?.Cost?.Expected ?? 0) * monthlyDiscountFactor, 3);
+                var currentMin = MathTools.Round((nc?.Cost?.Min ?? 0) * monthlyDiscountFactor, 3);
+                var currentMax = MathTools.Round((nc?.Cost?.Max ?? 0) * monthlyDiscountFactor, 3);
 
                 if (nc.Cost.Max == nc.Cost.Expected && nc.Cost.Min == nc.Cost.Expected)
                 {
-                    costRow = (type == "Cost") ? String.Format("-{0}", ooexpected) : String.Format("{0}", ooexpected);
+                    costRow = (type == "Cost") ? String.Format("-{0}", currentExpected) : String.Format("{0}", currentExpected);
                 }
                 else
                 {
                     // Incomes print unsigned in ascending order (min < expected < max). Costs
                     // print negated and ordered from max down to min.
-                    costRow = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", ooomax, ooexpected, ootmin) : String.Format("{0} < {1} < {2}", ootmin, ooexpected, ooomax);
+                    costRow = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", currentMax, currentExpected, currentMin) : String.Format("{0} < {1} < {2}", currentMin, currentExpected, currentMax);
                 }
 
                 if (nc.NonFinancial == null)
@@ -645,9 +645,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
                             if (nc2.Name == nc.Name && nc2.NonFinancial == null)
                             {
 
-                                var ss = MathTools.Round((nc2?.Cost?.Expected ?? 0) * monthlyDiscountFactor, 3);
-                                var sss2 = MathTools.Round((nc2?.Cost?.Min ?? 0) * monthlyDiscountFactor, 3);
-                                var wwww = MathTools.Round((nc2?.Cost?.Max ?? 0) * monthlyDiscountFactor, 3);
+                                var afterExpected = MathTools.Round((nc2?.Cost?.Expected ?? 0) * monthlyDiscountFactor, 3);
+                                var afterMin = MathTools.Round((nc2?.Cost?.Min ?? 0) * monthlyDiscountFactor, 3);
+                                var afterMax = MathTools.Round((nc2?.Cost?.Max ?? 0) * monthlyDiscountFactor, 3);
                                 // If both sides are entirely zero, no row is written at all.
                                 if ((nc2.Cost.Min == 0) && (nc2.Cost.Max == 0) && (nc2.Cost.Expected == 0) && (nc.Cost.Min == 0) && (nc.Cost.Max == 0) && (nc.Cost.Expected == 0))
                                 {
@@ -656,11 +656,11 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
                                 if (nc2.Cost.Max == nc2.Cost.Expected && nc2.Cost.Min == nc2.Cost.Expected)
                                 {
-                                    costRow2 = (type == "Cost") ? String.Format("-{0}", ss) : String.Format("{0}", ss);
+                                    costRow2 = (type == "Cost") ? String.Format("-{0}", afterExpected) : String.Format("{0}", afterExpected);
                                 }
                                 else
                                 {
-                                    costRow2 = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", wwww, ss, sss2) : String.Format("{0} < {1} < {2}", sss2, ss, wwww);
+                                    costRow2 = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", afterMax, afterExpected, afterMin) : String.Format("{0} < {1} < {2}", afterMin, afterExpected, afterMax);
                                 }
 
                                 FactorConsideredList.Add(new FactorConsideredRow()
@@ -715,16 +715,16 @@ namespace ALVERO.SALVO.APT.UI.Reports
                                 {
                                     break;
                                 }
-                                var ss = MathTools.Round((nc2?.Cost?.Expected ?? 0) * monthlyDiscountFactor, 3);
-                                var sss2 = MathTools.Round((nc2?.Cost?.Min ?? 0) * monthlyDiscountFactor, 3);
-                                var sss = MathTools.Round((nc2?.Cost?.Max ?? 0) * monthlyDiscountFactor, 3);
+                                var afterExpected = MathTools.Round((nc2?.Cost?.Expected ?? 0) * monthlyDiscountFactor, 3);
+                                var afterMin = MathTools.Round((nc2?.Cost?.Min ?? 0) * monthlyDiscountFactor, 3);
+                                var afterMax = MathTools.Round((nc2?.Cost?.Max ?? 0) * monthlyDiscountFactor, 3);
                                 if (nc2.Cost.Max == nc2.Cost.Expected && nc2.Cost.Min == nc2.Cost.Expected)
                                 {
-                                    costRow2 = (type == "Cost") ? String.Format("-{0}", ss) : String.Format("{0}", ss);
+                                    costRow2 = (type == "Cost") ? String.Format("-{0}", afterExpected) : String.Format("{0}", afterExpected);
                                 }
                                 else
                                 {
-                                    costRow2 = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", sss, ss, sss2) : String.Format("{0} < {1} < {2}", sss2, ss, sss);
+                                    costRow2 = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", afterMax, afterExpected, afterMin) : String.Format("{0} < {1} < {2}", afterMin, afterExpected, afterMax);
                                 }
                                 FactorConsideredNFList.Add(new FactorConsideredNFRow()
                                 {
