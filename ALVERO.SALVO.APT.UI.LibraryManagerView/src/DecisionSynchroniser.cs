@@ -42,34 +42,34 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     var selectedOrganisationalObject = isDownload ? right.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uow.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
                     if (CheckSyncOK(isDownload, uow, right, selectedOrganisationalObject, isClashResolve, out var remoteOO))
                     {
-                        // oOTemp is the source version and oOTemp2 the target it may overwrite:
+                        // sourceObject is the version copied and targetObject the one it may overwrite:
                         // remote into local on download, local into remote on upload.
-                        var oOTemp = isDownload ? remoteOO : selectedOrganisationalObject;
-                        var oOTemp2 = isDownload ? selectedOrganisationalObject : remoteOO;
-                        if (oOTemp is DecisionVersion dvToCopy)
+                        var sourceObject = isDownload ? remoteOO : selectedOrganisationalObject;
+                        var targetObject = isDownload ? selectedOrganisationalObject : remoteOO;
+                        if (sourceObject is DecisionVersion dvToCopy)
                         {
                             // A module type not listed here copies nothing, yet on upload the
                             // version below is still marked Synced and committed.
                             switch (dvToCopy.ModuleType)
                             {
                                 case ModuleTypeEnum.Lifespan:
-                                    CopyDecision<LifespanDecision>(isDownload, right, uow, dvToCopy, oOTemp2, isClashResolve);
+                                    CopyDecision<LifespanDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 case ModuleTypeEnum.Maintenance:
-                                    CopyDecision<MaintenanceDecision>(isDownload, right, uow, dvToCopy, oOTemp2, isClashResolve);
+                                    CopyDecision<MaintenanceDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 case ModuleTypeEnum.Inspection:
-                                    CopyDecision<InspectionDecision>(isDownload, right, uow, dvToCopy, oOTemp2, isClashResolve);
+                                    CopyDecision<InspectionDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 case ModuleTypeEnum.Project:
-                                    CopyDecision<ChangeEvaluatorDecision>(isDownload, right, uow, dvToCopy, oOTemp2, isClashResolve);
+                                    CopyDecision<ChangeEvaluatorDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 case ModuleTypeEnum.InventoryOptimiser:
-                                    CopyDecision<InventoryOptimiserDecision>(isDownload, right, uow, dvToCopy, oOTemp2, isClashResolve);
+                                    CopyDecision<InventoryOptimiserDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 default:
@@ -170,8 +170,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             }
             // On download the local parent chain is reused directly; on upload the asset group is
             // found in the target library by the path of the source's asset group.
-            OrganisationalObject obj = isDownload ? selectedOOParent.Parent : CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(selectedOOParent.Parent), uowInto, OrganisationalObjectTypeEnum.AssetGroup);
-            if (obj is AssetGroup assetGroup)
+            OrganisationalObject decisionParent = isDownload ? selectedOOParent.Parent : CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(selectedOOParent.Parent), uowInto, OrganisationalObjectTypeEnum.AssetGroup);
+            if (decisionParent is AssetGroup assetGroup)
             {
                 assetGroup.LoadChildren();
                 // On upload the decision is matched by display name, so two decisions with the
@@ -180,9 +180,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 T createdDv = null;
                 if (organisationalObject is Decision decision)
                 {
-                    DecisionVersionNotesCollation decisionVersionNotesCollation2 = SerialisationUtils.XmlDeserialise<DecisionVersionNotesCollation>(xmlString, uowInto);
-                    decisionVersionNotesCollation2.RestoreNotes(uowInto, new ViewModelDefaults());
-                    createdDv = (T)decisionVersionNotesCollation2.AssociatedDecisionVersion;
+                    DecisionVersionNotesCollation decisionVersionNotesCollation = SerialisationUtils.XmlDeserialise<DecisionVersionNotesCollation>(xmlString, uowInto);
+                    decisionVersionNotesCollation.RestoreNotes(uowInto, new ViewModelDefaults());
+                    createdDv = (T)decisionVersionNotesCollation.AssociatedDecisionVersion;
                     decision.DecisionVersions.Add(createdDv);
                 }
                 else if (isClashResolve)
@@ -219,9 +219,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             // Shifts CreatedDate by the local UTC offset; for example at UTC+2,
                             // 10:00 becomes 12:00. This runs on every download and applies the
                             // current offset, not the offset at the stored date.
-                            TimeSpan value = DateTime.Now - DateTime.UtcNow;
-                            T obj2 = createdDv;
-                            obj2.CreatedDate = createdDv.CreatedDate + value;
+                            TimeSpan utcOffset = DateTime.Now - DateTime.UtcNow;
+                            createdDv.CreatedDate = createdDv.CreatedDate + utcOffset;
                         }
                     }
                     if (createdDv.DecisionStatus == DecisionStatusEnum.Custom)
@@ -265,16 +264,16 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         /// </summary>
         private static bool CheckSyncOK(bool isDownload, UnitOfWork uowFrom, UnitOfWork uowInto, OrganisationalObject ooLocal, bool isClashResolve, out OrganisationalObject ooRemote)
         {
-            // unitOfWork is always the local library and unitOfWork2 the remote one, whichever
+            // localUow is always the local library and remoteUow the remote one, whichever
             // direction the copy runs.
-            UnitOfWork unitOfWork = (isDownload ? uowInto : uowFrom);
-            UnitOfWork unitOfWork2 = (isDownload ? uowFrom : uowInto);
+            UnitOfWork localUow = (isDownload ? uowInto : uowFrom);
+            UnitOfWork remoteUow = (isDownload ? uowFrom : uowInto);
             if (ooLocal is DecisionVersion decisionVersion)
             {
                 Dictionary<int, string> objectPath = CommonUtilities.GetObjectPath(ooLocal, true, true);
-                ooRemote = CommonUtilities.GetObjectFromPath(objectPath, unitOfWork2, OrganisationalObjectTypeEnum.DecisionVersion, ooLocal.SyncStatus == SyncStatusEnum.ClashResolver, decisionVersion.ModuleType);
+                ooRemote = CommonUtilities.GetObjectFromPath(objectPath, remoteUow, OrganisationalObjectTypeEnum.DecisionVersion, ooLocal.SyncStatus == SyncStatusEnum.ClashResolver, decisionVersion.ModuleType);
                 string text = string.Empty;
-                if (!SynchroniserBase.CheckSyncOK(isDownload, unitOfWork, ooLocal, ooRemote, isClashResolve, ObjectName, ref text) && MessageBox.Show(text + "\n" + TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.Proceed"), decisionVersion.DisplayNameFull, MessageBoxButton.YesNo, MessageBoxImage.Exclamation) != MessageBoxResult.Yes)
+                if (!SynchroniserBase.CheckSyncOK(isDownload, localUow, ooLocal, ooRemote, isClashResolve, ObjectName, ref text) && MessageBox.Show(text + "\n" + TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.Proceed"), decisionVersion.DisplayNameFull, MessageBoxButton.YesNo, MessageBoxImage.Exclamation) != MessageBoxResult.Yes)
                 {
                     throw new JobExecutionException(text);
                 }
