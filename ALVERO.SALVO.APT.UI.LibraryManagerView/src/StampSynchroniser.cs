@@ -210,23 +210,23 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             // locally; on upload the local stamp is checked directly.
             StampDecision sd = isDownload ? ooRemote as StampDecision : sdLocal;
 
-            List<AssetGroup> syncNeeded = new List<AssetGroup>();
-            StringBuilder sb = new StringBuilder();
+            List<AssetGroup> assetGroupsNeedingSync = new List<AssetGroup>();
+            StringBuilder assetGroupNames = new StringBuilder();
             foreach (AssetGroup ag in sd.AvailableAssetGroups)
             {
                 OrganisationalObject ooTest = isDownload ? CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(ag), uowLocal, OrganisationalObjectTypeEnum.AssetGroup) : ag;
                 // An item missing locally counts the same as one that is not InSync.
                 if (!(ooTest is AssetGroup agTest) || agTest.SyncStatus != SyncStatusEnum.Synced)
                 {
-                    syncNeeded.Add(ag);
-                    sb.Append(ag.DisplayName + ", ");
+                    assetGroupsNeedingSync.Add(ag);
+                    assetGroupNames.Append(ag.DisplayName + ", ");
                 }
             }
-            if (syncNeeded.Any())
-                throw new JobExecutionException(TranslationManager.GetTranslation("General.Panes.SyncLog.AssetGroupsNeedSync", sb));
+            if (assetGroupsNeedingSync.Any())
+                throw new JobExecutionException(TranslationManager.GetTranslation("General.Panes.SyncLog.AssetGroupsNeedSync", assetGroupNames));
 
-            List<DecisionVersion> syncNeeded2 = new List<DecisionVersion>();
-            StringBuilder sb2 = new StringBuilder();
+            List<DecisionVersion> versionsNeedingSync = new List<DecisionVersion>();
+            StringBuilder versionNames = new StringBuilder();
             foreach (StampCandidateWorkBankItem dvWBI in sd.MasterWorkBankItems.Where(i => !i.IsImportedTask))
             {
                 OrganisationalObject ooTest = isDownload ? CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(dvWBI.DecisionVersion, true, true), uowLocal, OrganisationalObjectTypeEnum.DecisionVersion, moduleType: dvWBI.DecisionVersion?.ModuleType) : dvWBI.DecisionVersion;
@@ -234,10 +234,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     // A decision version can appear in several work bank items and scenarios;
                     // Contains keeps each one listed once.
-                    if (!syncNeeded2.Contains(dvWBI.DecisionVersion))
+                    if (!versionsNeedingSync.Contains(dvWBI.DecisionVersion))
                     {
-                        syncNeeded2.Add(dvWBI.DecisionVersion);
-                        sb2.Append(dvWBI.DecisionVersion?.DisplayNameFull + ", ");
+                        versionsNeedingSync.Add(dvWBI.DecisionVersion);
+                        versionNames.Append(dvWBI.DecisionVersion?.DisplayNameFull + ", ");
                     }
                 }
             }
@@ -248,17 +248,17 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     OrganisationalObject ooTest = isDownload ? CommonUtilities.GetObjectFromPath(CommonUtilities.GetObjectPath(dvWBI.DecisionVersion, true, true), uowLocal, OrganisationalObjectTypeEnum.DecisionVersion, moduleType: dvWBI.DecisionVersion?.ModuleType) : dvWBI.DecisionVersion;
                     if (!(ooTest is DecisionVersion dvTest) || dvTest.SyncStatus != SyncStatusEnum.Synced)
                     {
-                        if (!syncNeeded2.Contains(dvWBI.DecisionVersion))
+                        if (!versionsNeedingSync.Contains(dvWBI.DecisionVersion))
                         {
-                            syncNeeded2.Add(dvWBI.DecisionVersion);
-                            sb2.Append(dvWBI.DecisionVersion?.DisplayNameFull + ", ");
+                            versionsNeedingSync.Add(dvWBI.DecisionVersion);
+                            versionNames.Append(dvWBI.DecisionVersion?.DisplayNameFull + ", ");
                         }
                     }
                 }
 
             }
-            if (syncNeeded2.Any())
-                throw new JobExecutionException(TranslationManager.GetTranslation("General.Panes.SyncLog.DecisionsNeedSync", sb2));
+            if (versionsNeedingSync.Any())
+                throw new JobExecutionException(TranslationManager.GetTranslation("General.Panes.SyncLog.DecisionsNeedSync", versionNames));
         }
 
         #region IJob
