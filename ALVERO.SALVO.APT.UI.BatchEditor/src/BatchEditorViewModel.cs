@@ -530,7 +530,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             return true;
         }
-        #region REF#72573
+        #region Changed decision and version references
         public bool DecisionRefChanged
         {
             get
@@ -566,7 +566,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
         private void SaveDialogExecute()
         {
-            #region REF#72573
+            #region Changed decision and version references
             // Raises change notices only when a reference has changed, so the popup can show that
             // state when it opens.
             if (DecisionRefChanged || VersionRefChanged)

@@ -44,7 +44,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (Common.DefaultManager.StampDefaults.OtherExLabelInUse)
                 row.OtherEx = result.PlanResults.Where(r => r.Category == StampCategoryEnum.OtherEx && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
-            //INF-11157 user defined expense categories
+            // User-defined expense categories
             if (Common.DefaultManager.StampDefaults.OtherExpenseLabel1InUse)
                 row.CustomEx1 = result.PlanResults.Where(r => r.Category == StampCategoryEnum.CustomEx1 && r.MetricId == 0).Sum(r => r.AmountUndiscounted * discountFactors[r.PeriodNumber]);
 
