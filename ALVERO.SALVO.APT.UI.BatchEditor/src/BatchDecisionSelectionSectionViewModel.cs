@@ -68,7 +68,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 if (e.ChangedObject is DecisionVersion)
                 {
-                    BasicOrganisationalObject match = AllObjects.FirstOrDefault<BasicOrganisationalObject>((Func<BasicOrganisationalObject, bool>)(o => o.Oid == (e.ChangedObject as DecisionVersion).Oid));
+                    BasicOrganisationalObject match = AllObjects.FirstOrDefault<BasicOrganisationalObject>(o => o.Oid == (e.ChangedObject as DecisionVersion).Oid);
 
                     if (e.CollectionChangedType == XPCollectionChangedType.AfterAdd &&
                         match != null)
@@ -101,9 +101,9 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 foreach (BasicOrganisationalObject newItem in (IEnumerable)e.NewItems)
                 {
-                    if (this.SelectedBatch.Decisions.Any<DecisionVersion>((Func<DecisionVersion, bool>)(d => d.Oid == newItem.Oid)))
+                    if (this.SelectedBatch.Decisions.Any<DecisionVersion>(d => d.Oid == newItem.Oid))
                         newItem.IsSelected = true;
-                    if (SelectedDecisions.Any<BasicOrganisationalObject>((Func<BasicOrganisationalObject, bool>)(d => d.Oid == newItem.Oid)))
+                    if (SelectedDecisions.Any<BasicOrganisationalObject>(d => d.Oid == newItem.Oid))
                         newItem.IsSelected = true;
                 }
             }
@@ -126,7 +126,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     this.selectedDecisions = new ObservableCollection<BasicOrganisationalObject>();
                     foreach (DecisionVersion oo in this.SelectedBatch.Decisions)
                     {
-                        BasicOrganisationalObject o = AllObjects.FirstOrDefault<BasicOrganisationalObject>((Func<BasicOrganisationalObject, bool>)(item => item.Oid == oo.Oid));
+                        BasicOrganisationalObject o = AllObjects.FirstOrDefault<BasicOrganisationalObject>(item => item.Oid == oo.Oid);
                         if (o == null)
                         {
                             o = new BasicOrganisationalObject(oo.Oid);
@@ -329,12 +329,12 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             foreach (DecisionVersion decision in (IEnumerable<DecisionVersion>)this.SelectedBatch.Decisions)
             {
-                if (this.SelectedDecisions.All<BasicOrganisationalObject>((Func<BasicOrganisationalObject, bool>)(v => v.Oid != decision.Oid)))
+                if (this.SelectedDecisions.All<BasicOrganisationalObject>(v => v.Oid != decision.Oid))
                     return true;
             }
             foreach (BasicOrganisationalObject decision in (ObservableCollection<BasicOrganisationalObject>)this.SelectedDecisions)
             {
-                if (this.SelectedBatch.Decisions.All<DecisionVersion>((Func<DecisionVersion, bool>)(v => v.Oid != decision.Oid)))
+                if (this.SelectedBatch.Decisions.All<DecisionVersion>(v => v.Oid != decision.Oid))
                     return true;
             }
             return false;
@@ -352,9 +352,9 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             List<DecisionVersion> list = new List<DecisionVersion>();
             foreach (DecisionVersion decision in (IEnumerable<DecisionVersion>)this.SelectedBatch.Decisions)
             {
-                if (this.SelectedDecisions.All<BasicOrganisationalObject>((Func<BasicOrganisationalObject, bool>)(v => v.Oid != decision.Oid)))
+                if (this.SelectedDecisions.All<BasicOrganisationalObject>(v => v.Oid != decision.Oid))
                 {
-                    DecisionVersion decision1 = this.SelectedBatch.Decisions.FirstOrDefault<DecisionVersion>((Func<DecisionVersion, bool>)(v => v.Oid == decision.Oid));
+                    DecisionVersion decision1 = this.SelectedBatch.Decisions.FirstOrDefault<DecisionVersion>(v => v.Oid == decision.Oid);
                     list.Add(decision1);
                 }
             }
@@ -365,9 +365,9 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             // Only selected objects whose ObjectType is DecisionVersion are added. Other selected
             // object types never enter the batch.
             foreach (BasicOrganisationalObject decision in 
-                this.SelectedDecisions.Where<BasicOrganisationalObject>((Func<BasicOrganisationalObject, bool>)(s => s.ObjectType == typeof(DecisionVersion))))
+                this.SelectedDecisions.Where<BasicOrganisationalObject>(s => s.ObjectType == typeof(DecisionVersion)))
             {
-                if (this.SelectedBatch.Decisions.All<DecisionVersion>((Func<DecisionVersion, bool>)(v => v.Oid != decision.Oid)))
+                if (this.SelectedBatch.Decisions.All<DecisionVersion>(v => v.Oid != decision.Oid))
                 {
                     // The object is loaded through this view model's Uow, so the added decision
                     // belongs to the same unit of work as the batch it joins.

@@ -166,7 +166,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 if (changeStatusCommand == null)
                 {
-                    changeStatusCommand = new DelegateCommand((Action)ChangeStatusExecute, (Func<bool>)ChangeStatusCanExecute);
+                    changeStatusCommand = new DelegateCommand(ChangeStatusExecute, ChangeStatusCanExecute);
                 }
                 return changeStatusCommand;
             }
@@ -249,7 +249,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 if (authoriseCommand == null)
                 {
-                    authoriseCommand = new DelegateCommand((Action)AuthoriseExecute, (Func<bool>)AuthoriseCanExecute);
+                    authoriseCommand = new DelegateCommand(AuthoriseExecute, AuthoriseCanExecute);
                 }
                 return authoriseCommand;
             }

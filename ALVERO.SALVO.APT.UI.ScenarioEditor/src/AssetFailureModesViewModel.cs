@@ -125,7 +125,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
           foreach (FailureMode failureMode in (IEnumerable) e.OldItems)
           {
             FailureMode outdatedItem = failureMode;
-            bindingGroup.Items.Remove(bindingGroup.Items.FirstOrDefault<BindingGroupItem>((Func<BindingGroupItem, bool>) (i => i.Item == outdatedItem)));
+            bindingGroup.Items.Remove(bindingGroup.Items.FirstOrDefault<BindingGroupItem>(i => i.Item == outdatedItem));
             bindingGroup.Validate((IValidateAndNotify) null);
           }
           break;
@@ -180,7 +180,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
       get
       {
         if (addCommand == null)
-          addCommand = new DelegateCommand(() => AddCommandExecute(), (Func<bool>) (() => AddCommandCanExecute()));
+          addCommand = new DelegateCommand(() => AddCommandExecute(), () => AddCommandCanExecute());
         return (ICommand) addCommand;
       }
     }
@@ -202,7 +202,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
       get
       {
         if (removeCommand == null)
-          removeCommand = new DelegateCommand<IList>((Action<IList>) (items => RemoveCommandExecute(items)), (Func<IList, bool>) (items => RemoveCommandCanExecute(items)));
+          removeCommand = new DelegateCommand<IList>(items => RemoveCommandExecute(items), items => RemoveCommandCanExecute(items));
         return (ICommand) removeCommand;
       }
     }

@@ -202,7 +202,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
       get
       {
         if (calculateCommand == null)
-          calculateCommand = new DelegateCommand(() => CalculateCommandExecute(), (Func<bool>) (() => CalculateCommandCanExecute()));
+          calculateCommand = new DelegateCommand(() => CalculateCommandExecute(), () => CalculateCommandCanExecute());
         return (ICommand) calculateCommand;
       }
     }

@@ -333,7 +333,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 if (clearDependencyCommand == null)
                 {
-                    clearDependencyCommand = new ALVERODelegateCommand<StampSimpleDependency>(stampEditorVM.MainVM, true, (Action<StampSimpleDependency>)this.ClearDependencyCommandExecute, (Func<StampSimpleDependency, bool>)this.ClearDependencyCommandCanExecute);
+                    clearDependencyCommand = new ALVERODelegateCommand<StampSimpleDependency>(stampEditorVM.MainVM, true, this.ClearDependencyCommandExecute, this.ClearDependencyCommandCanExecute);
                 }
                 return clearDependencyCommand;
             }
@@ -383,7 +383,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 if (copyGridToClipboardCommand == null)
                 {
-                    copyGridToClipboardCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, (Action)this.CopyGridToClipboardCommandExecute, (Func<bool>)this.CopyGridToClipboardCommandCanExecute);
+                    copyGridToClipboardCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, this.CopyGridToClipboardCommandExecute, this.CopyGridToClipboardCommandCanExecute);
                 }
                 return copyGridToClipboardCommand;
             }
@@ -434,7 +434,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 if (pasteToGridFromClipboardCommand == null)
                 {
-                    pasteToGridFromClipboardCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, (Action)this.PasteToGridFromClipboardCommandExecute, (Func<bool>)this.PasteToGridFromClipboardCommandCanExecute);
+                    pasteToGridFromClipboardCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, this.PasteToGridFromClipboardCommandExecute, this.PasteToGridFromClipboardCommandCanExecute);
                 }
                 return pasteToGridFromClipboardCommand;
             }

@@ -114,7 +114,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 if (resetWorkBankCommand == null)
                 {
-                    resetWorkBankCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, (Action)this.ResetWorkBankCommandExecute, (Func<bool>)this.ResetWorkBankCommandCanExecute);
+                    resetWorkBankCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, this.ResetWorkBankCommandExecute, this.ResetWorkBankCommandCanExecute);
                 }
                 return resetWorkBankCommand;
             }
@@ -151,7 +151,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 if (synchWorkBankCommand == null)
                 {
-                    synchWorkBankCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, (Action)this.SynchWorkBankCommandExecute, (Func<bool>)this.SynchWorkBankCommandCanExecute);
+                    synchWorkBankCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, this.SynchWorkBankCommandExecute, this.SynchWorkBankCommandCanExecute);
                 }
                 return synchWorkBankCommand;
             }
@@ -187,7 +187,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 if (copyGridToClipboardCommand == null)
                 {
-                    copyGridToClipboardCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, (Action)this.CopyGridToClipboardCommandExecute, (Func<bool>)this.CopyGridToClipboardCommandCanExecute);
+                    copyGridToClipboardCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, this.CopyGridToClipboardCommandExecute, this.CopyGridToClipboardCommandCanExecute);
                 }
                 return copyGridToClipboardCommand;
             }
@@ -236,7 +236,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             {
                 if (pasteToGridFromClipboardCommand == null)
                 {
-                    pasteToGridFromClipboardCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, (Action)this.PasteToGridFromClipboardCommandExecute, (Func<bool>)this.PasteToGridFromClipboardCommandCanExecute);
+                    pasteToGridFromClipboardCommand = new ALVERODelegateCommand(stampEditorVM.MainVM, true, this.PasteToGridFromClipboardCommandExecute, this.PasteToGridFromClipboardCommandCanExecute);
                 }
                 return pasteToGridFromClipboardCommand;
             }
