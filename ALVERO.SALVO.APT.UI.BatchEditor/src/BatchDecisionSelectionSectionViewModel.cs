@@ -349,16 +349,16 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             applyingSelectedDecisions = true;
             // Removals are gathered first and done afterwards, because removing from Decisions
             // while iterating over it would change the collection being enumerated.
-            List<DecisionVersion> list = new List<DecisionVersion>();
+            List<DecisionVersion> decisionsToRemove = new List<DecisionVersion>();
             foreach (DecisionVersion decision in (IEnumerable<DecisionVersion>)this.SelectedBatch.Decisions)
             {
                 if (this.SelectedDecisions.All<BasicOrganisationalObject>(v => v.Oid != decision.Oid))
                 {
-                    DecisionVersion decision1 = this.SelectedBatch.Decisions.FirstOrDefault<DecisionVersion>(v => v.Oid == decision.Oid);
-                    list.Add(decision1);
+                    DecisionVersion decisionToRemove = this.SelectedBatch.Decisions.FirstOrDefault<DecisionVersion>(v => v.Oid == decision.Oid);
+                    decisionsToRemove.Add(decisionToRemove);
                 }
             }
-            foreach(DecisionVersion dv in list)
+            foreach(DecisionVersion dv in decisionsToRemove)
                 this.SelectedBatch.Decisions.Remove(dv);
 
 
