@@ -272,10 +272,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 Dictionary<int, string> objectPath = CommonUtilities.GetObjectPath(ooLocal, true, true);
                 ooRemote = CommonUtilities.GetObjectFromPath(objectPath, remoteUow, OrganisationalObjectTypeEnum.DecisionVersion, ooLocal.SyncStatus == SyncStatusEnum.ClashResolver, decisionVersion.ModuleType);
-                string text = string.Empty;
-                if (!SynchroniserBase.CheckSyncOK(isDownload, localUow, ooLocal, ooRemote, isClashResolve, ObjectName, ref text) && MessageBox.Show(text + "\n" + TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.Proceed"), decisionVersion.DisplayNameFull, MessageBoxButton.YesNo, MessageBoxImage.Exclamation) != MessageBoxResult.Yes)
+                string warningMsg = string.Empty;
+                if (!SynchroniserBase.CheckSyncOK(isDownload, localUow, ooLocal, ooRemote, isClashResolve, ObjectName, ref warningMsg) && MessageBox.Show(warningMsg + "\n" + TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.Proceed"), decisionVersion.DisplayNameFull, MessageBoxButton.YesNo, MessageBoxImage.Exclamation) != MessageBoxResult.Yes)
                 {
-                    throw new JobExecutionException(text);
+                    throw new JobExecutionException(warningMsg);
                 }
                 return true;
             }
