@@ -354,9 +354,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 			{
 				// Nullable comparison treats null as equal to null, so clearing an already empty
 				// filter raises nothing.
-				var comparisonValue1 = (DateFilterTypeEnum?)value;
-				var comparisonValue2 = (DateFilterTypeEnum?)dateFilterType;
-				if (comparisonValue1 != comparisonValue2)
+				if (value != dateFilterType)
 				{
 					dateFilterType = value;
 					OnPropertyChanged(nameof(DateFilterType));
