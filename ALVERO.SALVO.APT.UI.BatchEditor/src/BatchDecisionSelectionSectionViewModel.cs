@@ -302,11 +302,11 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         private void ClearFiltersExecute()
         {
             this.DateFilterType = new DateFilterTypeEnum?();
-            this.AuthorFilter = (string)null;
-            this.DecisionNameFilter = (string)null;
-            this.AssetGroupFilter = (string)null;
-            this.AssetGroupIdFilter = (string)null;
-            this.MultiFilter = (string)null;
+            this.AuthorFilter = null;
+            this.DecisionNameFilter = null;
+            this.AssetGroupFilter = null;
+            this.AssetGroupIdFilter = null;
+            this.MultiFilter = null;
         }
 
         protected DelegateCommand applySelectedDecisionsCommand;
@@ -332,7 +332,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                 if (this.SelectedDecisions.All<BasicOrganisationalObject>(v => v.Oid != decision.Oid))
                     return true;
             }
-            foreach (BasicOrganisationalObject decision in (ObservableCollection<BasicOrganisationalObject>)this.SelectedDecisions)
+            foreach (BasicOrganisationalObject decision in this.SelectedDecisions)
             {
                 if (this.SelectedBatch.Decisions.All<DecisionVersion>(v => v.Oid != decision.Oid))
                     return true;

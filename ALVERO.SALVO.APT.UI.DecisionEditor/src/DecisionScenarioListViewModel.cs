@@ -212,7 +212,7 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
                     // the assignment goes through the setter so the handler, adaptor and page are
                     // set up. If nothing matches, this stays null and the lookup runs again on
                     // every read.
-                    SelectedScenario = (Scenario)SelectedDecision?.Scenarios?.OfType<Scenario>().FirstOrDefault(s => s.IsSelected && !s.IsDeleted);
+                    SelectedScenario = SelectedDecision?.Scenarios?.OfType<Scenario>().FirstOrDefault(s => s.IsSelected && !s.IsDeleted);
 
                     OnPropertyChanged("SelectedScenario");
                 }

@@ -557,7 +557,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             SelectScenarioDetail = new List<SelectScenarioDetailRow>();
             //CA
             // OP
-            if (((Scenario)this.SelectedScenario.Scenario).Study != null && this.SelectedScenario.Study.HasCurrentAsset && this.SelectedScenario.Study.CurrentAsset.HasOperatingCosts)
+            if (this.SelectedScenario.Scenario.Study != null && this.SelectedScenario.Study.HasCurrentAsset && this.SelectedScenario.Study.CurrentAsset.HasOperatingCosts)
             {
                 if (CASelectedScenarioResult?.OperatingCostTotal.Expected > 0)
                 {
@@ -648,7 +648,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             }
 
             // NA  OP
-            if (((Scenario)this.SelectedScenario.Scenario).Study != null && ((LifespanAsset)this.SelectedScenario.Study.NewAsset).HasOperatingCosts)
+            if (this.SelectedScenario.Scenario.Study != null && ((LifespanAsset)this.SelectedScenario.Study.NewAsset).HasOperatingCosts)
             {
                 if (NASelectedScenarioResult?.OperatingCostTotal.Expected > 0)
                 {
@@ -715,7 +715,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             }
 
             // Patch
-            if (((Scenario)this.SelectedScenario.Scenario).Study != null && this.SelectedScenario.Study.NewAsset.HasPatchContinues)
+            if (this.SelectedScenario.Scenario.Study != null && this.SelectedScenario.Study.NewAsset.HasPatchContinues)
             {
                 if (NASelectedScenarioResult?.PatchContinueCosts.Total.Expected > 0)
                 {

@@ -1107,8 +1107,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // Both results get calendar period labels before any filtering, so every list taken
             // from them below carries the display label. This changes the plan result objects
             // themselves, not copies.
-            result.PlanResults.ToList().ForEach(b => b.PeriodNumberDisplay = StampDecision.GetPeriodName((int)b.PeriodNumber, PeriodDisplayTypeEnum.Calendar));
-            aResult.PlanResults.ToList().ForEach(b => b.PeriodNumberDisplay = StampDecision.GetPeriodName((int)b.PeriodNumber, PeriodDisplayTypeEnum.Calendar));
+            result.PlanResults.ToList().ForEach(b => b.PeriodNumberDisplay = StampDecision.GetPeriodName(b.PeriodNumber, PeriodDisplayTypeEnum.Calendar));
+            aResult.PlanResults.ToList().ForEach(b => b.PeriodNumberDisplay = StampDecision.GetPeriodName(b.PeriodNumber, PeriodDisplayTypeEnum.Calendar));
 
             TotalBIPlanResults = result.PlanResults.Where(dg => dg.Category == StampCategoryEnum.TotalBusinessImpact && dg.MetricId == 0).ToList();
 

@@ -86,7 +86,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // Inserts after the last chart that has a SubIdentifier and shares this
                         // chart's ParentVM, so a parent's charts stay grouped in the storyboard
                         // list. If none matches, the chart is appended at the end.
-                        chartIme = (ChartViewModel)StoryboardCharts.LastOrDefault(c => c.SubIdentifier != null && c.ParentVM == chart.ParentVM);                       
+                        chartIme = StoryboardCharts.LastOrDefault(c => c.SubIdentifier != null && c.ParentVM == chart.ParentVM);                       
                     }
 
                     // ShowChart runs before the chart is placed in StoryboardCharts, whether it is
@@ -131,7 +131,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         // Only an equal string can match, so a duplicate note is placed straight
                         // after its last earlier copy instead of at the end. A null note never
                         // matches and is always appended.
-                        noteLast = (string)StoryboardNotes.LastOrDefault(c => c != null && c == newText);
+                        noteLast = StoryboardNotes.LastOrDefault(c => c != null && c == newText);
                     }
 
 

@@ -74,7 +74,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
       this.bindingGroup.ConsolidateItemErrors = true;
       this.bindingGroup.ConsolidatedErrorMessage = TranslationManager.GetTranslation("Stamp.Message.WorkBankItemTiming.OneOrMoreItemError");
       this.bindingGroup.ConsolidatedWarningMessage = TranslationManager.GetTranslation("Stamp.Message.WorkBankItemTiming.OneOrMoreItemWarnigs");
-      this.bindingGroup.ValidationRules.Add((ValidationRule) new ViewModelPartialObjectValidation((StoryBoardViewModel) this, (IValidateAndNotify) this.SelectedStampDecision, new Action(((StampDecision) this.SelectedStampDecision).ValidateProfiles), viewFieldPropertyMappings));
+      this.bindingGroup.ValidationRules.Add((ValidationRule) new ViewModelPartialObjectValidation((StoryBoardViewModel) this, (IValidateAndNotify) this.SelectedStampDecision, new Action(this.SelectedStampDecision.ValidateProfiles), viewFieldPropertyMappings));
       BindingGroupItem bindingGroupItem1 = new BindingGroupItem((IValidateAndNotify) this.SelectedStampDecision, true, true);
       bindingGroupItem1.FieldNamesValidated.Add("MasterWorkBankItems");
       this.bindingGroup.Items.Add(bindingGroupItem1);
@@ -87,7 +87,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
       {
         foreach (StampWorkBankItem workBankItem in (IEnumerable<StampWorkBankItem>) this.WorkBankItems)
         {
-          this.bindingGroup.ValidationRules.Add((ValidationRule) new ViewModelPartialObjectValidation((StoryBoardViewModel) this, (IValidateAndNotify) workBankItem, new Action(((StampWorkBankItem) workBankItem).ValidateTimings), viewFieldPropertyMappings));
+          this.bindingGroup.ValidationRules.Add((ValidationRule) new ViewModelPartialObjectValidation((StoryBoardViewModel) this, (IValidateAndNotify) workBankItem, new Action(workBankItem.ValidateTimings), viewFieldPropertyMappings));
           BindingGroupItem bindingGroupItem2 = new BindingGroupItem((IValidateAndNotify) workBankItem, true, true);
           bindingGroupItem2.FieldNamesValidated.Add("PreferredInterval");
           bindingGroupItem2.FieldNamesValidated.Add("MinInterval");

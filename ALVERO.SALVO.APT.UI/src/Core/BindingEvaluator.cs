@@ -14,7 +14,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// </summary>
         public object Target
         {
-            get { return (object)GetValue(TargetProperty); }
+            get { return GetValue(TargetProperty); }
             set { SetValue(TargetProperty, value); }
         }
 
