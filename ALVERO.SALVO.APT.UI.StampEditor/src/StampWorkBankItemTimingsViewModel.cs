@@ -75,9 +75,9 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
       this.bindingGroup.ConsolidatedErrorMessage = TranslationManager.GetTranslation("Stamp.Message.WorkBankItemTiming.OneOrMoreItemError");
       this.bindingGroup.ConsolidatedWarningMessage = TranslationManager.GetTranslation("Stamp.Message.WorkBankItemTiming.OneOrMoreItemWarnigs");
       this.bindingGroup.ValidationRules.Add((ValidationRule) new ViewModelPartialObjectValidation((StoryBoardViewModel) this, (IValidateAndNotify) this.SelectedStampDecision, new Action(this.SelectedStampDecision.ValidateProfiles), viewFieldPropertyMappings));
-      BindingGroupItem bindingGroupItem1 = new BindingGroupItem((IValidateAndNotify) this.SelectedStampDecision, true, true);
-      bindingGroupItem1.FieldNamesValidated.Add("MasterWorkBankItems");
-      this.bindingGroup.Items.Add(bindingGroupItem1);
+      BindingGroupItem decisionBinding = new BindingGroupItem((IValidateAndNotify) this.SelectedStampDecision, true, true);
+      decisionBinding.FieldNamesValidated.Add("MasterWorkBankItems");
+      this.bindingGroup.Items.Add(decisionBinding);
       // The decision-level rule is validated before the per-item rules are added, so this pass
       // checks only the profiles, never the item timings.
       this.bindingGroup.Validate((IValidateAndNotify) null);
@@ -88,18 +88,18 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         foreach (StampWorkBankItem workBankItem in (IEnumerable<StampWorkBankItem>) this.WorkBankItems)
         {
           this.bindingGroup.ValidationRules.Add((ValidationRule) new ViewModelPartialObjectValidation((StoryBoardViewModel) this, (IValidateAndNotify) workBankItem, new Action(workBankItem.ValidateTimings), viewFieldPropertyMappings));
-          BindingGroupItem bindingGroupItem2 = new BindingGroupItem((IValidateAndNotify) workBankItem, true, true);
-          bindingGroupItem2.FieldNamesValidated.Add("PreferredInterval");
-          bindingGroupItem2.FieldNamesValidated.Add("MinInterval");
-          bindingGroupItem2.FieldNamesValidated.Add("MaxInterval");
-          bindingGroupItem2.FieldNamesValidated.Add("EarliestUpgrade");
-          bindingGroupItem2.FieldNamesValidated.Add("LatestUpgrade");
-          bindingGroupItem2.FieldNamesValidated.Add("PreferredInitialEventTiming");
-          bindingGroupItem2.FieldNamesValidated.Add("DateLastDone");
-          bindingGroupItem2.FieldNamesValidated.Add("AssetInstallDate");
-          bindingGroupItem2.FieldNamesValidated.Add("AssetRemoveDate");
-          bindingGroupItem2.FieldNamesValidated.Add("UseManualCashflows");
-          this.bindingGroup.Items.Add(bindingGroupItem2);
+          BindingGroupItem workBankItemBinding = new BindingGroupItem((IValidateAndNotify) workBankItem, true, true);
+          workBankItemBinding.FieldNamesValidated.Add("PreferredInterval");
+          workBankItemBinding.FieldNamesValidated.Add("MinInterval");
+          workBankItemBinding.FieldNamesValidated.Add("MaxInterval");
+          workBankItemBinding.FieldNamesValidated.Add("EarliestUpgrade");
+          workBankItemBinding.FieldNamesValidated.Add("LatestUpgrade");
+          workBankItemBinding.FieldNamesValidated.Add("PreferredInitialEventTiming");
+          workBankItemBinding.FieldNamesValidated.Add("DateLastDone");
+          workBankItemBinding.FieldNamesValidated.Add("AssetInstallDate");
+          workBankItemBinding.FieldNamesValidated.Add("AssetRemoveDate");
+          workBankItemBinding.FieldNamesValidated.Add("UseManualCashflows");
+          this.bindingGroup.Items.Add(workBankItemBinding);
         }
       }
       // The full pass over every item's timings runs here only for a small stamp scenario;
