@@ -29,20 +29,20 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         public ChangeVersionRefDialogViewModel(UnitOfWork uow, DecisionVersion dv, Decision d) : base(uow)
         {
             StringBuilder sb = new StringBuilder();
-            // Despite its name, this flag becomes true after the first item and makes every later
+            // This flag becomes true after the first item and makes every later
             // item start with a comma and line break, e.g. "V1 - A,\nV2 - B".
-            bool first = false;
+            bool afterFirst = false;
 
             foreach(DecisionVersion v in d.Members)
             {
-                if (first)
+                if (afterFirst)
                 {
                     sb.Append(",\n" + v.VersionRef + " - " + v.DecisionName);
                 }
                 else
                 {
                     sb.Append(v.VersionRef + " - " + v.DecisionName);
-                    first = true;
+                    afterFirst = true;
                 }
                 ExistingVersionRefsList.Add(v.VersionRef);
                 

@@ -85,16 +85,16 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         }
 
                         OrganisationalUnit folderMatch = null;
-                        OrganisationalUnit folderByOid = null;
+                        OrganisationalUnit folderByName = null;
                         // At level 1, current is still null, so candidates come from every
                         // non-deleted folder rather than from the parent's members.
                         if (level == 1) //we dont want to match the current parent if its the root - the root has no parent
                         {
-                            // Despite its name, folderByOid matches on trimmed name and level
+                            // folderByName matches on trimmed name and level
                             // only. The Oid-or-name match on the next line is used only when no
                             // folder has that name, so a matching RemoteObjectOid alone is what
                             // lets a rename be detected.
-                            folderByOid = folders.Where(f => f.Name.Trim() == name.Trim() && f.Level == level).FirstOrDefault();
+                            folderByName = folders.Where(f => f.Name.Trim() == name.Trim() && f.Level == level).FirstOrDefault();
                             folderMatch = folders.Where(f => (f.Name.Trim() == name.Trim() && f.Level == level) || f.RemoteObjectOid == oid).FirstOrDefault();
                         }
                         else
@@ -103,15 +103,15 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             // level was skipped because AddNew was off, the match at deeper levels
                             // runs against the last matched parent.
                             if (!current.MembersLoaded) current.LoadChildren(false);
-                            folderByOid = current.Members.OfType<OrganisationalUnit>().Where(f => f.Name.Trim() == name.Trim() && f.Level == level).FirstOrDefault();
+                            folderByName = current.Members.OfType<OrganisationalUnit>().Where(f => f.Name.Trim() == name.Trim() && f.Level == level).FirstOrDefault();
                             folderMatch = current.Members.OfType<OrganisationalUnit>().Where(f => (f.Name.Trim() == name.Trim() && f.Level == level) || f.RemoteObjectOid == oid).FirstOrDefault();
                         }
-                        if (folderByOid != null)
+                        if (folderByName != null)
                         {
-                            if (!keepObjects.Contains(folderByOid))
-                                keepObjects.Add(folderByOid);
+                            if (!keepObjects.Contains(folderByName))
+                                keepObjects.Add(folderByName);
                             
-                            current = folderByOid;
+                            current = folderByName;
                             continue;
                         }
                         else if (folderMatch != null)

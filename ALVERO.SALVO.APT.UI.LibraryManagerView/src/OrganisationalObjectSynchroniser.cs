@@ -310,13 +310,13 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         if (duplicateAssets.Count() > 0)
                         {
                             StringBuilder sb = new StringBuilder();
-                            // The flag is misnamed: false means the first item, so no separator is
+                            // The flag is false for the first item, so no separator is
                             // added. For example, IDs A and B give "A, B".
-                            bool first = false;
+                            bool afterFirst = false;
                             foreach (AssetEntity asset in duplicateAssets)
                             {
-                                sb.Append(first ? ", " + asset.AssetId : asset.AssetId);
-                                first = true;
+                                sb.Append(afterFirst ? ", " + asset.AssetId : asset.AssetId);
+                                afterFirst = true;
                             }
 
                             validationWarnings = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.AssetIDsAlreadyExistDownload", ((AssetGroup)ooRemote).DisplayName, sb.ToString());
@@ -368,11 +368,11 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         if (duplicateAssets.Count() > 0)
                         {
                             StringBuilder sb = new StringBuilder();
-                            bool first = false;
+                            bool afterFirst = false;
                             foreach (AssetEntity asset in duplicateAssets)
                             {
-                                sb.Append(first ? ", " + asset.AssetId : asset.AssetId);
-                                first = true;
+                                sb.Append(afterFirst ? ", " + asset.AssetId : asset.AssetId);
+                                afterFirst = true;
                             }
 
                             validationWarnings = TranslationManager.GetTranslation("MessageBox.LibraryManager.DualLibrary.AssetIDsAlreadyExistUpload", ((AssetGroup)ooLocal).DisplayName, sb.ToString());

@@ -390,24 +390,24 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
         {
             StringBuilder deletedDecisionDetails = new StringBuilder();
             List<StampCandidateWorkBankItem> itemsToDelete = new List<StampCandidateWorkBankItem>();
-            // Despite its name, this is true after the first reference has been appended. It
+            // This is true after the first reference has been appended. It
             // decides whether a comma separator goes first. For example, two references produce
             // "\nA,\nB".
-            bool firstLoop = false;
+            bool afterFirst = false;
             foreach (StampCandidateWorkBankItem candidate in SelectedStampDecision.MasterWorkBankItems.ToList())
             {
                 if (!candidate.IsImportedTask)
                 {
                     if (candidate.DecisionVersion != null && candidate.DecisionVersion.IsDeleted)
                     {
-                        if (firstLoop)
+                        if (afterFirst)
                         {
                             deletedDecisionDetails.Append(",\n" + candidate.WorkBankItemRef);
                         }
                         else
                         {
                             deletedDecisionDetails.Append("\n" + candidate.WorkBankItemRef);
-                            firstLoop = true;
+                            afterFirst = true;
                         }
                         itemsToDelete.Add(candidate);
                     }
@@ -419,21 +419,21 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     TranslationManager.GetTranslation("Stamp.Message.RestoreDeleted.Header"), MessageBoxButton.YesNo, MessageBoxImage.Error) == MessageBoxResult.Yes)
                 {
                     StringBuilder sql = new StringBuilder();
-                    bool first = false;
+                    bool whereAdded = false;
                     // Builds one statement: "where OID = first", then "or OID = ..." for every
                     // other version and every scenario. For example, two candidates give: where v1
                     // or s1 or v2 or s2.
                     sql.Append("UPDATE OrganisationalObject set GCRecord = null");
                     foreach (var candidate in itemsToDelete)
                     {
-                        if (first)
+                        if (whereAdded)
                         {
                             sql.Append(string.Format("\n or OID = {0}", candidate.DecisionVersion.Oid));
                         }
                         else
                         {
                             sql.Append(string.Format("\n where OID = {0}", candidate.DecisionVersion.Oid));
-                            first = true;
+                            whereAdded = true;
                         }
                         // Each candidate also restores the selected scenario of its decision
                         // version, including when that scenario is itself deleted.
