@@ -3,8 +3,8 @@ namespace ALVERO.SALVO.APT.UI.Reports
     public partial class LifespanDetailReport
     {
         /// <summary>
-        /// The first designer piece: creates the container and the bands, controls and rules that the
-        /// numbered pieces set up but do not create, then runs the numbered pieces in order.
+        /// Creates the container and the bands, controls and rules that the
+        /// other pieces set up but do not create, then runs their InitializeComponentPart methods in order.
         /// </summary>
         private void InitializeComponent()
         {
