@@ -915,7 +915,7 @@ namespace ALVERO.SALVO.Inspection
             {
                 if (this.InspectionStudyS.FailurePrediction.DeteriorationRandomInitiation == false)
                 {
-                    // This option is apparently no longer supported in the UI.  That calculation here is also slightly different from the COT version - turning it into a division and adding a particular power (rather than just by a power)  That results in a max difference from COT of -0.022 but OL-440 is still showing on the graphs, so this is the variable to change if this step down should disappear
+                    // This option is apparently no longer supported in the UI.  That calculation here is also slightly different from the COT version - turning it into a division and adding a particular power (rather than just by a power)  That results in a max difference from COT of -0.022 but the step down is still showing on the graphs, so this is the variable to change if this step down should disappear
 
                     //This method of calculation requires a small fixed step size.
                     if (timeaxis == 0)

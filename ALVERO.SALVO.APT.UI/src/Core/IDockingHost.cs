@@ -4,7 +4,7 @@ namespace ALVERO.SALVO.APT.UI.Core
 {
     public interface IDockingHost
     {
-        //RLRI-26 dockable panel impl
+        // dockable panel impl
         DocumentPaneViewModel ActiveDocument { get; set; }
         /// <summary>
         /// Documents added by child editors through AddDocument appear here.
@@ -16,7 +16,7 @@ namespace ALVERO.SALVO.APT.UI.Core
         /// Registers the pane under the title shown in the docking layout.
         /// </summary>
         void AddPane(DockablePaneViewModel pane, string title);
-        //RLRI-28 called object must keep a reference to the host, and request this service to open the child editors.
+        // called object must keep a reference to the host, and request this service to open the child editors.
         void AddDocument(ViewModelBase document);
         void LoadPanes();
         /// <summary>
