@@ -54,7 +54,7 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             var dv = new XPQuery<DecisionVersion>(libraryUow).ToList();
             if (SelectedScheduleDecision != null && SelectedScheduleDecision.IsStep6)
             {
-                var  newxpo = new XPQuery<ScheduleDecision>(libraryUow).ToList();
+                var  scheduleDecisions = new XPQuery<ScheduleDecision>(libraryUow).ToList();
             }
 
             selectedDecisions = null;

@@ -594,10 +594,10 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
         {
             // The handler is attached after the entry is added and its result set, so those
             // initial assignments do not trigger chart redraws.
-            var srewm = new SelectableScheduleResult(setToIncludeInChart);
-            srewm.ScheduleResult = r;
-            SelectableScheduleResults.Add(srewm);
-            srewm.PropertyChanged += Sr_PropertyChanged;
+            var selectableResult = new SelectableScheduleResult(setToIncludeInChart);
+            selectableResult.ScheduleResult = r;
+            SelectableScheduleResults.Add(selectableResult);
+            selectableResult.PropertyChanged += Sr_PropertyChanged;
         }
 
         void Sr_PropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -1990,9 +1990,9 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     }
                 }
             }
-            catch (Exception th)
+            catch (Exception ex)
             {
-                MessageBox.Show(string.Format("{0}\r\n\r\n{1}", TranslationManager.GetTranslation("Batch.Message.ImportCSVFailed"), th.ToString()),
+                MessageBox.Show(string.Format("{0}\r\n\r\n{1}", TranslationManager.GetTranslation("Batch.Message.ImportCSVFailed"), ex.ToString()),
                         TranslationManager.GetTranslation("Batch.Message.ImportCSVCompleteTitle"), MessageBoxButton.OK, MessageBoxImage.Warning);
             }
         }
@@ -2121,9 +2121,9 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                     }
                 }
             }
-            catch (Exception th)
+            catch (Exception ex)
             {
-                MessageBox.Show(string.Format("{0}\r\n\r\n{1}", TranslationManager.GetTranslation("Batch.Message.ExportCSVFailed"), th.ToString()),
+                MessageBox.Show(string.Format("{0}\r\n\r\n{1}", TranslationManager.GetTranslation("Batch.Message.ExportCSVFailed"), ex.ToString()),
                         TranslationManager.GetTranslation("Batch.Message.ExportCSVCompleteTitle"), MessageBoxButton.OK, MessageBoxImage.Warning);
             }
         }

@@ -657,13 +657,13 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 if (doImport)
                 {
                     var selected = new List<StampCandidateWorkBankItem>();
-                    foreach (var Citem in SelectedFeederStampDecision.StampDecision.MasterWorkBankItems)
+                    foreach (var feederItem in SelectedFeederStampDecision.StampDecision.MasterWorkBankItems)
                     {
                         // Feeder items are matched to the candidate selection by AssetID and
                         // PlannedTaskID, not by reference.
-                        if (SelectedCandidateWorkBankItems.Any(cwbi => cwbi.AssetID == Citem.AssetID && cwbi.PlannedTaskID == Citem.PlannedTaskID))
+                        if (SelectedCandidateWorkBankItems.Any(cwbi => cwbi.AssetID == feederItem.AssetID && cwbi.PlannedTaskID == feederItem.PlannedTaskID))
                         {
-                            selected.Add(Citem);
+                            selected.Add(feederItem);
                         }
                     }
                     // The feeder's SourceID is read before it is overwritten further down. All the

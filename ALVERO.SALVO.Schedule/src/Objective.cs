@@ -822,7 +822,7 @@ namespace ALVERO.SALVO.Schedule
       for (Int32 intIx = 0; intIx < intMax; intIx++)
       {
         // Marks periods in the second half, which feed the average used by EnhancedAPT.
-        Boolean xve = (intIx >= maximumChoose2);
+        Boolean inSecondHalf = (intIx >= maximumChoose2);
         sngTOpCost = 0.0;
         sngRiskedCost = 0.0;
         sngPerformanceCost = 0.0;
@@ -919,7 +919,7 @@ namespace ALVERO.SALVO.Schedule
 
 
 
-        if (xve)
+        if (inSecondHalf)
         {
           APTPeriods++;
           APTTotalCost += (sngTOpCost + sngRiskedCost + sngPerformanceCost + sngTOpCostAdjust);

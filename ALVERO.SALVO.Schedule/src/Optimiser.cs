@@ -204,8 +204,8 @@ namespace ALVERO.SALVO.Schedule
             // is not always accepted.
             double generatedNumber = (Math.Ceiling(RandomNumberGenerator.NextDouble() * 1000) + 1) / 1000;
             var deltaEnergy = Math.Abs(this.currentCandidate.Total - oCandidate.Total);
-            var probality = Math.Exp(-deltaEnergy / this.currentTemperature);
-            return generatedNumber <= probality;
+            var probability = Math.Exp(-deltaEnergy / this.currentTemperature);
+            return generatedNumber <= probability;
         }
 
         /// <summary>
@@ -214,10 +214,10 @@ namespace ALVERO.SALVO.Schedule
         /// </summary>
         private IOptimiserCandidate BestScheduleInRange(int iSoln)
         {
-            IOptimiserCandidate reskey = default(IOptimiserCandidate);
+            IOptimiserCandidate candidate = default(IOptimiserCandidate);
             if (!this.BestCandidates.Any())
             {
-                reskey = this.SeedCandidate;
+                candidate = this.SeedCandidate;
             }
             else
             {
@@ -225,9 +225,9 @@ namespace ALVERO.SALVO.Schedule
                     iSoln = this.BestCandidates.Count - 1;
                 else if (iSoln < 0)
                     iSoln = 0;
-                reskey = this.BestCandidates[iSoln];
+                candidate = this.BestCandidates[iSoln];
             }
-            return reskey;
+            return candidate;
         }
 
         /// <summary>

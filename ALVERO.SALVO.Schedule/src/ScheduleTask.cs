@@ -2062,16 +2062,16 @@ namespace ALVERO.SALVO.Schedule
 				case ScheduleTaskType.OneOff:
 					// A one-off task gets the same flat delay cost in every 0-based period of its
 					// window. For example, a cost of 50 with 3 assets gives 150 per period.
-					double conseq1 = ConsequencesOfDelay ?? 0;
+					double oneOffDelayCost = ConsequencesOfDelay ?? 0;
 					for (int i = EarliestUpgradeEffectivePeriod; i <= LatestUpgradeEffectivePeriod; i++)
 					{
-						ScheduleTaskFeederResultEntry result = new ScheduleTaskFeederResultEntry(Session, i, 0, 0, 0, 0, (conseq1 * NumberOfAssets), 0, (conseq1 * NumberOfAssets));
+						ScheduleTaskFeederResultEntry result = new ScheduleTaskFeederResultEntry(Session, i, 0, 0, 0, 0, (oneOffDelayCost * NumberOfAssets), 0, (oneOffDelayCost * NumberOfAssets));
 						AddFeederTaskResult(result);
 					}
 					break;
 				case ScheduleTaskType.CyclicManual:
 					int idx = 0;
-					double conseq6 = ConsequencesOfDelay ?? 0;
+					double cyclicDelayCost = ConsequencesOfDelay ?? 0;
 					// The cost grows linearly from the preferred interval onward, and the loop
 					// runs one interval past MaxInterval. For example, MinInterval 2, MaxInterval
 					// 5, PreferredInterval 4, cost 10 and 2 assets give 0, 0, 20, 40 and 60 for
@@ -2082,7 +2082,7 @@ namespace ALVERO.SALVO.Schedule
 						if (PreferredInterval != null && i >= PreferredInterval)
 						{
 							idx++;
-							result = new ScheduleTaskFeederResultEntry(Session, i, 0, 0, 0, 0, (idx * conseq6 * NumberOfAssets), 0, (idx * conseq6 * NumberOfAssets));
+							result = new ScheduleTaskFeederResultEntry(Session, i, 0, 0, 0, 0, (idx * cyclicDelayCost * NumberOfAssets), 0, (idx * cyclicDelayCost * NumberOfAssets));
 						}
 						else
 						{
@@ -2577,9 +2577,9 @@ namespace ALVERO.SALVO.Schedule
 						// TimeMultiplierScheduleToTask. For example, 4 schedule units against 12
 						// feeder units give 1/3, so a refurbish point of 7 becomes floor(7/3) = 2.
 						// Negative results are raised to 0.
-						double timeMultScheduleToTask1 = scheduleMult / ld.ScheduleCustomTimeUnitsPerYear;
+						double timeMultTaskToSchedule = scheduleMult / ld.ScheduleCustomTimeUnitsPerYear;
 						sCandidateTaskInfo.HasSpecialEvent = true;
-						sCandidateTaskInfo.SpecialEventPeriod = Convert.ToInt32(Math.Floor(ls.CurrentAsset.RefurbishTimePoint * timeMultScheduleToTask1));
+						sCandidateTaskInfo.SpecialEventPeriod = Convert.ToInt32(Math.Floor(ls.CurrentAsset.RefurbishTimePoint * timeMultTaskToSchedule));
 						sCandidateTaskInfo.SpecialEventCost = ls.CurrentAsset.RefurbishCostAtTimePoint.Expected;
 						if (sCandidateTaskInfo.SpecialEventPeriod < 0)
 						{

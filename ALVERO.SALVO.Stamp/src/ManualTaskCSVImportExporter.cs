@@ -253,9 +253,9 @@ namespace ALVERO.SALVO.Stamp
             if (replaceAll)
             {
                 var workBankItemsToDelete = stampDecision.MasterWorkBankItems.Where(cwbi => cwbi.IsImportedTask).ToList();
-                foreach (StampCandidateWorkBankItem wbiWkWb in workBankItemsToDelete)
+                foreach (StampCandidateWorkBankItem itemToDelete in workBankItemsToDelete)
                 {
-                    wbiWkWb.Delete();
+                    itemToDelete.Delete();
                     missingRowCount++;
                 }
             }

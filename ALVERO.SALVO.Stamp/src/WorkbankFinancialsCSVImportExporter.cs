@@ -58,8 +58,8 @@ namespace ALVERO.SALVO.Stamp
             {
                 // Empty entries are dropped, so later labels move up a slot. For example "A||||B"
                 // gives custom1 = "A" and custom2 = "B".
-                string[] sepegs = new string[1] { "||" };
-                labels = this.stampScenario.StampDecision.CustomLabels.Split(sepegs, StringSplitOptions.RemoveEmptyEntries);
+                string[] separators = new string[1] { "||" };
+                labels = this.stampScenario.StampDecision.CustomLabels.Split(separators, StringSplitOptions.RemoveEmptyEntries);
             }
 
             // Fewer than ten labels leave the remaining slots empty, and empty slots get no column

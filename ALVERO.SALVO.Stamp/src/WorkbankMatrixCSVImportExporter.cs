@@ -122,18 +122,18 @@ namespace ALVERO.SALVO.Stamp
             foreach (StampMatrixCSVRecordImport row in inputRecords.GetWhereNotIn(decision.MasterWorkBankItems, row => wbi => wbi.AssetID == row.AssetID && wbi.PlannedTaskID == row.PlannedTaskID && wbi.AssetGroupID == row.AssetGroupID))
             {
                 // not part of the decision at all so add it in
-                AssetGroup pag = decision.AvailableAssetGroups.FirstOrDefault(a => !a.IsDeleted && a.GroupId.Trim() == row.AssetGroupID.Trim() && a.Name.Trim() == row.AssetGroupName.Trim());
-                if (pag != null)
+                AssetGroup assetGroup = decision.AvailableAssetGroups.FirstOrDefault(a => !a.IsDeleted && a.GroupId.Trim() == row.AssetGroupID.Trim() && a.Name.Trim() == row.AssetGroupName.Trim());
+                if (assetGroup != null)
                 {
-                    if (!pag.MembersLoaded)
+                    if (!assetGroup.MembersLoaded)
                     {
-                        pag.LoadChildren(true);
+                        assetGroup.LoadChildren(true);
                     }
 
-                    AssetEntity asset = pag.Assets?.FirstOrDefault(asset1 => asset1.AssetId == row.AssetID);
+                    AssetEntity asset = assetGroup.Assets?.FirstOrDefault(asset1 => asset1.AssetId == row.AssetID);
                     DecisionVersion decisionVersion = null;
 
-                    foreach (OrganisationalObject organisationalObject in pag.Decisions)
+                    foreach (OrganisationalObject organisationalObject in assetGroup.Decisions)
                     {
                         Decision d = organisationalObject as Decision;
                         if (d != null)
@@ -167,7 +167,7 @@ namespace ALVERO.SALVO.Stamp
                     if (asset != null && decisionVersion != null)
                     {
                         // found asset in corresponding asset group and we have found the associated decision version
-                        StampCandidateWorkBankItem newWbi = new StampCandidateWorkBankItem(this.decision.Session, this.decision, pag, asset, decisionVersion, decisionVersion.SelectedScenario);
+                        StampCandidateWorkBankItem newWbi = new StampCandidateWorkBankItem(this.decision.Session, this.decision, assetGroup, asset, decisionVersion, decisionVersion.SelectedScenario);
                         newWbi.SourceID = this.decision.TempSourceID;
                         this.decision.MasterWorkBankItems.Add(newWbi);
                         // Unmatched count here means rows added as new items.
