@@ -324,16 +324,16 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
       for (int periodNumber = 0; periodNumber < Math.Min(scheduleDecision.PlanningHorizon, 256); periodNumber++)
       {
-        double plannedCapexValue = Maths.MathTools.HybridRound(objectiveFunction.PlannedDirectCosts[periodNumber] * discountValues[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-        double plannedOpexValue = Maths.MathTools.HybridRound(objectiveFunction.OperatingCosts[periodNumber] * discountValues[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
+        double plannedCapexValue = Maths.MathTools.HybridRound(objectiveFunction.PlannedDirectCosts[periodNumber] * discountValues[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+        double plannedOpexValue = Maths.MathTools.HybridRound(objectiveFunction.OperatingCosts[periodNumber] * discountValues[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
         rows[0].PeriodTotals[periodNumber].ActualNumber = plannedCapexValue;
         rows[1].PeriodTotals[periodNumber].ActualNumber = plannedOpexValue;
-        rows[2].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.OverheadCosts[periodNumber] * discountValues[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-        rows[3].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.DowntimeCosts[periodNumber] * discountValues[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-        rows[4].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.RiskedCosts[periodNumber] * discountValues[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-        rows[5].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.PerformanceCosts[periodNumber] * discountValues[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-        rows[6].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.AmortisedCosts[periodNumber] * discountValues[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-        rows[7].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.TotalCosts[periodNumber] * discountValues[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
+        rows[2].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.OverheadCosts[periodNumber] * discountValues[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+        rows[3].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.DowntimeCosts[periodNumber] * discountValues[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+        rows[4].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.RiskedCosts[periodNumber] * discountValues[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+        rows[5].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.PerformanceCosts[periodNumber] * discountValues[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+        rows[6].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.AmortisedCosts[periodNumber] * discountValues[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+        rows[7].PeriodTotals[periodNumber].ActualNumber = Maths.MathTools.HybridRound(objectiveFunction.TotalCosts[periodNumber] * discountValues[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
 
         // A budget of zero or less means no limit is set, so the flag is raised only when the
         // budget is positive. The comparison uses the rounded, possibly discounted, value before
@@ -387,14 +387,14 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
             for (int periodNumber = 0; periodNumber < Math.Min(scheduleDecision.PlanningHorizon, 256); periodNumber++)
             {
-              rows[0].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.PlannedDirectCosts[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-              rows[1].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.OperatingCosts[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-              rows[2].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.OverheadCosts[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-              rows[3].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.DowntimeCosts[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-              rows[4].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.RiskedCosts[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-              rows[5].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.PerformanceCosts[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-              rows[6].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.AmortisedCosts[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
-              rows[7].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.TotalCosts[periodNumber], /*roundon5:*/ 4, /*roundAbove*/ 0);
+              rows[0].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.PlannedDirectCosts[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+              rows[1].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.OperatingCosts[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+              rows[2].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.OverheadCosts[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+              rows[3].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.DowntimeCosts[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+              rows[4].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.RiskedCosts[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+              rows[5].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.PerformanceCosts[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+              rows[6].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.AmortisedCosts[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
+              rows[7].PeriodTotals[periodNumber].ActualNumber += Maths.MathTools.HybridRound(feederObjectiveFunction.TotalCosts[periodNumber], /*leftDigits:*/ 4, /*rightDigits:*/ 0);
             }
 
           }
