@@ -437,8 +437,8 @@ namespace ALVERO.SALVO.Schedule
     /// <summary>
     /// TESTING ONLY.  To test the switching feature.
     /// </summary>
-    public static long ccnt = 0;
-    public static System.Diagnostics.Stopwatch s = new System.Diagnostics.Stopwatch();
+    public static long calculateCallCount = 0;
+    public static System.Diagnostics.Stopwatch calculateStopwatch = new System.Diagnostics.Stopwatch();
 
     bool optimising = false;
     private List<ITaskSchedulingDefinition> taskScheduleDefinitions;
@@ -532,8 +532,8 @@ namespace ALVERO.SALVO.Schedule
     internal Double Calculate()
     {
       // static counter of calls, used for profiling
-      ccnt++;
-      s.Start();
+      calculateCallCount++;
+      calculateStopwatch.Start();
       Double overallScore = 0;
 
       // Integer division
@@ -1004,7 +1004,7 @@ namespace ALVERO.SALVO.Schedule
         overallScore += eal;
       }
 
-      s.Stop();
+      calculateStopwatch.Stop();
       if (calcMode == ObjectiveModeEnum.APT ||
         calcMode == ObjectiveModeEnum.EnhancedAPT)
       {

@@ -433,8 +433,8 @@ namespace ALVERO.SALVO.Stamp
             bool calcCumulativeDiscounted)
         {
             CalculateObjectiveInternal(allWorkBankItems.Where(wbi => wbi.Include == true && wbi.Hidden == false), occurrences, 0, Horizon - 1, false, calcCumulative, calcCumulativeDiscounted);
-            SliceManager.att = 0;
-            SliceManager.ares = 0;
+            SliceManager.addToTotalCallCount = 0;
+            SliceManager.addResultEntrySliceCallCount = 0;
         }
 
         /// <summary>

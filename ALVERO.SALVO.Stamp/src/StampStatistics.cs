@@ -67,11 +67,11 @@ namespace ALVERO.SALVO.Stamp
         }
 
 
-        static internal long ares = 0;
+        static internal long addResultEntrySliceCallCount = 0;
 
         public void AddResultEntrySlice(int planPeriodNumber, StampCategoryEnum category, int metricId, decimal amount, StampWorkBankItem wbi)
         {
-            ares++;
+            addResultEntrySliceCallCount++;
 
             // Negative category values are the non-financial ones; only non-negative values are
             // rolled up into the financial totals below.
@@ -309,7 +309,7 @@ namespace ALVERO.SALVO.Stamp
             }
         }
 
-        static internal long att = 0;
+        static internal long addToTotalCallCount = 0;
 
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace ALVERO.SALVO.Stamp
         private void AddToTotal(
             int periodNumber, StampCategoryEnum category, int metric, decimal amount, bool aggregate = true)
         {
-            att++;
+            addToTotalCallCount++;
             if (aggregate)
             {
                 Totals2[metric][category, periodNumber] += amount;
