@@ -1704,8 +1704,6 @@ namespace ALVERO.SALVO.Stamp
                         new Colours.RectangleGeometry(
                             new System.Windows.Rect(220, 140, 60, 120)));
                     
-                    var aDarkViolet = Colours.Brushes.Purple;
-
                     //Complete Drawing Object...
                     GeometryDrawing aGeometryDrawing =
                         new GeometryDrawing(
@@ -1714,7 +1712,7 @@ namespace ALVERO.SALVO.Stamp
 
                     GeometryDrawing aGeometryDrawing2 =
                         new GeometryDrawing(
-                            aDarkViolet, null,
+                            Colours.Brushes.Purple, null,
                             aGeometryGroup2);
 
 
