@@ -54,12 +54,12 @@ namespace ALVERO.SALVO.Schedule
     /// <summary>
     /// Original Monthly Discount Rate
     /// </summary>
-    private Double origDdblDiscountRatePctPerYr;
+    private Double origDblDiscountRatePctPerYr;
 
     /// <summary>
     /// Original Monthly Discount Rate
     /// </summary>
-    private Double origdblDiscountRatePerPeriod;
+    private Double origDblDiscountRatePerPeriod;
 
     /// <summary>
     /// Shutdown penalty cost.
@@ -387,14 +387,14 @@ namespace ALVERO.SALVO.Schedule
 
     public Double OrigDiscountRatePercentPerYear
     {
-      get { return this.origDdblDiscountRatePctPerYr; }
-      set { this.origDdblDiscountRatePctPerYr = value; }
+      get { return this.origDblDiscountRatePctPerYr; }
+      set { this.origDblDiscountRatePctPerYr = value; }
     }
 
     public Double OrigDiscountRatePerPeriod
     {
-      get { return this.origdblDiscountRatePerPeriod; }
-      set { this.origdblDiscountRatePerPeriod = value; }
+      get { return this.origDblDiscountRatePerPeriod; }
+      set { this.origDblDiscountRatePerPeriod = value; }
     }
 
     public Double ShutdownPenaltyCost
