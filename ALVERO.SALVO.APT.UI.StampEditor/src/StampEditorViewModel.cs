@@ -168,12 +168,12 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                 {
                     if (selectedStampDecision != null)
                     {
-                        selectedStampDecision.PropertyChanged -= selectedSelectedStampDecision_PropertyChanged;
+                        selectedStampDecision.PropertyChanged -= selectedStampDecision_PropertyChanged;
                     }
                     selectedStampDecision = value;
                     if (value != null)
                     {
-                        selectedStampDecision.PropertyChanged += selectedSelectedStampDecision_PropertyChanged;
+                        selectedStampDecision.PropertyChanged += selectedStampDecision_PropertyChanged;
                         // startStatus follows the status as loaded or saved, not later unsaved
                         // edits.
                         startStatus = selectedStampDecision.DecisionStatus;
@@ -184,7 +184,7 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
             }
         }
 
-        private void selectedSelectedStampDecision_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void selectedStampDecision_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             switch (e.PropertyName)
             {
