@@ -472,10 +472,8 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
                         // ScenarioNFCategoryValues[0].
                         if (group == StampCategoryTypeGroupEnum.NonFinancial)
                         {
-                            foreach (int id in ResultFilter.Categories[group])
+                            foreach (int metricId in ResultFilter.Categories[group])
                             {
-                                var metricId = id;
-
                                 DecisionNonFinancial dnf = SelectedStampDecision.AvailableNonFinancials.FirstOrDefault(anf => anf.MetricId == metricId);
                                 // A metric id that has no matching available non-financial is
                                 // skipped without using an index, so the nf indexes stay dense.

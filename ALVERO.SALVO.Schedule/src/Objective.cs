@@ -509,9 +509,7 @@ namespace ALVERO.SALVO.Schedule
     /// </summary>
     internal Double SDPenCost(Int32 intDuration)
     {
-      Boolean sdVaries = UseVariableShutdownCost;
-
-      if (sdVaries && SteppedRates != null && SteppedRates.Count > 0)
+      if (UseVariableShutdownCost && SteppedRates != null && SteppedRates.Count > 0)
       {
         // Each step's rate is charged on the part of the shutdown that falls in its range.
         return SteppedRates.Sum(r => r.Rate * Math.Max(0, Math.Min(intDuration, r.ToPeriod ?? intDuration) - r.FromPeriod));

@@ -765,9 +765,7 @@ namespace ALVERO.SALVO.Stamp
             // A null plan, or null results, gives zero without touching plan.Objective.
             var results = useFiltered ? plan?.PlanFilteredResults : plan?.PlanResults;
 
-            var resultList = results;
-
-            if (resultList != null)
+            if (results != null)
             {
                 // Special categories always use undiscounted factors. The factor list is indexed
                 // by period number, so it must cover every period the rule returns.
@@ -784,7 +782,7 @@ namespace ALVERO.SALVO.Stamp
                     {
                         // Only the first result that matches category, metric and period is used,
                         // so duplicate rows for the same period are ignored.
-                        var result = resultList.FirstOrDefault(r => r.Category == categoryType && r.MetricId == metricId && r.PeriodNumber == periodNumber);
+                        var result = results.FirstOrDefault(r => r.Category == categoryType && r.MetricId == metricId && r.PeriodNumber == periodNumber);
 
                         if (result != null)
                         {
