@@ -556,8 +556,8 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
             {
                 // The two current selections are saved so they can be restored after the list is
                 // rebuilt from the reset collection.
-                var firstschres =  SelectedScheduleResult1;
-                var secschres = SelectedScheduleResult2;
+                var previousResult1 =  SelectedScheduleResult1;
+                var previousResult2 = SelectedScheduleResult2;
 
                 //Have to be a little bit careful here because setting this to null
                 //causes the page to think it has to clear itself
@@ -570,17 +570,17 @@ namespace ALVERO.SALVO.APT.UI.ScheduleEditor
 
                 // The rebuild happens only when the sender is an MTXPAssociationList. With any
                 // other sender, the list stays empty after a reset.
-                var schresassoclist = sender as MTXPAssociationList<ScheduleResult>;
+                var resultsList = sender as MTXPAssociationList<ScheduleResult>;
 
-                if (schresassoclist != null)
+                if (resultsList != null)
                 {
-                    foreach(ScheduleResult sr in schresassoclist)
+                    foreach(ScheduleResult sr in resultsList)
                     {
                         AddResultsData(sr);
                         // Selections come back only when the same instance is still in the list,
                         // compared by reference.
-                        if (sr == firstschres) SelectedScheduleResult1 = sr;
-                        if (sr == secschres) SelectedScheduleResult2 = sr;
+                        if (sr == previousResult1) SelectedScheduleResult1 = sr;
+                        if (sr == previousResult2) SelectedScheduleResult2 = sr;
                     }
                 }
             }

@@ -28,10 +28,10 @@ namespace ALVERO.SALVO.APT.UI.StampEditor
 				{
 					// This is a direct cast, so any series that is not a BarStackedSeries2D throws
 					// InvalidCastException.
-					BarStackedSeries2D theseries = (BarStackedSeries2D)series;
+					BarStackedSeries2D barSeries = (BarStackedSeries2D)series;
 					string tag = series.Tag as string;
 					if (vm.SeriesColours.ContainsKey(tag))
-						theseries.Brush = new SolidColorBrush((Color)ColorConverter.ConvertFromString(vm.SeriesColours[tag]));
+						barSeries.Brush = new SolidColorBrush((Color)ColorConverter.ConvertFromString(vm.SeriesColours[tag]));
 				}
 		}
 		private void Button_Click(object sender, RoutedEventArgs e)
