@@ -14,10 +14,10 @@ namespace ALVERO.SALVO.Common
         {
             DecisionStoryboard = new Storyboard("Decision");
 
-            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("ChangeEvaluatorDecisionStoryboard." + "DefinitionSection"), 1, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("ChangeEvaluatorDecisionStoryboard." + "Definition"), 2, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
-            var step030 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Participants", ("ChangeEvaluatorDecisionStoryboard." + "Participants"), 3, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
-            var step040 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Defaults", ("ChangeEvaluatorDecisionStoryboard." + "Defaults"), 4, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
+            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("ChangeEvaluatorDecisionStoryboard." + "DefinitionSection"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DefinitionSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("ChangeEvaluatorDecisionStoryboard." + "Definition"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DefinitionDetails, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
+            var step030 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Participants", ("ChangeEvaluatorDecisionStoryboard." + "Participants"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.Participants, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
+            var step040 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Defaults", ("ChangeEvaluatorDecisionStoryboard." + "Defaults"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.Defaults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
             // Child pages keep their add order. Next and Prev links are wired separately below, so
             // a new page has to be added in both places.
             section01.ChildPages.Add(step020); section01.ChildPages.Add(step030); section01.ChildPages.Add(step040);
@@ -35,14 +35,14 @@ namespace ALVERO.SALVO.Common
 
             // This section has no child pages or frames. Defaults' Next and Results' Prev both
             // point at it.
-            var section02 = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios", ("ChangeEvaluatorDecisionStoryboard." + "Scenarios"), 5, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var section02 = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios", ("ChangeEvaluatorDecisionStoryboard." + "Scenarios"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.Scenarios, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
 
-            var section03 = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection", ("ChangeEvaluatorDecisionStoryboard." + "DecisionMakingSection"), 6, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var sub010 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Results", ("ChangeEvaluatorDecisionStoryboard." + "Results"), 7, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
+            var section03 = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection", ("ChangeEvaluatorDecisionStoryboard." + "DecisionMakingSection"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var sub010 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Results", ("ChangeEvaluatorDecisionStoryboard." + "Results"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionResults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
             // Results, BenefitsCalculation and Status are numbered 7, 10 and 9, the same as in the
             // other layouts. Number 8 is used only by the lifespan Cashflow page.
-            var sub030 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "BenefitsCalculation", ("ChangeEvaluatorDecisionStoryboard." + "BenefitsCalculation"), 10, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Blue Ball.png");
-            var sub040 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Status", ("ChangeEvaluatorDecisionStoryboard." + "Status"), 9, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
+            var sub030 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "BenefitsCalculation", ("ChangeEvaluatorDecisionStoryboard." + "BenefitsCalculation"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.BenefitsCalculation, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Blue Ball.png");
+            var sub040 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Status", ("ChangeEvaluatorDecisionStoryboard." + "Status"), (int)ChangeEvaluatorDecisionVersionStoryboardItemTypeEnum.DecisionStatus, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
             section03.ChildPages.Add(sub010);
             section03.ChildPages.Add(sub030);
             section03.ChildPages.Add(sub040);

@@ -12,10 +12,10 @@ namespace ALVERO.SALVO.Common
         {
             DecisionStoryboard = new Storyboard("Decision");
 
-            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("InspectionDecisionStoryboard." + "DefinitionSection"), 1, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("InspectionDecisionStoryboard." + "Definition"), 2, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
-            var step030 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Participants", ("InspectionDecisionStoryboard." + "Participants"), 3, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
-            var step040 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Defaults", ("InspectionDecisionStoryboard." + "Defaults"), 4, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
+            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("InspectionDecisionStoryboard." + "DefinitionSection"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.DefinitionSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("InspectionDecisionStoryboard." + "Definition"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.DefinitionDetails, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
+            var step030 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Participants", ("InspectionDecisionStoryboard." + "Participants"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.Participants, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
+            var step040 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Defaults", ("InspectionDecisionStoryboard." + "Defaults"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.Defaults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
             // Page order is the add order. Navigation does not follow from it and is set by hand
             // further down.
             section01.ChildPages.Add(step020); section01.ChildPages.Add(step030); section01.ChildPages.Add(step040);
@@ -33,14 +33,14 @@ namespace ALVERO.SALVO.Common
 
             // This section has no pages of its own. It is the Next target of Defaults and the Prev
             // target of Results.
-            var section02 = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios", ("InspectionDecisionStoryboard." + "Scenarios"), 5, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var section02 = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios", ("InspectionDecisionStoryboard." + "Scenarios"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.Scenarios, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
 
-            var section03 = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection", ("InspectionDecisionStoryboard." + "DecisionMakingSection"), 6, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var sub010 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Results", ("InspectionDecisionStoryboard." + "Results"), 7, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
+            var section03 = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection", ("InspectionDecisionStoryboard." + "DecisionMakingSection"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var sub010 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Results", ("InspectionDecisionStoryboard." + "Results"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.DecisionResults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
             // Numbered 10 while Status is 9, matching the other layouts. Number 8 is left to the
             // lifespan Cashflow page.
-            var sub030 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "BenefitsCalculation", ("InspectionDecisionStoryboard." + "BenefitsCalculation"), 10, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Blue Ball.png");
-            var sub040 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Status", ("InspectionDecisionStoryboard." + "Status"), 9, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
+            var sub030 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "BenefitsCalculation", ("InspectionDecisionStoryboard." + "BenefitsCalculation"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.BenefitsCalculation, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Blue Ball.png");
+            var sub040 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Status", ("InspectionDecisionStoryboard." + "Status"), (int)InspectionDecisionVersionStoryboardItemTypeEnum.DecisionStatus, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
             section03.ChildPages.Add(sub010);
             section03.ChildPages.Add(sub030);
             section03.ChildPages.Add(sub040);

@@ -11,10 +11,10 @@ namespace ALVERO.SALVO.Common
         {
             DecisionStoryboard = new Storyboard("Decision");
 
-            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("InventoryOptimiserDecisionStoryboard." + "DefinitionSection"), 1, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("InventoryOptimiserDecisionStoryboard." + "Definition"), 2, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
-            var step030 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Participants", ("InventoryOptimiserDecisionStoryboard." + "Participants"), 3, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
-            var step040 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Defaults", ("InventoryOptimiserDecisionStoryboard." + "Defaults"), 4, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
+            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("InventoryOptimiserDecisionStoryboard." + "DefinitionSection"), (int)InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DefinitionSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("InventoryOptimiserDecisionStoryboard." + "Definition"), (int)InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DefinitionDetails, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
+            var step030 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Participants", ("InventoryOptimiserDecisionStoryboard." + "Participants"), (int)InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.Participants, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
+            var step040 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Defaults", ("InventoryOptimiserDecisionStoryboard." + "Defaults"), (int)InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.Defaults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
             section01.ChildPages.Add(step020); section01.ChildPages.Add(step030); section01.ChildPages.Add(step040);
             step020.ChildFrames.Add(new StoryboardDefinitionItemFrame("Decisions_InventoryOptimiser_DecisionHeader", "Header", true, true));
             step020.ChildFrames.Add(new StoryboardDefinitionItemFrame("Decisions_ScenariosAndForecast", "ScenariosAndForecast", true, true));
@@ -25,11 +25,11 @@ namespace ALVERO.SALVO.Common
             step040.ChildFrames.Add(new StoryboardDefinitionItemFrame("DecisionDefaults_Resources", "Resources", true, false));
             step040.ChildFrames.Add(new StoryboardDefinitionItemFrame("DecisionDefaults_InventoryOptimiser_CustomImpact", "CustomImpact", false, true));
 
-            var section02 = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios", ("InventoryOptimiserDecisionStoryboard." + "Scenarios"), 5, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var section02 = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios", ("InventoryOptimiserDecisionStoryboard." + "Scenarios"), (int)InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.Scenarios, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
 
-            var section03 = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection", ("InventoryOptimiserDecisionStoryboard." + "DecisionMakingSection"), 6, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var sub010 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Results", ("InventoryOptimiserDecisionStoryboard." + "Results"), 7, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
-            var sub040 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Status", ("InventoryOptimiserDecisionStoryboard." + "Status"), 9, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
+            var section03 = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection", ("InventoryOptimiserDecisionStoryboard." + "DecisionMakingSection"), (int)InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var sub010 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Results", ("InventoryOptimiserDecisionStoryboard." + "Results"), (int)InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionResults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
+            var sub040 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Status", ("InventoryOptimiserDecisionStoryboard." + "Status"), (int)InventoryOptimiserDecisionVersionStoryboardItemTypeEnum.DecisionStatus, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
             section03.ChildPages.Add(sub010);
             section03.ChildPages.Add(sub040);
             sub010.ChildFrames.Add(new StoryboardDefinitionItemFrame("Decision_InventoryOptimiser_ScenarioConclusions", "ScenarioConclusions", true, true));

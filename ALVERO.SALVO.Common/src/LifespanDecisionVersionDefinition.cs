@@ -14,10 +14,10 @@ namespace ALVERO.SALVO.Common
         {
             DecisionStoryboard = new Storyboard("Decision");
 
-            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("LifespanDecisionStoryboard." + "DefinitionSection"), 1, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("LifespanDecisionStoryboard." + "Definition"), 2, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
-            var step030 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Participants", ("LifespanDecisionStoryboard." + "Participants"), 3, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
-            var step040 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Defaults", ("LifespanDecisionStoryboard." + "Defaults"), 4, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
+            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("LifespanDecisionStoryboard." + "DefinitionSection"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.DefinitionSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("LifespanDecisionStoryboard." + "Definition"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.DefinitionDetails, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
+            var step030 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Participants", ("LifespanDecisionStoryboard." + "Participants"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.Participants, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
+            var step040 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Defaults", ("LifespanDecisionStoryboard." + "Defaults"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.Defaults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
             // Child pages keep their add order. The Next and Prev links below are independent of
             // it and must be kept in step by hand.
             section01.ChildPages.Add(step020); section01.ChildPages.Add(step030); section01.ChildPages.Add(step040);
@@ -35,15 +35,15 @@ namespace ALVERO.SALVO.Common
 
             // Has no child pages or frames. Defaults moves forward to it and Results moves back to
             // it.
-            var section02 = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios", ("LifespanDecisionStoryboard." + "Scenarios"), 5, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var section02 = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios", ("LifespanDecisionStoryboard." + "Scenarios"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.Scenarios, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
 
-            var section03 = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection", ("LifespanDecisionStoryboard." + "DecisionMakingSection"), 6, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var sub010 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Results", ("LifespanDecisionStoryboard." + "Results"), 7, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
+            var section03 = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection", ("LifespanDecisionStoryboard." + "DecisionMakingSection"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var sub010 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Results", ("LifespanDecisionStoryboard." + "Results"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.DecisionResults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
             // Cashflow is the extra page in this layout and the only one numbered 8. Results,
             // Cashflow, BenefitsCalculation and Status are numbered 7, 8, 10, 9.
-            var sub020 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Cashflow", ("LifespanDecisionStoryboard." + "Cashflow"), 8, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
-            var sub030 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "BenefitsCalculation", ("LifespanDecisionStoryboard." + "BenefitsCalculation"), 10, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Blue Ball.png");
-            var sub040 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Status", ("LifespanDecisionStoryboard." + "Status"), 9, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
+            var sub020 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Cashflow", ("LifespanDecisionStoryboard." + "Cashflow"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.DecisionCashflowResults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
+            var sub030 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "BenefitsCalculation", ("LifespanDecisionStoryboard." + "BenefitsCalculation"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.BenefitsCalculation, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Blue Ball.png");
+            var sub040 = new StoryboardDefinitionItem(DecisionStoryboard, section03, "Status", ("LifespanDecisionStoryboard." + "Status"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.DecisionStatus, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
             section03.ChildPages.Add(sub010);
             section03.ChildPages.Add(sub020);
             section03.ChildPages.Add(sub030);

@@ -14,17 +14,17 @@ namespace ALVERO.SALVO.Common
             // and Benefits Calculation takes 10 while Status takes 9, so the type number does not
             // follow the page order.
             StoryboardDefinitionItem maintenanceDecisionChildPageRoot = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection",
-                                                                                                     "MaintenanceDecisionStoryboard.DefinitionSection", 1, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+                                                                                                     "MaintenanceDecisionStoryboard.DefinitionSection", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.DefinitionSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
             
             // Passing the section root as parent sets ParentItem only; the page still has to be
             // added to the root's ChildPages below before it appears under that section.
             StoryboardDefinitionItem maintenanceDecisionPageDefinition = new StoryboardDefinitionItem(DecisionStoryboard, maintenanceDecisionChildPageRoot, "Definition",
-                                                                                                             "MaintenanceDecisionStoryboard.Definition", 2, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
+                                                                                                             "MaintenanceDecisionStoryboard.Definition", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.DefinitionDetails, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico");
 
             StoryboardDefinitionItem maintenanceDecisionPageParticipants = new StoryboardDefinitionItem(DecisionStoryboard, maintenanceDecisionChildPageRoot, "Participants",
-                                                                                                             "MaintenanceDecisionStoryboard.Participants", 3, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
+                                                                                                             "MaintenanceDecisionStoryboard.Participants", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.Participants, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/users3.png");
             StoryboardDefinitionItem maintenanceDecisionPageDefaults = new StoryboardDefinitionItem(DecisionStoryboard, maintenanceDecisionChildPageRoot, "Defaults",
-                                                                                                             "MaintenanceDecisionStoryboard.Defaults", 4, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
+                                                                                                             "MaintenanceDecisionStoryboard.Defaults", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.Defaults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/checkbox.png");
 
             // The order of these Add calls is the display order, and the first child becomes the
             // page selected by default when a root page is opened.
@@ -47,21 +47,21 @@ namespace ALVERO.SALVO.Common
             // Scenarios is a stand-alone root item with no parent and no child pages or frames,
             // placed between the two sections.
             StoryboardDefinitionItem maintenanceDecisionViewScenarios = new StoryboardDefinitionItem(DecisionStoryboard, "Scenarios",
-                                                                                                             "MaintenanceDecisionStoryboard.Scenarios", 5, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+                                                                                                             "MaintenanceDecisionStoryboard.Scenarios", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.Scenarios, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
 
             StoryboardDefinitionItem maintenanceDecisionChildPageRootSection = new StoryboardDefinitionItem(DecisionStoryboard, "DecisionMakingSection",
-                                                                                                     "MaintenanceDecisionStoryboard.DecisionMakingSection", 6, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+                                                                                                     "MaintenanceDecisionStoryboard.DecisionMakingSection", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionMakingSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
 
             StoryboardDefinitionItem maintenanceDecisionPageViewResults = new StoryboardDefinitionItem(DecisionStoryboard, maintenanceDecisionChildPageRootSection, "Results",
-                                                                                                             "MaintenanceDecisionStoryboard.Results", 7, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
+                                                                                                             "MaintenanceDecisionStoryboard.Results", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionResults, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Purple Ball.png");
 
 
             StoryboardDefinitionItem maintenanceDecisionPageBenefitsCalculation = new StoryboardDefinitionItem(DecisionStoryboard, maintenanceDecisionChildPageRootSection, "BenefitsCalculation",
-                                                                                                                "MaintenanceDecisionStoryboard.BenefitsCalculation", 10, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Blue Ball.png");
+                                                                                                                "MaintenanceDecisionStoryboard.BenefitsCalculation", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.BenefitsCalculation, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Blue Ball.png");
 
 
             StoryboardDefinitionItem maintenanceDecisionPageViewStatus = new StoryboardDefinitionItem(DecisionStoryboard, maintenanceDecisionChildPageRootSection, "Status",
-                                                                                                             "MaintenanceDecisionStoryboard.Status", 9, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
+                                                                                                             "MaintenanceDecisionStoryboard.Status", (int)MaintenanceDecisionVersionStoryboardItemTypeEnum.DecisionStatus, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Orange Ball.png");
 
             maintenanceDecisionChildPageRootSection.ChildPages.Add(maintenanceDecisionPageViewResults);
             maintenanceDecisionChildPageRootSection.ChildPages.Add(maintenanceDecisionPageBenefitsCalculation);

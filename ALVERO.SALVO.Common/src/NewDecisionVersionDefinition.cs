@@ -11,8 +11,8 @@ namespace ALVERO.SALVO.Common
 
             // Uses the LifespanDecisionStoryboard prefix, so its keys are identical to the
             // lifespan layout's.
-            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("LifespanDecisionStoryboard." + "DefinitionSection"), 1, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
-            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("LifespanDecisionStoryboard." + "Definition"), 2, 1, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico","");
+            var section01 = new StoryboardDefinitionItem(DecisionStoryboard, "DefinitionSection", ("LifespanDecisionStoryboard." + "DefinitionSection"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.DefinitionSection, 1, "", "/ALVERO.SALVO.APT.UI.Core;component/Images/S16/Star.png");
+            var step020 = new StoryboardDefinitionItem(DecisionStoryboard, section01, "Definition", ("LifespanDecisionStoryboard." + "Definition"), (int)LifespanDecisionVersionStoryboardItemTypeEnum.DefinitionDetails, 1, "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/signpost_edit.ico","");
             section01.ChildPages.Add(step020);
             step020.ChildFrames.Add(new StoryboardDefinitionItemFrame("Decisions_DecisionHeader", "Header", true, true));
 
