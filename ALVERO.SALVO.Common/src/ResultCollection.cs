@@ -64,8 +64,7 @@ namespace ALVERO.SALVO.Common
     {
       // Uses the same selection as GetOptimumEntryExpected, so intervals below zero are never
       // picked.
-      T es = GetOptimumEntryExpected();
-      return IndexOf(es);
+      return IndexOf(GetOptimumEntryExpected());
     }
 
     public double GetOptimumInterval()
