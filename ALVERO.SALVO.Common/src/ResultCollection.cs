@@ -48,14 +48,14 @@ namespace ALVERO.SALVO.Common
     {
       SampleRangeCalc retVal = new SampleRangeCalc(0.0);
 
-      T es = GetOptimumEntry(SampleRangeValueType.Min);
-      retVal.Min = es?.Total.Min ?? 0.0;
+      T optimum = GetOptimumEntry(SampleRangeValueType.Min);
+      retVal.Min = optimum?.Total.Min ?? 0.0;
 
-      es = GetOptimumEntry(SampleRangeValueType.Expected);
-      retVal.Expected = es?.Total.Expected ?? 0.0;
+      optimum = GetOptimumEntry(SampleRangeValueType.Expected);
+      retVal.Expected = optimum?.Total.Expected ?? 0.0;
 
-      es = GetOptimumEntry(SampleRangeValueType.Max);
-      retVal.Max = es?.Total.Max ?? 0.0;
+      optimum = GetOptimumEntry(SampleRangeValueType.Max);
+      retVal.Max = optimum?.Total.Max ?? 0.0;
       return retVal;
     }
 
@@ -69,10 +69,10 @@ namespace ALVERO.SALVO.Common
 
     public double GetOptimumInterval()
     {
-      T es = GetOptimumEntryExpected();
-      if (es != null)
+      T optimum = GetOptimumEntryExpected();
+      if (optimum != null)
       {
-        return es.Interval;
+        return optimum.Interval;
       }
 
       // NaN when no entry has an interval of zero or more.
