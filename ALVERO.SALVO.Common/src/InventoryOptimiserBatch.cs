@@ -1907,7 +1907,7 @@ namespace ALVERO.SALVO.Common
                 var dvPathList = dvSplit.Split(delims, StringSplitOptions.RemoveEmptyEntries).ToList();
                 // Segment positions become the dictionary keys (0, 1, ...). Paths that do not
                 // resolve to a DecisionVersion in this session give null and are skipped.
-                var dv = CommonUtilities.GetObjectFromPath(dvPathList.Select((z, idx) => new { z, idx }).ToDictionary(p => p.idx, p => p.z), (UnitOfWork)Session, OrganisationalObjectTypeEnum.DecisionVersion, false, ModuleTypeEnum.InventoryOptimiser) as DecisionVersion;
+                var dv = CommonUtilities.GetObjectFromPath(dvPathList.Select((segment, idx) => new { segment, idx }).ToDictionary(p => p.idx, p => p.segment), (UnitOfWork)Session, OrganisationalObjectTypeEnum.DecisionVersion, false, ModuleTypeEnum.InventoryOptimiser) as DecisionVersion;
                 // Two paths that resolve to the same version add it only once.
                 if ((dv != null) && (!Decisions.Contains(dv)))
                 {
