@@ -251,10 +251,9 @@ namespace ALVERO.SALVO.Common
     /// </summary>
     public double GetValue(SampleRangeValueType rangeType)
     {
-      SampleRangeValueType sampleRangeValueType = rangeType;
-      if (sampleRangeValueType != SampleRangeValueType.Max)
+      if (rangeType != SampleRangeValueType.Max)
       {
-        if (sampleRangeValueType != SampleRangeValueType.Min)
+        if (rangeType != SampleRangeValueType.Min)
         {
           return Expected;
         }
@@ -991,12 +990,11 @@ namespace ALVERO.SALVO.Common
     /// <returns>New sample that is the arithmetic difference of the samples.</returns>
     public SampleRangeCalc SubtractGenerateNewInstance(SampleRangeCalc other)
     {
-      var a = other;
       return new SampleRangeCalc
       {
-        Max = Max - a.Max,
-        Expected = Expected - a.Expected,
-        Min = Min - a.Min,
+        Max = Max - other.Max,
+        Expected = Expected - other.Expected,
+        Min = Min - other.Min,
         IsRange = IsRange || other.IsRange,
       };
     }
