@@ -915,14 +915,12 @@ namespace ALVERO.SALVO.Common {
         public List<KeyValuePair<double, double>> XY(double[,] xValues) {
             List<KeyValuePair<double, double>> result = new List<KeyValuePair<double, double>>();
 
-            double[,] array = xValues;
+            int upperBound = xValues.GetUpperBound(0);
+            int upperBoundInner = xValues.GetUpperBound(1);
 
-            int upperBound = array.GetUpperBound(0);
-            int upperBoundInner = array.GetUpperBound(1);
-
-            for (int i = array.GetLowerBound(0); i <= upperBound; i++) {
-                for (int j = array.GetLowerBound(1); j <= upperBoundInner; j++) {
-                    double x = array[i, j];
+            for (int i = xValues.GetLowerBound(0); i <= upperBound; i++) {
+                for (int j = xValues.GetLowerBound(1); j <= upperBoundInner; j++) {
+                    double x = xValues[i, j];
                     result.Add(this.XY(x));
                 }
             }
