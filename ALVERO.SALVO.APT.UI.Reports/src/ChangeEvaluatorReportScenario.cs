@@ -787,16 +787,16 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     // After-only items that are entirely zero produce no row.
                     if (notInCurrent && (nc.Cost.Min != 0 || nc.Cost.Max != 0 || nc.Cost.Expected != 0))
                     {
-                        var afterr = MathTools.Round((nc.Cost.Expected) * monthlyDiscountFactor, 3);
-                        var afterer = MathTools.Round((nc.Cost.Min) * monthlyDiscountFactor, 3);
-                        var aftere = MathTools.Round((nc.Cost.Max) * monthlyDiscountFactor, 3);
+                        var afterExpected = MathTools.Round((nc.Cost.Expected) * monthlyDiscountFactor, 3);
+                        var afterMin = MathTools.Round((nc.Cost.Min) * monthlyDiscountFactor, 3);
+                        var afterMax = MathTools.Round((nc.Cost.Max) * monthlyDiscountFactor, 3);
                         if (nc.Cost.Max == nc.Cost.Expected && nc.Cost.Min == nc.Cost.Expected)
                         {
-                            costRow = (type == "Cost") ? String.Format("-{0}", afterr) : String.Format("{0}", afterr);
+                            costRow = (type == "Cost") ? String.Format("-{0}", afterExpected) : String.Format("{0}", afterExpected);
                         }
                         else
                         {
-                            costRow = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", aftere, afterr, afterer) : String.Format("{0} < {1} < {2}", afterer, afterr, aftere);
+                            costRow = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", afterMax, afterExpected, afterMin) : String.Format("{0} < {1} < {2}", afterMin, afterExpected, afterMax);
                         }
 
                         FactorConsideredList.Add(new FactorConsideredRow()
@@ -822,16 +822,16 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         if (nc.Cost.Min != 0 || nc.Cost.Max != 0 || nc.Cost.Expected != 0)
                         {
-                            var afterr = MathTools.Round((nc?.Cost?.Expected ?? 0) * monthlyDiscountFactor, 3);
-                            var afterer = MathTools.Round((nc?.Cost?.Min ?? 0) * monthlyDiscountFactor, 3);
-                            var aftere = MathTools.Round((nc?.Cost?.Max ?? 0) * monthlyDiscountFactor, 3);
+                            var afterExpected = MathTools.Round((nc?.Cost?.Expected ?? 0) * monthlyDiscountFactor, 3);
+                            var afterMin = MathTools.Round((nc?.Cost?.Min ?? 0) * monthlyDiscountFactor, 3);
+                            var afterMax = MathTools.Round((nc?.Cost?.Max ?? 0) * monthlyDiscountFactor, 3);
                             if (nc.Cost.Max == nc.Cost.Expected && nc.Cost.Min == nc.Cost.Expected)
                             {
-                                costRow = (type == "Cost") ? String.Format("-{0}", afterr) : String.Format("{0}", afterr);
+                                costRow = (type == "Cost") ? String.Format("-{0}", afterExpected) : String.Format("{0}", afterExpected);
                             }
                             else
                             {
-                                costRow = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", aftere, afterr, afterer) : String.Format("{0} < {1} < {2}", afterer, afterr, aftere);
+                                costRow = (type == "Cost") ? String.Format("-{0} < -{1} < -{2}", afterMax, afterExpected, afterMin) : String.Format("{0} < {1} < {2}", afterMin, afterExpected, afterMax);
                             }
 
                             FactorConsideredNFList.Add(new FactorConsideredNFRow()

@@ -35,9 +35,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // All decision versions are loaded once and matched in memory by Oid. Selected items
             // with no matching version are skipped.
             var dvs = new XPQuery<DecisionVersion>(Uow).ToList();
-            foreach (var boo in selectedOrganisationalObjects.Where(x => x.ObjectType == typeof(DecisionVersion)))
+            foreach (var selectedObject in selectedOrganisationalObjects.Where(x => x.ObjectType == typeof(DecisionVersion)))
             {
-                var d = dvs.FirstOrDefault(dv => dv.Oid == boo.Oid);
+                var d = dvs.FirstOrDefault(dv => dv.Oid == selectedObject.Oid);
                 if (d != null)
                 {
                     var date = d.CreatedDate;

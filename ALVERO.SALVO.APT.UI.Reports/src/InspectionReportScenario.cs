@@ -109,9 +109,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 // Assumes the predicted scenario also holds an InspectionStudy. A null cast result
                 // would throw on the label access.
-                var prediStudy = Decision.PredictedScenario.Study as InspectionStudy;
+                var predStudy = Decision.PredictedScenario.Study as InspectionStudy;
                 var forecastobservations = Observation.ProcessRawObservations(Decision.GetForecastObservations(), ScenarioDefaults.CurrencySymbol,
-                    prediStudy.TimeUnitPluralLabel, prediStudy.TimeUnitSingularLabel);
+                    predStudy.TimeUnitPluralLabel, predStudy.TimeUnitSingularLabel);
                 ForecastObservations = ListToStr(forecastobservations);
                 // ForecastObservationsList stays null when there is no predicted scenario or no
                 // forecast observations.

@@ -103,7 +103,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             if (Decision.PredictedScenario != null)
             {
                 var scenarioForcast = Decision.PredictedScenario;
-                var scenarioSTudy = scenarioForcast.Study;
+                var scenarioStudy = scenarioForcast.Study;
 
                 var parts2 = Observation.ProcessRawObservations(Decision.GetForecastObservations(),
                                                                 ScenarioDefaults.CurrencySymbol,

@@ -1975,11 +1975,11 @@ namespace ALVERO.SALVO.APT.UI.Reports
 					if (costTypeCost.IsVarying)
 					{
 						// CostsTypeEnum.Varying
-						NonLumpSumCostSummary nonLumpSumCostSummaryt = new NonLumpSumCostSummary { Name = item.Key, CostTypeLabel = TranslationManager.GetTranslation("General.Enum.CostsType.Varying"), HeaderLabel = TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol") };
-						nonLumpSumCostSummaryt.Rows.Add(new CostsRow { Header = costTypeCost.VaryingRates[0].TimePoint.ToString(), MinVal = costTypeCost.VaryingRates[0].Rate.Min, ExpectedVal = costTypeCost.VaryingRates[0].Rate.Expected, MaxVal = costTypeCost.VaryingRates[0].Rate.Max, Unit = unit });
-						nonLumpSumCostSummaryt.Rows.Add(new CostsRow { Header = costTypeCost.VaryingRates[1].TimePoint.ToString(), MinVal = costTypeCost.VaryingRates[1].Rate.Min, ExpectedVal = costTypeCost.VaryingRates[1].Rate.Expected, MaxVal = costTypeCost.VaryingRates[1].Rate.Max, Unit = unit });
-						nonLumpSumCostSummaryt.Rows.Add(new CostsRow { Header = costTypeCost.VaryingRates[2].TimePoint.ToString(), MinVal = costTypeCost.VaryingRates[2].Rate.Min, ExpectedVal = costTypeCost.VaryingRates[2].Rate.Expected, MaxVal = costTypeCost.VaryingRates[2].Rate.Max, Unit = unit });
-						NAAcquisitionNonLumpSumCostsList.Add(nonLumpSumCostSummaryt);
+						NonLumpSumCostSummary nonLumpSumCostSummaryVar = new NonLumpSumCostSummary { Name = item.Key, CostTypeLabel = TranslationManager.GetTranslation("General.Enum.CostsType.Varying"), HeaderLabel = TranslationManager.GetTranslation("General.Misc.Fragments.PercentSymbol") };
+						nonLumpSumCostSummaryVar.Rows.Add(new CostsRow { Header = costTypeCost.VaryingRates[0].TimePoint.ToString(), MinVal = costTypeCost.VaryingRates[0].Rate.Min, ExpectedVal = costTypeCost.VaryingRates[0].Rate.Expected, MaxVal = costTypeCost.VaryingRates[0].Rate.Max, Unit = unit });
+						nonLumpSumCostSummaryVar.Rows.Add(new CostsRow { Header = costTypeCost.VaryingRates[1].TimePoint.ToString(), MinVal = costTypeCost.VaryingRates[1].Rate.Min, ExpectedVal = costTypeCost.VaryingRates[1].Rate.Expected, MaxVal = costTypeCost.VaryingRates[1].Rate.Max, Unit = unit });
+						nonLumpSumCostSummaryVar.Rows.Add(new CostsRow { Header = costTypeCost.VaryingRates[2].TimePoint.ToString(), MinVal = costTypeCost.VaryingRates[2].Rate.Min, ExpectedVal = costTypeCost.VaryingRates[2].Rate.Expected, MaxVal = costTypeCost.VaryingRates[2].Rate.Max, Unit = unit });
+						NAAcquisitionNonLumpSumCostsList.Add(nonLumpSumCostSummaryVar);
 
 					}
 					else if (costTypeCost.IsIncreasing)

@@ -137,15 +137,15 @@ namespace ALVERO.SALVO.APT.UI.Reports
             PatchContinue = pc;
             Study = study;
             SectionNumber = sectionNumber;
-            var demchartVM = new ChartViewModel("PC");
+            var patchContinueChartVM = new ChartViewModel("PC");
             // Copy/save mode is set before the chart is filled and rendered to an image.
-            demchartVM.ModeForCopyOrSaveAs = true;
+            patchContinueChartVM.ModeForCopyOrSaveAs = true;
             // The chart is filled synchronously here; setting HasData afterwards marks it as ready
             // for rendering.
-            ScenarioEditor.MaintenanceCharts.UpdatePatchContinueChart(null, Study, PatchContinue, demchartVM, defaults);
-            demchartVM.HasData = true;
+            ScenarioEditor.MaintenanceCharts.UpdatePatchContinueChart(null, Study, PatchContinue, patchContinueChartVM, defaults);
+            patchContinueChartVM.HasData = true;
             // The chart is rendered once, at 650 x 400, when the item is constructed.
-            PCChart = GenerateChartImageSynch(demchartVM, 650, 400);
+            PCChart = GenerateChartImageSynch(patchContinueChartVM, 650, 400);
             // The cost list is built last, using currency and plural time labels from the
             // defaults.
             BuildVaryingAndIncreasingCostsList(defaults.CurrencySymbol, defaults.TimeUnitPluralLabel);

@@ -63,15 +63,15 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
             if (isDetailMode && Study.HasReliabilityCashflows)
             {
-                foreach (FailureMode forfType in Study.FailureModes)
+                foreach (FailureMode failureMode in Study.FailureModes)
                 {
-                    FailureModes.Add(forfType);
+                    FailureModes.Add(failureMode);
                 }
                 // One counter is shared by unplanned replaces and patch continues, so
                 // patch-continue numbers carry on from the last unplanned replace. Only items in
                 // use take a number, so the numbering has no gaps for unused ones. Example: two
                 // in-use replaces get 1 and 2, and the first in-use patch continue gets 3.
-                int mdx = 1;
+                int itemNumber = 1;
                 if (Study.HasUnplannedReplaces)
                 {
                     foreach (MaintenanceUnplannedReplace cr in Study.UnplannedReplaces)
@@ -80,7 +80,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         {
                             // The whole unplanned-replace collection is passed as well as the
                             // single item, so each entry can be described against the others.
-                            UnplannedReplaces.Add(new MaintenanceReportUnplannedReplace(Study, cr, Study.UnplannedReplaces, ScenarioDefaults, scenarioNumber, UnplannedReplaceSuffix, mdx++));
+                            UnplannedReplaces.Add(new MaintenanceReportUnplannedReplace(Study, cr, Study.UnplannedReplaces, ScenarioDefaults, scenarioNumber, UnplannedReplaceSuffix, itemNumber++));
                         }
                     }
                 }
@@ -90,7 +90,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     {
                         if (cc.InUse)
                         {
-                            PatchContinues.Add(new MaintenanceReportPatchContinue(Study, cc, ScenarioDefaults, scenarioNumber, PatchContinueSuffix, mdx++));
+                            PatchContinues.Add(new MaintenanceReportPatchContinue(Study, cc, ScenarioDefaults, scenarioNumber, PatchContinueSuffix, itemNumber++));
                         }
                     }
                 }

@@ -91,7 +91,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
         /// IsDiscounted and the selected plans go to the view model. Its fifth argument is always
         /// false here.
         /// </summary>
-        public static XtraReport GetReport(UnitOfWork uow, int oid, System.Type reportType, IEnumerable<StampScenario> selectedSatmpScenarios, IMainViewModel mainVM, bool IsDiscounted, IEnumerable<StampResult> selectedStampPlans)
+        public static XtraReport GetReport(UnitOfWork uow, int oid, System.Type reportType, IEnumerable<StampScenario> selectedStampScenarios, IMainViewModel mainVM, bool IsDiscounted, IEnumerable<StampResult> selectedStampPlans)
         {
             XtraReport report = null;
 
@@ -99,7 +99,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             {
                 // The view model receives the stamp scenarios, the discounting flag and the chosen
                 // plans, so the report reflects all three.
-                report = new StampReport(new StampReportViewModel(mainVM, uow, oid, selectedSatmpScenarios, false,IsDiscounted, selectedStampPlans));
+                report = new StampReport(new StampReportViewModel(mainVM, uow, oid, selectedStampScenarios, false,IsDiscounted, selectedStampPlans));
             }
             
             report.ExportOptions.Docx.TableLayout = true;

@@ -52,11 +52,11 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         // A give A:2 and B:1.
                         foreach (var task in SelectedScenario.WorkbankItemsActive.Select(dg => dg.PlannedTaskName).Distinct().ToList())
                         {
-                            var dgg = SelectedScenario.WorkbankItemsActive.Where(dg => dg.PlannedTaskName == task);
+                            var tasksWithName = SelectedScenario.WorkbankItemsActive.Where(dg => dg.PlannedTaskName == task);
                             this.PlannedTaks.Add(new PlannedTaksRow
                             {
                                 TaskType = task,
-                                NumberOfTasks = dgg.Count()
+                                NumberOfTasks = tasksWithName.Count()
                             });
                         }
                         // Totals, non-financial rows and graphs need a result that is both
