@@ -880,59 +880,59 @@ namespace ALVERO.SALVO.APT.UI.Reports
             LifespanStudy study = this.BaseDecision?.SelectedScenario?.Study as LifespanStudy;
             if (study != null)
             {
-                double curr = study.SelectedCyclicInterval;
-                double support = study.SelectedCurrentAssetReplacementInterval;
+                double cyclicInterval = study.SelectedCyclicInterval;
+                double replacementInterval = study.SelectedCurrentAssetReplacementInterval;
                 // The cyclic interval is raised to at least 1 and the replacement interval to at
                 // least 0 before the cashflows are calculated, so a zero interval becomes 1 and a
                 // negative replacement interval becomes 0.
-                if (curr < 1)
-                    curr = 1;
-                if (support < 0)
-                    support = 0;
+                if (cyclicInterval < 1)
+                    cyclicInterval = 1;
+                if (replacementInterval < 0)
+                    replacementInterval = 0;
                 // PreCalculate runs before the detailed cashflow calculation; its argument is true
                 // only when the study has no current asset.
                 study.PreCalculate(!study.HasCurrentAsset);
                 SampleRangeCalc total;
-                SampleRangeCalc constrained;
-                SampleRangeCalc shine;
-                SampleRangeCalc unplanned;
-                SampleRangeCalc refurb;
-                SampleRangeCalc patch;
-                SampleRangeCalc performance;
+                SampleRangeCalc plannedDirect;
+                SampleRangeCalc plannedPenalty;
+                SampleRangeCalc plannedDowntime;
+                SampleRangeCalc plannedEndOfLife;
                 SampleRangeCalc smooth;
                 SampleRangeCalc lumpy;
-                SampleRangeCalc custom;
-                SampleRangeCalc ops;
-                SampleRangeCalc spares;
+                SampleRangeCalc performance;
+                SampleRangeCalc riskDirect;
+                SampleRangeCalc riskPenalty;
+                SampleRangeCalc riskDowntime;
+                SampleRangeCalc unplannedEndOfLife;
                 study.CalculateCashflows_Detailed(
-                    support,
-                    curr,
+                    replacementInterval,
+                    cyclicInterval,
                     out total,
-                    out constrained,
-                    out shine,
-                    out unplanned,
-                    out refurb,
-                    out patch,
-                    out performance,
+                    out plannedDirect,
+                    out plannedPenalty,
+                    out plannedDowntime,
+                    out plannedEndOfLife,
                     out smooth,
                     out lumpy,
-                    out custom,
-                    out ops,
-                    out spares
+                    out performance,
+                    out riskDirect,
+                    out riskPenalty,
+                    out riskDowntime,
+                    out unplannedEndOfLife
                     );
 
-                AddToTotal(constrained, this.BaseDecision.PlannedDirectCost1Treatment, 1.0, this.BaseDecision.PlannedDirectCost1UseThreshold, this.BaseDecision.PlannedDirectCost1Threshold);
-                AddToTotal(shine, this.BaseDecision.PlannedPenaltyCostTreatment, 1.0, this.BaseDecision.PlannedPenaltyCostUseThreshold, this.BaseDecision.PlannedPenaltyCostThreshold);
-                AddToTotal(unplanned, this.BaseDecision.PlannedDowntimeCostTreatment);
-                // Refurbishment and spares are added together and counted once under a single
-                // treatment.
-                AddToTotal(refurb + spares, this.BaseDecision.EndOfLifeCostTreatment);
-                AddToTotal(patch, this.BaseDecision.ContinuousCostTreatment);
-                AddToTotal(performance, this.BaseDecision.DiscreteCostTreatment, 1.0, this.BaseDecision.DiscreteCostUseThreshold, this.BaseDecision.DiscreteCostThreshold);
-                AddToTotal(smooth, this.BaseDecision.PerformanceCostTreatment);
-                AddToTotal(lumpy, this.BaseDecision.RiskDirectCost1Treatment, 1.0, this.BaseDecision.RiskDirectCost1UseThreshold, this.BaseDecision.RiskDirectCost1Threshold);
-                AddToTotal(custom, this.BaseDecision.RiskPenaltyCostTreatment, 1.0, this.BaseDecision.RiskPenaltyCostUseThreshold, this.BaseDecision.RiskPenaltyCostThreshold);
-                AddToTotal(ops, this.BaseDecision.RiskDowntimeCostTreatment);
+                AddToTotal(plannedDirect, this.BaseDecision.PlannedDirectCost1Treatment, 1.0, this.BaseDecision.PlannedDirectCost1UseThreshold, this.BaseDecision.PlannedDirectCost1Threshold);
+                AddToTotal(plannedPenalty, this.BaseDecision.PlannedPenaltyCostTreatment, 1.0, this.BaseDecision.PlannedPenaltyCostUseThreshold, this.BaseDecision.PlannedPenaltyCostThreshold);
+                AddToTotal(plannedDowntime, this.BaseDecision.PlannedDowntimeCostTreatment);
+                // Planned and unplanned end-of-life costs are added together and counted once under a
+                // single treatment.
+                AddToTotal(plannedEndOfLife + unplannedEndOfLife, this.BaseDecision.EndOfLifeCostTreatment);
+                AddToTotal(smooth, this.BaseDecision.ContinuousCostTreatment);
+                AddToTotal(lumpy, this.BaseDecision.DiscreteCostTreatment, 1.0, this.BaseDecision.DiscreteCostUseThreshold, this.BaseDecision.DiscreteCostThreshold);
+                AddToTotal(performance, this.BaseDecision.PerformanceCostTreatment);
+                AddToTotal(riskDirect, this.BaseDecision.RiskDirectCost1Treatment, 1.0, this.BaseDecision.RiskDirectCost1UseThreshold, this.BaseDecision.RiskDirectCost1Threshold);
+                AddToTotal(riskPenalty, this.BaseDecision.RiskPenaltyCostTreatment, 1.0, this.BaseDecision.RiskPenaltyCostUseThreshold, this.BaseDecision.RiskPenaltyCostThreshold);
+                AddToTotal(riskDowntime, this.BaseDecision.RiskDowntimeCostTreatment);
             }
         }
     }

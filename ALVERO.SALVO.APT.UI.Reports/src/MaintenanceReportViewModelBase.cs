@@ -657,7 +657,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                     // other costs.
                     var pen = result.PlannedCosts.PenaltyCost;
 
-                    var download = result.PlannedCosts.DowntimePenaltyCost.ForCalc();
+                    var down = result.PlannedCosts.DowntimePenaltyCost.ForCalc();
 
                     var op = result.OperatingCosts.ForCalc();
 
@@ -683,7 +683,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 
                     // Downtime, operating, performance and prolongation costs are passed without
                     // threshold settings.
-                    AddToTotal(download, BaseDecision.PlannedDowntimeCostTreatment, Decision.BenefitsMultiplier);
+                    AddToTotal(down, BaseDecision.PlannedDowntimeCostTreatment, Decision.BenefitsMultiplier);
 
                     AddToTotal(op, BaseDecision.ContinuousCostTreatment, Decision.BenefitsMultiplier);
 
