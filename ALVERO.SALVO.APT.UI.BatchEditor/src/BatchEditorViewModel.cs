@@ -725,13 +725,13 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         #endregion // SaveBatchRowsCommand
 
         #region CalculateCommand
-        private string p;
+        private string progress;
         public string Progress 
         {
-            get { return p; }
+            get { return progress; }
             set
             {
-                p = value;
+                progress = value;
                 OnPropertyChanged("Progress");
             }
         }

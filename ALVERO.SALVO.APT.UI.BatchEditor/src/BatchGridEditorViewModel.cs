@@ -587,14 +587,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             switch (SelectedBatch.ModuleType)
             {
                 case ModuleTypeEnum.Lifespan:
-                    ScenarioResultsCurrentAssetKeyResultsViewModel saveSEVM = KeyResultsVM as ScenarioResultsCurrentAssetKeyResultsViewModel;
+                    ScenarioResultsCurrentAssetKeyResultsViewModel lifespanKeyResultsVM = KeyResultsVM as ScenarioResultsCurrentAssetKeyResultsViewModel;
                     // A row of the wrong kind, or no row, clears the scenario and resets the
                     // chart. This keeps stale results from staying on screen.
                     if (selectedBatchRow != null && selectedBatchRow is LifespanBatchRow)
                     {
                         LifespanBatchRow lifespanRow = selectedBatchRow as LifespanBatchRow;
                         //causes the results to be loaded.
-                        saveSEVM.SelectedScenario = lifespanRow.Scenario;
+                        lifespanKeyResultsVM.SelectedScenario = lifespanRow.Scenario;
 
                         ViewModelDefaults newDefaults = new ViewModelDefaults();
                         newDefaults.CurrencySymbol = lifespanRow.DecisionVersion.DefaultCurrencySymbol;
@@ -615,19 +615,19 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     }
                     else
                     {
-                        saveSEVM.SelectedScenario = null;
+                        lifespanKeyResultsVM.SelectedScenario = null;
                         SelectedRowChartVM.Reset(this, "", "", "");
                     }
 
                     break;
 
                 case ModuleTypeEnum.Maintenance:
-                    MaintenanceKeyResultsViewModel saveMEVM = KeyResultsVM as MaintenanceKeyResultsViewModel;
+                    MaintenanceKeyResultsViewModel maintenanceKeyResultsVM = KeyResultsVM as MaintenanceKeyResultsViewModel;
                     if (selectedBatchRow != null && selectedBatchRow is MaintenanceBatchRow)
                     {
                         MaintenanceBatchRow maintenanceBatchRow = selectedBatchRow as MaintenanceBatchRow;
                         //causes the results to be loaded.
-                        saveMEVM.SelectedScenario = maintenanceBatchRow.Scenario;
+                        maintenanceKeyResultsVM.SelectedScenario = maintenanceBatchRow.Scenario;
 
                         //copy the default from the selected batch row (i.e. currency symbol) through to the key results engine
                         ViewModelDefaults maintenanceDefaults = new ViewModelDefaults();
@@ -654,18 +654,18 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     }
                     else
                     {
-                        saveMEVM.SelectedScenario = null;
+                        maintenanceKeyResultsVM.SelectedScenario = null;
                         SelectedRowChartVM.Reset(this, "", "", "");
                     }
 
                     break;
 
                 case ModuleTypeEnum.Inspection:
-                    InspectionKeyResultsViewModel saveIEVM = KeyResultsVM as InspectionKeyResultsViewModel;
+                    InspectionKeyResultsViewModel inspectionKeyResultsVM = KeyResultsVM as InspectionKeyResultsViewModel;
                     if (selectedBatchRow != null && selectedBatchRow is InspectionBatchRow)
                     {
                         InspectionBatchRow inspectionBatchRow = selectedBatchRow as InspectionBatchRow;
-                        saveIEVM.SelectedScenario = inspectionBatchRow.Scenario;
+                        inspectionKeyResultsVM.SelectedScenario = inspectionBatchRow.Scenario;
 
                         ViewModelDefaults inspectionDefaults = new ViewModelDefaults();
                         inspectionDefaults.CurrencySymbol = inspectionBatchRow.DecisionVersion.DefaultCurrencySymbol;
@@ -683,18 +683,18 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     }
                     else
                     {
-                        saveIEVM.SelectedScenario = null;
+                        inspectionKeyResultsVM.SelectedScenario = null;
                         SelectedRowChartVM.Reset(this, "", "", "");
                     }
                     break;
                 case ModuleTypeEnum.Project:
 
-                    ChangeEvaluatorKeyResultsViewModel saveCEVM = KeyResultsVM as ChangeEvaluatorKeyResultsViewModel;
+                    ChangeEvaluatorKeyResultsViewModel ceKeyResultsVM = KeyResultsVM as ChangeEvaluatorKeyResultsViewModel;
                     if (selectedBatchRow != null && selectedBatchRow is ChangeEvaluatorBatchRow)
                     {
                         ChangeEvaluatorBatchRow ceBatchRow = selectedBatchRow as ChangeEvaluatorBatchRow;
                         //causes the results to be loaded.
-                        saveCEVM.SelectedScenario = ceBatchRow.Scenario;
+                        ceKeyResultsVM.SelectedScenario = ceBatchRow.Scenario;
 
                         //copy the default from the selected batch row (i.e. currency symbol) through to the key results engine
                         ViewModelDefaults newDefaults = new ViewModelDefaults();
@@ -753,7 +753,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     }
                     else
                     {
-                        saveCEVM.SelectedScenario = null;
+                        ceKeyResultsVM.SelectedScenario = null;
                         SelectedRowChartVM.Reset(this, "", "", "");
                     }
                     break;
