@@ -652,8 +652,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         public bool SaveBatchWrapperCanExecute()
         {
             // A null batch still allows the command; only an obsolete sync status blocks it.
-            var b = SelectedBatch;
-            if (b == null)
+            if (SelectedBatch == null)
                 return true;
 
             return !(SelectedBatch.SyncStatus == SyncStatusEnum.RemoteChanged);

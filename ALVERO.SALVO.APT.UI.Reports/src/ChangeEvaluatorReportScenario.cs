@@ -1092,10 +1092,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
         internal void ProduceConfidenceChart()
         {
             var chartModel = new ChartViewModel("Results") { ModeForCopyOrSaveAs = true };
-            var ds = ScenarioDefaults;
            
             // The approval type is passed as its integer value.
-            ChangeEvaluatorCharts.UpdateConfidenceChart(Decision, Results, null, chartModel,ds, (int)Decision.ApprovalType);
+            ChangeEvaluatorCharts.UpdateConfidenceChart(Decision, Results, null, chartModel,ScenarioDefaults, (int)Decision.ApprovalType);
             // No image is produced when the chart has no data, so ConfidenceResultsChart stays
             // null.
             if (chartModel.HasData)
