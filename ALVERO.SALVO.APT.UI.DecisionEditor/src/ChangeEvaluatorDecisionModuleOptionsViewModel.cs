@@ -23,10 +23,10 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
             if (selectedDecision != null && selectedDecision is ChangeEvaluatorDecision)
             {
-                ChangeEvaluatorDecision ivd = selectedDecision as ChangeEvaluatorDecision;
+                ChangeEvaluatorDecision changeEvaluatorDecision = selectedDecision as ChangeEvaluatorDecision;
                 // Seeds the options from the decision so the editor opens showing the decision's
                 // stored task name.
-                ChangeEvaluatorModuleOptions.PlannedTaskName = ivd.PlannedTaskName;
+                ChangeEvaluatorModuleOptions.PlannedTaskName = changeEvaluatorDecision.PlannedTaskName;
             }
         }
 
