@@ -62,7 +62,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         GroupHeaderLayoutPattern DetailsHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.PlanningDetails", headerLevel1Color, headerLevel2Color, headerLevel3Color);
                         GroupHeaderLayoutPattern PrimaryReasonHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.PrimaryReason", headerLevel1Color, headerLevel2Color, headerLevel3Color);
                         GroupHeaderLayoutPattern FactorsGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.Factors", headerLevel1Color, headerLevel2Color, headerLevel3Color);
-                        GroupHeaderLayoutPattern ScheduligGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.Scheduling", headerLevel1Color, headerLevel2Color, headerLevel3Color);
+                        GroupHeaderLayoutPattern SchedulingGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.Scheduling", headerLevel1Color, headerLevel2Color, headerLevel3Color);
                         GroupHeaderLayoutPattern CostGroupHeaderPattern = new GroupHeaderLayoutPattern("ChangeEvaluator.Batch.PlanningDetails.CostsDirect", headerLevel1Color, headerLevel2Color, headerLevel3Color);
                         // This header gives explicit translated text for all three levels. The
                         // third level is built with the enterprise downtime label as its format
@@ -82,7 +82,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
                         // Scheduling
                         pattern.Add(new ColumnLayoutPattern(DetailsHeaderPattern));
-                        pattern.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.PlanningDetails.ProjectStartDate", "Study.ProjectStartDate", ColumnDataType.Date, "DecisionIsEditable", ScheduligGroupHeaderPattern));
+                        pattern.Add(new ColumnLayoutPattern(true, "ChangeEvaluator.Batch.PlanningDetails.ProjectStartDate", "Study.ProjectStartDate", ColumnDataType.Date, "DecisionIsEditable", SchedulingGroupHeaderPattern));
                         pattern.Add(new ColumnLayoutPattern(DetailsHeaderPattern));
 
                         // Direct Costs

@@ -207,7 +207,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                                 headerLevel2Color,
                                 headerLevel3Color);
 
-                        GroupHeaderLayoutPattern layoutPattern_CushionClaimSelectedDetectorProperties =
+                        GroupHeaderLayoutPattern layoutPattern_HiddenFailureDetection =
                             new GroupHeaderLayoutPattern(
                                 "Inspection.Batch.HiddenFailureRisks.Detection",
                                 headerLevel1Color,
@@ -233,8 +233,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.HiddenFailureRisks.ReductionInRiskPercentage", "Study.FailureFinding.ReductionInRiskPercentage", ColumnDataType.Percent, "HiddenFailureIsEditable", layoutPattern_FoundFailedByTimeEvent));
                         columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.HiddenFailureRisks.PeriodOfReducedRisk", "Study.FailureFinding.PeriodOfReducedRisk", ColumnDataType.Percent, "HiddenFailureIsEditable", layoutPattern_FoundFailedByTimeEvent));
 
-                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.HiddenFailureRisks.DetectionProbabilityPercent", "Study.FailureFinding.DetectionProbabilityPercent", ColumnDataType.Percent, "HiddenFailureIsEditable", layoutPattern_CushionClaimSelectedDetectorProperties));
-                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.HiddenFailureRisks.RateCallOnSystem", "Study.FailureFinding.RateCallOnSystem", ColumnDataType.Percent, "HiddenFailureIsEditable", layoutPattern_CushionClaimSelectedDetectorProperties));
+                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.HiddenFailureRisks.DetectionProbabilityPercent", "Study.FailureFinding.DetectionProbabilityPercent", ColumnDataType.Percent, "HiddenFailureIsEditable", layoutPattern_HiddenFailureDetection));
+                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.HiddenFailureRisks.RateCallOnSystem", "Study.FailureFinding.RateCallOnSystem", ColumnDataType.Percent, "HiddenFailureIsEditable", layoutPattern_HiddenFailureDetection));
 
                         columns.Add(new ColumnLayoutPattern(layoutPattern_FindingHiddenFailure));
                         columns.Add(new ColumnLayoutPattern(true, "General.Batch.Costs.DirectCosts", "Study.FailureFinding.DirectCosts", ColumnDataType.Money, "HiddenFailureIsEditable", layoutPattern_HiddenFailureCostsFromTaskDefinition));
@@ -429,14 +429,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
                     case InspectionStoryboardItemTypeEnum.Compliance:
 
-                        GroupHeaderLayoutPattern layoutPattern_CushionClaimConstraints =
+                        GroupHeaderLayoutPattern layoutPattern_ComplianceConstraints =
                             new GroupHeaderLayoutPattern(
                                 "Inspection.Batch.Compliance.Constraints",
                                 headerLevel1Color,
                                 headerLevel2Color,
                                 headerLevel3Color);
 
-                        GroupHeaderLayoutPattern layoutPattern_CushionClaimShine =
+                        GroupHeaderLayoutPattern layoutPattern_ComplianceShine =
                            new GroupHeaderLayoutPattern(
                                "Inspection.Batch.Compliance.Shine",
                                headerLevel1Color,
@@ -446,22 +446,22 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                         // For the compliance columns, the path in the editability position is
                         // InspectionStudy.HasConstraints or InspectionStudy.HasShine. This ties
                         // each group to the matching flag on the planning page.
-                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxInterval", "InspectionStudy.MaxInterval", ColumnDataType.Double, "InspectionStudy.HasConstraints", layoutPattern_CushionClaimConstraints));
-                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxIntervalReason", "InspectionStudy.MaxIntervalReason", ColumnDataType.Text, "InspectionStudy.HasConstraints", layoutPattern_CushionClaimConstraints));
-                        ColumnLayoutPattern CLP_MaxAcceptableFailureOnDemandProbability = new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxAcceptableFailureOnDemandProbability", "InspectionStudy.MaxAcceptableFailureOnDemandProbability", ColumnDataType.Double, "InspectionStudy.HasConstraints", layoutPattern_CushionClaimConstraints);
+                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxInterval", "InspectionStudy.MaxInterval", ColumnDataType.Double, "InspectionStudy.HasConstraints", layoutPattern_ComplianceConstraints));
+                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxIntervalReason", "InspectionStudy.MaxIntervalReason", ColumnDataType.Text, "InspectionStudy.HasConstraints", layoutPattern_ComplianceConstraints));
+                        ColumnLayoutPattern CLP_MaxAcceptableFailureOnDemandProbability = new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxAcceptableFailureOnDemandProbability", "InspectionStudy.MaxAcceptableFailureOnDemandProbability", ColumnDataType.Double, "InspectionStudy.HasConstraints", layoutPattern_ComplianceConstraints);
                         // The maximum failure-on-demand probability also depends on
                         // HiddenFailureIsEditable.
                         CLP_MaxAcceptableFailureOnDemandProbability.IsEnabledBindingPaths.Add("HiddenFailureIsEditable");
                         columns.Add(CLP_MaxAcceptableFailureOnDemandProbability);
-                        ColumnLayoutPattern CLP_MaxAcceptableOperationalRiskProbability = new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxAcceptableOperationalRiskProbability", "InspectionStudy.MaxAcceptableOperationalRiskProbability", ColumnDataType.Double, "InspectionStudy.HasConstraints", layoutPattern_CushionClaimConstraints);
+                        ColumnLayoutPattern CLP_MaxAcceptableOperationalRiskProbability = new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxAcceptableOperationalRiskProbability", "InspectionStudy.MaxAcceptableOperationalRiskProbability", ColumnDataType.Double, "InspectionStudy.HasConstraints", layoutPattern_ComplianceConstraints);
                         // The maximum operational risk probability also depends on
                         // FailurePredictionIsEditable.
                         CLP_MaxAcceptableOperationalRiskProbability.IsEnabledBindingPaths.Add("FailurePredictionIsEditable");
                         columns.Add(CLP_MaxAcceptableOperationalRiskProbability);
-                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxFailureRateReason", "InspectionStudy.MaxFailureRateReason", ColumnDataType.Text, "InspectionStudy.HasConstraints", layoutPattern_CushionClaimConstraints));
+                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.MaxFailureRateReason", "InspectionStudy.MaxFailureRateReason", ColumnDataType.Text, "InspectionStudy.HasConstraints", layoutPattern_ComplianceConstraints));
 
-                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.PreferredIntervalForShine", "InspectionStudy.PreferredIntervalForShine", ColumnDataType.Double, "InspectionStudy.HasShine", layoutPattern_CushionClaimShine));
-                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.PreferredIntervalShineFactor", "InspectionStudy.PreferredIntervalShineFactor", ColumnDataType.Text, "InspectionStudy.HasShine", layoutPattern_CushionClaimShine));
+                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.PreferredIntervalForShine", "InspectionStudy.PreferredIntervalForShine", ColumnDataType.Double, "InspectionStudy.HasShine", layoutPattern_ComplianceShine));
+                        columns.Add(new ColumnLayoutPattern(true, "Inspection.Batch.Compliance.PreferredIntervalShineFactor", "InspectionStudy.PreferredIntervalShineFactor", ColumnDataType.Text, "InspectionStudy.HasShine", layoutPattern_ComplianceShine));
                         break;
                 }
             }
