@@ -363,17 +363,17 @@ namespace ALVERO.SALVO.APT.UI.Reports
             ChangeEvaluatorStudy study = BaseDecision?.SelectedScenario?.Study as ChangeEvaluatorStudy;
             if (study != null)
             {
-                SampleRangeCalc cost1, cost1Downtime, cost2, cost3, benefit, benefit2, crisisCost1, crisisCost1Downtime, unusedCalc1, unusedCalc2, unusedCalc3;
+                SampleRangeCalc cost1, cost1Downtime, cost2, cost3, benefit, benefit2, riskCost1, riskCost1Downtime, unusedCalc1, unusedCalc2, unusedCalc3;
                 // The last three outputs are computed but never added to any total.
-                study.Calculate_Detailed(out cost1, out cost1Downtime, out cost2, out cost3, out benefit, out benefit2, out crisisCost1, out crisisCost1Downtime, out unusedCalc1, out unusedCalc2, out unusedCalc3);
+                study.Calculate_Detailed(out cost1, out cost1Downtime, out cost2, out cost3, out benefit, out benefit2, out riskCost1, out riskCost1Downtime, out unusedCalc1, out unusedCalc2, out unusedCalc3);
                 AddToTotal(cost1, BaseDecision.PlannedDirectCost1Treatment, 1, BaseDecision.PlannedDirectCost1UseThreshold, BaseDecision.PlannedDirectCost1Threshold);
                 AddToTotal(cost1Downtime, BaseDecision.PlannedDowntimeCostTreatment, 1);
                 AddToTotal(cost2, BaseDecision.ContinuousCostTreatment, 1);
                 AddToTotal(cost3, BaseDecision.DiscreteCostTreatment, 1, BaseDecision.DiscreteCostUseThreshold, BaseDecision.DiscreteCostThreshold);
                 AddToTotal(benefit, BaseDecision.ContinuousBenefitTreatment, 1);
                 AddToTotal(benefit2, BaseDecision.DiscreteBenefitTreatment, 1);
-                AddToTotal(crisisCost1, BaseDecision.RiskDirectCost1Treatment, 1, BaseDecision.RiskDirectCost1UseThreshold, BaseDecision.RiskDirectCost1Threshold);
-                AddToTotal(crisisCost1Downtime, BaseDecision.RiskDowntimeCostTreatment, 1);
+                AddToTotal(riskCost1, BaseDecision.RiskDirectCost1Treatment, 1, BaseDecision.RiskDirectCost1UseThreshold, BaseDecision.RiskDirectCost1Threshold);
+                AddToTotal(riskCost1Downtime, BaseDecision.RiskDowntimeCostTreatment, 1);
 
             }
         }
