@@ -248,7 +248,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                                 headerLevel2Color,
                                 TranslationManager.GetTranslation("Maintenance.Batch.UnplannedReplace.UnplannedReplace.Level3"), headerLevel3Color);
 
-                            GroupHeaderLayoutPattern bio = new GroupHeaderLayoutPattern(false, TranslationManager.GetTranslation("Maintenance.Batch.UnplannedReplace.BurnIn.Level1"),
+                            GroupHeaderLayoutPattern burnIn = new GroupHeaderLayoutPattern(false, TranslationManager.GetTranslation("Maintenance.Batch.UnplannedReplace.BurnIn.Level1"),
                                 headerLevel1Color,
                                 TranslationManager.GetTranslation("Maintenance.Batch.UnplannedReplace.BurnIn.Level2") + " " + sniButton.Count,
                                 headerLevel2Color,
@@ -292,10 +292,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                             columns.Add(new ColumnLayoutPattern(urGroup)); // separator
 
                             columns.Add(new ColumnLayoutPattern(true, "Maintenance.Batch.UnplannedReplace.BurnInPerenctage", string.Format("Study.UnplannedReplaces[{0}].BurnInPerenctage", sniButton.Count - 1),
-                                ColumnDataType.Double, string.Format("HasUR{0}", sniButton.Count), bio, ColumnLayoutPattern.HorizontalContentAlignmentEnum.Left));
+                                ColumnDataType.Double, string.Format("HasUR{0}", sniButton.Count), burnIn, ColumnLayoutPattern.HorizontalContentAlignmentEnum.Left));
                             
                             columns.Add(new ColumnLayoutPattern(true, "Maintenance.Batch.UnplannedReplace.BurnInTime", string.Format("Study.UnplannedReplaces[{0}].BurnInTime", sniButton.Count - 1),
-                                ColumnDataType.Int, string.Format("HasUR{0}", sniButton.Count), bio, ColumnLayoutPattern.HorizontalContentAlignmentEnum.Left));
+                                ColumnDataType.Int, string.Format("HasUR{0}", sniButton.Count), burnIn, ColumnLayoutPattern.HorizontalContentAlignmentEnum.Left));
                             
                             columns.Add(new ColumnLayoutPattern(urGroup)); // separator
 
