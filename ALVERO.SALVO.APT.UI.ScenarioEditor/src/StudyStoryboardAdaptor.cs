@@ -80,22 +80,22 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             {
                 foreach (ChartViewModel chart in e.NewItems)
                 {
-                    ChartViewModel chartIme = null;                   
+                    ChartViewModel chartToInsertAfter = null;                   
                     if (chart.ParentVM != null)
                     {
                         // Inserts after the last chart that has a SubIdentifier and shares this
                         // chart's ParentVM, so a parent's charts stay grouped in the storyboard
                         // list. If none matches, the chart is appended at the end.
-                        chartIme = StoryboardCharts.LastOrDefault(c => c.SubIdentifier != null && c.ParentVM == chart.ParentVM);                       
+                        chartToInsertAfter = StoryboardCharts.LastOrDefault(c => c.SubIdentifier != null && c.ParentVM == chart.ParentVM);                       
                     }
 
                     // ShowChart runs before the chart is placed in StoryboardCharts, whether it is
                     // inserted or appended.
                     chart.ShowChart();
 
-                    if (chartIme != null)
+                    if (chartToInsertAfter != null)
                     {
-                        StoryboardCharts.Insert(StoryboardCharts.IndexOf(chartIme) + 1, chart);
+                        StoryboardCharts.Insert(StoryboardCharts.IndexOf(chartToInsertAfter) + 1, chart);
                     }
                     else
                     {
