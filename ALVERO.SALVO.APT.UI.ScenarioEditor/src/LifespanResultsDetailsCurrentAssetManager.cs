@@ -156,12 +156,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         /// A named result that is absent gives null here instead of a value, so its column cell
         /// ends up empty.
         /// </summary>
-        private Double? GetResultValue(LifespanPreCyclicResultsEntry mre, CurrentAssetResultEntryComponentEnum resultType)
+        private Double? GetResultValue(LifespanPreCyclicResultsEntry entry, CurrentAssetResultEntryComponentEnum resultType)
         {
-            if (mre != null)
+            if (entry != null)
             {
 
-                return mre.GetResult(resultType);
+                return entry.GetResult(resultType);
 
             }
 

@@ -90,16 +90,16 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         /// <summary>
         /// Utility method for setting the value of a given detail row
         /// </summary>
-        /// <param name="mre"></param>
+        /// <param name="entry"></param>
         /// <param name="resultType"></param>
         /// <returns></returns>
-        private double? GetResultValue(LifespanCyclicResultsEntry mre, NewAssetResultEntryComponentEnum resultType)
+        private double? GetResultValue(LifespanCyclicResultsEntry entry, NewAssetResultEntryComponentEnum resultType)
         {
             // A strategy with no entry gives null rather than a number, so its column cell is left
             // empty instead of showing zero.
-            if (mre != null)
+            if (entry != null)
             {
-                return mre.GetResult(resultType);
+                return entry.GetResult(resultType);
             }
             return null;
         }
