@@ -589,21 +589,21 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
             // Pads the x axis outward by 2% of each end's value, whatever the sign. ZeroPoint 50
             // gives 49 and ZeroPoint -50 gives -51. OnePoint 200 gives 204 and OnePoint -10 gives
             // -10.2.
-            double v = 0.98;
+            double xAxisMinFactor = 0.98;
             if (c.ZeroPoint < 0)
             {
-                v = 1.02;
+                xAxisMinFactor = 1.02;
             }
             chartVM.ChartSettings.XAxisMinAutoScale = false;
-            chartVM.ChartSettings.XAxisMinVal = c.ZeroPoint * v;
+            chartVM.ChartSettings.XAxisMinVal = c.ZeroPoint * xAxisMinFactor;
 
-            double v2 = 1.02;
+            double xAxisMaxFactor = 1.02;
             if (c.OnePoint < 0)
             {
-                v2 = 0.98;
+                xAxisMaxFactor = 0.98;
             }
             chartVM.ChartSettings.XAxisMaxAutoScale = false;
-            chartVM.ChartSettings.XAxisMaxVal = c.OnePoint * v2;
+            chartVM.ChartSettings.XAxisMaxVal = c.OnePoint * xAxisMaxFactor;
 
             chartVM.AddSeries(
                 string.Format("{0}% {1}", changeEvaluatorDecision.StatsConfidenceLevelPercent, TranslationManager.GetTranslation("ChangeEvaluator.Graphs.Confidence.SeriesLabel1")),

@@ -80,7 +80,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 					//build a table of data
 					System.Collections.Generic.SortedDictionary<int, double> results = new System.Collections.Generic.SortedDictionary<int, double>();
 
-					System.Collections.Generic.Dictionary<string, double> results2 = new System.Collections.Generic.Dictionary<string, double>();
+					System.Collections.Generic.Dictionary<string, double> chartResults = new System.Collections.Generic.Dictionary<string, double>();
 
 					// The weights are summed as given, and each entry below divides its weight
 					// by that sum. If the sum is 0, the
@@ -116,10 +116,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 					// ascending order.
 					foreach (int key in results.Keys)
 					{
-						results2.Add(key.ToString(), results[key]);
+						chartResults.Add(key.ToString(), results[key]);
 					}
 
-					chartVM.AddSeries(TranslationManager.GetTranslation("InventoryOptimiser.Graphs.ManualDemand.DemandSeries", defaults.TimeUnitSingularLabel), results2, false, "Key", "Value", ChartTypeEnum.Line, Colors.Green, true);
+					chartVM.AddSeries(TranslationManager.GetTranslation("InventoryOptimiser.Graphs.ManualDemand.DemandSeries", defaults.TimeUnitSingularLabel), chartResults, false, "Key", "Value", ChartTypeEnum.Line, Colors.Green, true);
 				}
 				catch (Exception) { }
 			}
