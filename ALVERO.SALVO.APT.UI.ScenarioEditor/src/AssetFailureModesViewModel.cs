@@ -124,8 +124,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         case NotifyCollectionChangedAction.Remove:
           foreach (FailureMode failureMode in (IEnumerable) e.OldItems)
           {
-            FailureMode outdatedItem = failureMode;
-            bindingGroup.Items.Remove(bindingGroup.Items.FirstOrDefault<BindingGroupItem>(i => i.Item == outdatedItem));
+            bindingGroup.Items.Remove(bindingGroup.Items.FirstOrDefault<BindingGroupItem>(i => i.Item == failureMode));
             bindingGroup.Validate((IValidateAndNotify) null);
           }
           break;

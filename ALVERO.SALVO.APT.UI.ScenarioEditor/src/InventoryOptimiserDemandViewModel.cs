@@ -339,8 +339,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             // A new cluster is created in the study's session and starts with the translated
             // default name.
-            var ass = new AssetCluster(InventoryOptimiserStudy.Session, true, TranslationManager.GetTranslation("InventoryOptimiser.Demand.Demand.NewAssetSystem"));
-            return ass;
+            return new AssetCluster(InventoryOptimiserStudy.Session, true, TranslationManager.GetTranslation("InventoryOptimiser.Demand.Demand.NewAssetSystem"));
         }
 
 

@@ -93,14 +93,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 
 					foreach (InventoryOptimiserTimeRate timeRate in invOptStudy.ManualDemandPattern)
 					{
-						TimeRate newTimeRates = timeRate;
-
 						// Scaled demand is rounded to a whole level, so distinct entries can land
 						// on the same level; their weights are then added together.
-						int demand = Convert.ToInt32((newTimeRates.Rate.Expected * growthFactor));
+						int demand = Convert.ToInt32((timeRate.Rate.Expected * growthFactor));
 						// Each entry's share of the total weight becomes its percentage. Example:
 						// weights 1 and 3 give 25% and 75%.
-						double weight = newTimeRates.Condition.Expected / totalWeights;
+						double weight = timeRate.Condition.Expected / totalWeights;
 
 						if (results.ContainsKey(demand))
 						{
