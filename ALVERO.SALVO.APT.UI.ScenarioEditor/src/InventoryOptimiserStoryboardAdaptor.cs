@@ -87,11 +87,9 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
 				if (propertyName == "IsSpares")
 				{
 					this.SetupStoryboardInstance(false);
-					// These are raw definition item type numbers rather than enum members, so they
-					// must stay in step with the numbering of the inventory item type enum.
-					this.RefreshPageByDefinition(2);
-					this.RefreshPageByDefinition(13);
-					this.RefreshPageByDefinition(9);
+					this.RefreshPageByDefinition((int)InventoryOptimiserStoryboardItemTypeEnum.Population);
+					this.RefreshPageByDefinition((int)InventoryOptimiserStoryboardItemTypeEnum.Refurbishment);
+					this.RefreshPageByDefinition((int)InventoryOptimiserStoryboardItemTypeEnum.ScenarioResults);
 				}
 			}
 		}
