@@ -118,7 +118,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                     // Periods are 1-based, so the first entry is year 1.
                     int period = 1;
                     foreach (LifespanPreCyclicResultsEntryDetached currentAssetEntry in from r in currentAssetStAMP
-                        where (double)r.Interval < horizon
+                        where r.Interval < horizon
                         select r)
                     {
                         // The planned replacement of the current asset is booked in the year after
@@ -229,7 +229,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                                 // Annualised penalties take their opportunity fraction at the
                                 // cycle start plus the replacement length. Lump penalties below
                                 // use the cycle start alone.
-                                opportunityFraction = new double?(OpportunityUtilities.GetOpportunityCostFraction((double)(i + replacementLength), LifespanStudy.OpportunityInterval, LifespanStudy.OpportunityOffset, true, false));
+                                opportunityFraction = new double?(OpportunityUtilities.GetOpportunityCostFraction(i + replacementLength, LifespanStudy.OpportunityInterval, LifespanStudy.OpportunityOffset, true, false));
                             }
                             if (!opportunityAffectsPenalty || opportunityFraction != 0)
                             {
@@ -240,7 +240,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         {
                             if (opportunityAffectsDowntime && !opportunityFraction.HasValue)
                             {
-                                opportunityFraction = new double?(OpportunityUtilities.GetOpportunityCostFraction((double)(i + replacementLength), LifespanStudy.OpportunityInterval, LifespanStudy.OpportunityOffset, true, false));
+                                opportunityFraction = new double?(OpportunityUtilities.GetOpportunityCostFraction(i + replacementLength, LifespanStudy.OpportunityInterval, LifespanStudy.OpportunityOffset, true, false));
                             }
                             if (!opportunityAffectsDowntime || opportunityFraction != 0)
                             {
