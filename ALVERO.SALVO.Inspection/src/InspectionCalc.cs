@@ -614,8 +614,8 @@ namespace ALVERO.SALVO.Inspection
             if (this.InspectionStudyS.FailureFinding.PeriodOfReducedRisk > 0 && this.InspectionStudyS.FailureFinding.ReductionInRiskPercentage > 0)
             {
                 //If Failure Probability flat x & y are set
-                interFailureAreaSum = (double)this.InspectionStudyS.FailureFinding.FailureProbabilityFlatCurveY;
-                interFailureAreaNext = (double)this.InspectionStudyS.FailureFinding.FailureProbabilityFlatCurveX;
+                interFailureAreaSum = this.InspectionStudyS.FailureFinding.FailureProbabilityFlatCurveY;
+                interFailureAreaNext = this.InspectionStudyS.FailureFinding.FailureProbabilityFlatCurveX;
             }
             else
             {
@@ -625,7 +625,7 @@ namespace ALVERO.SALVO.Inspection
 
             // For a constant rate r, the integral up to x of the chance of being failed is x - (1
             // - e^(-rx))/r. This seeds the area at the starting point.
-            timeAxis = (double)(interFailureAreaNext - ((1 - MathTools.SafeExponent(-interFailureAreaSum * interFailureAreaNext)) / interFailureAreaSum));
+            timeAxis = interFailureAreaNext - ((1 - MathTools.SafeExponent(-interFailureAreaSum * interFailureAreaNext)) / interFailureAreaSum);
 
             if (this.InspectionStudyS.FailureFinding.FoundFailedByTime - this.InspectionStudyS.FailureFinding.FailureProbabilityFlatCurveX > 0)
             {
@@ -633,7 +633,7 @@ namespace ALVERO.SALVO.Inspection
                 // Cubic coefficient chosen so that the extra hazard (k/3)(t - X)^3 lifts the
                 // flat-curve rate to the found-failed rate by FoundFailedByTime. Zero when that
                 // time is not past the flat-curve X.
-                this.InspectionStudyS.FailureFindingProbFactor = (double)(3 * tCoefficientMinus / Math.Pow(this.InspectionStudyS.FailureFinding.FoundFailedByTime - this.InspectionStudyS.FailureFinding.FailureProbabilityFlatCurveX, 3));
+                this.InspectionStudyS.FailureFindingProbFactor = 3 * tCoefficientMinus / Math.Pow(this.InspectionStudyS.FailureFinding.FoundFailedByTime - this.InspectionStudyS.FailureFinding.FailureProbabilityFlatCurveX, 3);
             }
             else
             {

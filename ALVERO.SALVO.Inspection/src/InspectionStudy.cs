@@ -188,7 +188,7 @@ namespace ALVERO.SALVO.Inspection
             {
                 if (sensitivityResults == null)
                 {
-                    sensitivityResults = (InspectionResultsCollection<InspectionResultsEntry>)new InspectionResultsCollection<InspectionResultsEntry>(Session, this, ClassInfo.GetMember("SensitivityResults"));
+                    sensitivityResults = new InspectionResultsCollection<InspectionResultsEntry>(Session, this, ClassInfo.GetMember("SensitivityResults"));
                 }
                 return sensitivityResults;
             }

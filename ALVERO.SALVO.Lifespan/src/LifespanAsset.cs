@@ -1170,7 +1170,7 @@ namespace ALVERO.SALVO.Lifespan
                 }
                 // Rate.Cost must be a SampleRange here; any other type makes the cast throw
                 // InvalidCastException.
-                return duration * ((SampleRange)DowntimePenaltyCosts.Rate.Cost).GetValue(SampleRangeValueType.Expected);
+                return duration * DowntimePenaltyCosts.Rate.Cost.GetValue(SampleRangeValueType.Expected);
             }
             return DowntimePenaltyCosts.Curve.YValueSensitive(interval);
         }

@@ -2384,7 +2384,7 @@ namespace ALVERO.SALVO.Project
                         else
                         {
                             // Without the default rate, the study's own expected rate is used.
-                            sum = sum * ((SampleRange)this.SelectedChangeEvaluatorStudy.DowntimeCost.Rate.Cost).GetValue(SampleRangeValueType.Expected);
+                            sum = sum * this.SelectedChangeEvaluatorStudy.DowntimeCost.Rate.Cost.GetValue(SampleRangeValueType.Expected);
                         }
                         return sum;
                     }
