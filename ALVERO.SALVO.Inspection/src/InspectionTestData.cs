@@ -167,9 +167,9 @@ namespace ALVERO.SALVO.Inspection
             // 90, 8 and 2 add up to 100.
             study.FailureFinding.DirectCosts.CostType = CostsTypeEnum.Varying;
 
-            ((TimeRate)study.FailureFinding.DirectCosts.VaryingRates[0]).Reset(90.0, 20000.0);
-            ((TimeRate)study.FailureFinding.DirectCosts.VaryingRates[1]).Reset(8.0, 50000.0);
-            ((TimeRate)study.FailureFinding.DirectCosts.VaryingRates[2]).Reset(2.0, 100000.0);
+            study.FailureFinding.DirectCosts.VaryingRates[0].Reset(90.0, 20000.0);
+            study.FailureFinding.DirectCosts.VaryingRates[1].Reset(8.0, 50000.0);
+            study.FailureFinding.DirectCosts.VaryingRates[2].Reset(2.0, 100000.0);
 
             study.FailureFinding.PenaltyCosts.Reset(100000);
 
@@ -239,14 +239,14 @@ namespace ALVERO.SALVO.Inspection
 
             study.FailurePrediction.OperationalFailureDirectCosts.CostType = CostsTypeEnum.Varying;
 
-            ((TimeRate)study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[0]).Reset(95.0, 50000.0);
-            ((TimeRate)study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[1]).Reset(5.0, 200000.0);
-            ((TimeRate)study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[2]).Reset(0.0, 0.0);
+            study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[0].Reset(95.0, 50000.0);
+            study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[1].Reset(5.0, 200000.0);
+            study.FailurePrediction.OperationalFailureDirectCosts.VaryingRates[2].Reset(0.0, 0.0);
 
             study.FailurePrediction.OperationalFailurePenaltyCosts.CostType = CostsTypeEnum.Varying;
-            ((TimeRate)study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[0]).Reset(95.0, 10000.0);
-            ((TimeRate)study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[1]).Reset(5.0, 500000.0);
-            ((TimeRate)study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[2]).Reset(0.0, 0.0);
+            study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[0].Reset(95.0, 10000.0);
+            study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[1].Reset(5.0, 500000.0);
+            study.FailurePrediction.OperationalFailurePenaltyCosts.VaryingRates[2].Reset(0.0, 0.0);
 
 
             study.FailurePrediction.PermissibleLimitDirectCosts.Reset(5000);
@@ -304,9 +304,9 @@ namespace ALVERO.SALVO.Inspection
 
                 // Penalty rates split 50, 40 and 10 percent at costs of 100, 10 and 5.
                 study.FailureFinding.PenaltyCosts.CostType = CostsTypeEnum.Varying;
-                ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[0]).Reset(50.0, 100.0);
-                ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[1]).Reset(40.0, 10.0);
-                ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[2]).Reset(10.0, 5.0);
+                study.FailureFinding.PenaltyCosts.VaryingRates[0].Reset(50.0, 100.0);
+                study.FailureFinding.PenaltyCosts.VaryingRates[1].Reset(40.0, 10.0);
+                study.FailureFinding.PenaltyCosts.VaryingRates[2].Reset(10.0, 5.0);
             }
             else
             {
@@ -431,9 +431,9 @@ namespace ALVERO.SALVO.Inspection
             study.FailureFinding.DirectCosts.Reset(1000);
 
             study.FailureFinding.PenaltyCosts.CostType = CostsTypeEnum.Varying;
-            ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[0]).Reset(50.0, 100.0);
-            ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[1]).Reset(40.0, 10.0);
-            ((TimeRate)study.FailureFinding.PenaltyCosts.VaryingRates[2]).Reset(10.0, 5.0);
+            study.FailureFinding.PenaltyCosts.VaryingRates[0].Reset(50.0, 100.0);
+            study.FailureFinding.PenaltyCosts.VaryingRates[1].Reset(40.0, 10.0);
+            study.FailureFinding.PenaltyCosts.VaryingRates[2].Reset(10.0, 5.0);
             
 
             // Calculate Properties Item APT

@@ -32,8 +32,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 DefaultCustomImpactTracking = "Carbon cost",
                 DefaultCustomImpactUnits = "tonnes"
             };
-            ((SampleRange)dec.DefaultDowntimeRatesPlanned.SingleRate).Reset(50);
-            ((SampleRange)dec.DefaultDowntimeRatesUnplanned.SingleRate).Reset(200);
+            dec.DefaultDowntimeRatesPlanned.SingleRate.Reset(50);
+            dec.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
             Scenario sc = InventoryOptimiserBusiness.AddNewInventoryOptimiserScenarioToDecision(dec, "temp");
             // The `as` cast returns null if the study is not an InventoryOptimiserStudy, and the
             // next line would then throw.
@@ -64,8 +64,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 DefaultCustomImpactTracking = "Carbon cost",
                 DefaultCustomImpactUnits = "tonnes"
             };
-            ((SampleRange)dec.DefaultDowntimeRatesPlanned.SingleRate).Reset(50);
-            ((SampleRange)dec.DefaultDowntimeRatesUnplanned.SingleRate).Reset(200);
+            dec.DefaultDowntimeRatesPlanned.SingleRate.Reset(50);
+            dec.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
 
             Scenario sc = InventoryOptimiserBusiness.AddNewInventoryOptimiserScenarioToDecision(dec, "temp");
             InventoryOptimiserStudy st = sc.Study as InventoryOptimiserStudy;
@@ -131,8 +131,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 DefaultCustomImpactTracking = "Carbon cost",
                 DefaultCustomImpactUnits = "tonnes"
             };
-            ((SampleRange)dec.DefaultDowntimeRatesPlanned.SingleRate).Reset(50);
-            ((SampleRange)dec.DefaultDowntimeRatesUnplanned.SingleRate).Reset(200);
+            dec.DefaultDowntimeRatesPlanned.SingleRate.Reset(50);
+            dec.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
 
             Scenario sc = InventoryOptimiserBusiness.AddNewInventoryOptimiserScenarioToDecision(dec, "temp");
             InventoryOptimiserStudy st = sc.Study as InventoryOptimiserStudy;
@@ -185,8 +185,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 DefaultCustomImpactTracking = "Carbon cost",
                 DefaultCustomImpactUnits = "tonnes"
             };
-            ((SampleRange)dec.DefaultDowntimeRatesPlanned.SingleRate).Reset(50);
-            ((SampleRange)dec.DefaultDowntimeRatesUnplanned.SingleRate).Reset(200);
+            dec.DefaultDowntimeRatesPlanned.SingleRate.Reset(50);
+            dec.DefaultDowntimeRatesUnplanned.SingleRate.Reset(200);
 
             Scenario sc = InventoryOptimiserBusiness.AddNewInventoryOptimiserScenarioToDecision(dec, "temp");
             InventoryOptimiserStudy st = sc.Study as InventoryOptimiserStudy;

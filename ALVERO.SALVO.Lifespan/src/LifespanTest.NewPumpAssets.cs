@@ -29,7 +29,7 @@ namespace ALVERO.SALVO.Lifespan
 			// CostType is set before the cast below. The cast throws InvalidCastException if Cost
 			// does not hold a SampleRange.
 			newAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
-			((SampleRange)newAsset.DirectCosts.Cost).Reset(4567, 10000, 14567);
+			newAsset.DirectCosts.Cost.Reset(4567, 10000, 14567);
 
 			#endregion Direct Costs
 
@@ -75,7 +75,7 @@ namespace ALVERO.SALVO.Lifespan
 			#region Local Costs
 
 			ur.DirectCosts.CostType = CostsTypeEnum.LumpSum;
-			((SampleRange)ur.DirectCosts.Cost).Reset(6767, 10000, 16767);
+			ur.DirectCosts.Cost.Reset(6767, 10000, 16767);
 
 			#region Penalty Costs
 
@@ -102,7 +102,7 @@ namespace ALVERO.SALVO.Lifespan
 			#region Local Costs
 
 			pc.DirectCosts.CostType = CostsTypeEnum.LumpSum;
-			((SampleRange)pc.DirectCosts.Cost).Reset(649, 750, 851);
+			pc.DirectCosts.Cost.Reset(649, 750, 851);
 
 			#region Penalty Costs
 
