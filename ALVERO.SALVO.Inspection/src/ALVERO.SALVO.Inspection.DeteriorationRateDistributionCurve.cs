@@ -19,8 +19,8 @@ namespace ALVERO.SALVO.Inspection
 
         public virtual void Reset()
         { // deteriorationRateDistribution
-            double myno = 0;
-            failurePrediction.CalcMuSigma(ref mu, ref sigma, ref myno, ref sngEMinus6Rate);
+            double mode = 0;
+            failurePrediction.CalcMuSigma(ref mu, ref sigma, ref mode, ref sngEMinus6Rate);
         }
         public double[,] XValue2D()
         {

@@ -1325,7 +1325,7 @@ namespace ALVERO.SALVO.Inspection
             ClearErrors("SelectedInterval");
             ClearErrors("SelectedMaxInterval");
 
-            bool ival = false;
+            bool minIntervalMissing = false;
 
             // Bounds are checked only after calculation. If the minimum is missing, a missing
             // maximum is not reported again, so "not completed" appears once.
@@ -1334,7 +1334,7 @@ namespace ALVERO.SALVO.Inspection
                 if (SelectedMinInterval == null)
                 {
                     AddErrorLocalised("SelectedMinInterval", "Maintenance.Validation.Study.TimingsNotCompleted", true);
-                    ival = true;
+                    minIntervalMissing = true;
                 }
                 else
                 {
@@ -1351,7 +1351,7 @@ namespace ALVERO.SALVO.Inspection
 
                 if (SelectedMaxInterval == null)
                 {
-                    if (!ival)
+                    if (!minIntervalMissing)
                     {
                         AddErrorLocalised("SelectedMaxInterval", "Maintenance.Validation.Study.TimingsNotCompleted", true);
                     }
@@ -1728,15 +1728,15 @@ namespace ALVERO.SALVO.Inspection
                     InspectionResultsEntryStAMP irOut = irsOut[(int)depth];
 
                     survival = irIn.SurvivalProbability;
-                    double invalidPlaceholder = 1;
+                    double previousSurvival = 1;
                     // Turns cumulative survival into survival over this single interval, given
                     // survival to the previous age. For example, cumulative survival of 0.9 then
                     // 0.72 gives 0.72 / 0.9 = 0.8. This divides by zero if the previous survival
                     // was exactly 0.
                     if (virtualAgeIndex > 0)
                     {
-                        invalidPlaceholder = irsIn[virtualAgeIndex - 1].SurvivalProbability;
-                        survival /= invalidPlaceholder; /* conditional probability */
+                        previousSurvival = irsIn[virtualAgeIndex - 1].SurvivalProbability;
+                        survival /= previousSurvival; /* conditional probability */
                     }
 
                     double surviveProb = prob * survival;

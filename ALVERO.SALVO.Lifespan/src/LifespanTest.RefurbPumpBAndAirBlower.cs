@@ -49,26 +49,26 @@ namespace ALVERO.SALVO.Lifespan
             relExpr.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
             // Set up patch and continue
-            PatchContinue susp = refurbAsset.PatchContinues[0];
+            PatchContinue patchContinue = refurbAsset.PatchContinues[0];
             // TimeRateNo reads the failure counts from the three TimePeriodRate bands below rather
             // than the single TimeRate points used with UntilNoCorrectiveActions.
-            susp.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
-            susp.InitialReplacementNumberPerOccasion.Reset(0.05);
-            susp.InitialReplacementPeriod.Reset(1.0);
+            patchContinue.ContinueFailureType = ContinueFailuresType.ByFailuresInPeriods;
+            patchContinue.InitialReplacementNumberPerOccasion.Reset(0.05);
+            patchContinue.InitialReplacementPeriod.Reset(1.0);
             // Bands run over periods 1–5, 5–10 and 10–15 with rising counts of 1.0, 1.5 and 2.0
             // per period; each band starts where the last one ends.
-            susp.TimePeriodRate1.Reset(1, 5, 1.0);
-            susp.TimePeriodRate2.Reset(5, 10, 1.5);
-            susp.TimePeriodRate3.Reset(10, 15, 2.0);
-            susp.StraightLine = false;
-            susp.DirectCosts.CostType = CostsTypeEnum.LumpSum;
-            susp.DirectCosts.Reset(1000.0);
-            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
+            patchContinue.TimePeriodRate1.Reset(1, 5, 1.0);
+            patchContinue.TimePeriodRate2.Reset(5, 10, 1.5);
+            patchContinue.TimePeriodRate3.Reset(10, 15, 2.0);
+            patchContinue.StraightLine = false;
+            patchContinue.DirectCosts.CostType = CostsTypeEnum.LumpSum;
+            patchContinue.DirectCosts.Reset(1000.0);
+            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.Varying;
             // Same weighting as the unplanned replace, so each patch occasion also has an expected
             // penalty of 1900.
-            susp.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
-            susp.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
-            susp.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
+            patchContinue.PerOccasionPenaltyCosts.VaryingRates[0].Reset(90, 1000);
+            patchContinue.PerOccasionPenaltyCosts.VaryingRates[1].Reset(10, 10000);
+            patchContinue.PerOccasionPenaltyCosts.VaryingRates[2].Reset(0, 0);
 
             SmoothCashflowSchedule sched;
             sched = new SmoothCashflowSchedule(refurbAsset.Session, true);
@@ -214,23 +214,23 @@ namespace ALVERO.SALVO.Lifespan
             currentAsset.PatchContinues[0].FailureModes.Add(failC);
             currentAsset.PatchContinues[0].FailureModes.Add(failP);
 
-            PatchContinue susp = currentAsset.PatchContinues[0];
-            susp.ContinueFailureType = ContinueFailuresType.ByExample;
+            PatchContinue patchContinue = currentAsset.PatchContinues[0];
+            patchContinue.ContinueFailureType = ContinueFailuresType.ByExample;
             // Both are zero because UntilNoCorrectiveActions drives the failure counts from the
             // TimeRate points instead.
-            susp.InitialReplacementNumberPerOccasion.Reset(0);
-            susp.InitialReplacementPeriod.Reset(0);
+            patchContinue.InitialReplacementNumberPerOccasion.Reset(0);
+            patchContinue.InitialReplacementPeriod.Reset(0);
             // The first point is at period −5, which lies before the current age of 5 and so
             // before the asset's own time zero; the rate then climbs from 0.25 to 0.5 at period 0
             // and to 5 at period 5.
-            susp.TimeRate1.Reset(-5, 0.25);
-            susp.TimeRate2.Reset(0.0, 0.5);
-            susp.TimeRate3.Reset(5, 5);
-            susp.StraightLine = false;
-            susp.DirectCosts.CostType = CostsTypeEnum.LumpSum;
-            susp.DirectCosts.Reset(55.0);
-            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
-            susp.PerOccasionPenaltyCosts.Reset(800);
+            patchContinue.TimeRate1.Reset(-5, 0.25);
+            patchContinue.TimeRate2.Reset(0.0, 0.5);
+            patchContinue.TimeRate3.Reset(5, 5);
+            patchContinue.StraightLine = false;
+            patchContinue.DirectCosts.CostType = CostsTypeEnum.LumpSum;
+            patchContinue.DirectCosts.Reset(55.0);
+            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
+            patchContinue.PerOccasionPenaltyCosts.Reset(800);
 
             //Set tab Calculate entries, so that Test Harness can verify all tabs have results for the test optimisation
             currentAsset.CalculateStartPeriod = 0;
@@ -343,20 +343,20 @@ namespace ALVERO.SALVO.Lifespan
             newAsset.PatchContinues[0].FailureModes.Add(failC);
             newAsset.PatchContinues[0].FailureModes.Add(failP);
 
-            PatchContinue susp = newAsset.PatchContinues[0];
-            susp.ContinueFailureType = ContinueFailuresType.ByExample;
-            susp.InitialReplacementNumberPerOccasion.Reset(0);
-            susp.InitialReplacementPeriod.Reset(0);
+            PatchContinue patchContinue = newAsset.PatchContinues[0];
+            patchContinue.ContinueFailureType = ContinueFailuresType.ByExample;
+            patchContinue.InitialReplacementNumberPerOccasion.Reset(0);
+            patchContinue.InitialReplacementPeriod.Reset(0);
             // Failures per period rise from 0.2 at period 0 to 0.35 at period 10 and 0.5 at period
             // 15.
-            susp.TimeRate1.Reset(0, 0.2);
-            susp.TimeRate2.Reset(10, 0.35);
-            susp.TimeRate3.Reset(15, 0.5);
-            susp.StraightLine = false;
-            susp.DirectCosts.CostType = CostsTypeEnum.LumpSum;
-            susp.DirectCosts.Reset(75.0);
-            susp.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
-            susp.PerOccasionPenaltyCosts.Reset(100);
+            patchContinue.TimeRate1.Reset(0, 0.2);
+            patchContinue.TimeRate2.Reset(10, 0.35);
+            patchContinue.TimeRate3.Reset(15, 0.5);
+            patchContinue.StraightLine = false;
+            patchContinue.DirectCosts.CostType = CostsTypeEnum.LumpSum;
+            patchContinue.DirectCosts.Reset(75.0);
+            patchContinue.PerOccasionPenaltyCosts.CostType = CostsTypeEnum.LumpSum;
+            patchContinue.PerOccasionPenaltyCosts.Reset(100);
 
             //Set tab Calculate entries, so that Test Harness can verify all tabs have results for the test optimisation
             newAsset.CalculateStartPeriod = 6;
