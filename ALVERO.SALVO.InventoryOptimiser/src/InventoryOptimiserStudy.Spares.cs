@@ -497,7 +497,6 @@ namespace ALVERO.SALVO.InventoryOptimiser
 
             // Initial Best Estimate
             int bestResult = 0;
-            int increment1 = increment;
             // Starting the best cost at the largest double lets any eligible level win. If no
             // level meets the service target, bestResult stays at 0.
             double bestResultCost = double.MaxValue;
@@ -530,7 +529,6 @@ namespace ALVERO.SALVO.InventoryOptimiser
                     // Yip .. it's better than the last .. for an earlier assumed high cost
                     // "best result" is now new result
                     bestResult = step;
-                    increment1 = increment;
                     bestResultCost = resultPoints[step].Value;
                 }
                 // Widening the increment takes effect from the next iteration, so 44 is still

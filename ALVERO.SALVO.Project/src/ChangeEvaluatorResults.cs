@@ -532,11 +532,7 @@ namespace ALVERO.SALVO.Project
 			AfterRiskedCostsTotal.Reset(resultsCalcMin.AfterRiskedCostsTotal, resultsCalc.AfterRiskedCostsTotal, resultsCalcMax.AfterRiskedCostsTotal);
 			BenefitsOfChange.Reset(resultsCalcMin.BenefitsOfChangeTotal, resultsCalc.BenefitsOfChangeTotal, resultsCalcMax.BenefitsOfChangeTotal);
 
-			// These are only aliases of the same min and max passes. They do not copy them.
-			ChangeEvaluatorResultsCalc resultsCalcMin2 = resultsCalcMin;
-			ChangeEvaluatorResultsCalc resultscalcMax2 = resultsCalcMax;
-
-			TotalBenefit.Reset(resultsCalcMin2.TotalBenefit, resultsCalc.TotalBenefit, resultscalcMax2.TotalBenefit);
+			TotalBenefit.Reset(resultsCalcMin.TotalBenefit, resultsCalc.TotalBenefit, resultsCalcMax.TotalBenefit);
 			TotalContinuousBenefit.Reset(resultsCalcMin.BenefitsOfChangeTotal, resultsCalc.BenefitsOfChangeTotal, resultsCalcMax.BenefitsOfChangeTotal);
 			AverageDiscreteBenefit.Reset(resultsCalcMin.AverageDiscreteBenefit, resultsCalc.AverageDiscreteBenefit, resultsCalcMax.AverageDiscreteBenefit);
 
@@ -544,26 +540,26 @@ namespace ALVERO.SALVO.Project
 			CostOfChange.Reset(resultsCalcMax.CostOfChange, resultsCalc.CostOfChange, resultsCalcMin.CostOfChange);
 			CostOfChangeNPV.Reset(resultsCalcMax.CostOfChangeNPV, resultsCalc.CostOfChangeNPV, resultsCalcMin.CostOfChangeNPV);
 
-			TotalBenefitNPV.Reset(resultsCalcMin2.BenefitsNPV, resultsCalc.BenefitsNPV, resultscalcMax2.BenefitsNPV);
+			TotalBenefitNPV.Reset(resultsCalcMin.BenefitsNPV, resultsCalc.BenefitsNPV, resultsCalcMax.BenefitsNPV);
 			TotalBenefitNPVOpCosts.Reset(resultsCalcMin.BenefitsNPVOpCosts, resultsCalc.BenefitsNPVOpCosts, resultsCalcMax.BenefitsNPVOpCosts);
 			TotalBenefitNPVOpIncomes.Reset(resultsCalcMin.BenefitsNPVOpIncomes, resultsCalc.BenefitsNPVOpIncomes, resultsCalcMax.BenefitsNPVOpIncomes);
 			TotalBenefitNPVRisks.Reset(resultsCalcMin.BenefitsNPVRisks, resultsCalc.BenefitsNPVRisks, resultsCalcMax.BenefitsNPVRisks);
 
 			// The max pass is passed first. SmartReset then reorders by value, so the argument
 			// order does not decide the final slots.
-			NPV.SmartReset(resultscalcMax2.NPV, resultsCalc.NPV, resultsCalcMin2.NPV, true);
+			NPV.SmartReset(resultsCalcMax.NPV, resultsCalc.NPV, resultsCalcMin.NPV, true);
 			// false is passed for the payback period and for the premium paid for safety, so their
 			// smallest value goes first. Every other measure here passes true.
-			DiscountedPaybackPeriod.SmartReset(resultscalcMax2.DiscountedPaybackPeriod, resultsCalc.DiscountedPaybackPeriod, resultsCalcMin2.DiscountedPaybackPeriod, false);
-			PerformanceImprovement.SmartReset(resultscalcMax2.PerformanceImprovement, resultsCalc.PerformanceImprovement, resultsCalcMin2.PerformanceImprovement, true);
-			PremiumPaidForSafety.SmartReset(resultscalcMax2.PremiumPaidForSafety, resultsCalc.PremiumPaidForSafety, resultsCalcMin2.PremiumPaidForSafety, false);
+			DiscountedPaybackPeriod.SmartReset(resultsCalcMax.DiscountedPaybackPeriod, resultsCalc.DiscountedPaybackPeriod, resultsCalcMin.DiscountedPaybackPeriod, false);
+			PerformanceImprovement.SmartReset(resultsCalcMax.PerformanceImprovement, resultsCalc.PerformanceImprovement, resultsCalcMin.PerformanceImprovement, true);
+			PremiumPaidForSafety.SmartReset(resultsCalcMax.PremiumPaidForSafety, resultsCalc.PremiumPaidForSafety, resultsCalcMin.PremiumPaidForSafety, false);
 
-			ProfitabilityIndex.SmartReset(resultscalcMax2.ProfitabilityIndex, resultsCalc.ProfitabilityIndex, resultsCalcMin2.ProfitabilityIndex, true);
-			EAC.SmartReset(resultscalcMax2.EAC, resultsCalc.EAC, resultsCalcMin2.EAC, true);
-			IRR.SmartReset(resultscalcMax2.IRR, resultsCalc.IRR, resultsCalcMin2.IRR, true);
-			BCR.SmartReset(resultscalcMax2.BCR, resultsCalc.BCR, resultsCalcMin2.BCR, true);
-			BCR2.SmartReset(resultscalcMax2.BCR2, resultsCalc.BCR2, resultsCalcMin2.BCR2, true);
-			FYRR.SmartReset(resultscalcMax2.FYRR, resultsCalc.FYRR, resultsCalcMin2.FYRR, true);
+			ProfitabilityIndex.SmartReset(resultsCalcMax.ProfitabilityIndex, resultsCalc.ProfitabilityIndex, resultsCalcMin.ProfitabilityIndex, true);
+			EAC.SmartReset(resultsCalcMax.EAC, resultsCalc.EAC, resultsCalcMin.EAC, true);
+			IRR.SmartReset(resultsCalcMax.IRR, resultsCalc.IRR, resultsCalcMin.IRR, true);
+			BCR.SmartReset(resultsCalcMax.BCR, resultsCalc.BCR, resultsCalcMin.BCR, true);
+			BCR2.SmartReset(resultsCalcMax.BCR2, resultsCalc.BCR2, resultsCalcMin.BCR2, true);
+			FYRR.SmartReset(resultsCalcMax.FYRR, resultsCalc.FYRR, resultsCalcMin.FYRR, true);
 		}
 
 		#endregion
