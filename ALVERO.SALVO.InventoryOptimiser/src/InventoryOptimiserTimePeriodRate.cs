@@ -51,7 +51,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
       ClearErrors("Value");
       // Uniqueness is checked against FromPeriod of the other items in the related list, not
       // against this rate itself; with no list there is no duplicate check.
-      if (this.relatedLst != null && this.relatedLst.OfType<InventoryOptimiserTimePeriodRate>().Where<InventoryOptimiserTimePeriodRate>((Func<InventoryOptimiserTimePeriodRate, bool>) (x => x != this && x.FromPeriod == this.fromPeriod)).Any<InventoryOptimiserTimePeriodRate>())
+      if (this.relatedLst != null && this.relatedLst.OfType<InventoryOptimiserTimePeriodRate>().Where<InventoryOptimiserTimePeriodRate>(x => x != this && x.FromPeriod == this.fromPeriod).Any<InventoryOptimiserTimePeriodRate>())
         AddErrorLocalised("FromPeriod", "InventoryOptimiser.Validation.TimePeriodRate.FromNotDuplicate");
       if (this.FromPeriod < 0)
         AddErrorLocalised("FromPeriod", "InventoryOptimiser.Validation.TimePeriodRate.FromGEZero");
@@ -84,12 +84,12 @@ namespace ALVERO.SALVO.InventoryOptimiser
         {
           // The next step is the nearest other rate with a larger FromPeriod; e.g. with steps at
           // 1, 5 and 9, the step at 5 ends at 8.
-          InventoryOptimiserTimePeriodRate timePeriodRate = this.relatedLst.OfType<InventoryOptimiserTimePeriodRate>().Where<InventoryOptimiserTimePeriodRate>((Func<InventoryOptimiserTimePeriodRate, bool>) (x =>
+          InventoryOptimiserTimePeriodRate timePeriodRate = this.relatedLst.OfType<InventoryOptimiserTimePeriodRate>().Where<InventoryOptimiserTimePeriodRate>(x =>
           {
             if (x != this)
               return x.FromPeriod > this.FromPeriod;
             return false;
-          })).OrderBy<InventoryOptimiserTimePeriodRate, int>((Func<InventoryOptimiserTimePeriodRate, int>) (y => y.FromPeriod)).FirstOrDefault<InventoryOptimiserTimePeriodRate>();
+          }).OrderBy<InventoryOptimiserTimePeriodRate, int>(y => y.FromPeriod).FirstOrDefault<InventoryOptimiserTimePeriodRate>();
           // A following step at period zero or below gives no end period, so the text for
           // "upwards" is returned as for the last step.
           if (timePeriodRate != null && timePeriodRate.FromPeriod > 0)
@@ -117,12 +117,12 @@ namespace ALVERO.SALVO.InventoryOptimiser
           {
             // Only steps at or below the new start need refreshing, since their next step may now
             // be this one; steps above keep their end period.
-            foreach (InventoryOptimiserTimePeriodRate timePeriodRate in this.relatedLst.OfType<InventoryOptimiserTimePeriodRate>().Where<InventoryOptimiserTimePeriodRate>((Func<InventoryOptimiserTimePeriodRate, bool>) (x =>
+            foreach (InventoryOptimiserTimePeriodRate timePeriodRate in this.relatedLst.OfType<InventoryOptimiserTimePeriodRate>().Where<InventoryOptimiserTimePeriodRate>(x =>
             {
               if (this != x)
                 return this.fromPeriod >= x.FromPeriod;
               return false;
-            })))
+            }))
               timePeriodRate.RefreshToPeriod();
           }
           OnPropertyChanged(nameof (FromPeriod));
@@ -131,7 +131,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
       }
     }
 
-    public XmlSchema GetSchema() => (XmlSchema) null;
+    public XmlSchema GetSchema() => null;
 
     public void ReadXml(XmlReader reader)
     {
@@ -170,7 +170,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         return false;
       // Two rates are equal only if the base comparison holds and their start periods match; Value
       // is not compared.
-      return base.Equals((object) other) && this.FromPeriod.Equals(other.FromPeriod);
+      return base.Equals(other) && this.FromPeriod.Equals(other.FromPeriod);
     }
   }
 }
