@@ -86,7 +86,7 @@ namespace ALVERO.SALVO.Inspection
             double stepSizeFromStart = 0;
             double stepSizeFromFirstLimit = 0;
             double stepSizeFromMidLimit = 0;
-            double ProbOfHiddenFailereAtTau = 0;     
+            double ProbOfHiddenFailureAtTau = 0;     
             double IntCOFBFailedOfHidden = 0;              
             double sngIntRFAreaOfHidden = 0;
 
@@ -300,7 +300,7 @@ namespace ALVERO.SALVO.Inspection
 
                 //call integration of four combined functions
                 this.IntegrationOfFourFunctions(ref sngR, ref sngStatErrorR, ref IntCOFBFailedOfHidden, ref sngAAL,
-                    ref sngIntRFAreaOfHidden, ref ProbOfHiddenFailereAtTau, ref sngSurviving, ref StartPoint, ref firstLimit, ref midLimit, ref loopTopLimit,
+                    ref sngIntRFAreaOfHidden, ref ProbOfHiddenFailureAtTau, ref sngSurviving, ref StartPoint, ref firstLimit, ref midLimit, ref loopTopLimit,
                     ref stepSizeFromStart, ref stepSizeFromFirstLimit, ref stepSizeFromMidLimit);
 
                 if (sngR < 0) sngR = 0;
@@ -316,7 +316,7 @@ namespace ALVERO.SALVO.Inspection
                 newCalcResult.ProbabilityOfFailureOnDemand = sngStatErrorR / sngAAL;
                 newCalcResult.ProbabilityInFailedState = sngIntRFAreaOfHidden;
                 // The interval must be non-zero, as it is divided by here.
-                newCalcResult.ProbabilityInFailedStateMean = ProbOfHiddenFailereAtTau / timeCalc;
+                newCalcResult.ProbabilityInFailedStateMean = ProbOfHiddenFailureAtTau / timeCalc;
                 newCalcResult.FractionalDeadTime = newCalcResult.ProbabilityInFailedStateMean;
                 newCalcResult.AverageAchievedLife = sngAAL;
                 newCalcResult.ProportionSurviving = sngSurviving;

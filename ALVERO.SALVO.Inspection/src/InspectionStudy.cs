@@ -2005,10 +2005,10 @@ namespace ALVERO.SALVO.Inspection
         }
 
         //Some more planning details to display
-        public string GetFailureModesString(InspectionFailureModeTypeEnum faliureModeType, bool hasDown, bool hasMid, bool hasUp, bool ignoreDownMidUp = false)
+        public string GetFailureModesString(InspectionFailureModeTypeEnum failureModeType, bool hasDown, bool hasMid, bool hasUp, bool ignoreDownMidUp = false)
         {
             var query = (from InspectionFailureMode fm in FailureModes
-                         where fm.FailureModeType == faliureModeType && (ignoreDownMidUp || ((hasDown && fm.ProbabilityDown == hasDown) || (hasMid && fm.ProbabilityMid == hasMid) || (hasUp && fm.ProbabilityRight == hasUp)))
+                         where fm.FailureModeType == failureModeType && (ignoreDownMidUp || ((hasDown && fm.ProbabilityDown == hasDown) || (hasMid && fm.ProbabilityMid == hasMid) || (hasUp && fm.ProbabilityRight == hasUp)))
                          select fm.Description);
 
             if (!query.Any())

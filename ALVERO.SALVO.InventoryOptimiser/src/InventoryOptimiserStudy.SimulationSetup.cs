@@ -139,7 +139,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             AssetRegisterCosts assetRegisterCostsRegister = new AssetRegisterCosts();
             double useSiteOpHrsPerYear = study.OperatingHoursPerYear.GetValue(mode) / 8760.0;
 
-            double firstFailuredDowntimeRate = 0.0;
+            double firstFailureDowntimeRate = 0.0;
             double subsequentFailureDowntimeRate = 0.0;
 
             double everyFailureDirect = 0.0;
@@ -179,7 +179,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                 everyFailureCustom = study.CustomCostEveryFailure;
 
                 // first failure downtime rate
-                firstFailuredDowntimeRate = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, mode,
+                firstFailureDowntimeRate = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, mode,
                     applyOffset, study, offsetField, offsetType, offsetFactor);
 
                 // subsequent failure downtime rate
@@ -227,7 +227,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                             everyFailureCustom = cluster.CustomCostEveryFailure;
 
                             // first failure downtime rate
-                            firstFailuredDowntimeRate = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, mode,
+                            firstFailureDowntimeRate = GetClusterFieldValue(InventoryOptimiserSensitivitiesFieldEnum.ImpactOfFirstFailure, mode,
                                 applyOffset, cluster, study, offsetField, offsetType, offsetFactor);
 
                             // subsequent failure downtime rate
@@ -251,7 +251,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                                 decision.DefaultAssetDowntimeUnitEnum, everyFailureDirect,
                                 everyFailurePenalty,
                                 everyFailureCustom, noSpareFailureDirect, noSpareFailurePenalty, noSpareFailureCustom,
-                                firstFailuredDowntimeRate, subsequentFailureDowntimeRate);
+                                firstFailureDowntimeRate, subsequentFailureDowntimeRate);
 
                         assetRegisterCostsRegister.AddAssetBlockCosts(dirPenCostObject);
                     }
@@ -270,7 +270,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
                                 decision.DefaultAssetDowntimeUnitEnum, everyFailureDirect,
                                 everyFailurePenalty,
                                 everyFailureCustom, noSpareFailureDirect, noSpareFailurePenalty, noSpareFailureCustom,
-                                firstFailuredDowntimeRate, subsequentFailureDowntimeRate);
+                                firstFailureDowntimeRate, subsequentFailureDowntimeRate);
 
                             assetRegisterCostsRegister.AddAssetBlockCosts(dirPenCostObject);
             }
@@ -281,7 +281,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
         private static FlatAssetBlockCosts GetAssetBlockCosts(int numberOfRequiredUnits, double operatingHoursPerYear, DowntimeUnitEnum downtimeUnit,
             double everyFailureDirect, double everyFailurePenalty, double everyFailureCustom,
             double noSpareFailureDirect, double noSpareFailurePenalty, double noSpareFailureCustom,
-            double firstFailuredDowntimeRate, double subsequentFailureDowntimeRate)
+            double firstFailureDowntimeRate, double subsequentFailureDowntimeRate)
         {
             double useSiteOpHrsPerYear = operatingHoursPerYear / 8760.0;
 
@@ -292,7 +292,7 @@ namespace ALVERO.SALVO.InventoryOptimiser
             assetBlockCosts.PerOccasionFailureCost.Penalty = everyFailurePenalty;
 
             //downtime rate * fraction of the year operating * downtime units per year
-            assetBlockCosts.SetIncrementalDowntimeCost(1, firstFailuredDowntimeRate * useSiteOpHrsPerYear * CommonUtilities.GetDowntimeUnitsPerYear(downtimeUnit));
+            assetBlockCosts.SetIncrementalDowntimeCost(1, firstFailureDowntimeRate * useSiteOpHrsPerYear * CommonUtilities.GetDowntimeUnitsPerYear(downtimeUnit));
 
             // A second incremental downtime cost only exists when more than one unit is required.
             if (numberOfRequiredUnits > 1)

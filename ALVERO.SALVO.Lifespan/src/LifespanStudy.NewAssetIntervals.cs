@@ -132,8 +132,8 @@ namespace ALVERO.SALVO.Lifespan
                     // The dictionary is copied to a list first, because adding to a Dictionary
                     // while enumerating it throws. Points added in this loop are not themselves
                     // given neighbours.
-                    var calcIntervatlsCloned = calcIntervalsForOutput.ToList();
-                    foreach (KeyValuePair<decimal, LifespanResultsTypeEnum> s in calcIntervatlsCloned)
+                    var calcIntervalsCloned = calcIntervalsForOutput.ToList();
+                    foreach (KeyValuePair<decimal, LifespanResultsTypeEnum> s in calcIntervalsCloned)
                     {
                         // Points that are already filler, and the RTF maximum, get no neighbours.
                         if (s.Value != LifespanResultsTypeEnum.OtherExtra && s.Value != LifespanResultsTypeEnum.RTFMax)

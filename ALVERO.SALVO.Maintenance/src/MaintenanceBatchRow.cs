@@ -314,7 +314,7 @@ namespace ALVERO.SALVO.Maintenance
         /// failure mode on the asset that uses it. Nothing changes and no notification is raised if
         /// the pattern is already in the requested state.
         /// </summary>
-        private void SetFailureModePatternInUse(string propertyName, string failureModeDsiplayName, bool value, FailureModePatternBase pattern, MaintenanceStudy asset)
+        private void SetFailureModePatternInUse(string propertyName, string failureModeDisplayName, bool value, FailureModePatternBase pattern, MaintenanceStudy asset)
         {
             if (pattern.InUse != value)
             {
@@ -323,7 +323,7 @@ namespace ALVERO.SALVO.Maintenance
                     if (value)
                     {
                         // Create new failure mode using the pattern
-                        FailureMode m = new FailureMode(this.Uow, failureModeDsiplayName, "", false, false, false, false);
+                        FailureMode m = new FailureMode(this.Uow, failureModeDisplayName, "", false, false, false, false);
                         // Linking the pattern is what makes it count as in use; the mode is not
                         // added to asset.FailureModes here.
                         m.FailureModePattern = pattern;

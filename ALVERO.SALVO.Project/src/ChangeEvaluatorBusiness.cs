@@ -129,10 +129,10 @@ namespace ALVERO.SALVO.Project
         /// Seeding has to come first, because the base-case scenario copies the horizon, rates and
         /// discount rate from the decision at creation.
         /// </summary>
-        public static void SetupNewDecisionVersion(ChangeEvaluatorDecision changeEvalulatorDecision, EnterpriseDefaults entSeedDefaults)
+        public static void SetupNewDecisionVersion(ChangeEvaluatorDecision changeEvaluatorDecision, EnterpriseDefaults entSeedDefaults)
         {
-            ApplySeedDefaults(changeEvalulatorDecision, entSeedDefaults);
-            SetupNewDecisionVersion(changeEvalulatorDecision);
+            ApplySeedDefaults(changeEvaluatorDecision, entSeedDefaults);
+            SetupNewDecisionVersion(changeEvaluatorDecision);
         }
 
 
@@ -140,15 +140,15 @@ namespace ALVERO.SALVO.Project
         /// Adds exactly one "Base Case" scenario whatever the decision type. The version's Decision
         /// must already be set.
         /// </summary>
-        public static void SetupNewDecisionVersion(ChangeEvaluatorDecision changeEvalulatorDecision)
+        public static void SetupNewDecisionVersion(ChangeEvaluatorDecision changeEvaluatorDecision)
         {
-            if (changeEvalulatorDecision.Decision.DecisionType == DecisionTypeEnum.P_Project_ChangeWorthwhile)
+            if (changeEvaluatorDecision.Decision.DecisionType == DecisionTypeEnum.P_Project_ChangeWorthwhile)
             {
-                AddChangeEvaluatorScenarioToDecision(changeEvalulatorDecision, "Base Case");
+                AddChangeEvaluatorScenarioToDecision(changeEvaluatorDecision, "Base Case");
             }
             else
             {
-                AddChangeEvaluatorScenarioToDecision(changeEvalulatorDecision, "Base Case");
+                AddChangeEvaluatorScenarioToDecision(changeEvaluatorDecision, "Base Case");
             }
         }
 

@@ -15,9 +15,9 @@ namespace ALVERO.SALVO.Project
         {
             // Builds a fresh storyboard on every call; callers that want the shared cached copy
             // should go through GetChangeEvaluatorStoryboard instead.
-            Common.Storyboard mySotryBoard = new Common.Storyboard("ChangeEvaluator", true);
+            Common.Storyboard myStoryBoard = new Common.Storyboard("ChangeEvaluator", true);
             // --- def
-            Common.StoryboardDefinitionItem myScenarioRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
+            Common.StoryboardDefinitionItem myScenarioRoot = new Common.StoryboardDefinitionItem(myStoryBoard,
                  "SCENARIODEFINITION",
                  "ChangeEvaluatorStoryboard.SCENARIODEFINITION",
                  (int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioHeader, 1,
@@ -27,7 +27,7 @@ namespace ALVERO.SALVO.Project
             // added directly to the storyboard root list further down.
             myScenarioRoot.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("Scenario_Header", "Header", true, true));
             // --- 1
-            Common.StoryboardDefinitionItem myPlanningDetailsRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
+            Common.StoryboardDefinitionItem myPlanningDetailsRoot = new Common.StoryboardDefinitionItem(myStoryBoard,
                     "PlanningDetails",
                     "ChangeEvaluatorStoryboard.PlanningDetails",
                     (int)ChangeEvaluatorStoryboardItemTypeEnum.PlanningDetails, 1,
@@ -39,7 +39,7 @@ namespace ALVERO.SALVO.Project
             // Each item gets a trailing order number; current situation pages run 3 to 9, after
             // situation pages 11 to 17, compliance 19 and results 30 to 33, so the gaps leave room
             // to insert pages without renumbering.
-            Common.StoryboardDefinitionItem myCurrentRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
+            Common.StoryboardDefinitionItem myCurrentRoot = new Common.StoryboardDefinitionItem(myStoryBoard,
                     "CurrentSituation",
                     "ChangeEvaluatorStoryboard.CurrentSituation",
                     (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentSituation, 1,
@@ -52,21 +52,21 @@ namespace ALVERO.SALVO.Project
 
             // Passing myCurrentRoot as the second argument gives this page its parent, but it is
             // still shown in the tree only after the ChildPages.Add calls below.
-            Common.StoryboardDefinitionItem myCurrentOperatingCosts = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRoot,
+            Common.StoryboardDefinitionItem myCurrentOperatingCosts = new Common.StoryboardDefinitionItem(myStoryBoard, myCurrentRoot,
                       "CurrentOperatingCosts",
                       "ChangeEvaluatorStoryboard.CurrentOperatingCosts",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingCosts, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 4);
 
-            Common.StoryboardDefinitionItem myCurrentOperatingIncomes = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRoot,
+            Common.StoryboardDefinitionItem myCurrentOperatingIncomes = new Common.StoryboardDefinitionItem(myStoryBoard, myCurrentRoot,
                         "CurrentOperatingIncomes",
                         "ChangeEvaluatorStoryboard.CurrentOperatingIncomes",
                         (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingIncomes, 1,
                         "",
                         "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 5);
 
-            Common.StoryboardDefinitionItem myCurrentRisks = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRoot,
+            Common.StoryboardDefinitionItem myCurrentRisks = new Common.StoryboardDefinitionItem(myStoryBoard, myCurrentRoot,
                         "CurrentRisks",
                         "ChangeEvaluatorStoryboard.CurrentRisks",
                         (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisks, 1,
@@ -76,7 +76,7 @@ namespace ALVERO.SALVO.Project
             // The three current risk event pages follow the same pattern and each maps to its own
             // edit module, so adding a fourth needs a new enum value, a new page and its frames,
             // and a new link in the Next/Prev chain.
-            Common.StoryboardDefinitionItem myCurrentRisk1 = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRisks,
+            Common.StoryboardDefinitionItem myCurrentRisk1 = new Common.StoryboardDefinitionItem(myStoryBoard, myCurrentRisks,
                       "CurrentRisk1",
                       "ChangeEvaluatorStoryboard.CurrentRisk1",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk1, 1,
@@ -86,7 +86,7 @@ namespace ALVERO.SALVO.Project
             // navigation.
             myCurrentRisk1.IsUserDefinedTitle = true;
 
-            Common.StoryboardDefinitionItem myCurrentRisk2 = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRisks,
+            Common.StoryboardDefinitionItem myCurrentRisk2 = new Common.StoryboardDefinitionItem(myStoryBoard, myCurrentRisks,
                       "CurrentRisk2",
                       "ChangeEvaluatorStoryboard.CurrentRisk2",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk2, 1,
@@ -94,7 +94,7 @@ namespace ALVERO.SALVO.Project
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 8);
             myCurrentRisk2.IsUserDefinedTitle = true;
 
-            Common.StoryboardDefinitionItem myCurrentRisk3 = new Common.StoryboardDefinitionItem(mySotryBoard, myCurrentRisks,
+            Common.StoryboardDefinitionItem myCurrentRisk3 = new Common.StoryboardDefinitionItem(myStoryBoard, myCurrentRisks,
                       "CurrentRisk3",
                       "ChangeEvaluatorStoryboard.CurrentRisk3",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisk3, 1,
@@ -104,35 +104,35 @@ namespace ALVERO.SALVO.Project
 
             // Unlike the current situation root, the after situation root stays selectable and has
             // its own AfterChange frame, so it is part of the Next/Prev chain.
-            Common.StoryboardDefinitionItem myAfterRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
+            Common.StoryboardDefinitionItem myAfterRoot = new Common.StoryboardDefinitionItem(myStoryBoard,
                   "AfterSituation",
                   "ChangeEvaluatorStoryboard.AfterSituation",
                   (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterSituation, 1,
                   "",
                   "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_bathtub_line.png", 11);
 
-            Common.StoryboardDefinitionItem myAfterOperatingCosts = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRoot,
+            Common.StoryboardDefinitionItem myAfterOperatingCosts = new Common.StoryboardDefinitionItem(myStoryBoard, myAfterRoot,
                       "AfterOperatingCosts",
                       "ChangeEvaluatorStoryboard.AfterOperatingCosts",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingCosts, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 12);
 
-            Common.StoryboardDefinitionItem myAfterOperatingIncomes = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRoot,
+            Common.StoryboardDefinitionItem myAfterOperatingIncomes = new Common.StoryboardDefinitionItem(myStoryBoard, myAfterRoot,
                         "AfterOperatingIncomes",
                         "ChangeEvaluatorStoryboard.AfterOperatingIncomes",
                         (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes, 1,
                         "",
                         "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 13);
 
-            Common.StoryboardDefinitionItem myAfterRisks = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRoot,
+            Common.StoryboardDefinitionItem myAfterRisks = new Common.StoryboardDefinitionItem(myStoryBoard, myAfterRoot,
                         "AfterRisks",
                         "ChangeEvaluatorStoryboard.AfterRisks",
                         (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks, 1,
                         "",
                         "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 14);
 
-            Common.StoryboardDefinitionItem myAfterRisk1 = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRisks,
+            Common.StoryboardDefinitionItem myAfterRisk1 = new Common.StoryboardDefinitionItem(myStoryBoard, myAfterRisks,
                       "AfterRisk1",
                       "ChangeEvaluatorStoryboard.AfterRisk1",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk1, 1,
@@ -140,7 +140,7 @@ namespace ALVERO.SALVO.Project
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 15);
             myAfterRisk1.IsUserDefinedTitle = true;
 
-            Common.StoryboardDefinitionItem myAfterRisk2 = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRisks,
+            Common.StoryboardDefinitionItem myAfterRisk2 = new Common.StoryboardDefinitionItem(myStoryBoard, myAfterRisks,
                       "AfterRisk2",
                       "ChangeEvaluatorStoryboard.AfterRisk2",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk2, 1,
@@ -148,7 +148,7 @@ namespace ALVERO.SALVO.Project
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_smooth_line.png", 16);
             myAfterRisk2.IsUserDefinedTitle = true;
 
-            Common.StoryboardDefinitionItem myAfterRisk3 = new Common.StoryboardDefinitionItem(mySotryBoard, myAfterRisks,
+            Common.StoryboardDefinitionItem myAfterRisk3 = new Common.StoryboardDefinitionItem(myStoryBoard, myAfterRisks,
                       "AfterRisk3",
                       "ChangeEvaluatorStoryboard.AfterRisk3",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.AfterRisk3, 1,
@@ -158,7 +158,7 @@ namespace ALVERO.SALVO.Project
 
             // Compliance has no parent item and is attached under planning details alongside the
             // two situation roots.
-            Common.StoryboardDefinitionItem myCompliance = new Common.StoryboardDefinitionItem(mySotryBoard,
+            Common.StoryboardDefinitionItem myCompliance = new Common.StoryboardDefinitionItem(myStoryBoard,
                         "Compliance",
                         "ChangeEvaluatorStoryboard.Compliance",
                         (int)ChangeEvaluatorStoryboardItemTypeEnum.Compliance, 1,
@@ -234,20 +234,20 @@ namespace ALVERO.SALVO.Project
             myAfterOperatingIncomes.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("ChangeEvaluator_After_OperatingIncomes_OperatingIncomesPeriodic", "OperatingCostsPeriodic", true, true));
             myAfterOperatingIncomes.ChildFrames.Add(new Common.StoryboardDefinitionItemFrame("ChangeEvaluator_After_OperatingIncomes_CustomIncomes", "CustomCosts", false, true));
             // --- 4
-            Common.StoryboardDefinitionItem myScenarioResultsRoot = new Common.StoryboardDefinitionItem(mySotryBoard,
+            Common.StoryboardDefinitionItem myScenarioResultsRoot = new Common.StoryboardDefinitionItem(myStoryBoard,
                       "SCENARIORESULTS",
                       "ChangeEvaluatorStoryboard.SCENARIORESULTS",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioResults, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 30);
             // The variable name says TrueCosts, but this page is the cashflow results page.
-            Common.StoryboardDefinitionItem myScenarioResultsTrueCosts = new Common.StoryboardDefinitionItem(mySotryBoard, myScenarioResultsRoot,
+            Common.StoryboardDefinitionItem myScenarioResultsTrueCosts = new Common.StoryboardDefinitionItem(myStoryBoard, myScenarioResultsRoot,
                       "CashflowResults",
                       "ChangeEvaluatorStoryboard.CashflowResults",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.CashflowResults, 1,
                       "",
                       "/ALVERO.SALVO.APT.UI.Core;component/Images/IconEx/S16/chart_gantt.png", 32);
-            Common.StoryboardDefinitionItem myScenarioResultsConclusions = new Common.StoryboardDefinitionItem(mySotryBoard, myScenarioResultsRoot,
+            Common.StoryboardDefinitionItem myScenarioResultsConclusions = new Common.StoryboardDefinitionItem(myStoryBoard, myScenarioResultsRoot,
                       "Conclusion",
                       "ChangeEvaluatorStoryboard.Conclusion",
                       (int)ChangeEvaluatorStoryboardItemTypeEnum.ScenarioConclusion, 1,
@@ -306,11 +306,11 @@ namespace ALVERO.SALVO.Project
             myScenarioResultsConclusions.PrevItem = myScenarioResultsTrueCosts;
             // Only the three top level pages go into the root list; every other page is reached
             // through ChildPages, so adding a nested page here would show it twice.
-            mySotryBoard.ChildPagesRoot.Add(myScenarioRoot);
-            mySotryBoard.ChildPagesRoot.Add(myPlanningDetailsRoot);
-            mySotryBoard.ChildPagesRoot.Add(myScenarioResultsRoot);
+            myStoryBoard.ChildPagesRoot.Add(myScenarioRoot);
+            myStoryBoard.ChildPagesRoot.Add(myPlanningDetailsRoot);
+            myStoryBoard.ChildPagesRoot.Add(myScenarioResultsRoot);
             // return
-            return mySotryBoard;
+            return myStoryBoard;
         }
         #endregion
         #region Properties
