@@ -47,17 +47,17 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         /// </summary>
         public static void SyncBatch(bool isDownload, int selectedObjectOid, bool isClashResolve = false)
         {
-            // The working unit of work is opened with the negated flag of the other, so each call
-            // always gets one of each kind; on upload the working side is the target.
-            using (UnitOfWork workingUow = SALVODbUtilities.GetNewUnitOfWork(!isDownload))
-            using (UnitOfWork nonWorkingUow = SALVODbUtilities.GetNewUnitOfWork(isDownload))
+            // uowInto is opened with the negated flag of uowFrom, so each call always gets one of
+            // each kind; uowInto is the target: the local library on download, the remote on upload.
+            using (UnitOfWork uowInto = SALVODbUtilities.GetNewUnitOfWork(!isDownload))
+            using (UnitOfWork uowFrom = SALVODbUtilities.GetNewUnitOfWork(isDownload))
             {
                 // The selected oid always refers to the local batch, so it is looked up in
                 // whichever unit of work is local for this direction.
-                OrganisationalObject localB = isDownload ? workingUow.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : nonWorkingUow.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
+                OrganisationalObject localB = isDownload ? uowInto.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uowFrom.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
 
                 // checks the object to sync exists and can be synchronised
-                bool syncOK = CheckSyncOK(isDownload, nonWorkingUow, workingUow, localB, isClashResolve, out OrganisationalObject remoteB);
+                bool syncOK = CheckSyncOK(isDownload, uowFrom, uowInto, localB, isClashResolve, out OrganisationalObject remoteB);
                 // Source and target swap with the direction: download copies remote into local,
                 // upload copies local into remote.
                 OrganisationalObject fromObject = isDownload ? remoteB : localB;
@@ -67,7 +67,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     // Commits only the target unit of work; the source side is written separately
                     // below.
-                    CopyBatch(isDownload, workingUow, batch, intoObject, isClashResolve);
+                    CopyBatch(isDownload, uowInto, batch, intoObject, isClashResolve);
 
                     // After an upload the local batch is stamped as synced and saved in its own
                     // unit of work; a download sets these fields inside CopyBatch instead.
@@ -75,7 +75,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     {
                         batch.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
                         batch.SyncStatus = SyncStatusEnum.Synced;
-                        nonWorkingUow.CommitChanges();
+                        uowFrom.CommitChanges();
                     }
                 }
                 else throw new JobExecutionException(TranslationManager.GetTranslation("General.Panes.SyncLog.NotFound", ObjectName));
@@ -201,22 +201,22 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         /// <summary>
         /// Despite the parameter names, ooLocal is always the local batch and ooRemote is found by
-        /// path in the non-working library, or left as returned if that fails.
+        /// path in the remote library, or left as returned if that fails.
         /// </summary>
         private static bool CheckSyncOK(bool isDownload, UnitOfWork uowFrom, UnitOfWork uowInto, OrganisationalObject ooLocal, bool isClashResolve, out OrganisationalObject ooRemote)
         {
-            UnitOfWork workingUOW = isDownload ? uowInto : uowFrom;
-            UnitOfWork nonWorkingUOW = isDownload ? uowFrom : uowInto;
+            UnitOfWork uowLocal = isDownload ? uowInto : uowFrom;
+            UnitOfWork uowRemote = isDownload ? uowFrom : uowInto;
 
             Dictionary<int, string> objectPath = GetObjectPath(ooLocal, false, false, true);
             // A local batch marked as a remote clash copy is looked up with the last flag set, so
             // it matches its remote counterpart.
-            ooRemote = GetObjectFromPath(objectPath, nonWorkingUOW, OrganisationalObjectTypeEnum.Batch, ooLocal.SyncStatus == SyncStatusEnum.ClashResolver);
+            ooRemote = GetObjectFromPath(objectPath, uowRemote, OrganisationalObjectTypeEnum.Batch, ooLocal.SyncStatus == SyncStatusEnum.ClashResolver);
 
             if (ooLocal is Batch batch)
             {
                 string failMessage = string.Empty;
-                bool batchesConverge = SynchroniserBase.CheckSyncOK(isDownload, workingUOW, ooLocal, ooRemote, isClashResolve, ObjectName, ref failMessage);
+                bool batchesConverge = SynchroniserBase.CheckSyncOK(isDownload, uowLocal, ooLocal, ooRemote, isClashResolve, ObjectName, ref failMessage);
 
                 // A failed convergence check is not fatal: the user can still go ahead by
                 // answering Yes, and any other answer aborts the job.
@@ -225,7 +225,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     throw new JobExecutionException(failMessage);
                 }
 
-                CheckRelatedEntitiesSyncOK(batch, ooRemote, isDownload, workingUOW);
+                CheckRelatedEntitiesSyncOK(batch, ooRemote, isDownload, uowLocal);
 
                 return true;
             }
