@@ -27,20 +27,20 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         #region Public Methods
 
         /// <summary>
-        /// Opens one unit of work per library; "right" is opened with the opposite flag to "uow",
+        /// Opens one unit of work per library; uowInto is opened with the opposite flag to uowFrom,
         /// so it always sits on the other side of the copy. Any failure, including a missing
         /// object, ends as a JobExecutionException so the listener logs it as a failed job.
         /// </summary>
         public static void SyncDecision(bool isDownload, int selectedObjectOid, bool isClashResolve = false)
         {
-            using (UnitOfWork right = SALVODbUtilities.GetNewUnitOfWork(!isDownload))
+            using (UnitOfWork uowInto = SALVODbUtilities.GetNewUnitOfWork(!isDownload))
             {
-                using (UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork(isDownload))
+                using (UnitOfWork uowFrom = SALVODbUtilities.GetNewUnitOfWork(isDownload))
                 {
-                    // The selected Oid belongs to the local library, so it is looked up in "right"
-                    // on download and in "uow" on upload.
-                    var selectedOrganisationalObject = isDownload ? right.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uow.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
-                    if (CheckSyncOK(isDownload, uow, right, selectedOrganisationalObject, isClashResolve, out var remoteOO))
+                    // The selected Oid belongs to the local library, so it is looked up in uowInto
+                    // on download and in uowFrom on upload.
+                    var selectedOrganisationalObject = isDownload ? uowInto.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uowFrom.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
+                    if (CheckSyncOK(isDownload, uowFrom, uowInto, selectedOrganisationalObject, isClashResolve, out var remoteOO))
                     {
                         // sourceObject is the version copied and targetObject the one it may overwrite:
                         // remote into local on download, local into remote on upload.
@@ -53,23 +53,23 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             switch (dvToCopy.ModuleType)
                             {
                                 case ModuleTypeEnum.Lifespan:
-                                    CopyDecision<LifespanDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
+                                    CopyDecision<LifespanDecision>(isDownload, uowInto, uowFrom, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 case ModuleTypeEnum.Maintenance:
-                                    CopyDecision<MaintenanceDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
+                                    CopyDecision<MaintenanceDecision>(isDownload, uowInto, uowFrom, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 case ModuleTypeEnum.Inspection:
-                                    CopyDecision<InspectionDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
+                                    CopyDecision<InspectionDecision>(isDownload, uowInto, uowFrom, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 case ModuleTypeEnum.Project:
-                                    CopyDecision<ChangeEvaluatorDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
+                                    CopyDecision<ChangeEvaluatorDecision>(isDownload, uowInto, uowFrom, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 case ModuleTypeEnum.InventoryOptimiser:
-                                    CopyDecision<InventoryOptimiserDecision>(isDownload, right, uow, dvToCopy, targetObject, isClashResolve);
+                                    CopyDecision<InventoryOptimiserDecision>(isDownload, uowInto, uowFrom, dvToCopy, targetObject, isClashResolve);
                                     break;
 
                                 default:
@@ -84,7 +84,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                             // leaves the copy written but the source unchanged.
                             dvToCopy.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
                             dvToCopy.SyncStatus = SyncStatusEnum.Synced;
-                            uow.CommitChanges();
+                            uowFrom.CommitChanges();
                             return;
                         }
                     }
