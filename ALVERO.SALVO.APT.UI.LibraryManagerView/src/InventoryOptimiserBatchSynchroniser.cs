@@ -22,26 +22,26 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView {
     public class InventoryOptimiserBatchSynchroniser : IJob {
 
         public static void SyncBatch(bool isDownload, int selectedObjectOid, bool isClashResolve = false) {
-            // The boolean picks which database each unit of work opens. For upload the roles are
-            // swapped, so "uowLocal" is the target store.
-            using (UnitOfWork uowLocal = SALVODbUtilities.GetNewUnitOfWork(!isDownload)) {
-                using (UnitOfWork uowRemote = SALVODbUtilities.GetNewUnitOfWork(isDownload)) {
-                    // On upload the batch is looked up in uowRemote by the selected Oid. ooRemote
-                    // is filled by CheckSyncOK.
-                    OrganisationalObject ooLocal = isDownload ? uowLocal.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uowRemote.GetObjectByKey<OrganisationalObject>(selectedObjectOid), ooRemote; // Local is Remote for uploading, and relative vice-versa else
+            // The boolean picks which database each unit of work opens: uowInto is the target
+            // store (local on download, remote on upload) and uowFrom the source.
+            using (UnitOfWork uowInto = SALVODbUtilities.GetNewUnitOfWork(!isDownload)) {
+                using (UnitOfWork uowFrom = SALVODbUtilities.GetNewUnitOfWork(isDownload)) {
+                    // The selected Oid is local, so on upload the batch is looked up in uowFrom.
+                    // ooRemote is filled by CheckSyncOK.
+                    OrganisationalObject ooLocal = isDownload ? uowInto.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uowFrom.GetObjectByKey<OrganisationalObject>(selectedObjectOid), ooRemote;
                     // CheckSyncOK either returns true or throws, so the else branch below is
                     // reached only when the source is not a batch.
-                    bool syncOK = CheckSyncOK(isDownload, uowRemote, uowLocal, ooLocal, isClashResolve, out ooRemote); // Pass the uowRemote for download, and the local for upload
+                    bool syncOK = CheckSyncOK(isDownload, uowFrom, uowInto, ooLocal, isClashResolve, out ooRemote);
                     OrganisationalObject ooFrom = isDownload ? ooRemote : ooLocal;
                     OrganisationalObject ooTo = isDownload ? ooLocal : ooRemote;
                     if (syncOK && ooFrom is InventoryOptimiserBatch bFrom) {
-                        CopyBatch(isDownload, uowLocal, bFrom, ooTo, isClashResolve);
+                        CopyBatch(isDownload, uowInto, bFrom, ooTo, isClashResolve);
                         // After an upload the source batch is stamped as synced and committed in
                         // its own unit of work, separate from the target commit in CopyBatch.
                         if (isDownload == false) {
                             bFrom.LastSyncedDate = CommonUtilities.GetCurrentStandardTime(); // In the 'From' - 'Into' UoW, can be made to be relative to Local/Remote
                             bFrom.SyncStatus = SyncStatusEnum.Syncing;
-                            uowRemote.CommitChanges();
+                            uowFrom.CommitChanges();
                         }
                     }
                     else {
