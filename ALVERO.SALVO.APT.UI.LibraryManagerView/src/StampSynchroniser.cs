@@ -34,27 +34,27 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
         public static void SyncStampDecision(bool isDownload, int selectedObjectOid, bool isClashResolve = false)
         {
             // The flag passed to GetNewUnitOfWork is inverted between the two units, so each opens
-            // the opposite database.
-            using (UnitOfWork uowLocal = SALVODbUtilities.GetNewUnitOfWork(!isDownload))
-            using (UnitOfWork uowRemote = SALVODbUtilities.GetNewUnitOfWork(isDownload))
+            // the opposite database: uowInto the target (local on download, remote on upload).
+            using (UnitOfWork uowInto = SALVODbUtilities.GetNewUnitOfWork(!isDownload))
+            using (UnitOfWork uowFrom = SALVODbUtilities.GetNewUnitOfWork(isDownload))
             {
-                // Despite its name, on upload this is read from uowRemote, which is the unit
-                // opened with isDownload false.
-                OrganisationalObject ooLocal = isDownload ? uowLocal.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uowRemote.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
-                bool syncOK = CheckSyncOK(isDownload, uowRemote, uowLocal, ooLocal, isClashResolve, out OrganisationalObject ooRemote);
+                // The selected Oid is local, so on upload this is read from uowFrom, which is the
+                // unit opened with isDownload false.
+                OrganisationalObject ooLocal = isDownload ? uowInto.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uowFrom.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
+                bool syncOK = CheckSyncOK(isDownload, uowFrom, uowInto, ooLocal, isClashResolve, out OrganisationalObject ooRemote);
                 OrganisationalObject ooFrom = isDownload ? ooRemote : ooLocal;
                 OrganisationalObject ooTo = isDownload ? ooLocal : ooRemote;
                 // A non-stamp source and a false syncOK both end in the same NotFound exception.
                 if (syncOK && ooFrom is StampDecision sdFrom)
                 {
-                    CopyStampDecision(isDownload, uowLocal, uowRemote, sdFrom, ooTo, isClashResolve);
+                    CopyStampDecision(isDownload, uowInto, uowFrom, sdFrom, ooTo, isClashResolve);
                     // After an upload the source stamp is marked pending and re-stamped, so it
                     // needs a second commit on its own unit.
                     if (!isDownload)
                     {
                         sdFrom.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
                         sdFrom.SyncStatus = SyncStatusEnum.Synced;
-                        uowRemote.CommitChanges();
+                        uowFrom.CommitChanges();
                     }
                 }
                 else
