@@ -61,22 +61,19 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
         /// <summary>
         /// The selected Oid is always looked up in the local library. On download the local unit of
-        /// work is uowFrom and on upload it is uowInto, so the two are swapped relative to the
-        /// direction.
+        /// work is uowInto and on upload it is uowFrom.
         /// </summary>
         public static void SyncObject(bool isDownload, int selectedObjectOid)
         {
             // GetNewUnitOfWork takes the opposite flag for each unit of work. For a download,
-            // uowFrom is opened with false and uowInto with true.
-            using (UnitOfWork uowFrom    = SALVODbUtilities.GetNewUnitOfWork(!isDownload))
-            using (UnitOfWork uowInto    = SALVODbUtilities.GetNewUnitOfWork( isDownload))
+            // uowInto is opened with false and uowFrom with true.
+            using (UnitOfWork uowInto    = SALVODbUtilities.GetNewUnitOfWork(!isDownload))
+            using (UnitOfWork uowFrom    = SALVODbUtilities.GetNewUnitOfWork( isDownload))
             {
-                OrganisationalObject localOO   = isDownload ? uowFrom.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uowInto.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
+                OrganisationalObject localOO   = isDownload ? uowInto.GetObjectByKey<OrganisationalObject>(selectedObjectOid) : uowFrom.GetObjectByKey<OrganisationalObject>(selectedObjectOid);
 
-                // Arguments are passed as (uowInto, uowFrom) into parameters named (uowFrom,
-                // uowInto). CheckSyncOK resolves local and remote from isDownload, so that swap is
-                // what makes its local and remote unit-of-work mapping come out right.
-                bool syncOK = CheckSyncOK(isDownload, uowInto, uowFrom, localOO, out OrganisationalObject remoteOO);
+                // CheckSyncOK resolves local and remote from isDownload and these two units.
+                bool syncOK = CheckSyncOK(isDownload, uowFrom, uowInto, localOO, out OrganisationalObject remoteOO);
 
                 // remoteOO may be null when no remote counterpart exists. In that case CopyObject
                 // creates a new object instead of overwriting one.
@@ -87,7 +84,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 {
                     if (from is AssetGroup)
                     {
-                        CopyObject<AssetGroup>(isDownload, uowFrom, (AssetGroup)from, into, out int remoteOid);
+                        CopyObject<AssetGroup>(isDownload, uowInto, (AssetGroup)from, into, out int remoteOid);
 
                         // Only an upload records the new remote Oid back on the local object. A
                         // download stores the link on the local copy inside CopyObject instead.
@@ -98,7 +95,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     }
                     else if (from is OrganisationalUnit)
                     {
-                        CopyObject<OrganisationalUnit>(isDownload, uowFrom, (OrganisationalUnit)from, into, out int remoteOid);
+                        CopyObject<OrganisationalUnit>(isDownload, uowInto, (OrganisationalUnit)from, into, out int remoteOid);
 
                         if (!isDownload && remoteOid > 0)
                         {
@@ -110,7 +107,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         throw new JobExecutionException(TranslationManager.GetTranslation("General.Panes.SyncLog.ObjectTypeMustBeAGOrOU"));
                     }
 
-                    // On upload the local object sits in uowInto, so its sync status and the
+                    // On upload the local object sits in uowFrom, so its sync status and the
                     // remote-Oid link are committed there, after the remote commit in CopyObject
                     // has succeeded.
                     if (!isDownload)
@@ -118,7 +115,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         from.LastSyncedDate = CommonUtilities.GetCurrentStandardTime();
                         from.SyncStatus = SyncStatusEnum.Synced;
 
-                        uowInto.CommitChanges();
+                        uowFrom.CommitChanges();
                     }
                 }
                 else
