@@ -33,9 +33,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 // Nested so the local reads stay open while the remote ones run; the remote unit
                 // of work is never committed, so the central database is only read.
-                using (UnitOfWork myuow = SALVODbUtilities.GetNewUnitOfWork(true))
+                using (UnitOfWork uowRemote = SALVODbUtilities.GetNewUnitOfWork(true))
                 {
-                    var remoteDefaults = new DefaultManager(myuow).GetAllDefaults();
+                    var remoteDefaults = new DefaultManager(uowRemote).GetAllDefaults();
                     //sync defaults
                     var remoteDefaultsCopiedAlready = new List<DefaultSetting>();
                     var localDefaultsCopiedAlready = new List<string>();
@@ -95,7 +95,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         }
                     }
 
-                    var remoteNFs = NonFinancialDefinition.GetEnterpriseNonFinancialDefinitions(myuow, true);
+                    var remoteNFs = NonFinancialDefinition.GetEnterpriseNonFinancialDefinitions(uowRemote, true);
                     //sync NFs
                     var remoteNFsCopiedAlready = new List<NonFinancialDefinition>();
                     var localNFsCopiedAlready = new List<string>();
@@ -138,7 +138,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         NFToCopyTo.IsActive = uniqueRemoteNF.IsActive;
                     }
 
-                    var remoteApprovers = new XPQuery<Approver>(myuow, true);
+                    var remoteApprovers = new XPQuery<Approver>(uowRemote, true);
                     //sync approvers
                     var remoteApproversCopiedAlready = new List<Approver>();
                     var localApproversCopiedAlready = new List<string>();
