@@ -95,33 +95,33 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                 if (selectedObjectId > -1) 
                 {
-                    OrganisationalObject remote = null;
+                    OrganisationalObject localObject = null;
                     using (UnitOfWork sessionTo = SALVODbUtilities.GetNewUnitOfWork(false))
                     {
-                        // The object is looked up by Oid on the other side, and its session is
+                        // The object is looked up by Oid in the local library, and its session is
                         // disposed right after; only its plain properties are read afterwards.
-                        remote = new XPQuery<OrganisationalObject>(sessionTo).Where(o => o.Oid == selectedObjectId).FirstOrDefault();
+                        localObject = new XPQuery<OrganisationalObject>(sessionTo).Where(o => o.Oid == selectedObjectId).FirstOrDefault();
                     }
-                    if (remote != null)
+                    if (localObject != null)
                     {
                         using (UnitOfWork sessionFr = SALVODbUtilities.GetNewUnitOfWork(true))
                         {
                             OrganisationalObject remoteLibraryObject= null;
-                            if (remote is AssetGroup)
+                            if (localObject is AssetGroup)
                             {
-                                AssetGroup remoteAG = remote as AssetGroup;
+                                AssetGroup localAG = localObject as AssetGroup;
                                 // Asset groups are matched across databases by GroupId plus Name,
                                 // because Oids differ between the two stores.
-                                remoteLibraryObject = new XPQuery<AssetGroup>(sessionFr).Where(ag => ag.GroupId == remoteAG.GroupId && ag.Name == remoteAG.Name).FirstOrDefault();
+                                remoteLibraryObject = new XPQuery<AssetGroup>(sessionFr).Where(ag => ag.GroupId == localAG.GroupId && ag.Name == localAG.Name).FirstOrDefault();
                             }
-                            else if (remote is OrganisationalUnit)
+                            else if (localObject is OrganisationalUnit)
                             {
 
-                                OrganisationalUnit remoteFolder = remote as OrganisationalUnit;
+                                OrganisationalUnit localFolder = localObject as OrganisationalUnit;
 
                                 // Folders are matched by Name alone, so with duplicate names the
                                 // first match is taken.
-                                remoteLibraryObject = new XPQuery<OrganisationalUnit>(sessionFr).Where(f => f.Name == remoteFolder.Name).FirstOrDefault();
+                                remoteLibraryObject = new XPQuery<OrganisationalUnit>(sessionFr).Where(f => f.Name == localFolder.Name).FirstOrDefault();
                             }
 
                             if (remoteLibraryObject != null)
