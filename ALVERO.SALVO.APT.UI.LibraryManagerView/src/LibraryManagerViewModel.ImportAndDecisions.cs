@@ -514,10 +514,10 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                     // Set all of the remaining flags from the viewmodel
                     createNew = cs.CreateNew;
-                    // The dialog's status value is cast straight to the enum without a range
-                    // check.
-                    statusToRevertTo = (DecisionStatusEnum)cs.DecisionStatus;
-                    userDefinedStatusToApply = (int?)cs.SelectedUserDefinedStatus;
+                    // The dialog's setter casts the status value straight to the enum without a
+                    // range check.
+                    statusToRevertTo = cs.DecisionStatus;
+                    userDefinedStatusToApply = cs.SelectedUserDefinedStatus;
                 }
 
                 //Then process import
@@ -621,8 +621,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
 
                     // Set all of the remaining flags from the viewmodel
                     createNew = cs.CreateNew;
-                    statusToRevertTo = (DecisionStatusEnum)cs.DecisionStatus;
-                    userDefinedStatusToApply = (int?)cs.SelectedUserDefinedStatus;
+                    statusToRevertTo = cs.DecisionStatus;
+                    userDefinedStatusToApply = cs.SelectedUserDefinedStatus;
                 }
 
                 //Then process import
