@@ -42,7 +42,7 @@ namespace ALVERO.SALVO.APT.UI.Administration
             // The null argument passes no notifier, so this call only runs the field validators
             // registered above; it must come after the item is added, or the labels would not be
             // checked on opening.
-            this.bindingGroup.Validate((IValidateAndNotify)null);
+            this.bindingGroup.Validate(null);
         } 
         #endregion
 
