@@ -377,7 +377,7 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                 // Only an asset group whose parent is also a live asset group gets an empty-group
                 // row. A top-level group or an organisational unit with no members exports
                 // nothing.
-                if (parent.Parent != null && !parent.Parent.IsDeleted && parent.Parent is AssetGroup assetGroup1 && parent is AssetGroup assetGroup)
+                if (parent.Parent != null && !parent.Parent.IsDeleted && parent.Parent is AssetGroup && parent is AssetGroup assetGroup)
                 {
                     if (assetGroup != null && !assetGroup.IsDeleted && !parent.IsDeleted)
                     {
