@@ -273,8 +273,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
           // the next one. Substring(8) skips the 8-character "generic_" prefix. Suffixes that do
           // not parse as int are ignored. Example: with generic_00007 and generic_00012 present,
           // the new ID is generic_00013.
-          var existingAssetGroup = new XPQuery<AssetEntity>(Uow).Where(a => a.AssetId.StartsWith("generic_"));
-          foreach (var itemAsset in existingAssetGroup)
+          var genericAssets = new XPQuery<AssetEntity>(Uow).Where(a => a.AssetId.StartsWith("generic_"));
+          foreach (var itemAsset in genericAssets)
           {
             if (int.TryParse(itemAsset.AssetId.Substring(8), out var lastgenNumber))
             {
@@ -287,8 +287,8 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
           // not collide with one that exists only there.
           if (MultiDBMode)
           {
-            var existingAssetGroup2 = new XPQuery<AssetEntity>(UowSecondary).Where(a => a.AssetId.StartsWith("generic_"));
-            foreach (var itemAsset in existingAssetGroup2)
+            var secondaryGenericAssets = new XPQuery<AssetEntity>(UowSecondary).Where(a => a.AssetId.StartsWith("generic_"));
+            foreach (var itemAsset in secondaryGenericAssets)
             {
               if (int.TryParse(itemAsset.AssetId.Substring(8), out var lastgenNumber))
               {
