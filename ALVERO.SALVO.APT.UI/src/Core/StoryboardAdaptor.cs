@@ -507,8 +507,8 @@ namespace ALVERO.SALVO.APT.UI.Core
             bool ChartInsertedOK = false;
             for (int index = 0; index < storyboardCharts.Count; index++)
             {
-                ChartViewModel cvm2 = storyboardCharts[index];
-                if (chartStoryboardOrder.ContainsKey(cvm2) && storyboardOrder < chartStoryboardOrder[cvm2])
+                ChartViewModel listedCvm = storyboardCharts[index];
+                if (chartStoryboardOrder.ContainsKey(listedCvm) && storyboardOrder < chartStoryboardOrder[listedCvm])
                 {
                     storyboardCharts.Insert(index, cvm);
                     // The order is recorded on both paths so that later insertions can compare
