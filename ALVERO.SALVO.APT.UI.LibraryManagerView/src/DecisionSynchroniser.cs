@@ -240,9 +240,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                         uowInto.CommitChanges();
                         return;
                     }
-                    catch (Exception ex2)
+                    catch (Exception ex)
                     {
-                        throw new JobExecutionException(ex2.Message);
+                        throw new JobExecutionException(ex.Message);
                     }
                 }
                 // Reached only when neither branch produced a version, which can only happen if
