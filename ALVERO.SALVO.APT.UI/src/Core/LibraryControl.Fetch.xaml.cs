@@ -128,7 +128,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                     // DecisionStatus 7, and the chosen value is held in SelectedUserDefinedStatus.
                     // For example, filter 9 gives DecisionStatus = 7 together with
                     // SelectedUserDefinedStatus = 9.
-                    if (this.DecisionStatusFilter >= 7)
+                    if (this.DecisionStatusFilter >= (int)DecisionStatusEnum.Custom)
                     {
                         decFilters.Add($@"(
                             dv.DecisionStatus = 7
@@ -183,7 +183,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         // This is the same user-defined status rule as the single-status filter.
                         // Here the two conditions are joined with "and" inside this one
                         // alternative.
-                        if (filt >= 7)
+                        if (filt >= (int)DecisionStatusEnum.Custom)
                         {
                             status.Append($@"(
                             dv.DecisionStatus = 7
