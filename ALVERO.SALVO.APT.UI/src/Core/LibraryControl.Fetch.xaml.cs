@@ -166,10 +166,10 @@ namespace ALVERO.SALVO.APT.UI.Core
                     // entry opens the outer bracket and later ones are prefixed with "or". Two
                     // statuses give "((...) or (...))", and the closing bracket is added after the
                     // loop.
-                    bool first = false;
+                    bool afterFirst = false;
                     foreach (var filt in this.DecisionStatusesFilter)
                     {
-                        if (first)
+                        if (afterFirst)
                         {
                             status.Append(@"
                             or
@@ -178,7 +178,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         else
                         {
                             status.Append(@"(");
-                            first = true;
+                            afterFirst = true;
                         }
                         // This is the same user-defined status rule as the single-status filter.
                         // Here the two conditions are joined with "and" inside this one
@@ -219,10 +219,10 @@ namespace ALVERO.SALVO.APT.UI.Core
                     StringBuilder status = new();
                     // This uses the same bracket-and-or building as the status list, so any one
                     // driver matching is enough.
-                    bool first = false;
+                    bool afterFirst = false;
                     foreach (var drivers in this.InvestmentDriversFilter)
                     {
-                        if (first)
+                        if (afterFirst)
                         {
                             status.Append(@"
                             or
@@ -231,7 +231,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         else
                         {
                             status.Append(@"(");
-                            first = true;
+                            afterFirst = true;
                         }
                         status.Append($@"(
                             LOWER(dv.PrimaryDriver) like '%{EscapeSqlText(drivers.ToLower())}%'

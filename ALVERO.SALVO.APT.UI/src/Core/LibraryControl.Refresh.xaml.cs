@@ -314,16 +314,16 @@ namespace ALVERO.SALVO.APT.UI.Core {
 			if (dvOids != null && dvOids.Any()) {
 				using (var uow = SALVODbUtilities.GetNewUnitOfWork(false)) {
 					var whereBuilder = new StringBuilder();
-					// first marks whether the opening "where (" has already been written, so the
+					// afterFirst marks whether the opening "where (" has already been written, so the
 					// closing ")" at the end balances it.
-					bool first = false;
+					bool afterFirst = false;
 					foreach (var oid in dvOids) {
-						if (first) {
+						if (afterFirst) {
 							whereBuilder.Append(String.Format("\n or DecisionVersion = {0}", oid));
 						}
 						else {
 							whereBuilder.Append(String.Format("\n where (DecisionVersion = {0}", oid));
-							first = true;
+							afterFirst = true;
 						}
 					}
 					whereBuilder.Append(")");
