@@ -58,9 +58,9 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
                     }
                     else
                     {
-                        var testObjDel = selectedObject.GetObjectsToDeleteOnDelete(true);
+                        var objectsToDelete = selectedObject.GetObjectsToDeleteOnDelete(true);
 
-                        foreach (OrganisationalObject child in testObjDel)
+                        foreach (OrganisationalObject child in objectsToDelete)
                         {
                             AssetGroup? groupToDelete = child as AssetGroup;
                             if (groupToDelete != null)
