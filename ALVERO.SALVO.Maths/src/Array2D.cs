@@ -73,17 +73,17 @@ namespace ALVERO.SALVO.Maths
 
 		private static object[,] ToObjectTable( Array source )
 		{
-			object[,] trsed = ( object[,] ) Array.CreateInstance( typeof( object ), new int[2] { source.GetLength( 0 ), source.GetLength( 1 ) }, new int[2] { source.GetLowerBound( 0 ), source.GetLowerBound( 1 ) } );
+			object[,] result = ( object[,] ) Array.CreateInstance( typeof( object ), new int[2] { source.GetLength( 0 ), source.GetLength( 1 ) }, new int[2] { source.GetLowerBound( 0 ), source.GetLowerBound( 1 ) } );
 
 			for ( int i = source.GetLowerBound( 0 ); i <= source.GetUpperBound( 0 ); i++ )
 			{
 				for ( int j = source.GetLowerBound( 1 ); j <= source.GetUpperBound( 1 ); j++ )
 				{
-					trsed[i, j] = source.GetValue( i, j );
+					result[i, j] = source.GetValue( i, j );
 				}
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static object[,] Convert( object[] table )
@@ -91,14 +91,14 @@ namespace ALVERO.SALVO.Maths
 			int height = table.GetLength( 0 );
 			int heightLB = table.GetLowerBound( 0 );
 
-			object[,] trsed = ( object[,] ) Array.CreateInstance( typeof( object ), new int[2] { height, 1 }, new int[2] { heightLB, 0 } );
+			object[,] result = ( object[,] ) Array.CreateInstance( typeof( object ), new int[2] { height, 1 }, new int[2] { heightLB, 0 } );
 
 			for ( int k = heightLB; k < heightLB + height; k++ )
 			{
-				trsed[k + heightLB, 0] = table[k];
+				result[k + heightLB, 0] = table[k];
 			}
 
-			return trsed;
+			return result;
 		}
 
 		/// <summary>
@@ -290,17 +290,17 @@ namespace ALVERO.SALVO.Maths
 
 			// The output is laid out column by column: with 2 rows based at 0, cell [i, j] lands
 			// at j * 2 + i.
-			T[] trsed = new T[height * width];
+			T[] result = new T[height * width];
 
 			for ( int j = widthLB; j < widthLB + width; j++ )
 			{
 				for ( int i = heightLB; i < heightLB + height; i++ )
 				{
-					trsed[( j - widthLB ) * height + i - heightLB] = matrix[i, j];
+					result[( j - widthLB ) * height + i - heightLB] = matrix[i, j];
 				}
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static TOut[] ConvertToUnidimensionalArray<TIn, TOut>( TIn[,] matrix, Converter<TIn, TOut> converter )
@@ -315,17 +315,17 @@ namespace ALVERO.SALVO.Maths
 			int  width    = matrix.GetLength( 1 );
 			int  widthLB  = matrix.GetLowerBound( 1 );
 
-			TOut[] trsed = new TOut[height * width];
+			TOut[] result = new TOut[height * width];
 
 			for ( int j = widthLB; j < widthLB + width; j++ )
 			{
 				for ( int i = heightLB; i < heightLB + height; i++ )
 				{
-					trsed[( j - widthLB ) * height + i - heightLB] = converter( matrix[i, j] );
+					result[( j - widthLB ) * height + i - heightLB] = converter( matrix[i, j] );
 				}
 			}
 
-			return trsed;
+			return result;
 		}
 
 		/// <summary>
@@ -461,16 +461,16 @@ namespace ALVERO.SALVO.Maths
 			int width    = table.GetLength( 1 );
 			int widthLB  = table.GetLowerBound( 1 );
 
-			TOut[,] trsed = ( TOut[,] ) Array.CreateInstance( typeof( TOut ), new int[2] { height, width }, new int[2] { heightLB, widthLB } );
+			TOut[,] result = ( TOut[,] ) Array.CreateInstance( typeof( TOut ), new int[2] { height, width }, new int[2] { heightLB, widthLB } );
 
 			for ( int j = widthLB; j < widthLB + width; j++ )
 			{
 				for ( int i = heightLB; i < heightLB + height; i++ )
 				{
-					trsed[i, j] = converter( table[i, j] );
+					result[i, j] = converter( table[i, j] );
 				}
 			}
-			return trsed;
+			return result;
 		}
 
 		public static TOut[,] Convert<TIn, TOut>( TIn[] table, Converter<TIn, TOut> converter )
@@ -478,14 +478,14 @@ namespace ALVERO.SALVO.Maths
 			int height   = table.GetLength( 0 );
 			int heightLB = table.GetLowerBound( 0 );
 
-			TOut[,] trsed = ( TOut[,] ) Array.CreateInstance( typeof( TOut ), new int[2] { height, 1 }, new int[2] { heightLB, 0 } );
+			TOut[,] result = ( TOut[,] ) Array.CreateInstance( typeof( TOut ), new int[2] { height, 1 }, new int[2] { heightLB, 0 } );
 
 			for ( int k = heightLB; k < heightLB + height; k++ )
 			{
-				trsed[k + heightLB, 0] = converter( table[k] );
+				result[k + heightLB, 0] = converter( table[k] );
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static T[,] ShiftLowerBound<T>( T[] array, int newLowerBound, Converter<T, T> converter )
@@ -496,16 +496,16 @@ namespace ALVERO.SALVO.Maths
 
 			// Both dimensions take newLowerBound, so the single column sits at index
 			// newLowerBound, not zero.
-			T[,] trsed = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { height, 1 }, new int[2] { newLowerBound, newLowerBound } );
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { height, 1 }, new int[2] { newLowerBound, newLowerBound } );
 
 			for (int i = heightLB; i < heightLB + height; i++)
 			{
 				// dHeightLB moves each source index onto the new base; from 1..3 to base 0 it is
 				// -1, so element 1 lands at row 0.
-				trsed[i + dHeightLB, newLowerBound] = converter(array[i]);
+				result[i + dHeightLB, newLowerBound] = converter(array[i]);
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static T[,] ShiftLowerBound<T>( object[] array, int newLowerBound, Converter<object, T> converter )
@@ -514,14 +514,14 @@ namespace ALVERO.SALVO.Maths
 			int heightLB = array.GetLowerBound( 0 );
 			int dHeightLB = newLowerBound - heightLB;
 
-			T[,] trsed = ( T[,] )Array.CreateInstance( typeof( T ), new int[2] { height, 1 }, new int[2] { newLowerBound, newLowerBound } );
+			T[,] result = ( T[,] )Array.CreateInstance( typeof( T ), new int[2] { height, 1 }, new int[2] { newLowerBound, newLowerBound } );
 
 			for ( int i = heightLB; i < heightLB + height; i++ )
 			{
-				trsed[i + dHeightLB, newLowerBound] = converter( array[i] );
+				result[i + dHeightLB, newLowerBound] = converter( array[i] );
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static T[,] ShiftLowerBound<T>( T[,] table, int newLowerBound )
@@ -535,16 +535,16 @@ namespace ALVERO.SALVO.Maths
 
 			// Both dimensions get the same new lower bound even when the source rows and columns
 			// start at different bases; each dimension's own shift keeps elements in place.
-			T[,] trsed = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { height, width }, new int[2] { newLowerBound, newLowerBound } );
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { height, width }, new int[2] { newLowerBound, newLowerBound } );
 
 			for ( int j = widthLB; j < widthLB + width; j++ )
 			{
 				for ( int i = heightLB; i < heightLB + height; i++ )
 				{
-					trsed[i + dHeightLB, j + dWidthLB] = table[i, j];
+					result[i + dHeightLB, j + dWidthLB] = table[i, j];
 				}
 			}
-			return trsed;
+			return result;
 		}
 
 		public static T[,] ShiftLowerBound<T>( T[,] table, int newLowerBound, Converter<T, T> converter )
@@ -556,7 +556,7 @@ namespace ALVERO.SALVO.Maths
 			int widthLB    = table.GetLowerBound( 1 );
 			int dWidthLB   = newLowerBound - widthLB;
 
-			T[,] trsed = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { height, width }, new int[2] { newLowerBound, newLowerBound } );
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { height, width }, new int[2] { newLowerBound, newLowerBound } );
 
 			// Columns are filled in parallel; each task writes its own column of the new array and
 			// only reads the source, so the converter must be safe to call from several threads at
@@ -565,11 +565,11 @@ namespace ALVERO.SALVO.Maths
 			{
 				for ( int i = heightLB; i < heightLB + height; i++ )
 				{
-					trsed[i + dHeightLB, j + dWidthLB] = converter( table[i, j] );
+					result[i + dHeightLB, j + dWidthLB] = converter( table[i, j] );
 				}
 			} );
 
-			return trsed;
+			return result;
 		}
 
 		public static T[,] ShiftLowerBound<T>( object[,] table, int newLowerBound, Converter<object, T> converter )
@@ -581,7 +581,7 @@ namespace ALVERO.SALVO.Maths
 			int widthLB = table.GetLowerBound( 1 );
 			int dWidthLB = newLowerBound - widthLB;
 
-			T[,] trsed = ( T[,] )Array.CreateInstance( typeof( T ), new int[2] { height, width }, new int[2] { newLowerBound, newLowerBound } );
+			T[,] result = ( T[,] )Array.CreateInstance( typeof( T ), new int[2] { height, width }, new int[2] { newLowerBound, newLowerBound } );
 
 			// Here i walks columns and z walks rows, the reverse of the other overloads; the
 			// converter runs on several threads at once.
@@ -589,11 +589,11 @@ namespace ALVERO.SALVO.Maths
 			{
 				for ( int z = heightLB; z < heightLB + height; z++ )
 				{
-					trsed[z + dHeightLB, i + dWidthLB] = converter( table[z, i] );
+					result[z + dHeightLB, i + dWidthLB] = converter( table[z, i] );
 				}
 			} );
 
-			return trsed;
+			return result;
 		}
 
 		public static T[,] Transpose<T>( object[,] table, int newLowerBound, Converter<object, T> converter )
@@ -607,17 +607,17 @@ namespace ALVERO.SALVO.Maths
 
 			// The result swaps the extents (width rows by height columns) and both dimensions
 			// start at newLowerBound.
-			T[,] trsed = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { width, height }, new int[2] { newLowerBound, newLowerBound } );
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { width, height }, new int[2] { newLowerBound, newLowerBound } );
 
 			for ( int j = heightLB; j < heightLB + height; j++ )
 			{
 				for ( int i = widthLB; i < widthLB + width; i++ )
 				{
-					trsed[i + dWidthLB, j + dHeightLB] = converter( table[j, i] );
+					result[i + dWidthLB, j + dHeightLB] = converter( table[j, i] );
 				}
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static TOut[,] Transpose<TIn, TOut>( TIn[,] table, int newLowerBound, Converter<TIn, TOut> converter )
@@ -629,17 +629,17 @@ namespace ALVERO.SALVO.Maths
 			int heightLB   = table.GetLowerBound( 0 );
 			int dHeightLB  = newLowerBound - heightLB;
 
-			TOut[,] trsed = ( TOut[,] ) Array.CreateInstance( typeof( TOut ), new int[2] { width, height }, new int[2] { newLowerBound, newLowerBound } );
+			TOut[,] result = ( TOut[,] ) Array.CreateInstance( typeof( TOut ), new int[2] { width, height }, new int[2] { newLowerBound, newLowerBound } );
 
 			for ( int j = heightLB; j < heightLB + height; j++ )
 			{
 				for ( int i = widthLB; i < widthLB + width; i++ )
 				{
-					trsed[i + dWidthLB, j + dHeightLB] = converter( table[j, i] );
+					result[i + dWidthLB, j + dHeightLB] = converter( table[j, i] );
 				}
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static TOut[,] Transpose<TIn, TOut>( TIn[,] table, Converter<TIn, TOut> converter )
@@ -651,17 +651,17 @@ namespace ALVERO.SALVO.Maths
 
 			// Without a new base the transposed table keeps the source bases swapped: the column
 			// base becomes the row base and the other way round.
-			TOut[,] trsed = ( TOut[,] ) Array.CreateInstance( typeof( TOut ), new int[2] { width, height }, new int[2] { widthLB, heightLB } );
+			TOut[,] result = ( TOut[,] ) Array.CreateInstance( typeof( TOut ), new int[2] { width, height }, new int[2] { widthLB, heightLB } );
 
 			for ( int j = heightLB; j < heightLB + height; j++ )
 			{
 				for ( int i = widthLB; i < widthLB + width; i++ )
 				{
-					trsed[i, j] = converter( table[j, i] );
+					result[i, j] = converter( table[j, i] );
 				}
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static T[,] Transpose<T>( T[,] table, int newLowerBound )
@@ -673,17 +673,17 @@ namespace ALVERO.SALVO.Maths
 			int heightLB   = table.GetLowerBound( 0 );
 			int dHeightLB  = newLowerBound - heightLB;
 
-			T[,] trsed = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { width, height }, new int[2] { newLowerBound, newLowerBound } );
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { width, height }, new int[2] { newLowerBound, newLowerBound } );
 
 			for ( int j = heightLB; j < heightLB + height; j++ )
 			{
 				for ( int i = widthLB; i < widthLB + width; i++ )
 				{
-					trsed[i + dWidthLB, j + dHeightLB] = table[j, i];
+					result[i + dWidthLB, j + dHeightLB] = table[j, i];
 				}
 			}
 
-			return trsed;
+			return result;
 		}
 
 		public static T[,] Transpose<T>( T[,] table )
@@ -695,17 +695,17 @@ namespace ALVERO.SALVO.Maths
 
 			// Extents and lower bounds are both swapped, so a 2 x 3 table based at (1, 0) becomes
 			// 3 x 2 based at (0, 1).
-			T[,] trsed = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { width, height }, new int[2] { widthLB, heightLB } );
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { width, height }, new int[2] { widthLB, heightLB } );
 
 			for ( int j = heightLB; j < heightLB + height; j++ )
 			{
 				for ( int i = widthLB; i < widthLB + width; i++ )
 				{
-					trsed[i, j] = table[j, i];
+					result[i, j] = table[j, i];
 				}
 			}
 
-			return trsed;
+			return result;
 		}
 
 		/// <summary>
