@@ -55,12 +55,12 @@ namespace ALVERO.SALVO.Stamp
         [DescriptionNeedsTranslation("CustomEx1")] CustomEx1 = 57,
         [DescriptionNeedsTranslation("CustomEx2")] CustomEx2 = 58,
         [DescriptionNeedsTranslation("CustomEx3")] CustomEx3 = 59,
-        [DescriptionNeedsTranslation("CustomEx4")] CustomEx4 = 60,
-        [DescriptionNeedsTranslation("CustomEx5")] CustomEx5 = 61,
-        [DescriptionNeedsTranslation("CustomEx6")] CustomEx6 = 62,
-        [DescriptionNeedsTranslation("CustomEx7")] CustomEx7 = 63,
-        [DescriptionNeedsTranslation("CustomEx8")] CustomEx8 = 64,
-        [DescriptionNeedsTranslation("CustomEx9")] CustomEx9 = 65,
-        [DescriptionNeedsTranslation("CustomEx10")] CustomEx10 = 66
+        [DescriptionNeedsTranslation("CustomEx4")] CustomEx4 = 600,
+        [DescriptionNeedsTranslation("CustomEx5")] CustomEx5 = 610,
+        [DescriptionNeedsTranslation("CustomEx6")] CustomEx6 = 620,
+        [DescriptionNeedsTranslation("CustomEx7")] CustomEx7 = 630,
+        [DescriptionNeedsTranslation("CustomEx8")] CustomEx8 = 640,
+        [DescriptionNeedsTranslation("CustomEx9")] CustomEx9 = 650,
+        [DescriptionNeedsTranslation("CustomEx10")] CustomEx10 = 660
     }
 }

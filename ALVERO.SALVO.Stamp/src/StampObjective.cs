@@ -21,7 +21,7 @@ namespace ALVERO.SALVO.Stamp
         private const int c_SimpleAggregateCategoryMinID = 20;
         private const int c_SimpleAggregateCategoryMaxID = 49;
         private const int c_BudgetAggregateCategoryMinID = 50;
-        private const int c_BudgetAggregateCategoryMaxID = 66;
+        private const int c_BudgetAggregateCategoryMaxID = 660;
 
         // The following is the basic set that will always exist,
         // although values can be both positive and negative.

@@ -103,5 +103,43 @@ namespace SALVO.Tests.StampEditor
             Assert.Equal(160m, reported.CapEx);
             Assert.Equal(scenario.StampResult.DependencySimpleResults.Select(d => d.DependencyStatement), readBack.Scenarios[0].StampResult.DependencySimpleResults.Select(d => d.DependencyStatement));
         }
+        [Fact]
+        public void ACostChargedToACustomBudgetFromFourOnShowsInTheStampReport()
+        {
+            // Custom budgets 1, 4 and 5 are named; three one-off items in year 1 charge their planned
+            // direct cost to them: 70 to budget 1, 90 to budget 4 and 40 to budget 5.
+            var uow = new UnitOfWork(layer);
+            XpoDefault.Session = uow;
+            DefaultManager.StampDefaults.OtherExpenseLabel1 = "Permits";
+            DefaultManager.StampDefaults.OtherExpenseLabels4Plus = "Travel||Training";
+            var decision = new StampDecision(uow, true)
+            {
+                StampName = "Plan", PlanningHorizon = 3, PlanningObjectivePeriod = 3,
+                CustomTimeUnitsPerYear = 1, DiscountRatePercentPerYear = 0, StampStartDate = new DateTime(2025, 1, 1)
+            };
+            var scenario = StampBusiness.AddScenario(decision, "Base case");
+            foreach (var (id, cost, treatment) in new[] { ("MTR-3", 70, StampCostTreatmentEnum.CustomEx1), ("RES-1", 90, StampCostTreatmentEnum.CustomEx4), ("PMP-2", 40, StampCostTreatmentEnum.CustomEx5) })
+            {
+                scenario.WorkBankItems.Add(new StampWorkBankItem(uow, true)
+                {
+                    StampScenario = scenario, AssetID = id, PlannedTaskID = "T1", PlannedTaskName = "Overhaul", WorkBankItemType = StampTaskType.OneOff,
+                    PlannedCostDirect1 = cost, PlannedDirectCost1Treatment = treatment, EarliestUpgrade = 1, LatestUpgrade = 3, PreferredNextEventTime = 1,
+                    MinInterval = 1, MaxInterval = 1, PreferredInterval = 1, DependencySimpleID = id
+                });
+            }
+            CalculateItems(scenario);
+            var plan = scenario.StampResult;
+            plan.Assemble(SchedulingSeedTimingEnum.Min, true, true, true);
+            plan.CalculateFullPlan(false, false, true, false, false);
+            plan.IsAssembled = true;
+            uow.CommitChanges();
+
+            var model = new StampReportViewModel(null, uow, decision.Oid, decision.Scenarios.ToList(), false, false, new[] { plan });
+
+            var row = Assert.Single(model.SelectedStampPlanSummary);
+            Assert.Equal((70m, 90m, 40m), (row.CustomEx1, row.CustomEx4, row.CustomEx5));
+            var reported = Assert.Single(model.Scenarios);
+            Assert.Equal((70m, 90m, 40m), (reported.TotalCCustomEx1, reported.TotalCCustomEx4, reported.TotalCCustomEx5));
+        }
     }
 }
