@@ -146,7 +146,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
                 }
                 if (decision is MaintenanceDecision)
                 {
-                    reportList.Add(new ReportDocument(uow, typeof(MaintenanceSummaryReport), TranslationManager.GetTranslation("Maintenance.ExecutiveReport.Title"), TranslationManager.GetTranslation("General.Reports.MaintenanceSummaryReport.Description"), false));
+                    reportList.Add(new ReportDocument(uow, typeof(MaintenanceExecutiveReport), TranslationManager.GetTranslation("Maintenance.ExecutiveReport.Title"), TranslationManager.GetTranslation("General.Reports.MaintenanceSummaryReport.Description"), false));
                     reportList.Add(new ReportDocument(uow, typeof(MaintenanceDetailReport), TranslationManager.GetTranslation("Maintenance.DetailReport.Title"), TranslationManager.GetTranslation("General.Reports.MaintenanceDetailReport.Description"), true));
                 }
                 if (decision is InspectionDecision)

@@ -6,6 +6,7 @@ using ALVERO.SALVO.APT.UI.Reports;
 using ALVERO.SALVO.Common;
 using ALVERO.SALVO.InventoryOptimiser;
 using ALVERO.SALVO.Lifespan;
+using ALVERO.SALVO.Maintenance;
 using ALVERO.SALVO.Project;
 using ALVERO.SALVO.Stamp;
 using DevExpress.XtraReports.UI;
@@ -106,7 +107,9 @@ namespace SALVO.Tests.Reports
             // The capex rows are the plan's own, and they add up to the item's one cost of 100.
             Assert.Equal(100m, model.CapExPlanResults.Sum(r => r.AmountUndiscounted));
             Assert.All(model.CapExPlanResults, r => Assert.Equal(StampCategoryEnum.CapEx, r.Category));
-            Assert.Single(model.SelectedStampPlanSummary);
+            Assert.Equal(100m, Assert.Single(model.SelectedStampPlanSummary).Total);
+            // The printed plan summary row reads the plan's total through the label's binding.
+            Assert.Equal(100m, decimal.Parse(report.AllControls<XRLabel>().Single(l => l.Name == "lblPlanTotal").Text));
         }
 
         [Fact]
@@ -135,11 +138,14 @@ namespace SALVO.Tests.Reports
         }
 
         [Theory]
-        [InlineData(true, typeof(InventoryOptimiserSparesSummaryReport), typeof(InventoryOptimiserSparesDetailReport))]
-        [InlineData(false, typeof(InventoryOptimiserStockSummaryReport), typeof(InventoryOptimiserStockDetailReport))]
-        public void AnInventoryDecisionOffersItsSparesOrStockReportsAndOnlyTheDetailAsksForScenarios(bool spares, Type summary, Type detail)
+        [InlineData("spares", typeof(InventoryOptimiserSparesSummaryReport), typeof(InventoryOptimiserSparesDetailReport))]
+        [InlineData("stock", typeof(InventoryOptimiserStockSummaryReport), typeof(InventoryOptimiserStockDetailReport))]
+        [InlineData("maintenance", typeof(MaintenanceExecutiveReport), typeof(MaintenanceDetailReport))]
+        public void ADecisionIsOfferedItsModulesSummaryAndDetailReportsAndOnlyTheDetailAsksForScenarios(string module, Type summary, Type detail)
         {
-            var decision = spares ? InvOptTestData.GetSampleInvOptSparesDecisionAPTWaterPumpBase(uow) : InvOptTestData.GetSampleInvOptDecisionAPTStockReOrderCycle(uow);
+            DecisionVersion decision = module == "spares" ? InvOptTestData.GetSampleInvOptSparesDecisionAPTWaterPumpBase(uow)
+                : module == "stock" ? InvOptTestData.GetSampleInvOptDecisionAPTStockReOrderCycle(uow)
+                : (DecisionVersion)MaintenanceTestData.GetCompleteSampleDecisionYears(uow);
             var offered = new ObservableCollection<ReportDocument> { new ReportDocument(uow, typeof(StampReport), "old", "", true) };
 
             ReportFactory.UpdateAvailableReportsList(uow, offered, decision);
