@@ -4,7 +4,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
     {
         /// <summary>
         /// The designer's layout of this report is not in the source: this creates the declared bands,
-        /// controls and rules and binds the report to its data source.
+        /// controls and rules and binds the report to its data source. Only the plainest form is
+        /// placed: the decision header with the decision's full name, and the scenario comparison
+        /// with one row per scenario result; every other band and control is created but not placed.
         /// </summary>
         private void InitializeComponent()
         {
@@ -779,6 +781,67 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.InvestmentDriversDetailReport = new DevExpress.XtraReports.UI.DetailReportBand();
             this.Detail10 = new DevExpress.XtraReports.UI.DetailBand();
             this.InvisibleIfStatusIsCustom = new DevExpress.XtraReports.UI.FormattingRule();
+
+            this.xrLabel16.Name = "xrLabel16";
+            this.xrLabel16.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Decision.DisplayNameFull")});
+            this.DecisionHeader.Name = "DecisionHeader";
+            this.DecisionHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel16 });
+
+            this.xrTableCell149.Name = "xrTableCell149";
+            this.xrTableCell149.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.ResultScenario.DisplayName")});
+            this.xrTableCell151.Name = "xrTableCell151";
+            this.xrTableCell151.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.InspectionStudy.SelectedInterval")});
+            this.xrTableCell152.Name = "xrTableCell152";
+            this.xrTableCell152.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.InspectionAssetExpectedOptimum.Interval")});
+            this.xrTableCell153.Name = "xrTableCell153";
+            this.xrTableCell153.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.InspectionAssetExpectedConstrainedOptimum.Interval")});
+            this.xrTableCell154.Name = "xrTableCell154";
+            this.xrTableCell154.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.IntervalRange")});
+            this.xrTableCell155.Name = "xrTableCell155";
+            this.xrTableCell155.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.TotalImpact")});
+            this.xrTableCell156.Name = "xrTableCell156";
+            this.xrTableCell156.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.PremiumPaidForCompliance")});
+            this.xrTableCell157.Name = "xrTableCell157";
+            this.xrTableCell157.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.PremiumPaidForShine")});
+            this.xrTableCell158.Name = "xrTableCell158";
+            this.xrTableCell158.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.CostOfUncertainty")});
+            this.xrTableCell159.Name = "xrTableCell159";
+            this.xrTableCell159.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.IntervalDifference")});
+            this.xrTableRow18.Name = "xrTableRow18";
+            this.xrTableRow18.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell149,
+            this.xrTableCell151,
+            this.xrTableCell152,
+            this.xrTableCell153,
+            this.xrTableCell154,
+            this.xrTableCell155,
+            this.xrTableCell156,
+            this.xrTableCell157,
+            this.xrTableCell158,
+            this.xrTableCell159});
+            this.xrTable9.Name = "xrTable9";
+            this.xrTable9.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow18 });
+            this.Detail.Name = "Detail";
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable9 });
+            this.ScenarioComparison.Name = "ScenarioComparison";
+            this.ScenarioComparison.DataMember = "ResultDataCollection";
+            this.ScenarioComparison.DataSource = this.bindingSource1;
+            this.ScenarioComparison.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.Detail });
+
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.DecisionHeader,
+            this.ScenarioComparison});
             this.DataSource = this.bindingSource1;
         }
     }
