@@ -4,7 +4,9 @@ namespace ALVERO.SALVO.APT.UI.Reports
     {
         /// <summary>
         /// The designer's layout of this report is not in the source: this creates the declared bands,
-        /// controls and rules and binds the report to its data source.
+        /// controls and rules, places the plainest layout (the decision's full name, one row per
+        /// compared scenario's results and the key results table under its two header rows) and binds
+        /// the report to its data source. The other bands and controls are created but not placed.
         /// </summary>
         private void InitializeComponent()
         {
@@ -694,6 +696,154 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.xrLabel64 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel68 = new DevExpress.XtraReports.UI.XRLabel();
             this.InvisibleifStatusIsCustom = new DevExpress.XtraReports.UI.FormattingRule();
+
+            this.xrLabel30.Name = "xrLabel30";
+            this.xrLabel30.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Decision.DisplayNameFull")});
+            this.Decision_Summary.Name = "Decision_Summary";
+            this.Decision_Summary.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel30 });
+
+            this.xrTableCell245.Name = "xrTableCell245";
+            this.xrTableCell245.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.ResultScenario.DisplayName")});
+            this.xrTableCell246.Name = "xrTableCell246";
+            this.xrTableCell246.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.SelectedResult1")});
+            this.xrTableCell254.Name = "xrTableCell254";
+            this.xrTableCell254.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.SelectedResult2")});
+            this.xrTableCell247.Name = "xrTableCell247";
+            this.xrTableCell247.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.TotalImpact")});
+            this.xrTableCell248.Name = "xrTableCell248";
+            this.xrTableCell248.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.ServiceLevelPercent")});
+            this.xrTableCell249.Name = "xrTableCell249";
+            this.xrTableCell249.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.RiskCost")});
+            this.xrTableCell250.Name = "xrTableCell250";
+            this.xrTableCell250.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.HoldingCost")});
+            this.xrTableCell251.Name = "xrTableCell251";
+            this.xrTableCell251.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ResultDataCollection.OtherCosts")});
+            this.xrTableRow30.Name = "xrTableRow30";
+            this.xrTableRow30.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell245,
+            this.xrTableCell246,
+            this.xrTableCell254,
+            this.xrTableCell247,
+            this.xrTableCell248,
+            this.xrTableCell249,
+            this.xrTableCell250,
+            this.xrTableCell251});
+            this.xrTable14.Name = "xrTable14";
+            this.xrTable14.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow30 });
+            this.ScenarioComparisonTableDetail.Name = "ScenarioComparisonTableDetail";
+            this.ScenarioComparisonTableDetail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable14 });
+            this.ScenarioComparisonTableDetailReport.Name = "ScenarioComparisonTableDetailReport";
+            this.ScenarioComparisonTableDetailReport.DataMember = "ResultDataCollection";
+            this.ScenarioComparisonTableDetailReport.DataSource = this.bindingSource1;
+            this.ScenarioComparisonTableDetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.ScenarioComparisonTableDetail });
+
+            this.xrTableCell49.Name = "xrTableCell49";
+            this.xrTableCell50.Name = "xrTableCell50";
+            this.xrTableCell50.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResultsManager.Result1Header")});
+            this.xrTableCell51.Name = "xrTableCell51";
+            this.xrTableCell51.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResultsManager.Result2Header")});
+            this.xrTableCell52.Name = "xrTableCell52";
+            this.xrTableCell52.Text = "|InventoryOptimiser.DecisionResultsAndConclusions.ScenariosBox.TotalImpact";
+            this.xrTableCell53.Name = "xrTableCell53";
+            this.xrTableCell53.Text = "|InventoryOptimiser.KeyResults.DifferenceToCurrent";
+            this.xrTableCell54.Name = "xrTableCell54";
+            this.xrTableCell54.Text = "|InventoryOptimiser.KeyResults.DifferenceToOptimum";
+            this.xrTableCell55.Name = "xrTableCell55";
+            this.xrTableRow7.Name = "xrTableRow7";
+            this.xrTableRow7.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell49,
+            this.xrTableCell50,
+            this.xrTableCell51,
+            this.xrTableCell52,
+            this.xrTableCell53,
+            this.xrTableCell54,
+            this.xrTableCell55});
+            this.xrTableKeyResultsHeader.Name = "xrTableKeyResultsHeader";
+            this.xrTableKeyResultsHeader.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow7 });
+            this.xrTableCell56.Name = "xrTableCell56";
+            this.xrTableCell57.Name = "xrTableCell57";
+            this.xrTableCell58.Name = "xrTableCell58";
+            this.xrTableCell59.Name = "xrTableCell59";
+            this.xrTableCell59.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResultsManager.Defaults.CurrencySymbol", "{0} / year")});
+            this.xrTableCell60.Name = "xrTableCell60";
+            this.xrTableCell60.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResultsManager.Defaults.CurrencySymbol", "{0} / year")});
+            this.xrTableCell61.Name = "xrTableCell61";
+            this.xrTableCell61.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResultsManager.Defaults.CurrencySymbol", "{0} / year")});
+            this.xrTableCell62.Name = "xrTableCell62";
+            this.xrTableRow8.Name = "xrTableRow8";
+            this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell56,
+            this.xrTableCell57,
+            this.xrTableCell58,
+            this.xrTableCell59,
+            this.xrTableCell60,
+            this.xrTableCell61,
+            this.xrTableCell62});
+            this.xrTableKeyResultsHeaderUnits.Name = "xrTableKeyResultsHeaderUnits";
+            this.xrTableKeyResultsHeaderUnits.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow8 });
+            this.KeyResultsHeader.Name = "KeyResultsHeader";
+            this.KeyResultsHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrTableKeyResultsHeader,
+            this.xrTableKeyResultsHeaderUnits});
+            this.xrTableCell42.Name = "xrTableCell42";
+            this.xrTableCell42.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResults.Name")});
+            this.xrTableCell43.Name = "xrTableCell43";
+            this.xrTableCell43.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResults.NumberOfResult1")});
+            this.xrTableCell47.Name = "xrTableCell47";
+            this.xrTableCell47.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResults.NumberOfResult2")});
+            this.xrTableCell45.Name = "xrTableCell45";
+            this.xrTableCell45.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResults.Total", "{0:#0.00}")});
+            this.xrTableCell48.Name = "xrTableCell48";
+            this.xrTableCell48.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResults.DifferenceToCurrent", "{0:#0.00}")});
+            this.xrTableCell44.Name = "xrTableCell44";
+            this.xrTableCell44.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResults.DifferenceToOptimum", "{0:#0.00}")});
+            this.xrTableCell46.Name = "xrTableCell46";
+            this.xrTableCell46.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "KeyResults.Note")});
+            this.xrTableRow6.Name = "xrTableRow6";
+            this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell42,
+            this.xrTableCell43,
+            this.xrTableCell47,
+            this.xrTableCell45,
+            this.xrTableCell48,
+            this.xrTableCell44,
+            this.xrTableCell46});
+            this.xrTableKeyResults.Name = "xrTableKeyResults";
+            this.xrTableKeyResults.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow6 });
+            this.KeyResultsDetail.Name = "KeyResultsDetail";
+            this.KeyResultsDetail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTableKeyResults });
+            this.KeyResults.Name = "KeyResults";
+            this.KeyResults.DataMember = "KeyResults";
+            this.KeyResults.DataSource = this.bindingSource1;
+            this.KeyResults.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.KeyResultsHeader,
+            this.KeyResultsDetail});
+
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Decision_Summary,
+            this.ScenarioComparisonTableDetailReport,
+            this.KeyResults});
             this.DataSource = this.bindingSource1;
         }
     }

@@ -16,6 +16,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
         private readonly double? currentTotal;
         private readonly double? forecastTotal;
         private readonly double? selectedTotal;
+        private readonly int? numberOfResult1;
+        private readonly int? numberOfResult2;
 
         /// <summary>
         /// Any of the results may be null; a difference with a missing result is then null.
@@ -24,12 +26,15 @@ namespace ALVERO.SALVO.InventoryOptimiser
             InventoryOptimiserSparesResultEntryBase currentEntry, string note, InventoryOptimiserSparesResultEntryBase forecastEntry, InventoryOptimiserSparesResultEntryBase selectedEntry)
             : this(sortOrder, name, entry?.TotalImpact, optimumEntry?.TotalImpact, currentEntry?.TotalImpact, note, forecastEntry?.TotalImpact, selectedEntry?.TotalImpact)
         {
+            numberOfResult1 = entry?.NumberOfSpares;
         }
 
         public InventoryOptimiserResultSummaryEntry(byte sortOrder, string name, InventoryOptimiserStockResultEntryBase entry, InventoryOptimiserStockResultEntryBase optimumEntry,
             InventoryOptimiserStockResultEntryBase currentEntry, string note, InventoryOptimiserStockResultEntryBase forecastEntry, InventoryOptimiserStockResultEntryBase selectedEntry)
             : this(sortOrder, name, entry?.TotalImpact, optimumEntry?.TotalImpact, currentEntry?.TotalImpact, note, forecastEntry?.TotalImpact, selectedEntry?.TotalImpact)
         {
+            numberOfResult1 = entry?.NumberOfResult1;
+            numberOfResult2 = entry?.NumberOfResult2;
         }
 
         private InventoryOptimiserResultSummaryEntry(byte sortOrder, string name, double? total, double? optimumTotal, double? currentTotal, string note, double? forecastTotal, double? selectedTotal)
@@ -49,6 +54,13 @@ namespace ALVERO.SALVO.InventoryOptimiser
         public string Note { get { return note; } set { note = value; } }
 
         public double? Total { get { return total; } }
+
+        /// <summary>The result's number of spares, or a stock result's first number (its reorder
+        /// level or target).</summary>
+        public int? NumberOfResult1 { get { return numberOfResult1; } }
+
+        /// <summary>A stock result's second number (its reorder quantity or target); none for spares.</summary>
+        public int? NumberOfResult2 { get { return numberOfResult2; } }
 
         public double? DifferenceToOptimum { get { return total - optimumTotal; } }
 

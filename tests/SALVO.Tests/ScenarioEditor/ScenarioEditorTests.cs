@@ -171,6 +171,23 @@ namespace SALVO.Tests.ScenarioEditor
         }
 
         [Fact]
+        public void TheKeyResultsOfAStockStudyCarryEachResultsReorderTarget()
+        {
+            InventoryOptimiserDecision decision = InvOptTestData.GetSampleInvOptDecisionAPTStockReOrderCycle(new UnitOfWork());
+            decision.SimulationSeedType = InventoryOptimiserSimulationSeedEnum.Locked;
+            decision.SimulationCyclesPerStrategy = 100;
+            InventoryOptimiserStudy study = decision.SelectedInventoryOptimiserStudy;
+            study.CurrentReorderTarget = 5;
+            study.Calculate(decision);
+
+            // The reports' key results tables print these numbers beside each row's total.
+            var rows = new InventoryOptimiserKeyResultsManager(new ViewModelDefaults { CurrencySymbol = "$" }, study).GetKeyResultsSummaryTable();
+            var optimum = study.StockResults.NamedResultsExpected[InventoryOptimiserStockNamedResultEntryEnum.Optimum];
+            Assert.Equal(5, rows.Single(r => r.SortOrder == 1).NumberOfResult1);
+            Assert.Equal(optimum.NumberOfResult1, rows.Single(r => r.SortOrder == 2).NumberOfResult1);
+        }
+
+        [Fact]
         public void TheChangeEvaluatorStoryboardGivesEachPageTheTypeItsAdaptorReads()
         {
             Storyboard storyboard = ChangeEvaluatorStoryboardDefinition.GetChangeEvaluatorStoryboardInstance();
