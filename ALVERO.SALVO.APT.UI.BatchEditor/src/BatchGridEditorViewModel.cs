@@ -123,13 +123,9 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
         private void BatchRows_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            //we add new rows to the Binding Group here and drop removed ones
+            //the add methods put new rows in the Binding Group; removed ones are dropped here
             if (e.Action == NotifyCollectionChangedAction.Add)
             {
-                foreach (BatchRow br in e.NewItems)
-                {
-                    bindingGroup.Items.Add(new BindingGroupItem(br, true, false));
-                }
                 RefreshCurrency();
             }
 
@@ -353,8 +349,6 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 br.IsLoaded = true;
                 BatchRows.Add(br);
-                // The CollectionChanged handler on BatchRows has already added a BindingGroupItem
-                // for this row. This line adds a second one for the same row.
                 bindingGroup.Items.Add(new BindingGroupItem(br, true, false));
             }
         }

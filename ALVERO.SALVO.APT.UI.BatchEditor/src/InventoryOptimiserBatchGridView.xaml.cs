@@ -66,9 +66,9 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 				return;
 			}
 
-			// Assumes DataContext is the batch view model and that SelectedBatch is set. A
+			// Assumes DataContext is the batch view model; no selected batch locks nothing. A
 			// Prepared batch keeps every column read-only, including the ones unlocked below.
-			bool readonlybecauseofstatus = (DataContext as InventoryOptimiserBatchGridViewModel).SelectedBatch.BatchStatus == DecisionStatusEnum.CompletePendingAuthorisation;
+			bool readonlybecauseofstatus = (DataContext as InventoryOptimiserBatchGridViewModel).SelectedBatch != null && (DataContext as InventoryOptimiserBatchGridViewModel).SelectedBatch.BatchStatus == DecisionStatusEnum.CompletePendingAuthorisation;
 
 			foreach (GridColumn column in gridControl.Columns) {
 				// Every column starts read-only. Only Notes, SelectedLevel and the Selected

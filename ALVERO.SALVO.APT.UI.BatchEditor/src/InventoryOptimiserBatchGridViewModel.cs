@@ -509,18 +509,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 
 		
 		/// <summary>
-		/// Keeps the binding group in step with BatchRows; added rows are shown at once. Rows removed
-		/// from the collection are also flagged IsRemoved, so SaveBatchRows and VisibleBatchRows
-		/// treat them as gone.
+		/// Keeps the binding group in step with BatchRows (the add methods put each added row in it);
+		/// added rows are shown at once. Rows removed from the collection are also flagged IsRemoved,
+		/// so SaveBatchRows and VisibleBatchRows treat them as gone.
 		/// </summary>
 		private void BatchRows_CollectionChanged (object sender, NotifyCollectionChangedEventArgs e)
 		{
 			if (e.Action == NotifyCollectionChangedAction.Add)
 			{
-				foreach (InventoryOptimiserBatchRow br in e.NewItems)
-				{
-					bindingGroup.Items.Add(new BindingGroupItem(br));
-				}
 				RefreshCurrency();
 				OnPropertyChanged(nameof(VisibleBatchRows));
 			}

@@ -43,8 +43,13 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             // Only rowCount is reset here. unmatchedRowCount and missingRowCount keep whatever the
             // caller passed in.
             rowCount = 0;
+            // The export shifted the stored dates to local time by this offset; they are shifted
+            // back before they are stored or compared.
+            TimeSpan offset = DateTime.Now - DateTime.UtcNow;
             foreach (DecisionExistenceCSVRecord row in rows)
             {
+                row.CreatedDate -= offset;
+                row.LastModifiedDate -= offset;
                 // Dispatch rule: a row with both VersionRef and DecisionName is a decision
                 // version, a stamp decision or a schedule decision. A row with only DecisionName
                 // is matched as a batch by OrganisationalObjectTypeInt. Exported batches have a

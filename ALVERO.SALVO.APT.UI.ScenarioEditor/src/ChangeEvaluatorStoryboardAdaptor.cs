@@ -134,6 +134,8 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes);
                         break;
                     case nameof(ChangeEvaluatorStudy.IsStudyChangesPerformance):
+                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.CurrentPerformance);
+                        ToggleVMEnabled(ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance);
                         SetupStoryboardInstance(false);
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.CurrentPerformance);
                         RefreshPageByDefinition((int)ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance);
@@ -243,6 +245,10 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         case ChangeEvaluatorStoryboardItemTypeEnum.CurrentOperatingIncomes:
                         case ChangeEvaluatorStoryboardItemTypeEnum.AfterOperatingIncomes:
                             vm.IsEnabled = this.ChangeEvaluatorStudy.IsStudyChangesOperatingIncomesAny;
+                            break;
+                        case ChangeEvaluatorStoryboardItemTypeEnum.CurrentPerformance:
+                        case ChangeEvaluatorStoryboardItemTypeEnum.AfterPerformance:
+                            vm.IsEnabled = this.ChangeEvaluatorStudy.IsStudyChangesPerformance;
                             break;
                         case ChangeEvaluatorStoryboardItemTypeEnum.CurrentRisks:
                         case ChangeEvaluatorStoryboardItemTypeEnum.AfterRisks:

@@ -88,8 +88,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                             currentEntry = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Current];
                         }
                         // The reference optimum every row is compared against is the constrained
-                        // result where there is one, else the optimum, so when both exist the row
-                        // labelled Optimum below shows the constrained result.
+                        // result where there is one, else the optimum.
                         if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Constrained))
                         {
                             studyOptimumResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Constrained];
@@ -139,12 +138,12 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                         if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Optimum))
                         {
                             item = new InventoryOptimiserResultSummaryEntry(2, TranslationManager.GetTranslation("InventoryOptimiser.Results.ResultsDetails.Optimum"),
-                                studyOptimumResult, studyOptimumResult, currentEntry, "", studyForecast, studyResultNotConstrained);
+                                InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Optimum], studyOptimumResult, currentEntry, "", studyForecast, studyResultNotConstrained);
                             summary.Add(item);
                         }
 
                         // The constrained result is shown under the Constrained label, while the
-                        // Optimum row above shows the reference optimum (studyOptimumResult).
+                        // Optimum row above shows the unconstrained optimum.
                         if (InventoryOptimiserStudy.SparesResults.HasNamedResult(InventoryOptimiserSparesNamedResultEntryEnum.Constrained))
                         {
                             studyResult = InventoryOptimiserStudy.SparesResults.NamedResultsExpected[InventoryOptimiserSparesNamedResultEntryEnum.Constrained];

@@ -83,6 +83,7 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
                 case "SparesResults":
                 case "IsCalculated":
                 case "IsValid":
+                    SensitivityResultsCalculated = false;
                     UpdateChartAndLabels();
                     UpdateStoryboardState();
                     SensitivityResultsCalculated = false;

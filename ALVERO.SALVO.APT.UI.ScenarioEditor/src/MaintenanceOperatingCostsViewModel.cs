@@ -483,10 +483,13 @@ namespace ALVERO.SALVO.APT.UI.ScenarioEditor
         {
             if (SelectedSmoothCashflowSchedule != null && SelectedSmoothCashflowSchedule.IsValid)
             {
-                // If the schedule has no chart, SelectedChart becomes null before it is passed to
-                // RefreshChartData.
+                // If the schedule has no chart, SelectedChart becomes null and there is nothing to
+                // refresh.
                 SelectedChart = Charts.FirstOrDefault(c => c.SubIdentifier == SelectedSmoothCashflowSchedule);
-                RefreshChartData(SelectedChart);
+                if (SelectedChart != null)
+                {
+                    RefreshChartData(SelectedChart);
+                }
             }
         }
 

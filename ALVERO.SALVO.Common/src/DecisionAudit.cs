@@ -105,8 +105,7 @@ namespace ALVERO.SALVO.Common
         }
 
         /// <summary>
-        /// AuditType is neither read nor written here, so an XML round trip leaves it at its
-        /// default value.
+        /// AuditType is read last, so XML written without it still reads and keeps the default.
         /// </summary>
         public virtual void ReadXml(XmlReader reader)
         {
@@ -119,6 +118,7 @@ namespace ALVERO.SALVO.Common
             Comment = XmlSerializerExtension.ReadString(reader, @"Comment", "");
             AuditDate = XmlSerializerExtension.ReadNullableDate(reader, @"AuditDate");
             IsDefaultEntry = XmlSerializerExtension.ReadBoolean(reader, @"IsDefaultEntry", false);
+            AuditType = XmlSerializerExtension.ReadEnum(reader, typeof(AuditFieldEnum), @"AuditType", AuditType);
         }
 
         public virtual void WriteXml(XmlWriter writer)
@@ -130,6 +130,7 @@ namespace ALVERO.SALVO.Common
             XmlSerializerExtension.Write(writer, @"Comment", Comment);
             XmlSerializerExtension.Write(writer, @"AuditDate", AuditDate);
             XmlSerializerExtension.Write(writer, @"IsDefaultEntry", IsDefaultEntry);
+            XmlSerializerExtension.Write(writer, @"AuditType", (int)AuditType);
         }
 
         #endregion

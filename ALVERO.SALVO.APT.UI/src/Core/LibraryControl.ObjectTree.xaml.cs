@@ -165,7 +165,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         bool hasWritePermission = false;
                         // Administrators get write access whatever the row says. Otherwise 1
                         // grants, -1 means no entry, and any other number denies.
-                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
+                        if (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                         {
                             hasWritePermission = true;
                         }
@@ -188,7 +188,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         }
                         bool hasReadPermission = false;
                         // Read access follows the same rule as write access, using column 9.
-                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
+                        if (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                         {
                             hasReadPermission = true;
                         }
@@ -490,7 +490,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                         string decisionType = (string)row.Values[10];
                         string assemblyName = (string)row.Values[11];
                         bool hasWritePermission = false;
-                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
+                        if (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                         {
                             hasWritePermission = true;
                         }
@@ -512,7 +512,7 @@ namespace ALVERO.SALVO.APT.UI.Core
                             }
                         }
                         bool hasReadPermission = false;
-                        if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
+                        if (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin)
                         {
                             hasReadPermission = true;
                         }

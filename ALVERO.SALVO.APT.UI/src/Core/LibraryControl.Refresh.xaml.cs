@@ -37,9 +37,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 				return;
 			}
 
-			// Assumes a logged-in user whenever this line is reached; with permissions off and no
-			// user, Oid is read from null.
-			string query = string.Format(baseSQLITEQuery, Permissions.LoggedInUserStatic.Oid);
+			string query = string.Format(baseSQLITEQuery, Permissions.LoggedInUserStatic != null ? Permissions.LoggedInUserStatic.Oid : -1);
 
 			// On SQLite, "+" becomes "||" for string concatenation and "isnull" becomes "ifnull",
 			// since SQLite lacks the SQL Server spellings used in loadObjectsQuery.
@@ -53,7 +51,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 			// untouched there, so the replacements above apply to SQLite only.
 			if (SALVODbUtilities.DataLayer.ConnectionProvider.ToString() != "DevExpress.Xpo.DB.SQLiteConnectionProvider") {
 
-				query = string.Format(baseMSSQLQuery, Permissions.LoggedInUserStatic.Oid);
+				query = string.Format(baseMSSQLQuery, Permissions.LoggedInUserStatic != null ? Permissions.LoggedInUserStatic.Oid : -1);
 				query += cquery;
 			}
 			// Administrators and runs with permissions off get the unfiltered query instead, which
@@ -450,7 +448,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 							string assemblyName = (string)row.Values[11];
 
 							bool explicitPermission = false;
-							if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin) {
+							if (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin) {
 								explicitPermission = true;
 							} else {
 								if (row.Values[8] != null) {
@@ -462,7 +460,7 @@ namespace ALVERO.SALVO.APT.UI.Core {
 							}
 
 							bool inheritPermission = false;
-							if (Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin) {
+							if (Permissions.LoggedInUserStatic != null && Permissions.LoggedInUserStatic.Role == PermissionRoleEnum.EnterpriseAdmin) {
 								inheritPermission = true;
 							} else {
 								if (row.Values[9] != null) {

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Xml;
 using ALVERO.SALVO.Common;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
@@ -135,6 +137,29 @@ namespace SALVO.Tests.Common
                     new BinaryOperator(nameof(AssetGroup.GroupId), "PG1", BinaryOperatorType.NotEqual)));
                 Assert.Equal(new[] { "Valves" }, groups.Select(g => g.Name));
             }
+        }
+
+        [Fact]
+        public void AnAuditWrittenToXmlIsReadBackWithItsTypeAndOldXmlWithoutOneStillReads()
+        {
+            var uow = new UnitOfWork();
+            var text = new StringBuilder();
+            using (var writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true }))
+            {
+                writer.WriteObject("DecisionAudit", new DecisionAudit(uow, AuditFieldEnum.NextReviewDate, "2024-01-01", "2025-01-01", "jo", new DateTime(2024, 3, 1)));
+            }
+            DecisionAudit Read(string xml)
+            {
+                using (var reader = XmlReader.Create(new StringReader(xml)))
+                {
+                    return reader.ReadObject<DecisionAudit>(uow, "DecisionAudit");
+                }
+            }
+
+            Assert.Equal(AuditFieldEnum.NextReviewDate, Read(text.ToString()).AuditType);
+            DecisionAudit old = Read(System.Text.RegularExpressions.Regex.Replace(text.ToString(), "<AuditType>.*</AuditType>", ""));
+            Assert.Equal(new[] { "2025-01-01", "jo" }, new[] { old.NewValue, old.User });
+            Assert.Equal(new DateTime(2024, 3, 1), old.AuditDate);
         }
 
         [Fact]

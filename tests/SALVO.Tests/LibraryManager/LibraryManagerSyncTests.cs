@@ -112,6 +112,47 @@ namespace SALVO.Tests.LibraryManager
         }
 
         /// <summary>
+        /// On a machine ten hours east of UTC the export writes the stored dates shifted to local
+        /// time, and the import shifts them back: the stub keeps the created date of its source.
+        /// </summary>
+        [Fact]
+        public void TheDecisionExistenceCsvBringsTheCreatedDateBackAcrossTheLocalOffset()
+        {
+            DateTime created;
+            using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
+            {
+                LifespanDecision sample = LifespanTest.GetSampleRefurbLifespanDecision(remote);
+                sample.Decision = new Decision(remote, true) { DecisionRef = "Pumps-1", ModuleType = ModuleTypeEnum.Lifespan, Parent = SALVODbUtilities.GetDefaultAssetGroup(remote, false) };
+                sample.CreatedDate = created = new DateTime(2024, 3, 1, 12, 0, 0);
+                remote.CommitChanges();
+            }
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            try
+            {
+                Environment.SetEnvironmentVariable("TZ", "Etc/GMT-10");
+                TimeZoneInfo.ClearCachedData();
+                string csv, error = string.Empty;
+                int count = 0;
+                using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
+                {
+                    csv = new DecisionExistenceCSVImportExporter(remote, Roots(remote)).ExportToCSVString(ref error, ref count);
+                }
+                Import(csv);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+            }
+
+            using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                DecisionVersion stub = local.Query<OrganisationalObject>().ToList().OfType<DecisionVersion>().Single();
+                Assert.InRange(stub.CreatedDate.Value, created.AddSeconds(-1), created.AddSeconds(1));
+            }
+        }
+
+        /// <summary>
         /// The secondary library's new asset group "P1 Pumps" under "My Studies" holds decision
         /// "Pumps-2". The library structure export from the secondary, imported into the primary,
         /// makes the group there, so the decision existence import then brings the decision into

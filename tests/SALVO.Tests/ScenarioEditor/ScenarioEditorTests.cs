@@ -188,6 +188,24 @@ namespace SALVO.Tests.ScenarioEditor
         }
 
         [Fact]
+        public void TheKeyResultsOfASparesStudyWithARequiredServiceLevelShowTheUnconstrainedOptimum()
+        {
+            InventoryOptimiserDecision decision = InvOptTestData.GetSampleInvOptSparesDecisionAPTWaterPumpBase(new UnitOfWork());
+            decision.SimulationSeedType = InventoryOptimiserSimulationSeedEnum.Locked;
+            decision.SimulationCyclesPerStrategy = 100;
+            decision.ServiceLevelRequired = true;
+            decision.TargetServiceLevelPercent = 99;
+            InventoryOptimiserStudy study = decision.SelectedInventoryOptimiserStudy;
+            study.Calculate(decision);
+
+            // The Optimum row shows the optimum; the constrained one has its own row.
+            var rows = new InventoryOptimiserKeyResultsManager(new ViewModelDefaults { CurrencySymbol = "$" }, study).GetKeyResultsSummaryTable();
+            var named = study.SparesResults.NamedResultsExpected;
+            Assert.Equal(named[InventoryOptimiserSparesNamedResultEntryEnum.Optimum].NumberOfSpares, rows.Single(r => r.SortOrder == 2).NumberOfResult1);
+            Assert.NotEqual(named[InventoryOptimiserSparesNamedResultEntryEnum.Optimum].NumberOfSpares, named[InventoryOptimiserSparesNamedResultEntryEnum.Constrained].NumberOfSpares);
+        }
+
+        [Fact]
         public void TheChangeEvaluatorStoryboardGivesEachPageTheTypeItsAdaptorReads()
         {
             Storyboard storyboard = ChangeEvaluatorStoryboardDefinition.GetChangeEvaluatorStoryboardInstance();
