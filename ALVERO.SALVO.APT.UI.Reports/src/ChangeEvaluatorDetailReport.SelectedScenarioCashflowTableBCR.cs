@@ -101,7 +101,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             this.GreyedOutCellIfNotShowRisk2BCR.Formatting.BackColor = Color.Gainsboro;
             this.GreyedOutCellIfNotShowRisk2BCR.Formatting.ForeColor = Color.Gainsboro;
             this.GreyedOutCellIfNotShowRisk2BCR.Name = "GreyedOutCellIfNotShowRisk2BCR";
-            this.GreyedOutCellIfNotShowRisk3BCR.Condition = "Iif([Decision.DecisionStatus] = 'Authorised')";
+            this.GreyedOutCellIfNotShowRisk3BCR.Condition = "[SelectedScenario.ShowRisk3BCR]==false";
             this.GreyedOutCellIfNotShowRisk3BCR.Formatting.BackColor = Color.Gainsboro;
             this.GreyedOutCellIfNotShowRisk3BCR.Formatting.ForeColor = Color.Gainsboro;
             this.GreyedOutCellIfNotShowRisk3BCR.Name = "GreyedOutCellIfNotShowRisk3BCR";

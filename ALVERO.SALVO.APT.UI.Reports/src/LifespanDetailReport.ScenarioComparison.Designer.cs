@@ -670,7 +670,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
 			// 
 			// InvisibleIfNewAssetOnlyDecision
 			// 
-			this.InvisibleIfNewAssetOnlyDecision.Condition = "Iif([Decision.DecisionStatus] = \'Authorised\')";
+			this.InvisibleIfNewAssetOnlyDecision.Condition = "[Decision.HasCurrentAsset] == false";
 			this.InvisibleIfNewAssetOnlyDecision.Formatting.Visible = DevExpress.Utils.DefaultBoolean.False;
 			this.InvisibleIfNewAssetOnlyDecision.Name = "InvisibleIfNewAssetOnlyDecision";
 			// 

@@ -352,7 +352,7 @@ namespace ALVERO.SALVO.APT.UI.Reports
             // 
             this.xrLabel974.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel974.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SelectedScenario.CASensitivityResultsTable.OneOffCost.Expected", "{0:f2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SelectedScenario.CASensitivityResultsTable.OperatingCostTotal.Expected", "{0:f2}")});
             this.xrLabel974.Dpi = 254F;
             this.xrLabel974.Font = new System.Drawing.Font("Calibri", 10F);
             this.xrLabel974.FormattingRules.Add(this.GreyedOutCellIfNotHasOpCostsCA);

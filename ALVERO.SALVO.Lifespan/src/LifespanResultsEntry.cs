@@ -163,6 +163,7 @@ namespace ALVERO.SALVO.Lifespan
             info.WriteObject(SmoothCost);
             info.WriteObject(SurvivalProbability);
             info.WriteObject(UnplannedCosts);
+            info.WriteObject(UnplannedEndOfLifeCosts);
             return info;
         }
 
@@ -201,6 +202,7 @@ namespace ALVERO.SALVO.Lifespan
             this.SmoothCost = reader.ReadObject(this.Session) as SampleRange;
             this.SurvivalProbability = reader.ReadObject(this.Session) as SampleRange;
             this.UnplannedCosts = reader.ReadObject(this.Session) as CostResult;
+            this.UnplannedEndOfLifeCosts = reader.ReadObject(this.Session) as SampleRange;
             return reader;
         }
         #endregion

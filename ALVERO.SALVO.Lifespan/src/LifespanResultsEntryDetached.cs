@@ -164,6 +164,7 @@ namespace ALVERO.SALVO.Lifespan
             info.WriteObject(this.SmoothCost);
             info.WriteObject(this.SurvivalProbability);
             info.WriteObject(this.UnplannedCosts);
+            info.WriteObject(this.UnplannedEndOfLifeCosts);
 
             return info;
         }
@@ -201,6 +202,7 @@ namespace ALVERO.SALVO.Lifespan
             SmoothCost = reader.ReadObject(Session) as SampleRangeCalc;
             SurvivalProbability = reader.ReadObject(Session) as SampleRangeCalc;
             UnplannedCosts = reader.ReadObject(Session) as CostResultDetached;
+            UnplannedEndOfLifeCosts = reader.ReadObject(Session) as SampleRangeCalc;
 
             return reader;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using System.Runtime.Serialization;
 using ALVERO.SALVO.APT.UI.Core;
 using ALVERO.SALVO.APT.UI.ScenarioEditor;
 using ALVERO.SALVO.Common;
@@ -306,6 +307,23 @@ namespace SALVO.Tests.Lifespan
             study.CalculateCashflows_Detailed(0, 10, out _, out SampleRangeCalc plannedDirect, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
 
             Assert.True(plannedDirect.Expected > 0);
+        }
+
+        /// <summary>
+        /// A results entry, attached or detached, serialised and read back keeps its unplanned
+        /// end-of-life costs.
+        /// </summary>
+        [Fact]
+        public void AResultsEntryReadBackKeepsItsUnplannedEndOfLifeCosts()
+        {
+            var entry = new LifespanCyclicResultsEntry(uow, true) { UnplannedEndOfLifeCosts = new SampleRange(uow, 1, 2, 3) };
+            var detached = new LifespanCyclicResultsEntryDetached(uow, true) { UnplannedEndOfLifeCosts = new SampleRangeCalc(2) };
+            var info = new SerializationInfo(detached.GetType(), new FormatterConverter());
+            var context = new StreamingContext(StreamingContextStates.All, uow);
+            detached.GetObjectData(info, context);
+
+            Assert.Equal(2, entry.CloneEntry().UnplannedEndOfLifeCosts.Expected);
+            Assert.Equal(2, new LifespanCyclicResultsEntryDetached(info, context).UnplannedEndOfLifeCosts.Expected);
         }
 
         /// <summary>

@@ -157,6 +157,22 @@ namespace SALVO.Tests.Reports
         }
 
         /// <summary>
+        /// The lifespan detail report's current asset sensitivity row prints a row's operating
+        /// costs (2), not its one-off cost (1), in the operating costs column.
+        /// </summary>
+        [Fact]
+        public void TheLifespanCurrentAssetSensitivityRowPrintsTheOperatingCostsInTheirColumn()
+        {
+            var row = new { OperatingCostTotal = new { Expected = 2.0 }, OneOffCost = new { Expected = 1.0 } };
+            XtraReport report = new LifespanDetailReport(new { SelectedScenario = new { CASensitivityResultsTable = new[] { row } } });
+            // The designer hides the band until the view model shows its section.
+            report.AllControls<DetailReportBand>().Single(b => b.Name == "SelectedScenarioSensitivityBandCA").Visible = true;
+            report.CreateDocument();
+
+            Assert.Equal(2.0.ToString("f2"), report.AllControls<XRLabel>().Single(l => l.Name == "xrLabel974").Text);
+        }
+
+        /// <summary>
         /// A change evaluator scenario whose operating cost falls from 200 to 100 a year, undiscounted
         /// over 10 years: the factors considered show the plain sums, -2000 before and -1000 after.
         /// </summary>
