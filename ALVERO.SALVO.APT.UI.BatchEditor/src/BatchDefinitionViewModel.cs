@@ -5,6 +5,7 @@ using ALVERO.SALVO.Common;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.Linq;
 using System.Windows.Input;
 
@@ -31,12 +32,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             this.AssetGroups = new ObservableCollection<AssetGroup>(new XPCollection<AssetGroup>(Uow).ToList());
             this.Folders = new ObservableCollection<OrganisationalUnit>(new XPCollection<OrganisationalUnit>(Uow).ToList());
             this.Filter = LibraryFilter;
+            this.AllObjects.CollectionChanged += new NotifyCollectionChangedEventHandler(this.allObjects_CollectionChanged);
             if (SelectedBatch != null)
             {
                 if (SelectedBatch.AssetGroup != null)
                 {
-                    // AllObjects starts empty and is not filled in this class, so these lookups
-                    // give null until it is populated.
+                    // AllObjects starts empty and is filled by the library control later, so these
+                    // lookups give null here; allObjects_CollectionChanged preselects the parent
+                    // when it arrives.
                     this.SelectedParent = AllObjects.FirstOrDefault(o => o.Oid == SelectedBatch.AssetGroup.Oid);
                 }
                 if (SelectedBatch.Folder != null)
@@ -44,6 +47,22 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
                     // When a batch has both an asset group and a folder, the folder wins because
                     // it is assigned last.
                     this.SelectedParent = AllObjects.FirstOrDefault(o => o.Oid == SelectedBatch.Folder.Oid);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Preselects the batch's current parent when the library control adds it to AllObjects,
+        /// unless a parent is already selected.
+        /// </summary>
+        private void allObjects_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (e.NewItems != null && SelectedParent == null && SelectedBatch?.Parent != null)
+            {
+                foreach (BasicOrganisationalObject newItem in e.NewItems)
+                {
+                    if (newItem.Oid == SelectedBatch.Parent.Oid)
+                        this.SelectedParent = newItem;
                 }
             }
         }
@@ -215,7 +234,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         }
 
         /// <summary>
-        /// Always enabled, so SetParentExecute can run while SelectedParent is null.
+        /// Always enabled, so SetParentExecute can run while SelectedParent is null; it then
+        /// leaves the parent as it is.
         /// </summary>
         public bool SetParentCanExecute()
         {
@@ -226,7 +246,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             // Looks the parent up again in this view model's unit of work by its Oid before
             // assigning it to the batch.
-            if (SelectedBatch != null)
+            if (SelectedBatch != null && SelectedParent != null)
                 SelectedBatch.Parent = Uow.GetObjectByKey<OrganisationalObject>(SelectedParent.Oid);
         }
 

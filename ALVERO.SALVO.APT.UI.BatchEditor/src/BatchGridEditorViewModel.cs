@@ -43,8 +43,8 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             this.mainVM = mainVM;
             BatchEditorViewModel = batchEditorViewModel;
             // Subscribes to the BatchRows collection that SelectedBatch created above, so the
-            // order of these two lines matters. A later change that replaces BatchRows leaves this
-            // handler on the old collection.
+            // order of these two lines matters. A later change that replaces BatchRows moves this
+            // handler to the new collection.
             BatchRows.CollectionChanged += new NotifyCollectionChangedEventHandler(BatchRows_CollectionChanged);
             bindingGroup.Validate();
         }
@@ -463,6 +463,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             {
                 if (value != batchRows)
                 {
+                    // A replaced row list hands its change tracking to the new one, and its rows'
+                    // binding items are dropped with it.
+                    if (batchRows != null && value != null)
+                    {
+                        batchRows.CollectionChanged -= BatchRows_CollectionChanged;
+                        value.CollectionChanged += BatchRows_CollectionChanged;
+                        bindingGroup.Items.Clear();
+                    }
                     batchRows = value;
                     OnPropertyChanged("BatchRows");
                     RefreshCurrency();

@@ -209,6 +209,14 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 	        {
 		        if (value != batchRows)
 		        {
+			        // A replaced row list hands its change tracking to the new one, and its rows'
+			        // binding items are dropped with it.
+			        if (batchRows != null && value != null)
+			        {
+				        batchRows.CollectionChanged -= BatchRows_CollectionChanged;
+				        value.CollectionChanged += BatchRows_CollectionChanged;
+				        bindingGroup.Items.Clear();
+			        }
 			        batchRows = value;
 			        RefreshCurrency();
 		        }

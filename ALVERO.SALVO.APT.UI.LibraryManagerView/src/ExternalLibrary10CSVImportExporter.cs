@@ -241,20 +241,24 @@ namespace ALVERO.SALVO.APT.UI.LibraryManagerView
             {
                 // Each changed object is counted once per dictionary. A group that was both
                 // renamed and given a new ID adds 2 to rowCount, while UpdateSyncStatus changes
-                // its state only once.
+                // its state only once. The names and IDs are written only now, after matching,
+                // because matching compares them.
                 foreach (var item in changedAssetGroups_Name)
                 {
+                    item.Key.Name = item.Value;
                     UpdateSyncStatus(item.Key);
                     rowCount++;
                 }
                 foreach (var item in changedAssetGroups_NewID)
                 {
+                    item.Key.GroupId = item.Value;
                     UpdateSyncStatus(item.Key);
                     rowCount++;
                 }
 
                 foreach (var item in changedFolders_Name)
                 {
+                    item.Key.Name = item.Value;
                     UpdateSyncStatus(item.Key);
                     rowCount++;
                 }

@@ -427,11 +427,11 @@ namespace ALVERO.SALVO.APT.UI.Reports
                         }
                     }
                     return false;
-                // This new asset case checks the scenarios' CAOneOffCosts section.
+                // This new asset case checks the scenarios' HasOneOffCost section.
                 case "HasOneOffCostNA":
                     foreach (LifespanReportScenario scenario in Scenarios)
                     {
-                        if (scenario.ShowSection("CAOneOffCosts"))
+                        if (scenario.ShowSection("HasOneOffCost"))
                         {
                             return true;
                         }

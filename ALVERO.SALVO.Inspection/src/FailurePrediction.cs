@@ -1418,9 +1418,9 @@ namespace ALVERO.SALVO.Inspection
 
         /// <summary>
         /// Links each raw record to the one before it at the same location, then marks which
-        /// records are skipped. It returns |DeltaPerTunit| for every record that has a value. The
-        /// order is fixed: sorting and chaining come first, because ReadingDelta and DeltaPerTunit
-        /// are read only after PreviousRecord has been set.
+        /// records are skipped. It returns |DeltaPerTunit| for every unskipped record that has a
+        /// value. The order is fixed: sorting and chaining come first, because ReadingDelta and
+        /// DeltaPerTunit are read only after PreviousRecord has been set.
         /// </summary>
         public List<double> ProcessRawDeteriorationRecords()
         {
@@ -1434,8 +1434,9 @@ namespace ALVERO.SALVO.Inspection
 
             if (sorted.Count > 0)
             {
-                // The first record has no predecessor, so it only gets its flag reset and is
-                // validated. It starts no link.
+                // The first record has no predecessor, so a link left from an earlier run is
+                // dropped, its flag is reset and it is validated.
+                sorted[0].PreviousRecord = null;
                 sorted[0].WillBeSkipped = false;
 
                 sorted[0].Validate();
@@ -1448,10 +1449,14 @@ namespace ALVERO.SALVO.Inspection
                 sorted[i].Validate();
 
                 // The chain breaks where the location changes. The first record of each location
-                // keeps whatever PreviousRecord it already had.
+                // has no predecessor.
                 if (sorted[i].Location == sorted[i - 1].Location)
                 {
                     sorted[i].PreviousRecord = sorted[i - 1];
+                }
+                else
+                {
+                    sorted[i].PreviousRecord = null;
                 }
             }
 
@@ -1492,11 +1497,10 @@ namespace ALVERO.SALVO.Inspection
             // changed.
             OnPropertyChanged("RawDeteriorationRecords", true, false, false);
 
-            // This filters on DeltaPerTunit, not on WillBeSkipped, so flagged records can still
-            // contribute here. Math.Abs makes falling rates positive, which keeps them valid input
-            // for the ln in FitLogNormal.
+            // Flagged records and records without a rate are left out. Math.Abs makes falling
+            // rates positive, which keeps them valid input for the ln in FitLogNormal.
             return RawDeteriorationRecords
-                    .Where(record => record.DeltaPerTunit != null)
+                    .Where(record => !record.WillBeSkipped && record.DeltaPerTunit != null)
                     .Select(record => Math.Abs((double)record.DeltaPerTunit))
                     .ToList();
         }

@@ -179,7 +179,7 @@ namespace ALVERO.SALVO.Inspection
 				sngMu = sngLnFPAve - sngFactor;
 				sngSigma = Math.Sqrt(2.0*(sngLnFPAve - sngMu));
 				sngTest = sngPrObs;
-				sngPrObs = MathTools.LogNCDF(sngFPExtreme, sngMu, sngSigma);
+				sngPrObs = MathTools.LogNCDF_Positive(sngFPExtreme, sngMu, sngSigma);
 				// When the probability at the extreme case starts falling, the loop has passed its
 				// peak, and it searches back with halving steps until the change is below 0.00001.
 				if (sngTest > sngPrObs)
@@ -197,7 +197,7 @@ namespace ALVERO.SALVO.Inspection
 						sngMu = sngLnFPAve - sngFactor;
 						sngSigma = Math.Sqrt(2.0*(sngLnFPAve - sngMu));
 						sngTest = sngPrObs;
-						sngPrObs = MathTools.LogNCDF(sngFPExtreme, sngMu, sngSigma);
+						sngPrObs = MathTools.LogNCDF_Positive(sngFPExtreme, sngMu, sngSigma);
 
 						sngDelta = sngDelta/2;
 					} while (Math.Abs(sngPrObs - sngTest) > 0.00001);
@@ -209,10 +209,10 @@ namespace ALVERO.SALVO.Inspection
 						sngMode = -1; //Modal value 2
 					}
 
-					// Steps the rate up by 3% until the lognormal tail below it is no more than
+					// Steps the rate up by 3% until the lognormal tail above it is no more than
 					// 1E-09.
 					sngEMinus6Rate = sngFPAverage;
-					while (MathTools.NormCDF((Math.Log(sngEMinus6Rate) - sngMu)/sngSigma) > 1E-09)
+					while (MathTools.LogNCDF_Positive(sngEMinus6Rate, sngMu, sngSigma) > 1E-09)
 					{
 						sngEMinus6Rate = sngEMinus6Rate*gcsngEMinus6Rate;
 					}
@@ -242,7 +242,7 @@ namespace ALVERO.SALVO.Inspection
 				sngMu = sngLnFPAve - sngFactor;
 				sngSigma = Math.Sqrt(2.0*(sngLnFPAve - sngMu));
 				sngTest = sngPrObs;
-				sngPrObs = MathTools.LogNCDF(sngFPExtreme, sngMu, sngSigma);
+				sngPrObs = MathTools.LogNCDF_Positive(sngFPExtreme, sngMu, sngSigma);
 
 				delta = delta/2;
 			} while (Math.Abs(sngPrObs - sngFPNotMore/100) > 0.00001 && counter < 100);
@@ -253,7 +253,7 @@ namespace ALVERO.SALVO.Inspection
 				sngMode = -1; //Modal value 1						
 
 			sngEMinus6Rate = sngFPAverage;
-			while (MathTools.NormCDF((Math.Log(sngEMinus6Rate) - sngMu)/sngSigma) > 0.000000001)
+			while (MathTools.LogNCDF_Positive(sngEMinus6Rate, sngMu, sngSigma) > 0.000000001)
 			{
 				sngEMinus6Rate = sngEMinus6Rate*gcsngEMinus6Rate;
 			}

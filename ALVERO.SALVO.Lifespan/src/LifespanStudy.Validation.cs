@@ -117,10 +117,6 @@ namespace ALVERO.SALVO.Lifespan
                 {
                     foreach (var f in asset.UnplannedReplaces)
                     {
-                        // In Costs mode burn-in is inverted alongside the cost inputs; Performance
-                        // mode inverts it as well, so it flips in either mode.
-                        f.BurnInPerenctage.Invert(); ;
-
                         f.DirectCosts.Invert();
                         f.PerOccasionPenaltyCosts.Invert();
                         f.DowntimePenaltyCost.Invert();

@@ -441,9 +441,9 @@ namespace ALVERO.SALVO.Maintenance
 
         public override double YValue(double xValue)
         {
-            // The normal CDF weights how far the plan interval is through the transition, from 0
-            // to 1. At the midpoint it is 0.5, which yields the mean life.
-            double x = MathTools.NormCDF(xValue, this.meanPlanIntVal, this.sDevPlanIntVal);
+            // The normal upper tail weights how far the plan interval is through the transition,
+            // from 1 to 0. At the midpoint it is 0.5, which yields the mean life.
+            double x = MathTools.NormCDF_Positive(xValue, this.meanPlanIntVal, this.sDevPlanIntVal);
 
             //Determine the Y value
             double YVal = this.meanExpLife.Expected + (x - 0.5) * this.rangeExpLife.Expected;
@@ -459,8 +459,8 @@ namespace ALVERO.SALVO.Maintenance
 
             // For example, conditions 10 and 30 give a mean of 20 and a standard deviation of (30
             // - 10) / 5 = 4, so almost all of the rise lies within 10 to 30. With rates 8 and 2
-            // the mean life is 5 and the range is 8 - 2 = 6. Y then goes from about 2 at x = 10 to
-            // 5 at x = 20 and about 8 at x = 30.
+            // the mean life is 5 and the range is 8 - 2 = 6. Y then goes from about 8 at x = 10 to
+            // 5 at x = 20 and about 2 at x = 30.
             meanPlanIntVal = (this.prolongation.TimeRate2.Condition.Expected + this.prolongation.TimeRate1.Condition.Expected) / 2;
 
             meanExpLife = (this.prolongation.TimeRate2.Rate.ForCalc() + this.prolongation.TimeRate1.Rate.ForCalc()) / 2;
@@ -477,7 +477,7 @@ namespace ALVERO.SALVO.Maintenance
         /// </summary>
         public override SampleRangeCalc YValueSensitive(double xValue)
         {
-            double x = MathTools.NormCDF(xValue, this.meanPlanIntVal, this.sDevPlanIntVal);
+            double x = MathTools.NormCDF_Positive(xValue, this.meanPlanIntVal, this.sDevPlanIntVal);
 
             //Determine the Y value
             SampleRangeCalc YVal = this.meanExpLife + (x - 0.5) * this.rangeExpLife;

@@ -251,8 +251,6 @@ namespace ALVERO.SALVO.Maintenance
                     //Unplanned Replaces
                     foreach (var replace in study.UnplannedReplaces)
                     {
-                        // Burn-in percentage is flipped in both Cost and Reliability modes.
-                        replace.BurnInPerenctage.Invert();
                         replace.DirectCosts.Invert();
                         replace.PerOccasionPenaltyCosts.Invert();
                         replace.DowntimePenaltyCost.Invert();

@@ -265,9 +265,8 @@ namespace ALVERO.SALVO.Maths
         /// </summary>
         public static double LogNInverseCDF(double y, double mu, double sigma)
         {
-            // Bisection stops when the bracket is narrower than sigma/100. It never looks at y:
-            // the target is fixed at a positive CDF of 0.95, an upper-tail probability of 0.95 by
-            // the normal approximation used here.
+            // Bisection stops when the bracket is narrower than sigma/100. The target is the
+            // cumulative probability y.
             double useErrorBit = sigma / 100.0;
             double iterStep = Math.Pow(sigma, 2);
 
@@ -279,7 +278,7 @@ namespace ALVERO.SALVO.Maths
             bool finish = false;
             while (!(finish))
             {
-                if (ALVERO.SALVO.Maths.MathTools.LogNCDF_Positive(lastx, mu, sigma) > 0.95)
+                if (ALVERO.SALVO.Maths.MathTools.LogNCDF(lastx, mu, sigma) > y)
                 {
                     lastxHigh = lastx;
                 }
@@ -347,9 +346,8 @@ namespace ALVERO.SALVO.Maths
             const double b5 = 1.330274429;
             const double p = 0.231642;
 
-            // The polynomial gives the upper tail Q(|x|). For x > 0 it returns Q(x), not 1-Q(x),
-            // so the branches look swapped compared with the standard CDF. x = 0 gives about 0.5
-            // either way.
+            // The polynomial gives the upper tail Q(|x|). For x > 0 it returns 1-Q(x), and for
+            // x <= 0 it returns Q(-x). x = 0 gives about 0.5.
             if (0 < x)
             {
                 reverseSign = false;
@@ -369,11 +367,11 @@ namespace ALVERO.SALVO.Maths
 
             if (!reverseSign)
             {
-                return normdf;
+                return 1.0 - normdf;
             }
             else
             {
-                return 1.0 - normdf;
+                return normdf;
             }
         }
 

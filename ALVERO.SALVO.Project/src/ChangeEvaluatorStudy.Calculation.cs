@@ -176,7 +176,7 @@ namespace ALVERO.SALVO.Project
                                                     SampleRangeValueType.Expected,
                                                     SampleRangeValueType.Expected,
                                                     approvalType,
-                                                    approvalThreshold, rcfRange.Min,
+                                                    approvalThreshold, rcfRange.Expected,
                                                     false, true,
                                                     nf, discountRate).Calculate();
 
@@ -185,7 +185,7 @@ namespace ALVERO.SALVO.Project
                                                         SampleRangeValueType.Min,
                                                         SampleRangeValueType.Min,
                                                         approvalType,
-                                                        approvalThreshold, rcfRange.Expected,
+                                                        approvalThreshold, rcfRange.Min,
                                                         false, true,
                                                         nf, discountRate).Calculate();
 

@@ -255,7 +255,7 @@ namespace ALVERO.SALVO.Schedule
         // Changing TaskDefinitions rebuilds the discount tables for the modes below, so for those
         // modes it must be set after InitObjective, which sets NumPeriods and TimeUnitsPerYear and
         // would otherwise overwrite the tables. Max throws on an empty list.
-        if (calcMode == ObjectiveModeEnum.WindowDiscountLastDone)
+        if (calcMode == ObjectiveModeEnum.WindowDiscountLastDone || calcMode == ObjectiveModeEnum.WindowDiscountLastDoneEarliest)
         {
           var maxLastDone = TaskDefinitions.Max(td => td.LastDoneIntervalsBeforeStart);
 
@@ -1232,7 +1232,7 @@ namespace ALVERO.SALVO.Schedule
 
     /// <summary>
     /// Sets rates, then builds the three discount tables with keys 0..NumPeriods. The linear modes
-    /// leave their rates for the TaskDefinitions setter to fill.
+    /// and WindowDiscountLastDoneEarliest leave their rates for the TaskDefinitions setter to fill.
     /// </summary>
     internal void InitObjective(
         Int32 intScheduleLength, Double timeUnitsPerYear, Double sngDiscountPct, 

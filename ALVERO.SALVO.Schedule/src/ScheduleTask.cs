@@ -183,8 +183,8 @@ namespace ALVERO.SALVO.Schedule
 		}
 
 		/// <summary>
-		/// This overload never passes true for a loaded task, so a change that goes through here
-		/// does not reset the schedule's results while IsLoaded is set.
+		/// This overload passes true only for a loaded task, so a calculation-affecting change that
+		/// goes through here resets the schedule's results once IsLoaded is set.
 		/// </summary>
 		private void ScheduleTaskPropertyChanged(string propertyName)
 		{
@@ -192,11 +192,11 @@ namespace ALVERO.SALVO.Schedule
 			{
 				if (IsLoaded)
 				{
-					ScheduleTaskPropertyChanged(propertyName, false, true);
+					ScheduleTaskPropertyChanged(propertyName, true, true);
 				}
 				else
 				{
-					ScheduleTaskPropertyChanged(propertyName, true, true);
+					ScheduleTaskPropertyChanged(propertyName, false, true);
 				}
 			}
 			else
@@ -2160,73 +2160,80 @@ namespace ALVERO.SALVO.Schedule
 					MaintenanceDecision md = FeederDecisionVersion as MaintenanceDecision;
 					MaintenanceStudy mStudy = md.SelectedMaintenanceStudy;
 					// The study is cloned into the default session inside a transaction, and that
-					// transaction is rolled back at the end, so the clone and its results are
-					// never committed. The rollback ends whatever transaction is open on that
-					// session, including one that was already open before this method.
+					// transaction is rolled back at the end, also when the calculation throws, so the
+					// clone and its results are never committed. The rollback ends whatever
+					// transaction is open on that session, including one that was already open
+					// before this method.
 					if (!XpoDefault.Session.InTransaction)
 					{
 						XpoDefault.Session.BeginTransaction();
 					}
-					MaintenanceStudy ms = (MaintenanceStudy)mStudy.Clone(XpoDefault.Session);
-					ms.calculating = true;
-					ms.PenaltyCosts.Cost = new LumpSum(XpoDefault.Session, 0);
-					ms.DowntimePenaltyCosts.Duration.Cost = new LumpSum(XpoDefault.Session, 0);
-					ms.PenaltyCosts.CostType = CostsTypeEnum.LumpSum;
-					ms.DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.LumpSum;
-					ms.OpportunityInterval = null;
-					ms.CalculationStartInterval = MinInterval * TimeMultiplierScheduleToTask;
-					ms.CalculationIntervalStep = TimeMultiplierScheduleToTask;
-					ms.NumberOfIntervals = Convert.ToUInt32(MaxInterval - MinInterval + 2);
-					// The first run keeps the study's direct costs. Each interval's total
-					// multiplied by its length is recorded so the second run, with direct costs
-					// set to zero, can take the difference as the direct cost alone.
-					MaintenanceResults msr = ms.CalculateInternal(null, false, 0);
-					msr.IsLoaded = true;
-					Dictionary<int, double> directCostValues = new Dictionary<int, double>();
-					foreach (MaintenanceResultsEntry result in msr.Results)
+					try
 					{
-						if (result.ResultsType == MaintenanceResultsTypeEnum.Basic)
+						MaintenanceStudy ms = (MaintenanceStudy)mStudy.Clone(XpoDefault.Session);
+						ms.calculating = true;
+						ms.PenaltyCosts.Cost = new LumpSum(XpoDefault.Session, 0);
+						ms.DowntimePenaltyCosts.Duration.Cost = new LumpSum(XpoDefault.Session, 0);
+						ms.PenaltyCosts.CostType = CostsTypeEnum.LumpSum;
+						ms.DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.LumpSum;
+						ms.OpportunityInterval = null;
+						ms.CalculationStartInterval = MinInterval * TimeMultiplierScheduleToTask;
+						ms.CalculationIntervalStep = TimeMultiplierScheduleToTask;
+						ms.NumberOfIntervals = Convert.ToUInt32(MaxInterval - MinInterval + 2);
+						// The first run keeps the study's direct costs. Each interval's total
+						// multiplied by its length is recorded so the second run, with direct costs
+						// set to zero, can take the difference as the direct cost alone.
+						MaintenanceResults msr = ms.CalculateInternal(null, false, 0);
+						msr.IsLoaded = true;
+						Dictionary<int, double> directCostValues = new Dictionary<int, double>();
+						foreach (MaintenanceResultsEntry result in msr.Results)
 						{
-							int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
-							// Only the first row at each converted interval is kept. Feeder
-							// intervals that round to the same schedule interval do not overwrite
-							// one another.
-							if (!directCostValues.ContainsKey(interval))
+							if (result.ResultsType == MaintenanceResultsTypeEnum.Basic)
 							{
-								directCostValues.Add(interval, (result.Total.Expected * result.Interval));
+								int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
+								// Only the first row at each converted interval is kept. Feeder
+								// intervals that round to the same schedule interval do not overwrite
+								// one another.
+								if (!directCostValues.ContainsKey(interval))
+								{
+									directCostValues.Add(interval, (result.Total.Expected * result.Interval));
+								}
 							}
 						}
-					}
 
-					ms.DirectCosts.Cost = new LumpSum(XpoDefault.Session, 0);
-					ms.DirectCosts.CostType = CostsTypeEnum.LumpSum;
-					MaintenanceResults results = ms.CalculateInternal(null, false, 0);
-					results.IsLoaded = true;
-					foreach (MaintenanceResultsEntry result in results.Results)
-					{
-						if (result.ResultsType == MaintenanceResultsTypeEnum.Basic)
+						ms.DirectCosts.Cost = new LumpSum(XpoDefault.Session, 0);
+						ms.DirectCosts.CostType = CostsTypeEnum.LumpSum;
+						MaintenanceResults results = ms.CalculateInternal(null, false, 0);
+						results.IsLoaded = true;
+						foreach (MaintenanceResultsEntry result in results.Results)
 						{
-							int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
-							ScheduleTaskFeederResultEntry taskResult = new ScheduleTaskFeederResultEntry(Session);
-							taskResult.Interval = interval;
-							taskResult.Risked = result.RiskAndReliabilityTotal.Expected * CurrencyRate * NumberOfAssets * TimeMultiplierScheduleToTask;
-							taskResult.Operating = result.OperatingCosts.Expected * CurrencyRate * NumberOfAssets * TimeMultiplierScheduleToTask;
-							taskResult.Performance = result.FallingPerformanceCosts.Expected * CurrencyRate * NumberOfAssets * TimeMultiplierScheduleToTask;
-							taskResult.Amortised = result.ProlongationCosts.Expected * CurrencyRate * NumberOfAssets * TimeMultiplierScheduleToTask;
-							// Direct cost is the with-direct total minus the without-direct total,
-							// each multiplied by the interval length. For example, 30 × 4 - 20 × 4
-							// = 40 before currency and asset scaling. The lookup throws if the
-							// second run gives an interval the first run did not.
-							taskResult.Direct = (directCostValues[interval] - (result.Total.Expected * result.Interval)) * CurrencyRate * NumberOfAssets;
-							taskResult.Penalty = 0;
-							taskResult.Total = taskResult.Direct + taskResult.Risked + taskResult.Operating + taskResult.Performance + taskResult.Amortised;
-							taskResult.DowntimePlanned = mStudy.DowntimePenaltyCosts.Total.Expected * NumberOfAssets;
-							AddFeederTaskResult(taskResult);
+							if (result.ResultsType == MaintenanceResultsTypeEnum.Basic)
+							{
+								int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
+								ScheduleTaskFeederResultEntry taskResult = new ScheduleTaskFeederResultEntry(Session);
+								taskResult.Interval = interval;
+								taskResult.Risked = result.RiskAndReliabilityTotal.Expected * CurrencyRate * NumberOfAssets * TimeMultiplierScheduleToTask;
+								taskResult.Operating = result.OperatingCosts.Expected * CurrencyRate * NumberOfAssets * TimeMultiplierScheduleToTask;
+								taskResult.Performance = result.FallingPerformanceCosts.Expected * CurrencyRate * NumberOfAssets * TimeMultiplierScheduleToTask;
+								taskResult.Amortised = result.ProlongationCosts.Expected * CurrencyRate * NumberOfAssets * TimeMultiplierScheduleToTask;
+								// Direct cost is the with-direct total minus the without-direct total,
+								// each multiplied by the interval length. For example, 30 × 4 - 20 × 4
+								// = 40 before currency and asset scaling. The lookup throws if the
+								// second run gives an interval the first run did not.
+								taskResult.Direct = (directCostValues[interval] - (result.Total.Expected * result.Interval)) * CurrencyRate * NumberOfAssets;
+								taskResult.Penalty = 0;
+								taskResult.Total = taskResult.Direct + taskResult.Risked + taskResult.Operating + taskResult.Performance + taskResult.Amortised;
+								taskResult.DowntimePlanned = mStudy.DowntimePenaltyCosts.Total.Expected * NumberOfAssets;
+								AddFeederTaskResult(taskResult);
+							}
 						}
+						msr.Delete();
+						results.Delete();
 					}
-					msr.Delete();
-					results.Delete();
-					XpoDefault.Session.RollbackTransaction();
+					finally
+					{
+						XpoDefault.Session.RollbackTransaction();
+					}
 					break;
 				case ScheduleTaskType.Lifespan:
 					LifespanDecision ld = FeederDecisionVersion as LifespanDecision;
@@ -2235,100 +2242,106 @@ namespace ALVERO.SALVO.Schedule
 					{
 						XpoDefault.Session.BeginTransaction();
 					}
-					LifespanStudy ls = (LifespanStudy)lStudy.Clone(XpoDefault.Session, null);
-					// Calculate new asset for first set of costs
-					ls.calculating = true;
-					ls.OpportunityInterval = null;
-					ls.NewAsset.CalculateStartPeriod = MinInterval * TimeMultiplierScheduleToTask;
-					ls.NewAsset.CalculateInterval = TimeMultiplierScheduleToTask;
-					ls.NumberOfIntervals = Convert.ToUInt32(MaxInterval - MinInterval + 2);
-					// The lifespan clone is calculated with a fixed discount rate of 0.1 percent
-					// per year instead of the study's own rate. The clone is rolled back, so the
-					// study itself keeps its rate.
-					ls.DiscountRatePercentPerYear = 0.1;
-					// The first new-asset run records the direct and penalty costs for each
-					// interval. The second run sets those costs and downtime to zero, and the
-					// recorded values are added back to the second run's total.
-					LifespanResults lsr = ls.CalculateNewAssetInternal(null, false, true);
-					lsr.IsLoaded = true;
-					directCostValues = new Dictionary<int, double>();
-					Dictionary<int, double> penaltyCostValues = new Dictionary<int, double>();
-					foreach (LifespanResultsEntry result in lsr.Results)
+					try
 					{
-						int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
-						if (!directCostValues.ContainsKey(interval))
-						{
-							directCostValues.Add(interval, result.DirectCost.Expected);
-						}
-						if (!penaltyCostValues.ContainsKey(interval))
-						{
-							penaltyCostValues.Add(interval, result.PenaltyCost.Expected);
-						}
-					}
-
-					// Calculate new asset for second set of costs					
-					ls.NewAsset.DirectCosts.Cost = new LumpSum(XpoDefault.Session, 0);
-					ls.NewAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
-					ls.NewAsset.PenaltyCosts.Cost = new LumpSum(XpoDefault.Session, 0);
-					ls.NewAsset.PenaltyCosts.CostType = CostsTypeEnum.LumpSum;
-					ls.NewAsset.DowntimePenaltyCosts.Duration.Cost = new LumpSum(XpoDefault.Session, 0);
-					ls.NewAsset.DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.LumpSum;
-					LifespanResults lr = ls.CalculateNewAssetInternal(null, false, true);
-					lr.IsLoaded = true;
-					foreach (LifespanCyclicResultsEntry result in lr.Results)
-					{
-						int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
-						ScheduleTaskFeederResultEntry taskResult = new ScheduleTaskFeederResultEntry(Session);
-						taskResult.Interval = interval;
-						// "N" marks new-asset rows. ConsequencesOfDelay and the lifespan candidate
-						// costs filter on this tag.
-						taskResult.Tag = "N";
-						taskResult.Risked = result.RiskAndReliabilityTotal.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
-						taskResult.Direct = directCostValues[interval] * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
-						taskResult.Penalty = penaltyCostValues[interval] * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
-						taskResult.Operating = result.OperatingCostTotal.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
-						taskResult.Performance = result.FallingPerformanceCost.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
-						taskResult.Total = (result.Total.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets) + taskResult.Penalty + taskResult.Direct;
-						taskResult.PVInfinity = result.PVInfinityCyclic.Expected;
-
-						taskResult.DowntimePlanned = lStudy.NewAsset.DowntimePenaltyCosts.Total.Expected * NumberOfAssets;
-
-						taskResult.EndOfLife = result.EndOfLifeCost.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
-						AddFeederTaskResult(taskResult);
-					}
-
-					lsr.Delete();
-					lr.Delete();
-					// A current asset adds rows tagged "C" over the 0-based upgrade window.
-					// GetCandidateTaskInfo reads these as the cyclic-dependent first-event costs.
-					if (ls.HasCurrentAsset)
-					{
-						ls.CurrentAsset.CalculateStartPeriod = EarliestUpgradeEffectivePeriod * TimeMultiplierScheduleToTask;
-						ls.CurrentAsset.CalculateInterval = TimeMultiplierScheduleToTask;
-						ls.NumberOfIntervals = Convert.ToUInt32(LatestUpgradeEffectivePeriod - EarliestUpgrade + 2);
-						ls.DiscountRatePercentPerYear = 0.1;
+						LifespanStudy ls = (LifespanStudy)lStudy.Clone(XpoDefault.Session, null);
+						// Calculate new asset for first set of costs
 						ls.calculating = true;
-						LifespanPreCyclicResults lsrr = ls.CalculateCurrentAssetInternal(new SampleRangeCalc(0), new double?(0), null, null, null, false, true);
-						lsrr.IsLoaded = true;
-						foreach (LifespanPreCyclicResultsEntry result in lsrr.Results)
+						ls.OpportunityInterval = null;
+						ls.NewAsset.CalculateStartPeriod = MinInterval * TimeMultiplierScheduleToTask;
+						ls.NewAsset.CalculateInterval = TimeMultiplierScheduleToTask;
+						ls.NumberOfIntervals = Convert.ToUInt32(MaxInterval - MinInterval + 2);
+						// The lifespan clone is calculated with a fixed discount rate of 0.1 percent
+						// per year instead of the study's own rate. The clone is rolled back, so the
+						// study itself keeps its rate.
+						ls.DiscountRatePercentPerYear = 0.1;
+						// The first new-asset run records the direct and penalty costs for each
+						// interval. The second run sets those costs and downtime to zero, and the
+						// recorded values are added back to the second run's total.
+						LifespanResults lsr = ls.CalculateNewAssetInternal(null, false, true);
+						lsr.IsLoaded = true;
+						Dictionary<int, double> directCostValues = new Dictionary<int, double>();
+						Dictionary<int, double> penaltyCostValues = new Dictionary<int, double>();
+						foreach (LifespanResultsEntry result in lsr.Results)
 						{
 							int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
-							// Interval 0 is treated as 1, so the per-interval averages below never
-							// divide by zero.
-							int intervalmod = (interval == 0) ? 1 : interval;
+							if (!directCostValues.ContainsKey(interval))
+							{
+								directCostValues.Add(interval, result.DirectCost.Expected);
+							}
+							if (!penaltyCostValues.ContainsKey(interval))
+							{
+								penaltyCostValues.Add(interval, result.PenaltyCost.Expected);
+							}
+						}
+
+						// Calculate new asset for second set of costs					
+						ls.NewAsset.DirectCosts.Cost = new LumpSum(XpoDefault.Session, 0);
+						ls.NewAsset.DirectCosts.CostType = CostsTypeEnum.LumpSum;
+						ls.NewAsset.PenaltyCosts.Cost = new LumpSum(XpoDefault.Session, 0);
+						ls.NewAsset.PenaltyCosts.CostType = CostsTypeEnum.LumpSum;
+						ls.NewAsset.DowntimePenaltyCosts.Duration.Cost = new LumpSum(XpoDefault.Session, 0);
+						ls.NewAsset.DowntimePenaltyCosts.Duration.CostType = CostsTypeEnum.LumpSum;
+						LifespanResults lr = ls.CalculateNewAssetInternal(null, false, true);
+						lr.IsLoaded = true;
+						foreach (LifespanCyclicResultsEntry result in lr.Results)
+						{
+							int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
 							ScheduleTaskFeederResultEntry taskResult = new ScheduleTaskFeederResultEntry(Session);
 							taskResult.Interval = interval;
-							taskResult.Tag = "C";
-							taskResult.Direct = lStudy.NewAsset.DirectCosts.Curve.YValueSensitive(0).Expected + lStudy.GetOneOffCostsTotal().Expected;
-							taskResult.Risked = result.RiskAndReliabilityTotal.Expected * CurrencyRate * Convert.ToDouble(NumberOfAssets) / intervalmod;
-							taskResult.Operating = result.OperatingCostTotal.Expected * CurrencyRate * Convert.ToDouble(NumberOfAssets) / intervalmod;
-							taskResult.Performance = result.FallingPerformanceCost.Expected * CurrencyRate * Convert.ToDouble(NumberOfAssets) / intervalmod;
-							taskResult.EndOfLife = result.EndOfLifeCost.Expected * CurrencyRate * NumberOfAssets;
-							taskResult.DowntimePlanned = 0;
+							// "N" marks new-asset rows. ConsequencesOfDelay and the lifespan candidate
+							// costs filter on this tag.
+							taskResult.Tag = "N";
+							taskResult.Risked = result.RiskAndReliabilityTotal.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
+							taskResult.Direct = directCostValues[interval] * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
+							taskResult.Penalty = penaltyCostValues[interval] * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
+							taskResult.Operating = result.OperatingCostTotal.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
+							taskResult.Performance = result.FallingPerformanceCost.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
+							taskResult.Total = (result.Total.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets) + taskResult.Penalty + taskResult.Direct;
+							taskResult.PVInfinity = result.PVInfinityCyclic.Expected;
+
+							taskResult.DowntimePlanned = lStudy.NewAsset.DowntimePenaltyCosts.Total.Expected * NumberOfAssets;
+
+							taskResult.EndOfLife = result.EndOfLifeCost.Expected * CurrencyRate * TimeMultiplierScheduleToTask * NumberOfAssets;
 							AddFeederTaskResult(taskResult);
 						}
+
+						lsr.Delete();
+						lr.Delete();
+						// A current asset adds rows tagged "C" over the 0-based upgrade window.
+						// GetCandidateTaskInfo reads these as the cyclic-dependent first-event costs.
+						if (ls.HasCurrentAsset)
+						{
+							ls.CurrentAsset.CalculateStartPeriod = EarliestUpgradeEffectivePeriod * TimeMultiplierScheduleToTask;
+							ls.CurrentAsset.CalculateInterval = TimeMultiplierScheduleToTask;
+							ls.NumberOfIntervals = Convert.ToUInt32(LatestUpgradeEffectivePeriod - EarliestUpgrade + 2);
+							ls.DiscountRatePercentPerYear = 0.1;
+							ls.calculating = true;
+							LifespanPreCyclicResults lsrr = ls.CalculateCurrentAssetInternal(new SampleRangeCalc(0), new double?(0), null, null, null, false, true);
+							lsrr.IsLoaded = true;
+							foreach (LifespanPreCyclicResultsEntry result in lsrr.Results)
+							{
+								int interval = CommonUtilities.ConvertToInt(result.Interval / TimeMultiplierScheduleToTask, 0, false);
+								// Interval 0 is treated as 1, so the per-interval averages below never
+								// divide by zero.
+								int intervalmod = (interval == 0) ? 1 : interval;
+								ScheduleTaskFeederResultEntry taskResult = new ScheduleTaskFeederResultEntry(Session);
+								taskResult.Interval = interval;
+								taskResult.Tag = "C";
+								taskResult.Direct = lStudy.NewAsset.DirectCosts.Curve.YValueSensitive(0).Expected + lStudy.GetOneOffCostsTotal().Expected;
+								taskResult.Risked = result.RiskAndReliabilityTotal.Expected * CurrencyRate * Convert.ToDouble(NumberOfAssets) / intervalmod;
+								taskResult.Operating = result.OperatingCostTotal.Expected * CurrencyRate * Convert.ToDouble(NumberOfAssets) / intervalmod;
+								taskResult.Performance = result.FallingPerformanceCost.Expected * CurrencyRate * Convert.ToDouble(NumberOfAssets) / intervalmod;
+								taskResult.EndOfLife = result.EndOfLifeCost.Expected * CurrencyRate * NumberOfAssets;
+								taskResult.DowntimePlanned = 0;
+								AddFeederTaskResult(taskResult);
+							}
+						}
 					}
-					XpoDefault.Session.RollbackTransaction();
+					finally
+					{
+						XpoDefault.Session.RollbackTransaction();
+					}
 					break;
 			}
 
@@ -2740,7 +2753,7 @@ namespace ALVERO.SALVO.Schedule
 				// This repeats the loaded-state setup for the newly linked feeder's study.
 				OnLoaded();
 			}
-			else if (Enum.IsDefined(typeof(ScheduleTaskType), tempTaskType))
+			else if (tempTaskType.HasValue && Enum.IsDefined(typeof(ScheduleTaskType), tempTaskType))
 			{
 				TaskType = (ScheduleTaskType)tempTaskType.Value;
 			}

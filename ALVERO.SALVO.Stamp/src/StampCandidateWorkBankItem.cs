@@ -1190,8 +1190,9 @@ namespace ALVERO.SALVO.Stamp
                 if (HasFeederStudy)
                 {
                     // Feeder downtime is rescaled into the decision's downtime unit. Example: a
-                    // multiplier of 52/12 turns 3 feeder units into 13.
-                    return ScheduleFeeder.StampPlannedDowntimeDuration * DowntimeMultiplierScheduleToTask;
+                    // multiplier of 8760/365 (feeder in hours, decision in days) turns 48 feeder
+                    // units into 2.
+                    return ScheduleFeeder.StampPlannedDowntimeDuration / DowntimeMultiplierScheduleToTask;
                 }
                 return plannedDowntimeDuration;
             }

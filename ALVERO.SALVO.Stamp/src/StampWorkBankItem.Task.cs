@@ -180,7 +180,7 @@ namespace ALVERO.SALVO.Stamp
         public double PlannedCostDirect3 { get => ScheduleFeeder != null ? ScheduleFeeder.StampPlannedCostDirect3 : plannedCostDirect3; set { plannedCostDirect3 = value; StampWorkBankItemPropertyChanged(nameof(PlannedCostDirect3), true, true, true); } }
         public double PlannedCostPenalty { get => ScheduleFeeder != null ? ScheduleFeeder.StampPlannedCostPenalty : plannedCostPenalty; set { plannedCostPenalty = value; StampWorkBankItemPropertyChanged(nameof(PlannedCostPenalty), true, true, true); } }
         public double PlannedCostDowntime { get => ScheduleFeeder != null ? ScheduleFeeder.StampPlannedCostDowntime : plannedCostDowntime; set { plannedCostDowntime = value; StampWorkBankItemPropertyChanged(nameof(PlannedCostDowntime), true, true, true); } }
-        public double PlannedDowntimeDuration { get => ScheduleFeeder != null ? ScheduleFeeder.StampPlannedDowntimeDuration * DowntimeMultiplierScheduleToTask : plannedDowntimeDuration; set { plannedDowntimeDuration = value; StampWorkBankItemPropertyChanged(nameof(PlannedDowntimeDuration), true, true, true); } }
+        public double PlannedDowntimeDuration { get => ScheduleFeeder != null ? ScheduleFeeder.StampPlannedDowntimeDuration / DowntimeMultiplierScheduleToTask : plannedDowntimeDuration; set { plannedDowntimeDuration = value; StampWorkBankItemPropertyChanged(nameof(PlannedDowntimeDuration), true, true, true); } }
         public double PlannedCostDirectTotal => PlannedCostDirect1 + PlannedCostDirect2 + PlannedCostDirect3;
         public double ImpactOfDelay { get => impactOfDelay; set { impactOfDelay = value; StampWorkBankItemPropertyChanged(nameof(ImpactOfDelay), true, true, true); } }
 

@@ -798,13 +798,14 @@ namespace ALVERO.SALVO.APT.UI.Core
             //Unselect old
             if (e.OldValue != null)
             {
-                ObservableCollection<BasicOrganisationalObject> oldItems = e.OldValue as ObservableCollection<BasicOrganisationalObject>;
+                IList<BasicOrganisationalObject> oldItems = e.OldValue as IList<BasicOrganisationalObject>;
 
                 // The old handler is already removed above, so this second removal does no harm.
-                // The old collection is then walked to clear flags. InvalidOperationException from
-                // enumerating while it changes is swallowed, which may leave some items still
-                // selected.
-                oldItems.CollectionChanged -= SelectedObjects_CollectionChanged;
+                // The old list, observable or plain, is then walked to clear flags.
+                // InvalidOperationException from enumerating while it changes is swallowed, which
+                // may leave some items still selected.
+                if (oldItems is ObservableCollection<BasicOrganisationalObject> oldObservable)
+                    oldObservable.CollectionChanged -= SelectedObjects_CollectionChanged;
                 // Unticking the old items takes nothing out of the new list.
                 ctrl.unselectingOldObjects = true;
                 try

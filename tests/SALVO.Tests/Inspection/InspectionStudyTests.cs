@@ -168,6 +168,22 @@ namespace SALVO.Tests.Inspection
             Assert.Equal(0.05, 1 - MathNet.Numerics.Distributions.Normal.CDF(mu, sigma, Math.Log(1.5)), 3);
         }
 
+        [Fact]
+        public void RawDeteriorationRecords_FitOnlyTheRatesNotSkipped()
+        {
+            FailurePrediction fp = PipeworkStudy().FailurePrediction;
+            // Wall readings falling to failure: a fall, then no change and a rise, both skipped.
+            var records = new[] { 10.0, 9.0, 9.0, 10.0 }.Select((r, i) => new InspectionDeteriorationRecord(uow, true)
+                { Location = "A", Date = new DateTime(2020 + i, 1, 1), Reading = r }).ToArray();
+            fp.RawDeteriorationRecords.AddRange(records);
+
+            Assert.Single(fp.ProcessRawDeteriorationRecords());
+
+            // Without the first reading, the second has no predecessor left.
+            fp.RawDeteriorationRecords.Remove(records[0]);
+            Assert.Empty(fp.ProcessRawDeteriorationRecords());
+        }
+
         [Theory]
         [InlineData(true, false)]
         [InlineData(false, true)]

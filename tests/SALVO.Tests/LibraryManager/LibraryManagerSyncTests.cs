@@ -194,5 +194,46 @@ namespace SALVO.Tests.LibraryManager
                 Assert.Equal(("P1", "My Studies"), (((AssetGroup)stub.Decision.Parent).GroupId, ((OrganisationalUnit)stub.Decision.Parent.Parent).Name));
             }
         }
+
+        /// <summary>
+        /// The secondary library's folder "Plant B" holding asset group "P2" "Pumps" is known to
+        /// the primary one, by their remote Oids, as "Plant A" holding "P1" "Pumps". The structure
+        /// import with updating on renames the folder and gives the group its new ID.
+        /// </summary>
+        [Fact]
+        public void TheStructureImportWritesARenamedFolderAndAGroupsNewId()
+        {
+            int folderOid, groupOid;
+            using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
+            {
+                OrganisationalUnit plant = new OrganisationalUnit(remote, true) { Name = "Plant B" };
+                AssetGroup pumps = new AssetGroup(remote, true) { GroupId = "P2", Name = "Pumps", Parent = plant };
+                remote.CommitChanges();
+                (folderOid, groupOid) = (plant.Oid, pumps.Oid);
+            }
+            using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                OrganisationalUnit plant = new OrganisationalUnit(local, true) { Name = "Plant A", RemoteObjectOid = folderOid };
+                new AssetGroup(local, true) { GroupId = "P1", Name = "Pumps", Parent = plant, RemoteObjectOid = groupOid };
+                local.CommitChanges();
+            }
+            string structure, msg = string.Empty;
+            int count = 0, imported = 0, existing = 0, jobs = 0;
+            using (UnitOfWork remote = SALVODbUtilities.GetNewUnitOfWork(true))
+            {
+                structure = new ExternalLibrary10CSVImportExporter(remote, SALVODbUtilities.GetDefaultAssetGroup(remote, false), true, true, false).ExportToCSVString(ref msg, ref count);
+            }
+            using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                Assert.True(new ExternalLibrary10CSVImportExporter(local, SALVODbUtilities.GetDefaultAssetGroup(local, false), true, true, false).ImportFromCSVString(structure, ref msg, ref imported, ref existing, ref jobs, true), msg);
+                local.CommitChanges();
+            }
+
+            using (UnitOfWork local = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                AssetGroup pumps = local.Query<AssetGroup>().ToList().Single(g => g.RemoteObjectOid == groupOid);
+                Assert.Equal(("P2", "Plant B"), (pumps.GroupId, ((OrganisationalUnit)pumps.Parent).Name));
+            }
+        }
     }
 }

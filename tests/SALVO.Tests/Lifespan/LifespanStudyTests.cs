@@ -273,6 +273,19 @@ namespace SALVO.Tests.Lifespan
             Assert.Equal(study.NewAssetResults.NamedResultsExpected[NamedResultEntryEnum.Optimum].Interval, study.NewAssetSensitivtyResults[0].Interval);
         }
 
+        [Fact]
+        public void ACostSensitivityRunLeavesTheBurnInPercentageAsEntered()
+        {
+            LifespanStudy study = LifespanTest.GetPumpAStudy(uow);
+            study.NewAsset.HasReliabilityCashflows = true;
+            var burnIn = study.NewAsset.UnplannedReplaces[0].BurnInPerenctage;
+            burnIn.Reset(0.9, 1, 1.1);
+
+            LifespanStudy.InvertForSensitivity(study, SensitivityTypeEnum.MinMax);
+
+            Assert.Equal((0.9, 1.1), (burnIn.Min, burnIn.Max));
+        }
+
         /// <summary>
         /// An edit of the current asset clears only the current-asset results; an edit of the new
         /// asset clears both, since the current asset is valued against the new one.

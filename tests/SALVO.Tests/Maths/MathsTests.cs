@@ -47,6 +47,22 @@ namespace SALVO.Tests.Maths
         {
             Assert.Equal(3.841459, MathTools.ChiSquaredPPF(0.95, 1), 5);
         }
+
+        [Fact]
+        public void NormalCdfIsTheLowerTail()
+        {
+            Assert.Equal(0.97725, MathTools.NormCDF(2), 5);
+            Assert.Equal(0.02275, MathTools.NormCDF_Positive(2, 0, 1), 5);
+        }
+
+        [Theory]
+        [InlineData(0.5, 2.718)]
+        [InlineData(0.95, 6.185)]
+        public void LognormalQuantileFollowsTheProbability(double y, double expected)
+        {
+            // mu 1, sigma 0.5: the median is e, the 95th percentile e^(1 + 1.645 * 0.5).
+            Assert.Equal(expected, MathTools.LogNInverseCDF(y, 1, 0.5), 0.005);
+        }
     }
 
     public class FinancialTests

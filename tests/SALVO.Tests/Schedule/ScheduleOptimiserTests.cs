@@ -209,6 +209,41 @@ namespace SALVO.Tests.Schedule
             Assert.Contains(nameof(ScheduleDecision.ScheduleResults), announced);
         }
 
+        [Fact]
+        public void CurrencyRateChangeOfALoadedTaskDropsTheResults()
+        {
+            ScheduleDecision schedule = NewSchedule();
+            ScheduleTask task = AddService(schedule, "A", 4);
+            schedule.AssembleSchedule(ScheduleSeedCandidateTimingEnum.Preferred);
+
+            task.CurrencyRate = 2;
+
+            Assert.False(schedule.TasksAreCalculated);
+            Assert.Empty(schedule.ScheduleResults);
+        }
+
+        [Fact]
+        public void UnmatchedTaskWithNoStoredTypeKeepsItsType()
+        {
+            ScheduleTask task = AddService(NewSchedule(), "A", 4);
+            task.MatchScheduleTaskToDecisionVersion(Enumerable.Empty<AssetGroup>().AsQueryable());
+            Assert.Equal(ScheduleTaskType.CyclicManual, task.TaskType);
+        }
+
+        [Fact]
+        public void LastDoneEarliestWindowModeDiscountsLaterPeriods()
+        {
+            ScheduleDecision schedule = NewSchedule();
+            ScheduleTask task = AddService(schedule, "A", 4);
+            schedule.CalculateTasks();
+            var taskInfos = new System.Collections.Generic.List<ITaskInfo> { task.GetCandidateTaskInfo(ScheduleSeedCandidateTimingEnum.Preferred) };
+
+            Objective objective = schedule.CreateObjective(ObjectiveModeEnum.WindowDiscountLastDoneEarliest, taskInfos);
+
+            Assert.True(objective.DiscountRatePerPeriod > 0);
+            Assert.True(objective.discountFactors[24] < objective.discountFactors[1]);
+        }
+
         [Theory]
         [InlineData(false, 3 * 40.0)]
         [InlineData(true, 2 * 100.0 + 1 * 300)]

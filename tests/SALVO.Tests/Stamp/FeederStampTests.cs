@@ -86,5 +86,20 @@ namespace SALVO.Tests.Stamp
             Assert.Equal((task.AssetID, task.PlannedTaskID, task.SourceID, true, 40.0), (copy.AssetID, copy.PlannedTaskID, copy.SourceID, copy.IsImportedTask, copy.PlannedCostDirect1));
             Assert.Null(copy.AssetGroup);
         }
+
+        [Fact]
+        public void AFeederStudysDowntimeIsTakenIntoThePlansDowntimeUnit()
+        {
+            var uow = new UnitOfWork();
+            var study = ALVERO.SALVO.Maintenance.MaintenanceTestData.GetAPTHeatExchangeSample(uow);
+            study.DowntimePenaltyCosts.Duration.Reset(48);
+            var feeder = ALVERO.SALVO.Maintenance.MaintenanceTestData.GetSampleDecision(study);
+            feeder.DefaultAssetDowntimeUnitEnum = DowntimeUnitEnum.Hour;
+            var plan = new StampDecision(uow, true) { StampName = "P", DefaultDowntimeUnit = DowntimeUnitEnum.Day };
+
+            var task = new StampCandidateWorkBankItem(uow, plan, null, null, feeder, feeder.SelectedScenario);
+
+            Assert.Equal(2, task.PlannedDowntimeDuration, 9);
+        }
     }
 }
