@@ -808,6 +808,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
             set
             {
                 this.batchCurrencyLabel = value;
+                OnPropertyChanged("BatchCurrencyLabel");
             }
         }
 
@@ -873,7 +874,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
         {
             // Create permission is checked against the first AssetGroup, read through a new unit
             // of work. New rows are attached to that same group in AddNewRowExecute.
-            return Permissions.UserHasPermission(new XPCollection<AssetGroup>(SALVODbUtilities.GetNewUnitOfWork()).FirstOrDefault(), PermissionActionEnum.CreateDecision);
+            using (UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork())
+            {
+                return Permissions.UserHasPermission(new XPCollection<AssetGroup>(uow).FirstOrDefault(), PermissionActionEnum.CreateDecision);
+            }
         }
 
         private void AddNewRowExecute()

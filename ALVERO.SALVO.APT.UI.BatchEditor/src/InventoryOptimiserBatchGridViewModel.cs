@@ -374,6 +374,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 				if (batchCurrencyLabel != value)
 				{
 					batchCurrencyLabel = value;
+					OnPropertyChanged(nameof(BatchCurrencyLabel));
 					BatchIsSingleCurrency = !String.IsNullOrEmpty(batchCurrencyLabel);
 				}
 			}
@@ -732,7 +733,10 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 		/// </summary>
 		public bool AddNewRowCanExecute()
 		{
-			return Permissions.UserHasPermission(new XPCollection<AssetGroup>(SALVODbUtilities.GetNewUnitOfWork()).FirstOrDefault(), PermissionActionEnum.CreateDecision);
+			using (UnitOfWork uow = SALVODbUtilities.GetNewUnitOfWork())
+			{
+				return Permissions.UserHasPermission(new XPCollection<AssetGroup>(uow).FirstOrDefault(), PermissionActionEnum.CreateDecision);
+			}
 		}
 
 		/// <summary>
@@ -1455,7 +1459,7 @@ namespace ALVERO.SALVO.APT.UI.BatchEditor
 					LoadDecisionsCommandAsync.ReportProgress(() => LoadDecisionsCommandAsyncProgress(numToLoad, numLoaded));
 					foreach (InventoryOptimiserDecision iod in decisionIndex.Join(new XPQuery<InventoryOptimiserDecision>(uow), oid => oid, d => d.Oid, (oid, d) => d))
 					{
-						if(numLoaded == 0)
+						if(numLoaded == 0 && BatchEditorViewModel != null)
 						{
 							BatchEditorViewModel.StoryboardAdaptor.HeaderVM.DecisionTypeIsEditable = false;
 						}

@@ -362,8 +362,9 @@ namespace ALVERO.SALVO.APT.UI.DecisionEditor
 
 				// Setting IncludeInChart raises resultsData_PropertyChanged, which already
 				// resynchronises and redraws both charts. The explicit redraw is done only when
-				// the flag is unchanged, so the charts are not rebuilt twice.
-				if (resultData.IncludeInChart != resultData.ResultStudy.IsCalculated)
+				// the flag is unchanged, or the study (the selected one, outside the decision) has
+				// no row, so the charts are not rebuilt twice.
+				if (resultData != null && resultData.IncludeInChart != resultData.ResultStudy.IsCalculated)
 				{
 					resultData.IncludeInChart = resultData.ResultStudy.IsCalculated;
 				}

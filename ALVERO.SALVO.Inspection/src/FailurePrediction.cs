@@ -959,15 +959,15 @@ namespace ALVERO.SALVO.Inspection
         }
 
         /// <summary>
-        /// Reads the raw field, not the gated property, so it can be false even while
-        /// FailureIsFailureByPermissibleLimit is false.
+        /// The opposite of the gated FailureIsFailureByPermissibleLimit, so exactly one failure model
+        /// is in use.
         /// </summary>
         [NonPersistent]
         public bool FailureIsFailureByAverageUncertainty
         {
             get
             {
-                return !failureIsFailureByPermissibleLimit;
+                return !FailureIsFailureByPermissibleLimit;
             }
         }
 
@@ -1043,6 +1043,7 @@ namespace ALVERO.SALVO.Inspection
             ClearErrors("PermissibleLimitDirectCosts");
             ClearErrors("PermissibleLimitPenaltyCosts");
             ClearErrors("PermissibleLimitDowntimePenaltyCosts");
+            ClearErrors("FPPermLimitCosts");
 
             // When this flag is off, only the errors are cleared. Cost values that are set but
             // unused are never checked.
@@ -1054,7 +1055,6 @@ namespace ALVERO.SALVO.Inspection
 
                 // All per-non-financial entries share one error key. The name of the non-financial
                 // entry is added to each message to tell them apart.
-                ClearErrors("FPPermLimitCosts");
                 foreach (var item in FPPermLimitCosts)
                 {
                     Validate(item.DirectCosts1, "FPPermLimitCosts", TranslationManager.GetTranslation("Inspection.FailurePrediction.Failure.PermissibleLimitDirectCosts.FieldName") + " (" + item.NonFinancialName + ")");

@@ -737,8 +737,8 @@ namespace ALVERO.SALVO.InventoryOptimiser
 			// Accelerated orders use the normal purchase price; only the delivery cost differs.
 			resupplyCostsObject.AcceleratedItemCost = purchasePrice;
 
-            resupplyCostsObject.RefurbishedItemCost = study.RefurbishmentCost.GetValue(modeBoundInverted);
-            resupplyCostsObject.RefurbishedItemCostEmergency = study.RefurbishmentCostEmergency.GetValue(modeBoundInverted);
+            resupplyCostsObject.RefurbishedItemCost = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentCost, modeBoundInverted, applyOffset, study, offsetField, offsetType, offsetFactor);
+            resupplyCostsObject.RefurbishedItemCostEmergency = GetFieldValue(InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentCostEmergency, modeBoundInverted, applyOffset, study, offsetField, offsetType, offsetFactor);
 
 			resupplyCostsObject.ItemDeliveryCost = study.NormalDeliveryPrice;
 

@@ -1305,9 +1305,8 @@ namespace ALVERO.SALVO.Maths
 			int minVbound = table.GetLowerBound( 0 );
 			int maxVbound = table.GetUpperBound( 0 );
 
-			// Create gives a zero-based table, while result is indexed with the source indexes, so
-			// the source must be zero-based too.
-			T[,] result = Create<T>( maxVbound - minVbound + 1, maxHbound - minHbound + 1 );
+			// The result keeps the source's bounds, as it is indexed with the source indexes.
+			T[,] result = ( T[,] ) Array.CreateInstance( typeof( T ), new int[2] { maxVbound - minVbound + 1, maxHbound - minHbound + 1 }, new int[2] { minVbound, minHbound } );
 
 			for ( int j = minHbound; j < ( maxHbound + 1 ); j++ )
 			{

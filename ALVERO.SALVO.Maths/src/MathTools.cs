@@ -613,7 +613,7 @@ namespace ALVERO.SALVO.Maths
 
             // Only the remainder near zero is accepted, not one near the divisor. A zero candidate
             // throws DivideByZeroException.
-            return ((multipilcatorDecimal % multileCandidateDecimal) <= 0.00000001M);
+            return ((Math.Abs(multipilcatorDecimal) % multileCandidateDecimal) <= 0.00000001M);
         }
 
 
@@ -631,7 +631,7 @@ namespace ALVERO.SALVO.Maths
 
             // Adding epsilon first moves a remainder just under the divisor past it, to a small
             // value. Both near-zero and near-divisor cases then fall within 2·epsilon.
-            return (((multipilcatorDecimal + epsilon) % multileCandidateDecimal) <= 2 * epsilon);
+            return (((Math.Abs(multipilcatorDecimal) + epsilon) % multileCandidateDecimal) <= 2 * epsilon);
         }
         #region Statistics tools
 

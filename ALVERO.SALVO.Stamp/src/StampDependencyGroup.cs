@@ -179,6 +179,7 @@ namespace ALVERO.SALVO.Stamp
         public override void Validate()
         {
             base.Validate();
+            ClearErrors("DependencyGroupID");
 
             // An ID that is only whitespace counts as missing. In that case the self-membership
             // check is skipped.
@@ -321,12 +322,14 @@ namespace ALVERO.SALVO.Stamp
         {
             SerializationWriter w = SerializationWriter.GetWriter();
             // Fields are written positionally. ReadObjectData must read them in the same order and
-            // with the same types. The affected flags are not part of this stream, so they come
-            // back as their defaults after deserialising.
+            // with the same types.
             w.Write(DependencyGroupID);
             // The enum is stored as its integer value, so renumbering StampDependencyTypeEnum
             // changes the meaning of data that has already been serialised.
             w.Write((int)DependencyType);
+            w.Write((int)AssetsAffected);
+            w.Write((int)AssetGroupsAffected);
+            w.Write((int)TasksAffected);
             w.Write(MemberOfDependencyGroupID1);
             w.Write(MemberPriority1);
             return w;
@@ -337,6 +340,9 @@ namespace ALVERO.SALVO.Stamp
 
             this.DependencyGroupID = sr.ReadString();
             this.DependencyType = (StampDependencyTypeEnum)sr.ReadInt32();
+            this.AssetsAffected = (StampDependencyAffectedEnum)sr.ReadInt32();
+            this.AssetGroupsAffected = (StampDependencyAffectedEnum)sr.ReadInt32();
+            this.TasksAffected = (StampDependencyAffectedEnum)sr.ReadInt32();
 
             this.MemberOfDependencyGroupID1 = sr.ReadString();
             this.MemberPriority1 = sr.ReadInt32();

@@ -258,6 +258,36 @@ namespace SALVO.Tests.Inspection
         }
 
         [Fact]
+        public void Validation_ChecksTheAveragePointOfFailureWhenTheLimitCannotDefineFailure()
+        {
+            FailurePrediction fp = PipeworkStudy().FailurePrediction;
+            // A rising measurement cannot fail at the limit, so the average point (5) is in use
+            // and the current reading of 35 is already past it.
+            fp.FailureIsFailureByPermissibleLimit = true;
+            fp.MeasurementIncreaseToFailure = true;
+
+            fp.Validate();
+
+            Assert.Contains(fp.ValidationErrors, e => e.Key == "DeteriorationCurrentMeasurement");
+        }
+
+        [Fact]
+        public void Validation_DropsNonFinancialLimitCostErrorsWhenPassingTheLimitHasNoCosts()
+        {
+            FailurePrediction fp = PipeworkStudy().FailurePrediction;
+            var cost = new InspectionDetailedCost(uow, true);
+            cost.DirectCosts1.Cost.Reset(5, 1, 3);
+            fp.FPPermLimitCosts.Add(cost);
+            fp.ValidatePLCosts();
+            Assert.Contains(fp.ValidationErrors, e => e.Key == "FPPermLimitCosts");
+
+            fp.FailureHasCostsIfPassingLimit = false;
+            fp.ValidatePLCosts();
+
+            Assert.DoesNotContain(fp.ValidationErrors, e => e.Key == "FPPermLimitCosts");
+        }
+
+        [Fact]
         public void LicenceChecks_RefuseWithoutALicence()
         {
             Assert.False(InspectionStudy.IsLicensed());

@@ -180,6 +180,24 @@ namespace SALVO.Tests.InventoryOptimiser
         }
 
         /// <summary>
+        /// A sensitivity offset on the refurbishment cost reaches the resupply costs: with the
+        /// seed locked, doubling it makes a level that refurbishes dearer.
+        /// </summary>
+        [Fact]
+        public void SparesOffsetOnTheRefurbishmentCostChangesTheTotalImpact()
+        {
+            var decision = Pump();
+            var study = decision.SelectedInventoryOptimiserStudy;
+            study.RefurbishmentCost.Reset(10000);
+
+            var plain = study.CalculateSparesResultList(false, decision, SampleRangeValueType.Expected, false,
+                InventoryOptimiserSensitivitiesFieldEnum.None, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 1, false, true);
+            var doubled = study.CalculateSparesResultList(false, decision, SampleRangeValueType.Expected, true,
+                InventoryOptimiserSensitivitiesFieldEnum.RefurbishmentCost, InventoryOptimiserSensitivitiesFieldOffsetEnum.Factor, 2, false, true);
+            Assert.True(doubled.First(r => r.NumberOfSpares == 1).TotalImpact > plain.First(r => r.NumberOfSpares == 1).TotalImpact);
+        }
+
+        /// <summary>
         /// After the spares calculation each input the simulation reads has its breakpoints: the
         /// value at which one spare more, or one fewer, becomes the optimum.
         /// </summary>

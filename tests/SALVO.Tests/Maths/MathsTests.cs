@@ -150,10 +150,27 @@ namespace SALVO.Tests.Maths
             Assert.Equal(new[] { 2, 3 }, new[] { table.GetLength(0), table.GetLength(1) });
             Assert.Equal(new[] { 1.0, 2.0, 3.0, 4.0, 5.0, 6.0 }, table.Cast<double>().ToArray());
         }
+
+        [Fact]
+        public void OneBasedTableTransformsEveryCellInPlace()
+        {
+            double[,] table = OneBased(new double[,] { { 1, 2 }, { 3, 4 } }).Transform(x => x * 10);
+            Assert.Equal(new[] { 1, 1 }, new[] { table.GetLowerBound(0), table.GetLowerBound(1) });
+            Assert.Equal(new[] { 10.0, 20.0, 30.0, 40.0 }, table.Cast<double>().ToArray());
+        }
     }
 
     public class MatrixAndFormatTests
     {
+        [Theory]
+        [InlineData(-6.0, 3.0, true)]
+        [InlineData(-7.0, 3.0, false)]
+        public void NegativeValuesAreMultiplesOnlyWithoutRemainder(double value, double candidate, bool multiple)
+        {
+            Assert.Equal(multiple, MathTools.IsMultiple(value, candidate));
+            Assert.Equal(multiple, MathTools.IsMultiple(value, candidate, 0.001M));
+        }
+
         [Fact]
         public void ArraySegmentBecomesARowOfOnlyItsElements()
         {

@@ -201,6 +201,38 @@ namespace SALVO.Tests.Stamp
         }
 
         [Fact]
+        public void ADependencyGroupsBinaryCopyKeepsWhatItAffects()
+        {
+            var scenario = NewWorkBank(out _, out _);
+            var group = new StampDependencyGroup(scenario.Session, true)
+            {
+                DependencyGroupID = "G", DependencyType = StampDependencyTypeEnum.NotParallel, MemberOfDependencyGroupID1 = "P", MemberPriority1 = 4,
+                AssetsAffected = (StampDependencyAffectedEnum)1, AssetGroupsAffected = (StampDependencyAffectedEnum)2, TasksAffected = (StampDependencyAffectedEnum)3
+            };
+            var info = new System.Runtime.Serialization.SerializationInfo(typeof(StampDependencyGroup), new System.Runtime.Serialization.FormatterConverter());
+            var context = new System.Runtime.Serialization.StreamingContext(System.Runtime.Serialization.StreamingContextStates.All, scenario.Session);
+            group.GetObjectData(info, context);
+
+            var copy = new StampDependencyGroup(info, context);
+
+            Assert.Equal(("G", StampDependencyTypeEnum.NotParallel, "P", 4), (copy.DependencyGroupID, copy.DependencyType, copy.MemberOfDependencyGroupID1, copy.MemberPriority1));
+            Assert.Equal(((StampDependencyAffectedEnum)1, (StampDependencyAffectedEnum)2, (StampDependencyAffectedEnum)3), (copy.AssetsAffected, copy.AssetGroupsAffected, copy.TasksAffected));
+        }
+
+        [Fact]
+        public void ADependencyGroupsMissingIdErrorGoesOnceTheIdIsGiven()
+        {
+            var scenario = NewWorkBank(out _, out _);
+            var group = new StampDependencyGroup(scenario.Session, true) { DependencyGroupID = " " };
+            group.Validate();
+            Assert.False(group.IsValid);
+
+            group.DependencyGroupID = "G";
+            group.Validate();
+            Assert.True(group.IsValid);
+        }
+
+        [Fact]
         public void ConditionGradeAndBuiltInNonFinancialsShareTheSpecialCategories()
         {
             var filter = new StampResultFilter(true, NewWorkBank(out _, out _).StampDecision)
